@@ -190,7 +190,7 @@ namespace kanban
         /// <param name="e"></param>
         private void dgv_Emp_UserAddedRow(object sender, DataGridViewRowEventArgs e)
         {
-            this.dgv_Emp.CurrentRow.Cells[3].Value = nodeId;
+            this.dgv_Emp.CurrentRow.Cells["gbiaidDataGridViewTextBoxColumn"].Value = nodeId;
             // New employees start with the encrypted default password.
             this.dgv_Emp.CurrentRow.Cells["gei_t_pass"].Value = Security.Encrypt("123456");
         }

@@ -77,7 +77,7 @@ namespace kanban
         /// </summary>
         public static OleDbDataReader GetFunList(DataManager dm, string userid)
         {
-            string sqlQuery = "SELECT gsf_t_sortindex FROM gh_system_function,gh_relation_funemp,gh_emp_info "+
+            string sqlQuery = "SELECT gsf_t_code FROM gh_system_function,gh_relation_funemp,gh_emp_info "+
                 "WHERE gh_emp_info.gei_a_id=gh_relation_funemp.gei_a_id and gh_relation_funemp.gsf_a_id=gh_system_function.gsf_a_id and gh_emp_info.gei_t_code = '"+SqlText.Quote(userid)+"' order by gsf_t_sortindex";
             OleDbDataReader odr = dm.GetOleDbDataReader(sqlQuery);
             return odr;
@@ -92,7 +92,7 @@ namespace kanban
         public static void InsertFunEmp(DataManager dm, string chkItem, string userid)
         {
             // Each lookup replaces odr with a new reader, and the first one is never closed here.
-            OleDbDataReader odr=dm.GetOleDbDataReader("select gsf_a_id from gh_system_function where gsf_t_sortindex='"+SqlText.Quote(chkItem)+"'",true);
+            OleDbDataReader odr=dm.GetOleDbDataReader("select gsf_a_id from gh_system_function where gsf_t_code='"+SqlText.Quote(chkItem)+"'",true);
             string DM_GSF_Coll = "";
             
             if(odr.Read())
