@@ -1,0 +1,1 @@
+<%@ Application Codebehind="Global.asax.cs" Inherits="Kanban.Api.MvcApplication" Language="C#" %>
