@@ -39,5 +39,77 @@ namespace Kanban.Tests.Web
                 Assert.Equal(302, c.Get("/Home/Index").Status);
             }
         }
+    
+        [Fact]
+        public void UserWithoutPasswordTypesInitialPasswordSetsOneAndLogsIn()
+        {
+            using (var site = new WebSite())
+            {
+                Client admin = site.LoggedIn("admin", "admin123");
+                int equipe = Kanban.NovaEquipe(admin, "Tecelagem");
+                Assert.Equal(200, Kanban.AdicionarMembro(admin, equipe, "joao").Status);
+
+                Client joao = site.NewClient();
+                Response r = joao.Login("joao", "qualquer1");
+                Assert.Contains("Usuário ou senha inválida", r.Text);
+                r = joao.Login("joao", Kanban.SenhaInicial);
+                Assert.Equal(302, r.Status);
+                Assert.EndsWith("/Home/Senha", r.Location);
+                Response pagina = joao.Get("/Home/Senha");
+                Assert.Contains("Usuário: joao", pagina.Text);
+                string token = System.Text.RegularExpressions.Regex.Match(pagina.Body, "name=\"token\" value=\"([^\"]*)\"").Groups[1].Value;
+                Assert.NotEqual("", token);
+                r = joao.Post("/Home/Senha", "token", token, "senha1", "tear2026", "senha2", "tear2026");
+                Assert.Equal(302, r.Status);
+                Assert.EndsWith("/Home/Login", r.Location);
+
+                // Once a password is set, the initial password no longer leads to Senha.
+                r = joao.Login("joao", Kanban.SenhaInicial);
+                Assert.Contains("Usuário ou senha inválida", r.Text);
+                r = joao.Login("joao", "tear2026");
+                Assert.Equal(302, r.Status);
+                Assert.EndsWith("/Home/Index", r.Location);
+                Assert.Contains("joao", joao.Get("/Home/Index").Text);
+            }
+        }
+
+        [Fact]
+        public void PasswordMustMatchAndHave6To12Characters()
+        {
+            using (var site = new WebSite())
+            {
+                Client admin = site.LoggedIn("admin", "admin123");
+                Kanban.AdicionarMembro(admin, Kanban.NovaEquipe(admin, "Tinturaria"), "maria");
+
+                Response r = Kanban.DefinirSenha(site, "maria", "abcdef", "abcdeg");
+                Assert.Equal(200, r.Status);
+                Assert.Contains("As senhas deve ser iguais.", r.Text);
+                r = Kanban.DefinirSenha(site, "maria", "abcde", "abcde");
+                Assert.Contains("A senha deve ter de 6 a 12 caracteres.", r.Text);
+                r = Kanban.DefinirSenha(site, "maria", "abcdefghijklm", "abcdefghijklm");
+                Assert.Contains("A senha deve ter de 6 a 12 caracteres.", r.Text);
+
+                // Nothing was stored: the refused passwords don't log in, the initial one still leads to Senha.
+                Assert.Contains("Usuário ou senha inválida", site.NewClient().Login("maria", "abcdef").Text);
+                Assert.Equal(302, Kanban.DefinirSenha(site, "maria", "abcdefghijkl", "abcdefghijkl").Status);
+                site.LoggedIn("maria", "abcdefghijkl");
+            }
+        }
+
+        [Fact]
+        public void LogoutEndsTheSession()
+        {
+            using (var site = new WebSite())
+            {
+                Client admin = site.LoggedIn("admin", "admin123");
+                Assert.Equal(200, admin.Get("/Home/Index").Status);
+                Response r = admin.Get("/Home/Sair");
+                Assert.Equal(302, r.Status);
+                Assert.EndsWith("/Home/Login", r.Location);
+                r = admin.Get("/Home/Index");
+                Assert.Equal(302, r.Status);
+                Assert.Contains("/Home/Login", r.Location);
+            }
+        }
     }
 }
