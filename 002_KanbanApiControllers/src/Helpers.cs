@@ -43,6 +43,11 @@ namespace Kanban.Api.Controllers
                 throw response.ErrorException;
             }
 
+            if (!response.IsSuccessful)
+            {
+                throw new Exception(string.Format("{0} {1}: {2} {3}", metodo, recurso, (int)response.StatusCode, response.Content));
+            }
+
             return response.Data;
         }
 

@@ -71,7 +71,9 @@ CREATE TABLE TB_DY_KB_LogTarefa (
 )
 GO
 INSERT INTO TB_DY_KB_LogAcao (Mnemonico) VALUES ('TAREFA_CRIAR')
+GO
 INSERT INTO TB_DY_KB_LogAcao (Mnemonico) VALUES ('TAREFA_MOVER')
+GO
 INSERT INTO TB_DY_KB_LogAcao (Mnemonico) VALUES ('TAREFA_EDITAR')
 GO
 -- admin / admin123, stored as Helpers.EncodeMD5 makes it

@@ -14,7 +14,7 @@ namespace Kanban.Tests.Web
                 Assert.Contains("name=\"senha\"", admin.Get("/Home/Login").Body);
                 Response r = admin.Login("admin", "admin123");
                 Assert.Equal(302, r.Status);
-                Assert.EndsWith("/Home/Index", r.Location);
+                Assert.Equal("/", r.Location);
                 Response index = admin.Get("/Home/Index");
                 Assert.Equal(200, index.Status);
                 Assert.Contains("Meus quadros", index.Text);
@@ -68,7 +68,7 @@ namespace Kanban.Tests.Web
                 Assert.Contains("Usuário ou senha inválida", r.Text);
                 r = joao.Login("joao", "tear2026");
                 Assert.Equal(302, r.Status);
-                Assert.EndsWith("/Home/Index", r.Location);
+                Assert.Equal("/", r.Location);
                 Assert.Contains("joao", joao.Get("/Home/Index").Text);
             }
         }

@@ -64,7 +64,7 @@ namespace Kanban.Tests.Web
         {
             Client client = NewClient();
             Response r = client.Login(nome, senha);
-            if (r.Status != 302 || !r.Location.EndsWith("/Home/Index"))
+            if (r.Status != 302 || r.Location != "/")
                 throw new Exception("login refused for " + nome + ": " + r.Status + " " + r.Text);
             return client;
         }
