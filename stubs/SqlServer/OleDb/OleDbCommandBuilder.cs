@@ -1,0 +1,30 @@
+// Stands in for SQL Server's OleDb provider (SQLOLEDB) over SQLite: OleDbCommandBuilder (INSERT/UPDATE/DELETE for a one-table SELECT).
+using System.Data.Common;
+
+namespace System.Data.OleDb
+{
+    public sealed class OleDbCommandBuilder : DbCommandBuilder
+    {
+        public OleDbCommandBuilder() { QuotePrefix = "["; QuoteSuffix = "]"; }
+        public OleDbCommandBuilder(OleDbDataAdapter adapter) : this() { DataAdapter = adapter; }
+
+        public new OleDbDataAdapter DataAdapter { get { return (OleDbDataAdapter)base.DataAdapter; } set { base.DataAdapter = value; } }
+        public new OleDbCommand GetInsertCommand() { return (OleDbCommand)base.GetInsertCommand(); }
+        public new OleDbCommand GetUpdateCommand() { return (OleDbCommand)base.GetUpdateCommand(); }
+        public new OleDbCommand GetDeleteCommand() { return (OleDbCommand)base.GetDeleteCommand(); }
+
+        protected override void ApplyParameterInfo(DbParameter parameter, DataRow datarow, StatementType statementType, bool whereClause) { }
+        protected override string GetParameterName(int parameterOrdinal) { return "p" + parameterOrdinal; }
+        protected override string GetParameterName(string parameterName) { return "@" + parameterName; }
+        protected override string GetParameterPlaceholder(int parameterOrdinal) { return "?"; }
+
+        protected override void SetRowUpdatingHandler(DbDataAdapter adapter)
+        {
+            OleDbDataAdapter a = (OleDbDataAdapter)adapter;
+            if (adapter == base.DataAdapter) a.RowUpdating -= Handler;
+            else a.RowUpdating += Handler;
+        }
+
+        void Handler(object sender, RowUpdatingEventArgs e) { RowUpdatingHandler(e); }
+    }
+}

@@ -1,0 +1,13 @@
+// Stands in for SQL Server's OleDb provider (SQLOLEDB) over SQLite: OleDbTransaction.
+using Mono.Data.Sqlite;
+using SqlServerStandIn;
+
+namespace System.Data.OleDb
+{
+    public sealed class OleDbTransaction : StandInTransaction
+    {
+        internal OleDbTransaction(OleDbConnection connection, SqliteTransaction tx) : base(connection, tx) { }
+
+        public new OleDbConnection Connection { get { return (OleDbConnection)base.Connection; } }
+    }
+}

@@ -1,0 +1,29 @@
+// Stands in for SQL Server's SqlClient provider over SQLite: SqlCommand (parameters bind by name, with or without '@').
+using System.Collections.Generic;
+using System.Data.Common;
+using SqlServerStandIn;
+
+namespace System.Data.SqlClient
+{
+    public sealed class SqlCommand : StandInCommand
+    {
+        readonly SqlParameterCollection parameters = new SqlParameterCollection();
+
+        public SqlCommand() { }
+        public SqlCommand(string cmdText) { CommandText = cmdText; }
+        public SqlCommand(string cmdText, SqlConnection connection) { CommandText = cmdText; Connection = connection; }
+        public SqlCommand(string cmdText, SqlConnection connection, SqlTransaction transaction) { CommandText = cmdText; Connection = connection; Transaction = transaction; }
+
+        protected override bool Positional { get { return false; } }
+        protected override DbDataReader NewReader(List<ResultSet> sets, int recordsAffected, Action onClose) { return new SqlDataReader(sets, recordsAffected, onClose); }
+
+        public new SqlConnection Connection { get { return (SqlConnection)base.Connection; } set { base.Connection = value; } }
+        public new SqlTransaction Transaction { get { return (SqlTransaction)base.Transaction; } set { base.Transaction = value; } }
+        public new SqlParameterCollection Parameters { get { return parameters; } }
+        protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
+        protected override DbParameter CreateDbParameter() { return new SqlParameter(); }
+        public new SqlParameter CreateParameter() { return new SqlParameter(); }
+        public new SqlDataReader ExecuteReader() { return (SqlDataReader)base.ExecuteReader(); }
+        public new SqlDataReader ExecuteReader(CommandBehavior behavior) { return (SqlDataReader)base.ExecuteReader(behavior); }
+    }
+}

@@ -1,0 +1,15 @@
+// Stands in for SQL Server's SqlClient provider over SQLite: SqlParameter.
+using SqlServerStandIn;
+
+namespace System.Data.SqlClient
+{
+    public sealed class SqlParameter : StandInParameter
+    {
+        public SqlParameter() { }
+        public SqlParameter(string parameterName, object value) { ParameterName = parameterName; Value = value; }
+        public SqlParameter(string parameterName, SqlDbType dbType) { ParameterName = parameterName; SqlDbType = dbType; }
+        public SqlParameter(string parameterName, SqlDbType dbType, int size) : this(parameterName, dbType) { Size = size; }
+
+        public SqlDbType SqlDbType { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// Stands in for SQL Server's SqlClient provider over SQLite: SqlParameterCollection.
+using SqlServerStandIn;
+
+namespace System.Data.SqlClient
+{
+    public sealed class SqlParameterCollection : StandInParameterCollection
+    {
+        internal SqlParameterCollection() { }
+
+        public new SqlParameter this[int index] { get { return (SqlParameter)list[index]; } set { list[index] = value; } }
+        public new SqlParameter this[string parameterName] { get { return (SqlParameter)GetParameter(parameterName); } set { SetParameter(parameterName, value); } }
+
+        public SqlParameter Add(SqlParameter value) { list.Add(value); return value; }
+        public SqlParameter Add(string parameterName, SqlDbType sqlDbType) { return Add(new SqlParameter(parameterName, sqlDbType)); }
+        public SqlParameter Add(string parameterName, SqlDbType sqlDbType, int size) { return Add(new SqlParameter(parameterName, sqlDbType, size)); }
+        public SqlParameter AddWithValue(string parameterName, object value) { return Add(new SqlParameter(parameterName, value)); }
+    }
+}
