@@ -27,13 +27,25 @@ namespace Kanban.Api.Controllers
         }
 
         /// <summary>
+        /// Obtém a lista de quadros que um usuário pode ver, arquivados ou não, através de uma requisição GET.
+        /// </summary>
+        /// <param name="nomeUsuario">Nome do usuário.</param>
+        /// <returns>Lista de quadros.</returns>
+        [Authorize]
+        public List<Quadro> Get(string nomeUsuario)
+        {
+            QuadroBusiness business = new QuadroBusiness();
+            return business.ListarPorUsuario(nomeUsuario, null);
+        }
+
+        /// <summary>
         /// Obtém a lista de quadros que um usuário pode ver através de uma requisição GET.
         /// </summary>
         /// <param name="nomeUsuario">Nome do usuário.</param>
-        /// <param name="arquivado">Filtra por quadros arquivados ou não (todos quando nulo).</param>
+        /// <param name="arquivado">Filtra por quadros arquivados ou não.</param>
         /// <returns>Lista de quadros.</returns>
         [Authorize]
-        public List<Quadro> Get(string nomeUsuario, bool? arquivado = null)
+        public List<Quadro> Get(string nomeUsuario, bool? arquivado)
         {
             QuadroBusiness business = new QuadroBusiness();
             return business.ListarPorUsuario(nomeUsuario, arquivado);

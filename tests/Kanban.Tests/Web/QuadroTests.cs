@@ -140,9 +140,11 @@ namespace Kanban.Tests.Web
                 Assert.Equal(200, r.Status);
                 Assert.Contains("Acesso negado", r.Text);
                 Assert.DoesNotContain("Metas", r.Text);
+                Assert.DoesNotContain(">Metas</a>", pedro.Get("/Home/Index").Text);
 
                 Kanban.AdicionarMembro(admin, equipe, "pedro");
                 Assert.Contains("<h1>Metas</h1>", pedro.Get("/Home/Quadro/" + quadro).Text);
+                Assert.Contains(">Metas</a>", pedro.Get("/Home/Index").Text);
             }
         }
     }
