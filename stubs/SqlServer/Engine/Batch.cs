@@ -283,7 +283,12 @@ namespace SqlServerStandIn
         ResultSet Run(string sql, List<string> used, bool keep)
         {
             Dictionary<string, object> ps = new Dictionary<string, object>();
-            foreach (string u in used) ps[u] = TypeMap.ToSqlite(Var(u).Value);
+            foreach (string u in used)
+            {
+                Variable v = Var(u);
+                // a DECIMAL variable stays a decimal in SQLite's arithmetic (4 / 14 is 0.2857, not 0)
+                ps[u] = v.Type == typeof(decimal) && v.Value is decimal ? (object)(double)(decimal)v.Value : TypeMap.ToSqlite(v.Value);
+            }
             return Sqlite(sql, ps, keep);
         }
 
