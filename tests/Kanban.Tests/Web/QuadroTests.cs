@@ -122,6 +122,9 @@ namespace Kanban.Tests.Web
                 Match dia = Regex.Match(dados, @"\['" + hoje + @"', ([0-9.]+), ([0-9.]+|null)\]");
                 Assert.Equal(6m, decimal.Parse(dia.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture));
                 Assert.Equal(3m, decimal.Parse(dia.Groups[2].Value, System.Globalization.CultureInfo.InvariantCulture));
+                // The planned line falls by 6 / 14 days each day; days to come have nothing burnt yet.
+                Match amanha = Regex.Match(dados, @"\['" + DateTime.Now.AddDays(1).ToString("dd/MM") + @"', ([0-9.]+), null\]");
+                Assert.Equal(5.5714m, Math.Round(decimal.Parse(amanha.Groups[1].Value, System.Globalization.CultureInfo.InvariantCulture), 4));
                 Assert.EndsWith(", null]]", dados);
             }
         }
