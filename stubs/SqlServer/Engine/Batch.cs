@@ -176,6 +176,12 @@ namespace SqlServerStandIn
             if (s is Return) { returned = true; return; }
         }
 
+        bool StringVar(string name)
+        {
+            Variable v;
+            return vars.TryGetValue(name.ToLowerInvariant(), out v) && (v.Type == typeof(string) || (v.Type == null && v.Value is string));
+        }
+
         Variable Var(string name)
         {
             Variable v;
@@ -246,7 +252,7 @@ namespace SqlServerStandIn
                 }
                 s.Used = new List<string>();
                 int pi = 0;
-                s.Sql = Translator.Translate(t, s.Used, false, ref pi);
+                s.Sql = Translator.Translate(t, s.Used, false, ref pi, StringVar);
             }
             Run(s.Sql, s.Used, true);
         }
@@ -255,7 +261,7 @@ namespace SqlServerStandIn
         {
             List<string> used = new List<string>();
             int pi = 0;
-            string sql = Translator.Translate(t, used, false, ref pi);
+            string sql = Translator.Translate(t, used, false, ref pi, StringVar);
             return Run(sql, used, false);
         }
 
@@ -365,7 +371,17 @@ namespace SqlServerStandIn
                 else if (defaults[k] != null) val = Eval(defaults[k]);
                 child.vars[names[k]] = new Variable { Type = types[k], Value = TypeMap.To(types[k], val) };
             }
-            child.RunTokens(t.GetRange(i, t.Count - i));
+            // #temp tables made by the procedure go when it ends
+            List<object> temps = Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table'", null).Rows.ConvertAll(r => r[0]);
+            try
+            {
+                child.RunTokens(t.GetRange(i, t.Count - i));
+            }
+            finally
+            {
+                foreach (object[] r in Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table'", null).Rows)
+                    if (!temps.Contains(r[0])) Sqlite("DROP TABLE temp.\"" + ((string)r[0]).Replace("\"", "\"\"") + "\"", null);
+            }
             if (child.RecordsAffected >= 0) RecordsAffected = Math.Max(RecordsAffected, 0) + child.RecordsAffected;
             if (child.raised != null && raised == null) raised = child.raised;
         }
@@ -385,7 +401,7 @@ namespace SqlServerStandIn
 
             static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
                 "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "WHILE", "BEGIN", "END", "ELSE", "CREATE", "DROP",
-                "ALTER", "EXEC", "EXECUTE", "RAISERROR", "RETURN", "PRINT", "TRUNCATE", "COMMIT", "ROLLBACK", "GO" };
+                "ALTER", "EXEC", "EXECUTE", "RAISERROR", "RETURN", "PRINT", "TRUNCATE", "COMMIT", "ROLLBACK", "GO", "USE" };
 
             bool Next(int k, string word) { return p + k < T.Count && T[p + k].Is(word); }
 
@@ -540,6 +556,7 @@ namespace SqlServerStandIn
                         p = StmtEnd(p);
                         return new Return();
                     case "PRINT":
+                    case "USE":
                         p = StmtEnd(p);
                         return new Noop();
                 }

@@ -1,6 +1,7 @@
 // Stands in for SQL Server's provider over SQLite: rewrites the T-SQL constructs SQLite lacks, one rule per construct.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text;
 
 namespace SqlServerStandIn
@@ -13,9 +14,19 @@ namespace SqlServerStandIn
     {
         public static string Translate(List<Token> stmt, ICollection<string> usedVars, bool positional, ref int paramIndex)
         {
+            return Translate(stmt, usedVars, positional, ref paramIndex, null);
+        }
+
+        /// <param name="stringVar">tells which @variables are character typed, for '+'</param>
+        public static string Translate(List<Token> stmt, ICollection<string> usedVars, bool positional, ref int paramIndex, Func<string, bool> stringVar)
+        {
             List<Token> t = new List<Token>(stmt);
             SchemaPrefix(t);
+            MaxLength(t);
+            CreateIndex(t);
             CreateTable(t);
+            UpdateFrom(t);
+            DeleteFrom(t);
             Top(t);
             NoLock(t);
             Cast(t);
@@ -48,13 +59,21 @@ namespace SqlServerStandIn
                         Word(t, i);
                         break;
                     case TokenKind.Punct:
-                        // '+' next to a string literal concatenates
-                        if (k.Text == "+" && ((i > 0 && t[i - 1].Kind == TokenKind.String) || (i + 1 < t.Count && t[i + 1].Kind == TokenKind.String)))
+                        // '+' next to a character operand (literal, variable, CONVERT to a character type) concatenates
+                        if (k.Text == "+" && ((i > 0 && IsText(t, i - 1, stringVar)) || (i + 1 < t.Count && IsText(t, i + 1, stringVar))))
                             t[i] = new Token(TokenKind.Punct, "||", k.Sp);
                         break;
                 }
             }
             return Token.Join(t);
+        }
+
+        static bool IsText(List<Token> t, int i, Func<string, bool> stringVar)
+        {
+            Token k = t[i];
+            if (k.Kind == TokenKind.String) return true;
+            if (k.Kind == TokenKind.Var) return stringVar != null && stringVar(k.Text);
+            return k.Is("MSSQL_CONVERT") && i + 2 < t.Count && t[i + 2].Kind == TokenKind.String && TypeMap.ClrType(t[i + 2].Text.Trim('\'')) == typeof(string);
         }
 
         static Token Var(string name, bool sp, ICollection<string> usedVars)
@@ -96,6 +115,13 @@ namespace SqlServerStandIn
                         t[i] = new Token(TokenKind.Word, k.Upper == "GETDATE" ? "(datetime('now','localtime'))" : "last_insert_rowid()", k.Sp);
                     }
                     break;
+                case "NEWID":
+                    if (Next(t, i, "(") && i + 2 < t.Count && t[i + 2].IsPunct(")"))
+                    {
+                        t.RemoveRange(i + 1, 2);
+                        t[i] = new Token(TokenKind.Word, "(lower(hex(randomblob(4)) || '-' || hex(randomblob(2)) || '-4' || substr(hex(randomblob(2)), 2) || '-' || substr('89ab', 1 + (abs(random()) % 4), 1) || substr(hex(randomblob(2)), 2) || '-' || hex(randomblob(6))))", k.Sp);
+                    }
+                    break;
                 case "CURRENT_TIMESTAMP":
                     t[i] = new Token(TokenKind.Word, "(datetime('now','localtime'))", k.Sp);
                     break;
@@ -116,6 +142,28 @@ namespace SqlServerStandIn
                 }
         }
 
+        /// <summary>varchar(MAX) / varbinary(MAX): SQLite's type names take numbers only; its text has no length limit.</summary>
+        static void MaxLength(List<Token> t)
+        {
+            for (int i = 1; i + 2 < t.Count; i++)
+                if (t[i].IsPunct("(") && t[i + 1].Is("MAX") && t[i + 2].IsPunct(")") && TypeMap.ClrType(t[i - 1].Text) != null)
+                    t.RemoveRange(i, 3);
+        }
+
+        /// <summary>CREATE [UNIQUE] [NON]CLUSTERED INDEX ... [WITH (...)] [ON [PRIMARY]]: SQLite knows plain indexes only.</summary>
+        static void CreateIndex(List<Token> t)
+        {
+            if (t.Count < 3 || !t[0].Is("CREATE")) return;
+            int k = 1;
+            if (t[k].Is("UNIQUE")) k++;
+            if (t[k].Is("CLUSTERED") || t[k].Is("NONCLUSTERED")) t.RemoveAt(k);
+            if (k >= t.Count || !t[k].Is("INDEX")) return;
+            int open = t.FindIndex(x => x.IsPunct("("));
+            if (open < 0) return;
+            int close = Close(t, open);
+            if (close + 1 < t.Count) t.RemoveRange(close + 1, t.Count - close - 1);
+        }
+
         /// <summary>SELECT [DISTINCT] TOP n ... -> SELECT ... LIMIT n</summary>
         static void Top(List<Token> t)
         {
@@ -134,9 +182,10 @@ namespace SqlServerStandIn
                     j = e + 1;
                 }
                 else if (j < t.Count) { n.Add(t[j]); j++; }
-                if (j < t.Count && t[j].Is("PERCENT")) continue;
-                bool sp = t[i].Sp;
+                bool percent = j < t.Count && t[j].Is("PERCENT");
+                if (percent) j++;
                 t.RemoveRange(i, j - i);
+                if (percent) { i--; continue; }   // TOP (100) PERCENT (views that ORDER BY): all rows
                 if (i < t.Count) t[i].Sp = true;
                 int depth = 0, end = t.Count;
                 for (int k = i; k < t.Count; k++)
@@ -151,6 +200,113 @@ namespace SqlServerStandIn
                 lim.AddRange(n);
                 t.InsertRange(end, lim);
             }
+        }
+
+        static int Depth0(List<Token> t, int from, Func<Token, bool> match)
+        {
+            int depth = 0;
+            for (int i = from; i < t.Count; i++)
+            {
+                if (t[i].IsPunct("(")) depth++;
+                else if (t[i].IsPunct(")")) depth--;
+                else if (depth == 0 && match(t[i])) return i;
+            }
+            return -1;
+        }
+
+        static bool JoinWord(Token k) { return k.Is("JOIN") || k.Is("INNER") || k.Is("LEFT") || k.Is("RIGHT") || k.Is("CROSS") || k.Is("FULL"); }
+
+        /// <summary>
+        /// UPDATE a SET a.c = x FROM t a [INNER] JOIN b ON cond [joins] [WHERE w] ->
+        /// UPDATE t AS a SET c = x FROM b [joins] WHERE (cond) AND (w)   (SQLite's UPDATE ... FROM)
+        /// </summary>
+        static void UpdateFrom(List<Token> t)
+        {
+            if (t.Count < 4 || !t[0].Is("UPDATE")) return;
+            int set = Depth0(t, 1, k => k.Is("SET"));
+            if (set < 0) return;
+            int from = Depth0(t, set + 1, k => k.Is("FROM"));
+            if (from < 0) return;
+            string target = Unquote(t[set - 1].Text);
+            // unqualify the SET columns: SQLite names them bare
+            for (int i = set + 1; i + 2 < from; i++)
+                if ((i == set + 1 || t[i - 1].IsPunct(",")) && t[i + 1].IsPunct(".") && t[i + 3 < t.Count ? i + 3 : i].IsPunct("="))
+                {
+                    bool sp = t[i].Sp;
+                    t.RemoveRange(i, 2);
+                    t[i].Sp = sp;
+                    from -= 2;
+                }
+            int where = Depth0(t, from + 1, k => k.Is("WHERE"));
+            int end = where < 0 ? t.Count : where;
+            // the first table of FROM: name [AS] [alias]
+            int n = from + 1;
+            string name = Unquote(t[n].Text);
+            int after = n + 1;
+            string alias = null;
+            if (after < end && t[after].Is("AS")) after++;
+            if (after < end && (t[after].Kind == TokenKind.Word || t[after].Kind == TokenKind.QuotedId) && !JoinWord(t[after]) && !t[after].Is("ON"))
+            { alias = Unquote(t[after].Text); after++; }
+            bool isTarget = string.Equals(target, name, StringComparison.OrdinalIgnoreCase) || string.Equals(target, alias, StringComparison.OrdinalIgnoreCase);
+            if (!isTarget) return;
+            List<Token> cond = null;
+            List<Token> rest;
+            if (after < end && t[after].IsPunct(","))
+                rest = t.GetRange(after + 1, end - after - 1);
+            else
+            {
+                int j = after;
+                while (j < end && (t[j].Is("INNER") || t[j].Is("JOIN"))) j++;
+                int on = Depth0(t, j, k => k.Is("ON"));
+                if (on < 0 || on > end) return;
+                int condEnd = Depth0(t, on + 1, k => JoinWord(k) || k.Is("WHERE"));
+                if (condEnd < 0 || condEnd > end) condEnd = end;
+                cond = t.GetRange(on + 1, condEnd - on - 1);
+                rest = t.GetRange(j, on - j);
+                rest.AddRange(t.GetRange(condEnd, end - condEnd));
+            }
+            List<Token> r = new List<Token> { t[0], new Token(TokenKind.QuotedId, "[" + name + "]", true) };
+            if (alias != null) { r.Add(new Token(TokenKind.Word, "AS", true)); r.Add(new Token(TokenKind.QuotedId, "[" + alias + "]", true)); }
+            r.AddRange(t.GetRange(set, from - set + 1));
+            r.AddRange(rest);
+            List<Token> w = where < 0 ? new List<Token>() : t.GetRange(where + 1, t.Count - where - 1);
+            if (cond != null || w.Count > 0)
+            {
+                r.Add(new Token(TokenKind.Word, "WHERE", true));
+                if (cond != null) { r.Add(new Token(TokenKind.Punct, "(", true)); r.AddRange(cond); r.Add(new Token(TokenKind.Punct, ")", false)); }
+                if (cond != null && w.Count > 0) r.Add(new Token(TokenKind.Word, "AND", true));
+                if (w.Count > 0) { r.Add(new Token(TokenKind.Punct, "(", true)); r.AddRange(w); r.Add(new Token(TokenKind.Punct, ")", false)); }
+            }
+            t.Clear();
+            t.AddRange(r);
+        }
+
+        /// <summary>
+        /// DELETE t WHERE ... -> DELETE FROM t WHERE ...;
+        /// DELETE [FROM] a FROM t a JOIN ... [WHERE w] -> DELETE FROM t WHERE rowid IN (SELECT a.rowid FROM t a JOIN ... [WHERE w])
+        /// </summary>
+        static void DeleteFrom(List<Token> t)
+        {
+            if (t.Count < 2 || !t[0].Is("DELETE")) return;
+            int k = 1;
+            if (t[k].Is("FROM")) k++;
+            else t.Insert(k++, new Token(TokenKind.Word, "FROM", true));
+            if (k + 1 >= t.Count) return;
+            int from = Depth0(t, k + 1, x => x.Is("FROM"));
+            if (from < 0) return;
+            string target = Unquote(t[k].Text);
+            string name = Unquote(t[from + 1].Text);
+            int a = from + 2;
+            if (a < t.Count && t[a].Is("AS")) a++;
+            string alias = a < t.Count && (t[a].Kind == TokenKind.Word || t[a].Kind == TokenKind.QuotedId) && !JoinWord(t[a]) && !t[a].Is("WHERE") && !t[a].Is("ON") ? Unquote(t[a].Text) : null;
+            string realTable = string.Equals(target, alias, StringComparison.OrdinalIgnoreCase) ? name : target;
+            List<Token> r = new List<Token> { t[0], new Token(TokenKind.Word, "FROM", true), new Token(TokenKind.QuotedId, "[" + realTable + "]", true),
+                new Token(TokenKind.Word, "WHERE", true), new Token(TokenKind.Word, "rowid", true), new Token(TokenKind.Word, "IN", true), new Token(TokenKind.Punct, "(", true),
+                new Token(TokenKind.Word, "SELECT", false), new Token(TokenKind.QuotedId, "[" + target + "]", true), new Token(TokenKind.Punct, ".", false), new Token(TokenKind.Word, "rowid", false) };
+            r.AddRange(t.GetRange(from, t.Count - from));
+            r.Add(new Token(TokenKind.Punct, ")", false));
+            t.Clear();
+            t.AddRange(r);
         }
 
         /// <summary>WITH (NOLOCK) table hints: SQLite takes no hints.</summary>
@@ -248,6 +404,13 @@ namespace SqlServerStandIn
             {
                 List<Token> e = t.GetRange(it[0], it[1] - it[0]);
                 if (e.Count == 0) continue;
+                // index options of a constraint: WITH (PAD_INDEX = OFF, ...) [ON [PRIMARY]]
+                int w = e.FindIndex(x => x.Is("WITH"));
+                if (w > 0 && w + 1 < e.Count && e[w + 1].IsPunct("(") && (e[0].Is("CONSTRAINT") || e[0].Is("PRIMARY") || e[0].Is("UNIQUE")))
+                    e.RemoveRange(w, e.Count - w);
+                int on = e.FindIndex(x => x.Is("ON"));
+                if (on > 0 && on + 1 < e.Count && (e[on + 1].Is("PRIMARY") || e[on + 1].Text.Equals("[PRIMARY]", StringComparison.OrdinalIgnoreCase)))
+                    e.RemoveRange(on, 2);
                 int idAt = e.FindIndex(x => x.Is("IDENTITY"));
                 if (idAt > 0 && !e[0].Is("CONSTRAINT"))
                 {
@@ -257,7 +420,7 @@ namespace SqlServerStandIn
                 else if (!e[0].Is("CONSTRAINT") && !e[0].Is("PRIMARY") && !e[0].Is("UNIQUE") && !e[0].Is("FOREIGN") && !e[0].Is("CHECK") && e.Count > 1)
                 {
                     Type ty = TypeMap.ClrType(e[1].Text);
-                    if (ty == typeof(string) && !e.Exists(x => x.Is("COLLATE")))
+                    if (ty == typeof(string) && !e.Exists(x => x.Is("COLLATE")) && !e.Exists(x => x.Is("AS")))
                     {
                         int after = 2;
                         if (after < e.Count && e[after].IsPunct("(")) after = Close(e, after) + 1;
@@ -272,7 +435,10 @@ namespace SqlServerStandIn
                     int pk = e.FindIndex(x => x.Is("PRIMARY"));
                     if (pk < 0 || pk + 2 >= e.Count || !(e[0].Is("CONSTRAINT") || e[0].Is("PRIMARY"))) return false;
                     int p = e.FindIndex(pk, x => x.IsPunct("("));
-                    return p >= 0 && p + 2 < e.Count && string.Equals(Unquote(e[p + 1].Text), identityCol, StringComparison.OrdinalIgnoreCase) && e[p + 2].IsPunct(")");
+                    if (p < 0 || p + 2 >= e.Count || !string.Equals(Unquote(e[p + 1].Text), identityCol, StringComparison.OrdinalIgnoreCase)) return false;
+                    int q = p + 2;
+                    if (e[q].Is("ASC") || e[q].Is("DESC")) q++;
+                    return q < e.Count && e[q].IsPunct(")");
                 });
             for (int k = 0; k < elems.Count; k++)
             {

@@ -11,7 +11,7 @@ namespace SqlServerStandIn
         public static Type ClrType(string declType)
         {
             if (string.IsNullOrEmpty(declType)) return null;
-            string t = declType.Trim().ToLowerInvariant();
+            string t = declType.Trim().ToLowerInvariant().Replace("[", "").Replace("]", "");
             int p = t.IndexOf('(');
             if (p >= 0) t = t.Substring(0, p).Trim();
             int s = t.IndexOf(' ');
@@ -26,9 +26,9 @@ namespace SqlServerStandIn
                 case "decimal": case "numeric": case "money": case "smallmoney": case "num": return typeof(decimal);
                 case "float": case "double": return typeof(double);
                 case "real": return typeof(float);
-                case "datetime": case "smalldatetime": case "date": case "datetime2": case "timestamp": return typeof(DateTime);
+                case "datetime": case "smalldatetime": case "date": case "datetime2": return typeof(DateTime);
                 case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext": case "uniqueidentifier": case "xml": case "sysname": return typeof(string);
-                case "image": case "varbinary": case "binary": case "blob": return typeof(byte[]);
+                case "image": case "varbinary": case "binary": case "blob": case "timestamp": case "rowversion": return typeof(byte[]);
             }
             return null;
         }
