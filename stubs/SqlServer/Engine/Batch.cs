@@ -304,8 +304,21 @@ namespace SqlServerStandIn
                         c.Parameters.Add(new SqliteParameter(p.Key, p.Value));
                 try
                 {
+                    string head = sql.TrimStart();
+                    bool dml = keep && (head.StartsWith("INSERT", StringComparison.OrdinalIgnoreCase) || head.StartsWith("UPDATE", StringComparison.OrdinalIgnoreCase)
+                        || head.StartsWith("DELETE", StringComparison.OrdinalIgnoreCase));
+                    long before = dml ? TotalChanges() : 0;
                     using (SqliteDataReader r = c.ExecuteReader(KeyInfo ? CommandBehavior.KeyInfo : CommandBehavior.Default))
                     {
+                        if (dml && r.FieldCount == 0)
+                        {
+                            int n = r.RecordsAffected;
+                            r.Close();
+                            // a view's INSTEAD OF triggers do the work: count what they changed, as SQL Server does
+                            if (n <= 0) n = (int)(TotalChanges() - before);
+                            RecordsAffected = Math.Max(RecordsAffected, 0) + n;
+                            return null;
+                        }
                         if (r.FieldCount > 0)
                         {
                             ResultSet rs = ResultSet.Read(r, KeyInfo);
@@ -322,6 +335,16 @@ namespace SqlServerStandIn
                 {
                     throw error(e.Message + Environment.NewLine + sql);
                 }
+            }
+        }
+
+        long TotalChanges()
+        {
+            using (SqliteCommand c = cn.CreateCommand())
+            {
+                c.CommandText = "SELECT total_changes()";
+                if (tx != null) c.Transaction = tx;
+                return Convert.ToInt64(c.ExecuteScalar());
             }
         }
 
@@ -532,6 +555,13 @@ namespace SqlServerStandIn
                         }
                     case "CREATE":
                     case "ALTER":
+                        if (Next(1, "TRIGGER"))
+                        {
+                            // a trigger is the whole batch (the scripts write SQLite's own trigger body)
+                            Simple tr = new Simple { Toks = T.GetRange(p, T.Count - p) };
+                            p = T.Count;
+                            return tr;
+                        }
                         if (Next(1, "PROCEDURE") || Next(1, "PROC"))
                         {
                             int s = p + 2;
