@@ -29,6 +29,7 @@ namespace SqlServerStandIn
         sealed class DropProc : Stmt { public string Name; }
         sealed class Return : Stmt { }
         sealed class Noop : Stmt { }
+        sealed class Tran : Stmt { public string Op; }
 
         const string ProcTable = "__standin_procedures";
 
@@ -37,6 +38,7 @@ namespace SqlServerStandIn
         readonly Func<string, Exception> error;
         readonly Dictionary<string, Variable> vars = new Dictionary<string, Variable>();
         bool returned;
+        int tranDepth;
         string raised;
 
         public readonly List<ResultSet> Results;
@@ -72,7 +74,15 @@ namespace SqlServerStandIn
                 for (int i = 0; i < toks.Count; i++)
                     if (toks[i].Kind == TokenKind.Param) toks[i] = new Token(TokenKind.Var, "@p" + (++n), toks[i].Sp);
             }
-            RunTokens(toks);
+            try
+            {
+                RunTokens(toks);
+            }
+            catch (Exception)
+            {
+                if (tranDepth > 0) { Sqlite("ROLLBACK TO standin_tran", null); Sqlite("RELEASE standin_tran", null); tranDepth = 0; }
+                throw;
+            }
             if (raised != null) throw error(raised);
         }
 
@@ -152,6 +162,16 @@ namespace SqlServerStandIn
             {
                 Raise r = (Raise)s;
                 string msg = Convert.ToString(Eval(r.Args[0]));
+                // printf-style arguments: %s, %d, %i
+                for (int a = 3; a < r.Args.Count; a++)
+                {
+                    int at = msg.IndexOf('%');
+                    while (at >= 0 && at + 1 < msg.Length && msg[at + 1] == '%') at = msg.IndexOf('%', at + 2);
+                    if (at < 0) break;
+                    int e2 = at + 1;
+                    while (e2 < msg.Length && !char.IsLetter(msg[e2])) e2++;
+                    msg = msg.Substring(0, at) + Convert.ToString(Eval(r.Args[a])) + (e2 < msg.Length ? msg.Substring(e2 + 1) : "");
+                }
                 int severity = r.Args.Count > 1 ? Convert.ToInt32(Eval(r.Args[1])) : 16;
                 // severity 10 and below is a message only; above it the caller gets the
                 // provider's exception once the batch is through
@@ -174,6 +194,19 @@ namespace SqlServerStandIn
                 return;
             }
             if (s is Return) { returned = true; return; }
+            if (s is Tran)
+            {
+                // BEGIN TRAN / COMMIT / ROLLBACK of the batch: one SQLite savepoint, so that they nest
+                // inside the connection's own transaction
+                string op = ((Tran)s).Op;
+                if (op == "BEGIN") { if (tranDepth++ == 0) Sqlite("SAVEPOINT standin_tran", null); }
+                else if (tranDepth > 0)
+                {
+                    if (op == "ROLLBACK") { Sqlite("ROLLBACK TO standin_tran", null); tranDepth = 1; }
+                    if (--tranDepth == 0) Sqlite("RELEASE standin_tran", null);
+                }
+                return;
+            }
         }
 
         bool StringVar(string name)
@@ -434,13 +467,13 @@ namespace SqlServerStandIn
                 switch (k.Upper)
                 {
                     case "BEGIN":
-                        if (Next(1, "TRAN") || Next(1, "TRANSACTION") || Next(1, "TRY") || Next(1, "CATCH"))
+                        if (Next(1, "TRAN") || Next(1, "TRANSACTION"))
                         {
-                            // transactions of the batch itself are left to the connection's
                             p += 2;
                             if (p < T.Count && T[p].Kind == TokenKind.Word && !Starters.Contains(T[p].Text)) p++;
-                            return new Noop();
+                            return new Tran { Op = "BEGIN" };
                         }
+                        if (Next(1, "TRY") || Next(1, "CATCH")) { p += 2; return new Noop(); }
                         {
                             p++;
                             Block b = new Block();
@@ -460,7 +493,8 @@ namespace SqlServerStandIn
                     case "ROLLBACK":
                         p++;
                         if (p < T.Count && (T[p].Is("TRAN") || T[p].Is("TRANSACTION") || T[p].Is("WORK"))) p++;
-                        return new Noop();
+                        if (p < T.Count && T[p].Kind == TokenKind.Word && !Starters.Contains(T[p].Text)) p++;
+                        return new Tran { Op = k.Upper };
                     case "IF":
                     case "WHILE":
                         {

@@ -13,7 +13,7 @@ namespace SqlServerStandIn
     ///   ERP: Provider=SQLOLEDB;Data Source=.\SQLEXPRESS;Integrated Security=SSPI;Initial File Name=DIR\Data\valdefen_sale.MDF
     ///   web: Data Source=.;Initial File Name=|DataDirectory|\kanban.mdf   (AttachDbFilename=... is read the same way)
     /// |DataDirectory| is AppDomain.CurrentDomain.GetData("DataDirectory") (ASP.NET sets it to the
-    /// site's App_Data), else the application's base folder. Backslashes become '/', and a relative
+    /// site's App_Data), else the application's base folder's App_Data, else that folder itself. Backslashes become '/', and a relative
     /// name is taken from the application's base folder. When the file is missing it is created by
     /// running every *.sql file of its folder, in file-name order, through the batch layer (GO lines
     /// split batches).
@@ -42,7 +42,11 @@ namespace SqlServerStandIn
             if (file.IndexOf("|DataDirectory|", StringComparison.OrdinalIgnoreCase) >= 0)
             {
                 string dir = AppDomain.CurrentDomain.GetData("DataDirectory") as string;
-                if (string.IsNullOrEmpty(dir)) dir = AppDomain.CurrentDomain.BaseDirectory;
+                if (string.IsNullOrEmpty(dir))
+                {
+                    dir = AppDomain.CurrentDomain.BaseDirectory;
+                    if (Directory.Exists(Path.Combine(dir, "App_Data"))) dir = Path.Combine(dir, "App_Data");
+                }
                 int at = file.IndexOf("|DataDirectory|", StringComparison.OrdinalIgnoreCase);
                 string rest = file.Substring(at + "|DataDirectory|".Length).TrimStart('\\', '/');
                 file = Path.Combine(dir, rest.Replace('\\', '/'));
