@@ -29,6 +29,7 @@ namespace SqlServerStandIn
         sealed class DropProc : Stmt { public string Name; }
         sealed class Return : Stmt { }
         sealed class Noop : Stmt { }
+        sealed class Tran : Stmt { public string Op; }
 
         const string ProcTable = "__standin_procedures";
 
@@ -37,6 +38,7 @@ namespace SqlServerStandIn
         readonly Func<string, Exception> error;
         readonly Dictionary<string, Variable> vars = new Dictionary<string, Variable>();
         bool returned;
+        int tranDepth;
         string raised;
 
         public readonly List<ResultSet> Results;
@@ -72,7 +74,15 @@ namespace SqlServerStandIn
                 for (int i = 0; i < toks.Count; i++)
                     if (toks[i].Kind == TokenKind.Param) toks[i] = new Token(TokenKind.Var, "@p" + (++n), toks[i].Sp);
             }
-            RunTokens(toks);
+            try
+            {
+                RunTokens(toks);
+            }
+            catch (Exception)
+            {
+                if (tranDepth > 0) { Sqlite("ROLLBACK TO standin_tran", null); Sqlite("RELEASE standin_tran", null); tranDepth = 0; }
+                throw;
+            }
             if (raised != null) throw error(raised);
         }
 
@@ -152,6 +162,16 @@ namespace SqlServerStandIn
             {
                 Raise r = (Raise)s;
                 string msg = Convert.ToString(Eval(r.Args[0]));
+                // printf-style arguments: %s, %d, %i
+                for (int a = 3; a < r.Args.Count; a++)
+                {
+                    int at = msg.IndexOf('%');
+                    while (at >= 0 && at + 1 < msg.Length && msg[at + 1] == '%') at = msg.IndexOf('%', at + 2);
+                    if (at < 0) break;
+                    int e2 = at + 1;
+                    while (e2 < msg.Length && !char.IsLetter(msg[e2])) e2++;
+                    msg = msg.Substring(0, at) + Convert.ToString(Eval(r.Args[a])) + (e2 < msg.Length ? msg.Substring(e2 + 1) : "");
+                }
                 int severity = r.Args.Count > 1 ? Convert.ToInt32(Eval(r.Args[1])) : 16;
                 // severity 10 and below is a message only; above it the caller gets the
                 // provider's exception once the batch is through
@@ -174,6 +194,25 @@ namespace SqlServerStandIn
                 return;
             }
             if (s is Return) { returned = true; return; }
+            if (s is Tran)
+            {
+                // BEGIN TRAN / COMMIT / ROLLBACK of the batch: one SQLite savepoint, so that they nest
+                // inside the connection's own transaction
+                string op = ((Tran)s).Op;
+                if (op == "BEGIN") { if (tranDepth++ == 0) Sqlite("SAVEPOINT standin_tran", null); }
+                else if (tranDepth > 0)
+                {
+                    if (op == "ROLLBACK") { Sqlite("ROLLBACK TO standin_tran", null); tranDepth = 1; }
+                    if (--tranDepth == 0) Sqlite("RELEASE standin_tran", null);
+                }
+                return;
+            }
+        }
+
+        bool StringVar(string name)
+        {
+            Variable v;
+            return vars.TryGetValue(name.ToLowerInvariant(), out v) && (v.Type == typeof(string) || (v.Type == null && v.Value is string));
         }
 
         Variable Var(string name)
@@ -246,7 +285,7 @@ namespace SqlServerStandIn
                 }
                 s.Used = new List<string>();
                 int pi = 0;
-                s.Sql = Translator.Translate(t, s.Used, false, ref pi);
+                s.Sql = Translator.Translate(t, s.Used, false, ref pi, StringVar);
             }
             Run(s.Sql, s.Used, true);
         }
@@ -255,7 +294,7 @@ namespace SqlServerStandIn
         {
             List<string> used = new List<string>();
             int pi = 0;
-            string sql = Translator.Translate(t, used, false, ref pi);
+            string sql = Translator.Translate(t, used, false, ref pi, StringVar);
             return Run(sql, used, false);
         }
 
@@ -303,8 +342,21 @@ namespace SqlServerStandIn
                         c.Parameters.Add(new SqliteParameter(p.Key, p.Value));
                 try
                 {
+                    string head = sql.TrimStart();
+                    bool dml = keep && (head.StartsWith("INSERT", StringComparison.OrdinalIgnoreCase) || head.StartsWith("UPDATE", StringComparison.OrdinalIgnoreCase)
+                        || head.StartsWith("DELETE", StringComparison.OrdinalIgnoreCase));
+                    long before = dml ? TotalChanges() : 0;
                     using (SqliteDataReader r = c.ExecuteReader(KeyInfo ? CommandBehavior.KeyInfo : CommandBehavior.Default))
                     {
+                        if (dml && r.FieldCount == 0)
+                        {
+                            int n = r.RecordsAffected;
+                            r.Close();
+                            // a view's INSTEAD OF triggers do the work: count what they changed, as SQL Server does
+                            if (n <= 0) n = (int)(TotalChanges() - before);
+                            RecordsAffected = Math.Max(RecordsAffected, 0) + n;
+                            return null;
+                        }
                         if (r.FieldCount > 0)
                         {
                             ResultSet rs = ResultSet.Read(r, KeyInfo);
@@ -321,6 +373,16 @@ namespace SqlServerStandIn
                 {
                     throw error(e.Message + Environment.NewLine + sql);
                 }
+            }
+        }
+
+        long TotalChanges()
+        {
+            using (SqliteCommand c = cn.CreateCommand())
+            {
+                c.CommandText = "SELECT total_changes()";
+                if (tx != null) c.Transaction = tx;
+                return Convert.ToInt64(c.ExecuteScalar());
             }
         }
 
@@ -370,7 +432,17 @@ namespace SqlServerStandIn
                 else if (defaults[k] != null) val = Eval(defaults[k]);
                 child.vars[names[k]] = new Variable { Type = types[k], Value = TypeMap.To(types[k], val) };
             }
-            child.RunTokens(t.GetRange(i, t.Count - i));
+            // #temp tables made by the procedure go when it ends
+            List<object> temps = Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table'", null).Rows.ConvertAll(r => r[0]);
+            try
+            {
+                child.RunTokens(t.GetRange(i, t.Count - i));
+            }
+            finally
+            {
+                foreach (object[] r in Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table'", null).Rows)
+                    if (!temps.Contains(r[0])) Sqlite("DROP TABLE temp.\"" + ((string)r[0]).Replace("\"", "\"\"") + "\"", null);
+            }
             if (child.RecordsAffected >= 0) RecordsAffected = Math.Max(RecordsAffected, 0) + child.RecordsAffected;
             if (child.raised != null && raised == null) raised = child.raised;
         }
@@ -390,7 +462,7 @@ namespace SqlServerStandIn
 
             static readonly HashSet<string> Starters = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
                 "SELECT", "INSERT", "UPDATE", "DELETE", "DECLARE", "SET", "IF", "WHILE", "BEGIN", "END", "ELSE", "CREATE", "DROP",
-                "ALTER", "EXEC", "EXECUTE", "RAISERROR", "RETURN", "PRINT", "TRUNCATE", "COMMIT", "ROLLBACK", "GO" };
+                "ALTER", "EXEC", "EXECUTE", "RAISERROR", "RETURN", "PRINT", "TRUNCATE", "COMMIT", "ROLLBACK", "GO", "USE" };
 
             bool Next(int k, string word) { return p + k < T.Count && T[p + k].Is(word); }
 
@@ -400,13 +472,13 @@ namespace SqlServerStandIn
                 switch (k.Upper)
                 {
                     case "BEGIN":
-                        if (Next(1, "TRAN") || Next(1, "TRANSACTION") || Next(1, "TRY") || Next(1, "CATCH"))
+                        if (Next(1, "TRAN") || Next(1, "TRANSACTION"))
                         {
-                            // transactions of the batch itself are left to the connection's
                             p += 2;
                             if (p < T.Count && T[p].Kind == TokenKind.Word && !Starters.Contains(T[p].Text)) p++;
-                            return new Noop();
+                            return new Tran { Op = "BEGIN" };
                         }
+                        if (Next(1, "TRY") || Next(1, "CATCH")) { p += 2; return new Noop(); }
                         {
                             p++;
                             Block b = new Block();
@@ -426,7 +498,8 @@ namespace SqlServerStandIn
                     case "ROLLBACK":
                         p++;
                         if (p < T.Count && (T[p].Is("TRAN") || T[p].Is("TRANSACTION") || T[p].Is("WORK"))) p++;
-                        return new Noop();
+                        if (p < T.Count && T[p].Kind == TokenKind.Word && !Starters.Contains(T[p].Text)) p++;
+                        return new Tran { Op = k.Upper };
                     case "IF":
                     case "WHILE":
                         {
@@ -521,6 +594,13 @@ namespace SqlServerStandIn
                         }
                     case "CREATE":
                     case "ALTER":
+                        if (Next(1, "TRIGGER"))
+                        {
+                            // a trigger is the whole batch (the scripts write SQLite's own trigger body)
+                            Simple tr = new Simple { Toks = T.GetRange(p, T.Count - p) };
+                            p = T.Count;
+                            return tr;
+                        }
                         if (Next(1, "PROCEDURE") || Next(1, "PROC"))
                         {
                             int s = p + 2;
@@ -545,6 +625,7 @@ namespace SqlServerStandIn
                         p = StmtEnd(p);
                         return new Return();
                     case "PRINT":
+                    case "USE":
                         p = StmtEnd(p);
                         return new Noop();
                 }
