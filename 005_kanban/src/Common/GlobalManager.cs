@@ -757,7 +757,7 @@ namespace kanban.Common
                 Application.Exit();
             else
             {
-                if (rt == TrialMaker.RunTypes.Timedout)
+                if (rt == TrialMaker.RunTypes.Expired)
                 {
                     return_value = false;
                 }
