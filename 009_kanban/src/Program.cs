@@ -29,6 +29,7 @@ namespace kanban
 
             tm.TripleDESKey = key;
             TrialMaker.RunTypes rt = tm.ShowDialog();
+            GlobalManager.obj_tm = rt;
 
             if (rt != TrialMaker.RunTypes.AlreadyRegistered)
             {
@@ -51,8 +52,6 @@ namespace kanban
                     Application.Run(frmMain);
                 }
             }
-
-            GlobalManager.obj_tm = rt;
         }
     }
 }

@@ -7,7 +7,7 @@ using SoftwareLocker;
 using System.Diagnostics;
 using System.Collections;
 using Thor.Units;
-using kanban.Common.Data;
+using System.Data;
 
 namespace kanban.Common
 {
