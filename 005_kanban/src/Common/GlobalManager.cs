@@ -7,7 +7,7 @@ using SoftwareLocker;
 using System.Diagnostics;
 using System.Collections;
 using Thor.Units;
-using kanban.Common.Data;
+using System.Data;
 
 namespace kanban.Common
 {
@@ -757,7 +757,7 @@ namespace kanban.Common
                 Application.Exit();
             else
             {
-                if (rt == TrialMaker.RunTypes.Timedout)
+                if (rt == TrialMaker.RunTypes.Expired)
                 {
                     return_value = false;
                 }
