@@ -18,6 +18,7 @@ CREATE TABLE TB_DY_KB_EquipeUsuario (
     IdUsuario int NOT NULL
 )
 GO
+-- Nothing in the code writes DataInicio/DataFim (the burndown's span): a new board runs 14 days from its creation.
 CREATE TABLE TB_DY_KB_Quadro (
     Id int IDENTITY(1,1) PRIMARY KEY,
     IdUsuario int NOT NULL,
