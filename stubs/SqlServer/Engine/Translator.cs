@@ -39,7 +39,10 @@ namespace SqlServerStandIn
                 {
                     case TokenKind.String:
                         // N'...' : SQLite strings are Unicode already
-                        if (k.Text[0] != '\'') t[i] = new Token(TokenKind.String, k.Text.Substring(1), k.Sp);
+                        if (k.Text[0] != '\'') t[i] = k = new Token(TokenKind.String, k.Text.Substring(1), k.Sp);
+                        // a date literal: in the stand-in's datetime text, as SQL Server would convert it
+                        string date = k.Text.Length > 2 ? TypeMap.DateLiteral(k.Text.Substring(1, k.Text.Length - 2)) : null;
+                        if (date != null) t[i] = new Token(TokenKind.String, "'" + date + "'", k.Sp);
                         break;
                     case TokenKind.Temp:
                         // #temp tables live in SQLite's temp schema under their own name

@@ -143,6 +143,25 @@ namespace SqlServerStandIn
             return d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
         }
 
+        static readonly Regex DateLiteralForm = new Regex(@"^(\d{4}[-/]\d{1,2}[-/]\d{1,2}|\d{1,2}/\d{1,2}/\d{4})( \d{1,2}:\d{2}(:\d{2}(\.\d{1,7})?)?( ?[AaPp][Mm])?)?$");
+        static readonly string[] LiteralFormats = {
+            "yyyy-M-d", "yyyy-M-d H:mm", "yyyy-M-d H:mm:ss", "yyyy-M-d H:mm:ss.FFFFFFF",
+            "yyyy/M/d", "yyyy/M/d H:mm", "yyyy/M/d H:mm:ss", "yyyy/M/d H:mm:ss.FFFFFFF",
+            "M/d/yyyy", "M/d/yyyy H:mm", "M/d/yyyy H:mm:ss", "M/d/yyyy h:mm:ss tt", "M/d/yyyy h:mm tt", "M/d/yyyy H:mm:ss.FFFFFFF" };
+
+        /// <summary>
+        /// A date/time string literal as SQL Server reads it (month/day/year order for slashes)
+        /// in the stand-in's datetime text; null when the literal is no date. The given SQL writes
+        /// dates as 'yyyy-MM-dd', but also as DateTime.ToString() of the client's culture.
+        /// </summary>
+        public static string DateLiteral(string content)
+        {
+            if (content.Length < 8 || content.Length > 30 || !DateLiteralForm.IsMatch(content)) return null;
+            DateTime d;
+            if (!DateTime.TryParseExact(content, LiteralFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return null;
+            return ToSqlText(d);
+        }
+
         /// <summary>A caller's or a variable's value as SQLite stores it.</summary>
         public static object ToSqlite(object v)
         {
