@@ -25,7 +25,7 @@ namespace kanban.Common.Properties {
             XmlNode conStrNode = node.SelectSingleNode("connectionStrings/add[@name='kanban.Setting.Properties.Settings.ConnectionString']");
             XmlElement element = conStrNode as XmlElement;
             string conStr = element.GetAttribute("connectionString");
-            this["connectionString"] = conStr;
+            this["ConnectionString"] = conStr;
         }
 
         private void SettingChangingEventHandler(object sender, System.Configuration.SettingChangingEventArgs e) {
