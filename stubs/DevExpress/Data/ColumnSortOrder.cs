@@ -1,0 +1,5 @@
+// Stands in for DevExpress.Data.ColumnSortOrder.
+namespace DevExpress.Data
+{
+    public enum ColumnSortOrder { None, Ascending, Descending }
+}

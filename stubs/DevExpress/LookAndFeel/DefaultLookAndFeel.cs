@@ -1,0 +1,13 @@
+// Stands in for DevExpress.LookAndFeel.DefaultLookAndFeel.
+using System.ComponentModel;
+
+namespace DevExpress.LookAndFeel
+{
+    public class DefaultLookAndFeel : Component
+    {
+        public DefaultLookAndFeel() { }
+        public DefaultLookAndFeel(IContainer container) { container.Add(this); }
+
+        public UserLookAndFeel LookAndFeel { get { return UserLookAndFeel.Default; } }
+    }
+}

@@ -1,0 +1,5 @@
+// Stands in for DevExpress.Utils.DefaultBoolean.
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+}

@@ -1,0 +1,5 @@
+// Stands in for DevExpress.Utils.VertAlignment.
+namespace DevExpress.Utils
+{
+    public enum VertAlignment { Default, Top, Center, Bottom }
+}

@@ -1,0 +1,5 @@
+// Stands in for DevExpress.Utils.WordWrap.
+namespace DevExpress.Utils
+{
+    public enum WordWrap { Default, Wrap, NoWrap }
+}

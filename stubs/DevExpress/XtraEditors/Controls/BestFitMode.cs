@@ -1,0 +1,5 @@
+// Stands in for DevExpress.XtraEditors.Controls.BestFitMode.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+}

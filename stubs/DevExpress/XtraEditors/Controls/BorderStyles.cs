@@ -1,0 +1,5 @@
+// Stands in for DevExpress.XtraEditors.Controls.BorderStyles.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003, Skin }
+}

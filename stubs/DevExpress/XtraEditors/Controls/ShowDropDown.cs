@@ -1,0 +1,5 @@
+// Stands in for DevExpress.XtraEditors.Controls.ShowDropDown.
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ShowDropDown { Never, SingleClick, DoubleClick }
+}

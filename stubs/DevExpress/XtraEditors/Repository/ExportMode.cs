@@ -1,0 +1,5 @@
+// Stands in for DevExpress.XtraEditors.Repository.ExportMode.
+namespace DevExpress.XtraEditors.Repository
+{
+    public enum ExportMode { Default, Value, DisplayText }
+}

@@ -1,0 +1,22 @@
+// Stands in for DevExpress.XtraEditors.StyleController.
+using System.ComponentModel;
+using DevExpress.LookAndFeel;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public class StyleController : Component, IStyleController, ISupportInitialize
+    {
+        public StyleController() { }
+        public StyleController(IContainer container) { container.Add(this); }
+
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
+
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+}
