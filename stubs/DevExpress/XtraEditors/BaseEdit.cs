@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors
             control.MouseUp += (s, e) => OnMouseUp(Translate(control, e));
             control.MouseEnter += (s, e) => OnMouseEnter(e);
             control.MouseLeave += (s, e) => OnMouseLeave(e);
-            control.Click += (s, e) => OnClick(e);
+            control.Click += (s, e) => OnClick(e is MouseEventArgs ? Translate(control, (MouseEventArgs)e) : e);
             control.DoubleClick += (s, e) => OnDoubleClick(e);
             control.KeyDown += (s, e) => OnKeyDown(e);
             control.KeyUp += (s, e) => OnKeyUp(e);

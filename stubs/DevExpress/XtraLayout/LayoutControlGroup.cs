@@ -1,0 +1,7 @@
+// Stands in for DevExpress.XtraLayout.LayoutControlGroup.
+namespace DevExpress.XtraLayout
+{
+    public class LayoutControlGroup : LayoutGroup
+    {
+    }
+}

@@ -1,0 +1,5 @@
+// Stands in for DevExpress.XtraLayout.SizeConstraintsType.
+namespace DevExpress.XtraLayout
+{
+    public enum SizeConstraintsType { Default, SupportHorzAlignment, Custom }
+}

@@ -1,0 +1,5 @@
+// Stands in for DevExpress.XtraLayout.TextAlignModeItem.
+namespace DevExpress.XtraLayout
+{
+    public enum TextAlignModeItem { UseParentOptions, AutoSize, CustomSize }
+}
