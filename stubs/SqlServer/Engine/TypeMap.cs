@@ -11,7 +11,7 @@ namespace SqlServerStandIn
         public static Type ClrType(string declType)
         {
             if (string.IsNullOrEmpty(declType)) return null;
-            string t = declType.Trim().ToLowerInvariant();
+            string t = declType.Trim().ToLowerInvariant().Replace("[", "").Replace("]", "");
             int p = t.IndexOf('(');
             if (p >= 0) t = t.Substring(0, p).Trim();
             int s = t.IndexOf(' ');
@@ -26,9 +26,9 @@ namespace SqlServerStandIn
                 case "decimal": case "numeric": case "money": case "smallmoney": case "num": return typeof(decimal);
                 case "float": case "double": return typeof(double);
                 case "real": return typeof(float);
-                case "datetime": case "smalldatetime": case "date": case "datetime2": case "timestamp": return typeof(DateTime);
+                case "datetime": case "smalldatetime": case "date": case "datetime2": return typeof(DateTime);
                 case "char": case "varchar": case "nchar": case "nvarchar": case "text": case "ntext": case "uniqueidentifier": case "xml": case "sysname": return typeof(string);
-                case "image": case "varbinary": case "binary": case "blob": return typeof(byte[]);
+                case "image": case "varbinary": case "binary": case "blob": case "timestamp": case "rowversion": return typeof(byte[]);
             }
             return null;
         }
@@ -141,6 +141,25 @@ namespace SqlServerStandIn
             if (d.TimeOfDay == TimeSpan.Zero) return d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             if (d.Millisecond == 0) return d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
             return d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
+        }
+
+        static readonly Regex DateLiteralForm = new Regex(@"^(\d{4}[-/]\d{1,2}[-/]\d{1,2}|\d{1,2}/\d{1,2}/\d{4})( \d{1,2}:\d{2}(:\d{2}(\.\d{1,7})?)?( ?[AaPp][Mm])?)?$");
+        static readonly string[] LiteralFormats = {
+            "yyyy-M-d", "yyyy-M-d H:mm", "yyyy-M-d H:mm:ss", "yyyy-M-d H:mm:ss.FFFFFFF",
+            "yyyy/M/d", "yyyy/M/d H:mm", "yyyy/M/d H:mm:ss", "yyyy/M/d H:mm:ss.FFFFFFF",
+            "M/d/yyyy", "M/d/yyyy H:mm", "M/d/yyyy H:mm:ss", "M/d/yyyy h:mm:ss tt", "M/d/yyyy h:mm tt", "M/d/yyyy H:mm:ss.FFFFFFF" };
+
+        /// <summary>
+        /// A date/time string literal as SQL Server reads it (month/day/year order for slashes)
+        /// in the stand-in's datetime text; null when the literal is no date. The given SQL writes
+        /// dates as 'yyyy-MM-dd', but also as DateTime.ToString() of the client's culture.
+        /// </summary>
+        public static string DateLiteral(string content)
+        {
+            if (content.Length < 8 || content.Length > 30 || !DateLiteralForm.IsMatch(content)) return null;
+            DateTime d;
+            if (!DateTime.TryParseExact(content, LiteralFormats, CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) return null;
+            return ToSqlText(d);
         }
 
         /// <summary>A caller's or a variable's value as SQLite stores it.</summary>
