@@ -4,5 +4,3 @@ namespace kanban.BasicData { }
 namespace kanban.Business { }
 namespace kanban.Management { }
 namespace kanban.Stock { }
-namespace DevExpress.XtraLayout { }
-namespace DevExpress.XtraLayout.Utils { }
