@@ -1,0 +1,5 @@
+// Stands in for DevExpress.Data.RowObjectEventHandler.
+namespace DevExpress.Data
+{
+    public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
+}

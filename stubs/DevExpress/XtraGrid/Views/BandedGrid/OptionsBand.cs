@@ -1,0 +1,14 @@
+// Stands in for DevExpress.XtraGrid.Views.BandedGrid.OptionsBand.
+namespace DevExpress.XtraGrid.Views.BandedGrid
+{
+    public class OptionsBand
+    {
+        public bool AllowMove { get; set; } = true;
+        public bool AllowSize { get; set; } = true;
+        public bool AllowPress { get; set; } = true;
+        public bool AllowHotTrack { get; set; } = true;
+        public bool ShowInCustomizationForm { get; set; } = true;
+        public bool ShowCaption { get; set; } = true;
+        public bool FixedWidth { get; set; }
+    }
+}

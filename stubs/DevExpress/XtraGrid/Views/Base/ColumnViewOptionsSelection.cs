@@ -1,0 +1,13 @@
+// Stands in for DevExpress.XtraGrid.Views.Base.ColumnViewOptionsSelection.
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class ColumnViewOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+        public bool EnableAppearanceHideSelection { get; set; } = true;
+        public bool InvertSelection { get; set; }
+        public bool UseIndicatorForSelection { get; set; } = true;
+    }
+}

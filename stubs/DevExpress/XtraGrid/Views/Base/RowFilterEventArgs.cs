@@ -1,0 +1,18 @@
+// Stands in for DevExpress.XtraGrid.Views.Base.RowFilterEventArgs.
+using System;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class RowFilterEventArgs : EventArgs
+    {
+        public RowFilterEventArgs(int listSourceRow, bool visible)
+        {
+            ListSourceRow = listSourceRow;
+            Visible = visible;
+        }
+
+        public int ListSourceRow { get; private set; }
+        public bool Visible { get; set; }
+        public bool Handled { get; set; }
+    }
+}

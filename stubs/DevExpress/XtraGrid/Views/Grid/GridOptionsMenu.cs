@@ -1,0 +1,11 @@
+// Stands in for DevExpress.XtraGrid.Views.Grid.GridOptionsMenu.
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+        public bool EnableFooterMenu { get; set; } = true;
+        public bool EnableGroupPanelMenu { get; set; } = true;
+        public bool ShowAutoFilterRowItem { get; set; } = true;
+    }
+}

@@ -1,0 +1,21 @@
+// Stands in for DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs.
+using System;
+using DevExpress.Utils;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class RowCellStyleEventArgs : EventArgs
+    {
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance)
+        {
+            RowHandle = rowHandle;
+            Column = column;
+            Appearance = appearance;
+        }
+
+        public int RowHandle { get; private set; }
+        public GridColumn Column { get; private set; }
+        public AppearanceObject Appearance { get; private set; }
+    }
+}

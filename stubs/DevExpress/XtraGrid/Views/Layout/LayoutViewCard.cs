@@ -1,0 +1,9 @@
+// Stands in for DevExpress.XtraGrid.Views.Layout.LayoutViewCard: the template card of a LayoutView.
+using DevExpress.XtraLayout;
+
+namespace DevExpress.XtraGrid.Views.Layout
+{
+    public class LayoutViewCard : LayoutControlGroup
+    {
+    }
+}
