@@ -131,6 +131,17 @@ namespace DevExpress.XtraGrid.Columns
 
         internal int GroupIndexCore { set { groupIndex = value; } }
 
+        ColumnFilterInfo filterInfo;
+
+        /// <summary>The column's own filter; the view shows only the rows that pass it.</summary>
+        public ColumnFilterInfo FilterInfo
+        {
+            get { return filterInfo ?? (filterInfo = new ColumnFilterInfo()); }
+            set { filterInfo = value; if (View != null) View.OnColumnFilterChanged(); }
+        }
+
+        internal ColumnFilterInfo FilterInfoCore { set { filterInfo = value; } }
+
         /// <summary>The type of the field's values.</summary>
         public Type ColumnType
         {

@@ -77,11 +77,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void LayoutChanged() { Invalidate(); }
 
-        internal virtual void ShowPrintPreview() { }
-        internal virtual void Print() { }
-        internal virtual void ExportToXls(string path) { }
-        internal virtual void ExportToText(string path) { }
-        internal virtual void ExportToHtml(string path) { }
+        public virtual void ShowPrintPreview() { }
+        public virtual void Print() { }
+        public virtual void ExportToXls(string path) { }
+        public virtual void ExportToText(string path) { }
+        public virtual void ExportToHtml(string path) { }
 
         internal void RaiseKeyDown(KeyEventArgs e) { if (KeyDown != null) KeyDown(this, e); }
         internal void RaiseKeyUp(KeyEventArgs e) { if (KeyUp != null) KeyUp(this, e); }

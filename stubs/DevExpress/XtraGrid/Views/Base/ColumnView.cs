@@ -197,7 +197,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object focusedItem = GetRowItem(focusedRowHandle);
             int count = list == null ? 0 : list.Count;
             List<int> rows = null;
-            string filter = activeFilterEnabled ? ToRowFilter(activeFilterString) : "";
+            string filter = activeFilterEnabled ? ToRowFilter(CombinedFilter()) : "";
             List<SortKey> sort = GetSortKeys();
             if (filter.Length > 0 || sort.Count > 0 || CustomRowFilter != null)
             {
@@ -822,6 +822,26 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        /// <summary>ActiveFilterString and the columns' filters, joined with AND.</summary>
+        string CombinedFilter()
+        {
+            List<string> parts = new List<string>();
+            if (!string.IsNullOrEmpty(activeFilterString)) parts.Add(activeFilterString);
+            foreach (GridColumn c in columns)
+                if (c.FilterInfo != null && !string.IsNullOrEmpty(c.FilterInfo.FilterString)) parts.Add(c.FilterInfo.FilterString);
+            if (parts.Count <= 1) return parts.Count == 0 ? "" : parts[0];
+            return "(" + string.Join(") AND (", parts.ToArray()) + ")";
+        }
+
+        internal void OnColumnFilterChanged()
+        {
+            if (attached && !IsInitializing) RebuildRows();
+            if (ColumnFilterChanged != null) ColumnFilterChanged(this, EventArgs.Empty);
+        }
+
+        /// <summary>The view's filter (ActiveFilterString with the columns' filters).</summary>
+        public ViewFilter ActiveFilter { get { return new ViewFilter(this); } }
+
         public bool ActiveFilterEnabled
         {
             get { return activeFilterEnabled; }
@@ -863,7 +883,12 @@ namespace DevExpress.XtraGrid.Views.Base
             OnSortChanged();
         }
 
-        public void ClearColumnsFilter() { ActiveFilterString = ""; }
+        public void ClearColumnsFilter()
+        {
+            foreach (GridColumn c in columns) c.FilterInfoCore = null;
+            activeFilterString = "";
+            OnColumnFilterChanged();
+        }
 
         public void ClearSorting()
         {
@@ -1279,10 +1304,10 @@ namespace DevExpress.XtraGrid.Views.Base
         #region export
 
         /// <summary>Writes the shown columns and rows as a tab-separated table (the format Excel opens).</summary>
-        internal override void ExportToXls(string path) { WriteTable(path, "\t"); }
-        internal override void ExportToText(string path) { WriteTable(path, "\t"); }
+        public override void ExportToXls(string path) { WriteTable(path, "\t"); }
+        public override void ExportToText(string path) { WriteTable(path, "\t"); }
 
-        internal override void ExportToHtml(string path)
+        public override void ExportToHtml(string path)
         {
             StringBuilder sb = new StringBuilder("<html><body><table border=\"1\"><tr>");
             List<GridColumn> cols = ExportColumns();
@@ -1316,7 +1341,7 @@ namespace DevExpress.XtraGrid.Views.Base
             File.WriteAllText(path, sb.ToString(), Encoding.Unicode);
         }
 
-        internal override void ShowPrintPreview()
+        public override void ShowPrintPreview()
         {
             GridControl grid = GridControl;
             if (grid == null) return;
@@ -1328,7 +1353,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        internal override void Print()
+        public override void Print()
         {
             using (System.Drawing.Printing.PrintDocument doc = CreatePrintDocument()) doc.Print();
         }

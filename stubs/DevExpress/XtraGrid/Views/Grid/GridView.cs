@@ -34,6 +34,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridViewAppearances Appearance { get { return appearance; } }
         public GridGroupSummaryItemCollection GroupSummary { get { return groupSummary; } }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
+        public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public int FixedLineWidth { get; set; }
         public string GroupPanelText { get; set; }
