@@ -1113,7 +1113,56 @@ namespace DevExpress.XtraGrid.Views.Base
         static bool TryParseWithEditor(RepositoryItem edit, string text, out object value)
         {
             value = null;
+            RepositoryItemLookUpEditBase lookup = edit as RepositoryItemLookUpEditBase;
+            if (lookup != null && lookup.DataSource != null)
+            {
+                value = text.Length == 0 ? (object)DBNull.Value : lookup.GetKeyValueByDisplayText(text);
+                return value != null;
+            }
             return false;
+        }
+
+        /// <summary>Drops a list of the editor's items (lookup rows or combo items) under the cell; a pick writes its value to the row.</summary>
+        void ShowListPopup(int rowHandle, int columnIndex, GridColumn column, RepositoryItem item)
+        {
+            DataGridView t = GridControl.Table;
+            List<object> values = new List<object>();
+            ListBox box = new ListBox();
+            box.IntegralHeight = false;
+            RepositoryItemLookUpEditBase lookup = item as RepositoryItemLookUpEditBase;
+            if (lookup != null)
+                for (int i = 0; i < lookup.RowCount; i++) { values.Add(lookup.GetKeyValue(i)); box.Items.Add(lookup.GetRowDisplayText(i)); }
+            else
+                foreach (object o in ((RepositoryItemComboBox)item).Items) { values.Add(o); box.Items.Add(Convert.ToString(o, CultureInfo.CurrentCulture)); }
+            object current = GetRowCellValue(rowHandle, column);
+            for (int i = 0; i < values.Count; i++)
+                if (object.Equals(Convert.ToString(values[i], CultureInfo.InvariantCulture), Convert.ToString(current, CultureInfo.InvariantCulture))) { box.SelectedIndex = i; break; }
+            Rectangle cell = t.GetCellDisplayRectangle(columnIndex, rowHandle, false);
+            box.Size = new Size(Math.Max(cell.Width, 120), Math.Min(200, Math.Max(1, box.Items.Count) * box.ItemHeight + 6));
+            ToolStripControlHost host = new ToolStripControlHost(box);
+            host.Padding = Padding.Empty;
+            host.Margin = Padding.Empty;
+            host.AutoSize = false;
+            host.Size = box.Size;
+            ToolStripDropDown drop = new ToolStripDropDown();
+            drop.Padding = Padding.Empty;
+            drop.Items.Add(host);
+            EventHandler pick = null;
+            pick = delegate
+            {
+                int i = box.SelectedIndex;
+                drop.Close();
+                if (i >= 0 && i < values.Count) SetRowCellValueCore(rowHandle, column, values[i], true);
+            };
+            box.Click += pick;
+            box.KeyDown += delegate(object s2, KeyEventArgs ke)
+            {
+                if (ke.KeyCode == Keys.Enter) pick(box, EventArgs.Empty);
+                else if (ke.KeyCode == Keys.Escape) drop.Close();
+            };
+            drop.Closed += delegate { drop.Dispose(); };
+            drop.Show(t, new Point(cell.Left, cell.Bottom));
+            box.Focus();
         }
 
         /// <summary>The text an editor shows while a cell is edited (the value without display format).</summary>
@@ -1144,6 +1193,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 CustomRowCellEditEventArgs ee = new CustomRowCellEditEventArgs(e.RowIndex, c, item ?? new RepositoryItemTextEdit());
                 CustomRowCellEditForEditing(this, ee);
                 item = ee.RepositoryItem;
+            }
+            if (item is RepositoryItemLookUpEditBase || item is RepositoryItemComboBox)
+            {
+                e.Cancel = true;
+                ShowListPopup(e.RowIndex, e.ColumnIndex, c, item);
+                return;
             }
             activeEditor = (item ?? new RepositoryItemTextEdit()).CreateEditor();
             object old = GetRowCellValue(e.RowIndex, c);
