@@ -7,7 +7,7 @@ namespace DevExpress.XtraGrid
 {
     public class GridSummaryItem
     {
-        public GridSummaryItem() { DisplayFormat = ""; FieldName = ""; }
+        public GridSummaryItem() { DisplayFormat = ""; FieldName = ""; SummaryType = SummaryItemType.None; }
 
         public GridSummaryItem(SummaryItemType summaryType, string fieldName, string displayFormat)
         {

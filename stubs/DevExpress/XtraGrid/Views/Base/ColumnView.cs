@@ -558,6 +558,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (fromEditor && CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(rowHandle, column, value));
             PropertyDescriptor pd = FindProperty(column.FieldName);
             bool wasEditing = IsRowEditing(item);
+            if (rowHandle == focusedRowHandle && !wasEditing && item is IEditableObject) ((IEditableObject)item).BeginEdit();
             if (pd != null && column.UnboundType == UnboundColumnType.Bound)
             {
                 building = true;
@@ -1072,8 +1073,16 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn c = TableColumn(e.ColumnIndex);
             if (c == null || !IsValidRowHandle(e.RowIndex)) return;
             object v = ParseEditValue(c, e.Value);
+            if (SameValue(v, GetRowCellValue(e.RowIndex, c))) return;
             if (activeEditor != null) activeEditor.EditValue = v;
             SetRowCellValueCore(e.RowIndex, c, v, true);
+        }
+
+        static bool SameValue(object a, object b)
+        {
+            bool an = a == null || a is DBNull, bn = b == null || b is DBNull;
+            if (an || bn) return an && bn;
+            return a.Equals(b) || CompareValues(a, b) == 0 && a.GetType() == b.GetType();
         }
 
         /// <summary>Turns the text or check state typed into a cell into the field's value.</summary>
