@@ -222,6 +222,9 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (visible) rows.Add(i);
                 }
                 if (sort.Count > 0) SortRows(rows, sort);
+                // A row being added stays at the bottom until it is committed.
+                List<int> pending = rows.FindAll(delegate(int i) { DataRowView d = list[i] as DataRowView; return d != null && d.IsNew; });
+                foreach (int i in pending) { rows.Remove(i); rows.Add(i); }
             }
             map = rows;
             filling = true;
@@ -231,7 +234,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     DataGridView t = grid.Table;
                     if (t.IsCurrentCellInEditMode) t.CancelEdit();
-                    int n = RowCount;
+                    int n = RowCount + (ShowsNewItemRow ? 1 : 0);
                     if (t.RowCount != n)
                     {
                         if (n == 0) t.Rows.Clear();
@@ -243,6 +246,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { filling = false; }
             int newFocus = GridControl.InvalidRowHandle;
             if (focusedItem != null) newFocus = GetRowHandleByItem(focusedItem);
+            else if (focusedRowHandle == GridControl.NewItemRowHandle && ShowsNewItemRow) newFocus = GridControl.NewItemRowHandle;
             if (newFocus == GridControl.InvalidRowHandle && RowCount > 0)
             {
                 newFocus = cm != null && cm.Position >= 0 ? GetRowHandle(cm.Position) : GridControl.InvalidRowHandle;
@@ -601,8 +605,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (value >= RowCount && RowCount > 0) value = RowCount - 1;
                     else if (value < 0 || RowCount == 0) return;
                 }
-                if (!CommitRow(focusedRowHandle)) return;
-                SetFocusedRowCore(value, false);
+                MoveFocus(value);
             }
         }
 
@@ -676,7 +679,38 @@ namespace DevExpress.XtraGrid.Views.Base
             try { ((IEditableObject)item).EndEdit(); }
             finally { building = false; }
             if (RowUpdated != null) RowUpdated(this, new RowObjectEventArgs(rowHandle, item));
+            needsRebuild = true;
+            if (!inFocusMove) FlushRebuild();
+            return true;
+        }
+
+        bool needsRebuild, inFocusMove;
+
+        /// <summary>Re-sorts/filters after a committed row (its list position may have changed).</summary>
+        void FlushRebuild()
+        {
+            if (!needsRebuild) return;
+            needsRebuild = false;
             RebuildRows();
+        }
+
+        /// <summary>Commits the focused row, moves the focus, then re-sorts (the focus stays on the row it moved to).</summary>
+        bool MoveFocus(int value)
+        {
+            inFocusMove = true;
+            try
+            {
+                if (!CommitRow(focusedRowHandle)) return false;
+                object target = GetRowItem(value);
+                SetFocusedRowCore(value, false);
+                if (needsRebuild && target != null)
+                {
+                    needsRebuild = false;
+                    RebuildRows();
+                }
+                else needsRebuild = false;
+            }
+            finally { inFocusMove = false; }
             return true;
         }
 
@@ -1012,6 +1046,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal virtual void ApplyTableOptions(DataGridView t) { }
 
+        /// <summary>True when the table ends with an empty line where the user starts a new row.</summary>
+        internal virtual bool ShowsNewItemRow { get { return false; } }
+
+        bool CanAddRows
+        {
+            get
+            {
+                if (cm == null || !Editable) return false;
+                IBindingList bl = cm.List as IBindingList;
+                return bl == null || bl.AllowNew;
+            }
+        }
+
+        internal bool AllowsNewItemRow { get { return CanAddRows; } }
+
+        bool IsNewItemLine(int tableRow) { return ShowsNewItemRow && tableRow == RowCount; }
+
         internal static DataGridViewContentAlignment ToAlignment(HorzAlignment h)
         {
             if (h == HorzAlignment.Far) return DataGridViewContentAlignment.MiddleRight;
@@ -1164,11 +1215,23 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (i >= 0 && i < values.Count) SetRowCellValueCore(rowHandle, column, values[i], true);
             };
             box.Click += pick;
+            BaseEdit editor = item.CreateEditor();
+            editor.EditValue = current;
+            activeEditor = editor;
             box.KeyDown += delegate(object s2, KeyEventArgs ke)
             {
+                item.RaiseKeyDown(editor, ke);
+                if (!SameValue(editor.EditValue, current))
+                {
+                    drop.Close();
+                    SetRowCellValueCore(rowHandle, column, editor.EditValue, true);
+                    return;
+                }
+                if (ke.Handled) return;
                 if (ke.KeyCode == Keys.Enter) pick(box, EventArgs.Empty);
                 else if (ke.KeyCode == Keys.Escape) drop.Close();
             };
+            drop.Closed += delegate { if (activeEditor == editor) activeEditor = null; };
             drop.Closed += delegate { drop.Dispose(); };
             drop.Show(t, new Point(cell.Left, cell.Bottom));
             box.Focus();
@@ -1193,6 +1256,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn c = TableColumn(e.ColumnIndex);
             if (c == null || !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) { e.Cancel = true; return; }
+            if (IsNewItemLine(e.RowIndex))
+            {
+                AddNewRow();
+                if (focusedRowHandle != e.RowIndex) { e.Cancel = true; return; }
+            }
             CancelEventArgs ce = new CancelEventArgs();
             if (ShowingEditor != null) ShowingEditor(this, ce);
             if (ce.Cancel) { e.Cancel = true; return; }
@@ -1240,7 +1308,11 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (filling || building) return;
-            if (e.RowIndex == focusedRowHandle && !CommitRow(e.RowIndex)) e.Cancel = true;
+            if (e.RowIndex != focusedRowHandle) return;
+            bool was = inFocusMove;
+            inFocusMove = true;
+            try { if (!CommitRow(e.RowIndex)) e.Cancel = true; }
+            finally { inFocusMove = was; }
         }
 
         void Table_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -1256,11 +1328,25 @@ namespace DevExpress.XtraGrid.Views.Base
             if (cell == null) return;
             GridColumn c = TableColumn(cell.ColumnIndex);
             TextBox tb = e.Control as TextBox;
+            if (editingControl != null) editingControl.KeyDown -= EditingControl_KeyDown;
+            editingControl = e.Control;
+            editingControl.KeyDown += EditingControl_KeyDown;
             if (tb != null && c != null)
             {
                 object v = GetRowCellValue(cell.RowIndex, c);
                 tb.Text = EditText(c.ColumnEdit, v);
             }
+        }
+
+        Control editingControl;
+
+        /// <summary>Keys typed in a cell's editor reach the column editor's KeyDown handlers (with the editor as sender).</summary>
+        void EditingControl_KeyDown(object sender, KeyEventArgs e)
+        {
+            GridControl grid = GridControl;
+            if (grid == null || grid.Table.CurrentCell == null) return;
+            GridColumn c = TableColumn(grid.Table.CurrentCell.ColumnIndex);
+            if (c != null && c.ColumnEdit != null && activeEditor != null) c.ColumnEdit.RaiseKeyDown(activeEditor, e);
         }
 
         void Table_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -1276,10 +1362,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (t.CurrentCell == null) return;
             int row = t.CurrentCell.RowIndex;
             GridColumn col = TableColumn(t.CurrentCell.ColumnIndex);
+            if (IsNewItemLine(row) && focusedRowHandle != GridControl.NewItemRowHandle)
+            {
+                if (!MoveFocus(GridControl.NewItemRowHandle)) return;
+            }
             if (row != focusedRowHandle && IsValidRowHandle(row))
             {
-                if (!CommitRow(focusedRowHandle)) return;
-                SetFocusedRowCore(row, false);
+                if (!MoveFocus(row)) return;
             }
             if (col != focusedColumn)
             {

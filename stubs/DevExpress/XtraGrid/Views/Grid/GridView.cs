@@ -76,6 +76,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, app));
         }
 
+        internal override bool ShowsNewItemRow { get { return optionsView.NewItemRowPosition != NewItemRowPosition.None && AllowsNewItemRow; } }
+
         internal override bool AllowSortByUser { get { return optionsCustomization.AllowSort; } }
 
         /// <summary>Shows the columns' summaries in the footer strip under the table.</summary>
