@@ -63,7 +63,10 @@ namespace SqlServerStandIn
         {
             if (!name.StartsWith("@")) name = "@" + name;
             vars[name.ToLowerInvariant()] = new Variable { Value = value };
+            parameters.Add(name.ToLowerInvariant());
         }
+
+        readonly List<string> parameters = new List<string>();
 
         public void Run(string sql, bool positional)
         {
@@ -86,14 +89,14 @@ namespace SqlServerStandIn
             if (raised != null) throw error(raised);
         }
 
-        /// <summary>CommandType.StoredProcedure: runs the procedure with the parameters already added by name.</summary>
-        public void RunProcedure(string name)
+        /// <summary>CommandType.StoredProcedure: runs the procedure with the parameters already added, by name or (OleDb) by position.</summary>
+        public void RunProcedure(string name, bool positional)
         {
             Exec e = new Exec { Name = name };
-            foreach (KeyValuePair<string, Variable> v in vars)
+            foreach (string v in parameters)
             {
-                e.ArgNames.Add(v.Key);
-                e.Args.Add(new List<Token> { new Token(TokenKind.Var, v.Key, false) });
+                e.ArgNames.Add(positional ? null : v);
+                e.Args.Add(new List<Token> { new Token(TokenKind.Var, v, false) });
             }
             Execute(e);
             if (raised != null) throw error(raised);

@@ -166,7 +166,7 @@ namespace SqlServerStandIn
             {
                 n++;
                 object v = p.Value ?? DBNull.Value;
-                if (Positional && commandType != CommandType.StoredProcedure) b.Parameter("@p" + n, v);
+                if (Positional) b.Parameter("@p" + n, v);
                 else b.Parameter(p.ParameterName, v);
             }
             switch (commandType)
@@ -175,7 +175,7 @@ namespace SqlServerStandIn
                     b.Run("SELECT * FROM [" + commandText.Trim('[', ']') + "]", false);
                     break;
                 case CommandType.StoredProcedure:
-                    b.RunProcedure(Translator.Unquote(commandText.Trim()));
+                    b.RunProcedure(Translator.Unquote(commandText.Trim()), Positional);
                     break;
                 default:
                     b.Run(commandText, Positional);
