@@ -581,7 +581,7 @@ namespace kanban.Common.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_salary_dailyRow : global::System.Data.DataRow {
+        public partial class gh_salary_dailyRow : global::System.Data.DataRow {
             private gh_salary_dailyDataTable tablegh_salary_daily;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -6,13 +6,6 @@ namespace kanban.Common.DB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_COMMON")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_COMMON : global::System.Data.DataSet {        
         
         /// <summary>
@@ -143,7 +136,7 @@ namespace kanban.Common.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_paper_typeRow : global::System.Data.DataRow {
+        public partial class gh_paper_typeRow : global::System.Data.DataRow {
             
             private gh_paper_typeDataTable tablegh_paper_type;
 
@@ -183,7 +176,7 @@ namespace kanban.Common.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_shuttle_strengthRow : global::System.Data.DataRow {
+        public partial class gh_shuttle_strengthRow : global::System.Data.DataRow {
             
             private gh_shuttle_strengthDataTable tablegh_shuttle_strength;
 

@@ -323,7 +323,7 @@ namespace kanban.Common.DB {
         ///表示与数据库中 v_gh_product_lotNumer_select 表的行匹配的对象，该对象中封装了强类型列。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_gh_product_lotNumer_selectRow : System.Data.DataRow {
+        public partial class v_gh_product_lotNumer_selectRow : System.Data.DataRow {
             
             private v_gh_product_lotNumer_selectDataTable tablev_gh_product_lotNumer_select;
             
@@ -440,7 +440,7 @@ namespace kanban.Common.DB {
         ///表示与数据库中 ghunitmaintain 表的行匹配的对象，该对象中封装了强类型列。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_unit_maintainRow : System.Data.DataRow {
+        public partial class gh_unit_maintainRow : System.Data.DataRow {
             
             private gh_unit_maintainDataTable tablegh_unit_maintain;
             

@@ -7,7 +7,6 @@ namespace kanban.Common.DB {
         ///</summary>
         public partial class tpx_colorRow : global::System.Data.DataRow {
             
-            private tpx_colorDataTable tabletpx_color;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MB {

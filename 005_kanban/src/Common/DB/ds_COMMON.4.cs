@@ -1,16 +1,8 @@
 namespace kanban.Common.DB {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_COMMON")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_COMMON : global::System.Data.DataSet {
         /// <summary>
         ///代表类型化 DataTable 中的强类型的行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_unit_listRow : global::System.Data.DataRow {
             
             /// <summary>
@@ -18,7 +10,6 @@ namespace kanban.Common.DB {
             /// reads its column objects through this field, so any access throws
             /// NullReferenceException until the field refers to the owning gh_unit_listDataTable.
             /// </summary>
-            private gh_unit_listDataTable tablegh_unit_list;
             
             /// <summary>
             ///获取或设置该列的值。

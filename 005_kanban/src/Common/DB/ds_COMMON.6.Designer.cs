@@ -456,7 +456,7 @@ namespace kanban.Common.DB {
         
         /// 表示表“gh_currency_info”的强类型 DataRow。
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_currency_infoRow : global::System.Data.DataRow {
+        public partial class gh_currency_infoRow : global::System.Data.DataRow {
             
             private gh_currency_infoDataTable tablegh_currency_info;
 

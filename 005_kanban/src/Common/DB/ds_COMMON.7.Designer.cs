@@ -68,7 +68,7 @@ namespace kanban.Common.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_cuspro_relationRow : global::System.Data.DataRow {
+        public partial class gh_cuspro_relationRow : global::System.Data.DataRow {
 
 			private gh_cuspro_relationDataTable tablegh_cuspro_relation;
 

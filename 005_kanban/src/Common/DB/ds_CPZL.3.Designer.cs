@@ -323,8 +323,8 @@ namespace kanban.Common.DB {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gh_product_listRowChanged != null)) {
-                    this.gh_product_listRowChanged(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
+                if ((this.bt != null)) {
+                    this.bt(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
                 }
             }
             
@@ -332,8 +332,8 @@ namespace kanban.Common.DB {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gh_product_listRowChanging != null)) {
-                    this.gh_product_listRowChanging(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
+                if ((this.bs != null)) {
+                    this.bs(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
                 }
             }
             
@@ -341,8 +341,8 @@ namespace kanban.Common.DB {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gh_product_listRowDeleted != null)) {
-                    this.gh_product_listRowDeleted(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
+                if ((this.bv != null)) {
+                    this.bv(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
                 }
             }
             
@@ -350,8 +350,8 @@ namespace kanban.Common.DB {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gh_product_listRowDeleting != null)) {
-                    this.gh_product_listRowDeleting(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
+                if ((this.bu != null)) {
+                    this.bu(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
                 }
             }
             

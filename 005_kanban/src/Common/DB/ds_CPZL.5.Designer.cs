@@ -61,7 +61,7 @@ namespace kanban.Common.DB {
         ///代表“gh_product_list_seq”表的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_list_seqRow : global::System.Data.DataRow {
+        public partial class gh_product_list_seqRow : global::System.Data.DataRow {
             
             private gh_product_list_seqDataTable tablegh_product_list_seq;
             
@@ -85,8 +85,7 @@ namespace kanban.Common.DB {
         /// <summary>
         ///代表“gh_cuspro_relation”表的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_cuspro_relationRow : global::System.Data.DataRow {
+        public partial class gh_cuspro_relationRow : global::System.Data.DataRow {
             
             private gh_cuspro_relationDataTable tablegh_cuspro_relation;
             
@@ -360,7 +359,6 @@ namespace kanban.Common.DB {
         /// <summary>
         ///代表“gh_product_list”表的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_product_listRow : global::System.Data.DataRow {
             
             private gh_product_listDataTable tablegh_product_list;

@@ -18,7 +18,7 @@ namespace kanban.Common.DB {
         ///表示的表示 表“offer_material”的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class offer_materialRow : global::System.Data.DataRow {
+        public partial class offer_materialRow : global::System.Data.DataRow {
             
             private offer_materialDataTable tableoffer_material;
             
@@ -208,7 +208,7 @@ namespace kanban.Common.DB {
         ///表示的表示 表“gh_dye_price”的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_dye_priceRow : global::System.Data.DataRow {
+        public partial class gh_dye_priceRow : global::System.Data.DataRow {
             
             private gh_dye_priceDataTable tablegh_dye_price;
             

@@ -1,0 +1,11 @@
+#pragma warning disable 1591
+
+namespace kanban.Common.DB.ds_COMMONTableAdapters {
+    
+    
+    public partial class gh_unit_listTableAdapter : global::System.ComponentModel.Component {
+
+    }
+}
+
+#pragma warning restore 1591

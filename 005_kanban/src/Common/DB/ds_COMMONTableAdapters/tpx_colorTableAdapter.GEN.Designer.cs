@@ -1,0 +1,11 @@
+#pragma warning disable 1591
+
+namespace kanban.Common.DB.ds_COMMONTableAdapters {
+    
+    
+    public partial class tpx_colorTableAdapter : global::System.ComponentModel.Component {
+
+    }
+}
+
+#pragma warning restore 1591

@@ -1,0 +1,11 @@
+#pragma warning disable 1591
+
+namespace kanban.Common.DB.ds_COMMONTableAdapters {
+    
+    
+    public partial class v_gh_product_lotNumer_selectTableAdapter : global::System.ComponentModel.Component {
+
+    }
+}
+
+#pragma warning restore 1591
