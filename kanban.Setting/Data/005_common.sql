@@ -1,0 +1,492 @@
+-- Schema of the common framework (005_kanban): product data, reminders, change history, colour card, output statistics.
+
+CREATE TABLE gh_product_list (
+    gpl_b_isdrill nvarchar(200),
+    gpl_n_weightmeter decimal(18,4),
+    gpl_t_composition nvarchar(200),
+    gpl_n_yarnweight_piece decimal(18,4),
+    gpl_t_outsideLineStrength nvarchar(200),
+    gpl_t_paperStrength nvarchar(200),
+    gpl_t_shuttleStrength nvarchar(200),
+    gpl_n_warpshrink decimal(18,4),
+    gpl_n_weftshrink decimal(18,4),
+    gpl_t_dyetype nvarchar(200),
+    gpl_t_levelbegin nvarchar(200),
+    gpl_t_verticalbegin nvarchar(200),
+    gpl_t_frontyarn_limit nvarchar(200),
+    gpl_t_backyarn_limit nvarchar(200),
+    gpl_t_frontyarn_times nvarchar(200),
+    gpl_t_backyarn_times nvarchar(200),
+    gpl_t_salaryItemType_1 nvarchar(200),
+    gpl_t_salaryItemType_2 nvarchar(200),
+    gpl_t_salaryItemType_3 nvarchar(200),
+    gpl_t_salaryItemType_4 nvarchar(200),
+    gpl_t_salaryItemType_5 nvarchar(200),
+    gpl_t_salaryItemType_6 nvarchar(200),
+    gpl_t_salaryItemType_7 nvarchar(200),
+    gut_a_id int,
+    gpl_t_needlechange nvarchar(200),
+    gpl_o_picture image,
+    gpl_n_workprice decimal(18,4),
+    gpl_n_workfee decimal(18,4),
+    gpl_n_materialfee decimal(18,4),
+    gpl_n_resolvefee decimal(18,4),
+    gpl_n_cutfee decimal(18,4),
+    gpl_n_packfee decimal(18,4),
+    gpl_n_restfee decimal(18,4),
+    gpl_n_calcost decimal(18,4),
+    gpl_n_Platefee decimal(18,4),
+    gpl_o_littlepic image,
+    gpl_i_state int DEFAULT 0,
+    gpl_n_laborcost decimal(18,4),
+    gpl_n_length decimal(18,4),
+    gpl_t_faceline nvarchar(200),
+    gpl_t_negativeline nvarchar(200),
+    gpl_t_net_type nvarchar(200),
+    gpl_t_waterPaper nvarchar(200),
+    gcc_a_id int,
+    gpl_n_needlePiece decimal(18,4),
+    gpl_n_complexRate decimal(18,4),
+    gpl_t_awlno nvarchar(200),
+    gpl_t_operator nvarchar(200),
+    gpl_n_passrate decimal(18,4),
+    gpl_n_duometer decimal(18,4),
+    gpl_t_hotcut_temp nvarchar(200),
+    gpl_t_hotcut_speed nvarchar(200),
+    gpl_o_picture1 image,
+    gpl_n_cost1 decimal(18,4),
+    gpl_n_cost_remark1 nvarchar(200),
+    gpl_n_cost2 decimal(18,4),
+    gpl_n_cost_remark2 nvarchar(200),
+    gpl_n_cost3 decimal(18,4),
+    gpl_n_cost_remark3 nvarchar(200),
+    gpl_n_cost4 decimal(18,4),
+    gpl_n_cost_remark4 nvarchar(200),
+    gpl_n_cost5 decimal(18,4),
+    gpl_n_cost_remark5 nvarchar(200),
+    gpl_n_cost6 decimal(18,4),
+    gpl_n_cost_remark6 nvarchar(200),
+    gpl_n_cyclenums decimal(18,4),
+    gpl_b_confirmflag bit DEFAULT 0,
+    gpl_t_needleNo nvarchar(200),
+    gpl_t_iscoColor1 nvarchar(200),
+    gpl_t_iscoColor2 nvarchar(200),
+    gpl_t_location nvarchar(200),
+    gpl_t_remark nvarchar(200),
+    gpl_t_coloName nvarchar(200),
+    gpl_a_id int PRIMARY KEY,
+    gpl_t_lacetype nvarchar(200),
+    gpl_t_series nvarchar(200),
+    gpl_t_code nvarchar(200),
+    gpl_t_name nvarchar(200),
+    gpl_t_colorNo nvarchar(200),
+    gpl_t_drawingno nvarchar(200),
+    gpl_t_productiontype nvarchar(200),
+    gpl_t_unit nvarchar(200),
+    gpl_t_samplefrom nvarchar(200),
+    gpl_da_makedate datetime,
+    gpl_b_isProduction bit DEFAULT 0,
+    gpl_da_remaindate datetime,
+    gpl_t_designer nvarchar(200),
+    gpl_t_maker nvarchar(200),
+    gpl_t_principal nvarchar(200),
+    gpl_t_minister nvarchar(200),
+    gpl_b_verifyflag bit DEFAULT 0,
+    gpl_t_needleDistance nvarchar(200),
+    gpl_n_netwidth decimal(18,4),
+    gpl_n_unitwidth decimal(18,4),
+    gpl_n_frontwidth decimal(18,4),
+    gpl_n_middlewidth decimal(18,4),
+    gpl_n_rarewidth decimal(18,4),
+    gpl_n_frontnums decimal(18,4),
+    gpl_n_middlenums decimal(18,4),
+    gpl_n_rarenums decimal(18,4),
+    gpl_n_totalnums decimal(18,4),
+    gpl_n_needleedge decimal(18,4),
+    gpl_n_width decimal(18,4),
+    gpl_n_courseWidth decimal(18,4),
+    gpl_n_flowersize nvarchar(200),
+    gpl_n_flowerDistance decimal(18,4),
+    gpl_n_coursePiece decimal(18,4),
+    gpl_t_rl nvarchar(200),
+    gpl_o_littlePic1 image,
+    gpl_t_pattern nvarchar(200),
+    gpl_n_courseLength decimal(18,4),
+    gpl_t_flowerType nvarchar(200),
+    gpl_d_produceDate datetime,
+    gpl_t_technique nvarchar(200),
+    gpl_t_net_contract nvarchar(200),
+    gpl_t_salaryItemType_8 nvarchar(200),
+    gpl_t_salaryItemType_9 nvarchar(200),
+    gpl_t_unitType nvarchar(200)
+)
+GO
+
+CREATE TABLE gh_product_list_seq (
+    ID int,
+    PAGE_CODE nvarchar(50)
+)
+GO
+INSERT INTO gh_product_list_seq (ID, PAGE_CODE) VALUES (0, 'gh_product_list')
+GO
+
+CREATE TABLE gh_prodc_used (
+    gpu_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gpl_a_id int,
+    gmc_a_id int,
+    gpu_n_cost decimal(18,4),
+    gpu_n_interactivelLne decimal(18,4),
+    gpu_t_color nvarchar(200),
+    gpu_n_piece decimal(18,4),
+    gpu_n_needlePiece decimal(18,4),
+    gpu_n_roleNum decimal(18,4),
+    gpu_t_outsideLine nvarchar(200),
+    gpu_n_earRoleNum decimal(18,4),
+    gpu_n_calCost decimal(18,4),
+    gpu_n_exceptCostRate decimal(18,4),
+    gpu_n_price decimal(18,4),
+    gpu_n_numsmeter decimal(18,4),
+    gpu_n_amountmeter decimal(18,4),
+    gmc_t_dyeColor nvarchar(200),
+    gpu_n_maxCost decimal(18,4),
+    gpu_n_maxCostRate decimal(18,4),
+    gpu_n_minCost decimal(18,4),
+    gpu_n_minCostRate decimal(18,4),
+    gpu_n_yardnum decimal(18,4),
+    gpu_n_fstNum decimal(18,4)
+)
+GO
+
+CREATE TABLE gh_product_dyeProcess (
+    gpdp_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gpl_a_id int,
+    gpdp_b_process1 bit DEFAULT 0,
+    gpdp_t_process2 nvarchar(200),
+    gpdp_b_process3 bit DEFAULT 0,
+    gpdp_b_process4 bit DEFAULT 0,
+    gpdp_b_process5 bit DEFAULT 0,
+    gpdp_b_process6 bit DEFAULT 0,
+    gpdp_b_process7 bit DEFAULT 0,
+    gpdp_b_process8 bit DEFAULT 0,
+    gpdp_t_process9 nvarchar(200),
+    gpdp_t_process10 nvarchar(200),
+    gpdp_b_process11 bit DEFAULT 0,
+    gpdp_b_process12 bit DEFAULT 0,
+    gpdp_b_process13 bit DEFAULT 0,
+    gpdp_b_process14 bit DEFAULT 0,
+    gpdp_b_process15 bit DEFAULT 0,
+    gpdp_b_process22 bit DEFAULT 0
+)
+GO
+
+CREATE TABLE gh_product_manuals (
+    gpm_t_menual_code nvarchar(200),
+    gpm_t_manual_name nvarchar(200),
+    gpm_t_content nvarchar(200),
+    gpm_t_worktime nvarchar(200),
+    gpm_t_unit nvarchar(200),
+    gpm_n_workfee decimal(18,4),
+    gpm_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gpl_a_id int
+)
+GO
+
+CREATE TABLE manual_standard (
+    gms_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gms_t_code nvarchar(200),
+    gms_t_name nvarchar(200),
+    gms_t_content nvarchar(200),
+    gms_t_worktime nvarchar(200),
+    gms_t_unit nvarchar(200),
+    gms_n_workfee decimal(18,4)
+)
+GO
+
+CREATE TABLE offer_material (
+    gpc_a_id int,
+    gmc_a_id int,
+    gsed_i_quote decimal(18,4),
+    gsed_i_minnum decimal(18,4),
+    gse_da_enquirydate datetime,
+    gse_da_quotedate datetime,
+    gpc_t_name nvarchar(200)
+)
+GO
+
+CREATE TABLE gh_cuspro_relation (
+    gcr_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gcl_a_id int,
+    gpl_a_id int,
+    gtm_a_id int,
+    gcr_n_firstaccount decimal(18,4),
+    gcr_n_firstsurplus decimal(18,4),
+    gcr_i_state int DEFAULT 0
+)
+GO
+
+CREATE TABLE gh_awake_set (
+    gas_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gas_t_type nvarchar(200),
+    gas_t_condition ntext,
+    gbi_a_id int,
+    gas_t_person nvarchar(200),
+    gas_t_templet ntext,
+    gas_t_function nvarchar(200),
+    gas_t_basedate_field nvarchar(200),
+    gas_t_first_days nvarchar(200),
+    gas_t_second_days nvarchar(200),
+    gas_t_subject nvarchar(200),
+    gas_t_code nvarchar(200),
+    gas_i_state int DEFAULT 0
+)
+GO
+
+CREATE TABLE gh_operation_awake (
+    goa_a_id int IDENTITY(1,1) PRIMARY KEY,
+    goa_t_subject nvarchar(200),
+    goa_t_infor ntext,
+    goa_t_launchperson nvarchar(50),
+    goa_t_awakeperson nvarchar(50),
+    goa_da_send datetime,
+    goa_da_awake_start datetime,
+    goa_da_awake_end datetime,
+    goa_t_filter nvarchar(200),
+    goa_i_state int DEFAULT 0
+)
+GO
+
+CREATE TABLE gh_system_changeMsg (
+    gsc_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gsc_t_func nvarchar(200),
+    gsc_t_billCode nvarchar(200),
+    gsc_t_fieldCaption nvarchar(200),
+    gsc_t_oldValue nvarchar(200),
+    gsc_t_newValue nvarchar(200),
+    gsc_da_date datetime,
+    gsc_t_person nvarchar(200),
+    gsc_t_remark nvarchar(200),
+    gsc_i_state int DEFAULT 0
+)
+GO
+
+CREATE TABLE tpx_color (
+    MB nvarchar(200),
+    PAGE nvarchar(200),
+    COLOR_CODE nvarchar(200),
+    gmt_t_name nvarchar(200),
+    COLOR_TYPE nvarchar(200),
+    gmc_t_colorgroup nvarchar(200),
+    NO nvarchar(200),
+    gmc_t_color nvarchar(200),
+    NO1 nvarchar(200),
+    gmc_t_name nvarchar(200),
+    gmc_t_texture nvarchar(200),
+    gmc_t_spec nvarchar(200),
+    Name nvarchar(200),
+    MR nvarchar(200),
+    MG nvarchar(200)
+)
+GO
+
+CREATE TABLE QA (
+    QA_ID int IDENTITY(1,1) PRIMARY KEY,
+    DATE_INPUT datetime,
+    QUESTION nvarchar(200),
+    ANSWER nvarchar(200),
+    LOCATION nvarchar(200)
+)
+GO
+
+CREATE TABLE gh_material_type (
+    gmt_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gmt_t_code nvarchar(200),
+    gmt_t_name nvarchar(200),
+    gmt_i_state int DEFAULT 0
+)
+GO
+
+CREATE TABLE gh_material_catalogue (
+    gmc_i_cycle int,
+    gmc_i_state int DEFAULT 0,
+    gmc_t_colorno1 nvarchar(200),
+    gmc_t_colorgroup nvarchar(200),
+    gmc_t_remark nvarchar(200),
+    gmc_i_batch decimal(18,4),
+    gmc_i_stocks decimal(18,4),
+    gmc_t_unit_factor decimal(18,4),
+    gmc_t_unit_b nvarchar(200),
+    gmc_t_code nvarchar(200),
+    gmc_t_name nvarchar(200),
+    gmc_t_texture nvarchar(200),
+    gmc_t_spec nvarchar(200),
+    gmc_t_colorNo nvarchar(200),
+    gmc_t_color nvarchar(200),
+    gmc_t_unit nvarchar(200),
+    gmc_t_type nvarchar(200),
+    gmc_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gmt_a_id int
+)
+GO
+
+CREATE TABLE gh_salary_daily (
+    gsd_a_id int PRIMARY KEY,
+    gsd_d_salary datetime,
+    gsi_a_id int,
+    gsd_t_principal nvarchar(200),
+    gsd_t_minister nvarchar(200),
+    gsd_i_verify_state int DEFAULT 0,
+    gsd_t_remark nvarchar(200),
+    gsd_t_location nvarchar(200)
+)
+GO
+
+CREATE TABLE gh_salary_dailydetail (
+    gsdd_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gsd_a_id int,
+    gei_a_id int,
+    gsdd_n_count1 decimal(18,4),
+    gsdd_n_count2 decimal(18,4),
+    gsdd_n_count3 decimal(18,4),
+    gsdd_n_count4 decimal(18,4),
+    gsdd_n_count5 decimal(18,4),
+    gsdd_n_count6 decimal(18,4),
+    gsdd_n_count7 decimal(18,4),
+    gsdd_n_count8 decimal(18,4),
+    gsdd_n_count9 decimal(18,4),
+    gsdd_n_count10 decimal(18,4),
+    gsdd_n_count11 decimal(18,4),
+    gsdd_n_count12 decimal(18,4),
+    gsdd_n_count13 decimal(18,4),
+    gsdd_n_count14 decimal(18,4),
+    gsdd_n_count15 decimal(18,4),
+    gsdd_n_count16 decimal(18,4),
+    gsdd_n_count17 decimal(18,4),
+    gsdd_n_count18 decimal(18,4),
+    gsdd_n_other1 decimal(18,4),
+    gsdd_n_other2 decimal(18,4),
+    gsdd_n_other3 decimal(18,4),
+    gsdd_n_other4 decimal(18,4),
+    gsdd_n_other5 decimal(18,4),
+    gsdd_n_other6 decimal(18,4),
+    gsdd_n_other7 decimal(18,4),
+    gsdd_n_other8 decimal(18,4),
+    gsdd_n_other9 decimal(18,4),
+    gsdd_n_other10 decimal(18,4),
+    gsdd_n_other11 decimal(18,4),
+    gsdd_n_other12 decimal(18,4),
+    gsdd_n_deduct1 decimal(18,4),
+    gsdd_n_deduct2 decimal(18,4),
+    gsdd_n_deduct3 decimal(18,4),
+    gsdd_n_deduct4 decimal(18,4),
+    gsdd_n_deduct5 decimal(18,4),
+    gsdd_n_deduct6 decimal(18,4),
+    gsdd_n_deduct7 decimal(18,4),
+    gsdd_n_deduct8 decimal(18,4),
+    gsdd_n_deduct9 decimal(18,4),
+    gsdd_n_deduct10 decimal(18,4),
+    gsdd_n_deduct11 decimal(18,4),
+    gsdd_n_deduct12 decimal(18,4),
+    gsdd_i_rest_state int,
+    gsdd_t_text1 nvarchar(200),
+    gsdd_t_text2 nvarchar(200),
+    gsdd_t_text3 nvarchar(200),
+    gsdd_t_text4 nvarchar(200),
+    gsdd_t_text5 nvarchar(200),
+    gsdd_t_text6 nvarchar(200),
+    gsdd_t_text7 nvarchar(200),
+    gsdd_n_count1_money decimal(18,4),
+    gsdd_n_count2_money decimal(18,4),
+    gsdd_n_count3_money decimal(18,4),
+    gsdd_n_count4_money decimal(18,4),
+    gsdd_n_count5_money decimal(18,4),
+    gsdd_n_count6_money decimal(18,4),
+    gsdd_n_count7_money decimal(18,4),
+    gsdd_n_count8_money decimal(18,4),
+    gsdd_n_count9_money decimal(18,4),
+    gsdd_n_count10_money decimal(18,4),
+    gsdd_n_count11_money decimal(18,4),
+    gsdd_n_count12_money decimal(18,4),
+    gsdd_n_count13_money decimal(18,4),
+    gsdd_n_count14_money decimal(18,4),
+    gsdd_n_count15_money decimal(18,4),
+    gsdd_n_count16_money decimal(18,4),
+    gsdd_n_count17_money decimal(18,4),
+    gsdd_n_count18_money decimal(18,4),
+    gsdd_n_other1_money decimal(18,4),
+    gsdd_n_other2_money decimal(18,4),
+    gsdd_n_other3_money decimal(18,4),
+    gsdd_n_other4_money decimal(18,4),
+    gsdd_n_other5_money decimal(18,4),
+    gsdd_n_other6_money decimal(18,4),
+    gsdd_n_other7_money decimal(18,4),
+    gsdd_n_other8_money decimal(18,4),
+    gsdd_n_other9_money decimal(18,4),
+    gsdd_n_other10_money decimal(18,4),
+    gsdd_n_other11_money decimal(18,4),
+    gsdd_n_other12_money decimal(18,4),
+    gsdd_n_deduct1_money decimal(18,4),
+    gsdd_n_deduct2_money decimal(18,4),
+    gsdd_n_deduct3_money decimal(18,4),
+    gsdd_n_deduct4_money decimal(18,4),
+    gsdd_n_deduct5_money decimal(18,4),
+    gsdd_n_deduct6_money decimal(18,4),
+    gsdd_n_deduct7_money decimal(18,4),
+    gsdd_n_deduct8_money decimal(18,4),
+    gsdd_n_deduct9_money decimal(18,4),
+    gsdd_n_deduct10_money decimal(18,4),
+    gsdd_n_deduct11_money decimal(18,4),
+    gsdd_n_deduct12_money decimal(18,4),
+    gsdd_n_money_sum decimal(18,4),
+    gsdd_t_remark nvarchar(200),
+    gsdd_n_worktime decimal(18,4),
+    gsdd_n_performance decimal(18,4)
+)
+GO
+
+CREATE TABLE gh_salary_month (
+    gsm_a_id int PRIMARY KEY,
+    gsi_a_id int,
+    gsm_d_salaryMonth decimal(18,4),
+    gsm_d_salaryStart decimal(18,4),
+    gsm_d_salaryEnd decimal(18,4),
+    gsm_t_principal nvarchar(200),
+    gsm_t_minister nvarchar(200),
+    gsm_i_verify_state int DEFAULT 0,
+    gsm_t_remark nvarchar(200)
+)
+GO
+
+CREATE TABLE gh_salary_monthdetail (
+    gsmd_t_text1 nvarchar(200),
+    gsmd_t_text2 nvarchar(200),
+    gsmd_t_text3 nvarchar(200),
+    gsmd_t_text4 nvarchar(200),
+    gsmd_t_text5 nvarchar(200),
+    gsmd_t_text6 nvarchar(200),
+    gsmd_t_text7 nvarchar(200),
+    gsmd_n_workdays decimal(18,4),
+    gsmd_n_average_salary decimal(18,4),
+    gsmd_n_salary decimal(18,4),
+    gsmd_n_average_worktimes decimal(18,4),
+    gsmd_n_average_performance decimal(18,4),
+    gsmd_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gsm_a_id int,
+    gei_a_id int
+)
+GO
+
+CREATE TABLE gh_salary_daily_seq (
+    ID int,
+    PAGE_CODE nvarchar(50)
+)
+GO
+INSERT INTO gh_salary_daily_seq (ID, PAGE_CODE) VALUES (0, 'gh_salary_daily')
+GO
+
+CREATE TABLE gh_salary_month_seq (
+    ID int,
+    PAGE_CODE nvarchar(50)
+)
+GO
+INSERT INTO gh_salary_month_seq (ID, PAGE_CODE) VALUES (0, 'gh_salary_month')
+GO
