@@ -14,6 +14,8 @@ using DevExpress.XtraVerticalGrid.Rows;
 
 using kanban.Common;
 using kanban.Common.DB;
+using ds_CPZLTableAdapters = kanban.Common.DB.ds_CPZLTableAdapters;
+using ds_COMMONTableAdapters = kanban.Common.DB.ds_COMMONTableAdapters;
 
 namespace kanban {
     /// <summary>

@@ -233,8 +233,8 @@ CREATE TABLE gh_awake_set (
     gas_t_templet ntext,
     gas_t_function nvarchar(200),
     gas_t_basedate_field nvarchar(200),
-    gas_t_first_days nvarchar(200),
-    gas_t_second_days nvarchar(200),
+    gas_t_first_days int,
+    gas_t_second_days int,
     gas_t_subject nvarchar(200),
     gas_t_code nvarchar(200),
     gas_i_state int DEFAULT 0

@@ -2,6 +2,7 @@ using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using kanban.Common.DB;
+using ds_CLTJTableAdapters = kanban.Common.DB.ds_CLTJTableAdapters;
 using DevExpress.XtraGrid.Columns;
 using kanban.Common.Utils;
 using DevExpress.Data;

@@ -12,6 +12,7 @@ using DevExpress.XtraVerticalGrid;
 using DevExpress.XtraGrid.Views.Base;
 using System.Text.RegularExpressions;
 using kanban.Common.DB;
+using ds_COMMONTableAdapters = kanban.Common.DB.ds_COMMONTableAdapters;
 
 namespace kanban.Common
 {

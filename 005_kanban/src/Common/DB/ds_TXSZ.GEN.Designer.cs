@@ -334,7 +334,7 @@ namespace kanban.Common.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_awake_setRow Addgh_awake_setRow(string gas_t_type, string gas_t_condition, int gbi_a_id, string gas_t_person, string gas_t_templet, string gas_t_function, string gas_t_basedate_field, string gei_t_name, string gas_t_first_days, string gas_t_second_days, string gas_t_subject, string gas_t_code, int gas_i_state) {
+            public gh_awake_setRow Addgh_awake_setRow(string gas_t_type, string gas_t_condition, int gbi_a_id, string gas_t_person, string gas_t_templet, string gas_t_function, string gas_t_basedate_field, string gei_t_name, int gas_t_first_days, int gas_t_second_days, string gas_t_subject, string gas_t_code, int gas_i_state) {
                 gh_awake_setRow rowgh_awake_setRow = ((gh_awake_setRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         null, gas_t_type, gas_t_condition, gbi_a_id, gas_t_person, gas_t_templet, gas_t_function, gas_t_basedate_field, gei_t_name, gas_t_first_days, gas_t_second_days, gas_t_subject, gas_t_code, gas_i_state};
@@ -398,9 +398,9 @@ namespace kanban.Common.DB {
                 base.Columns.Add(this.columngas_t_basedate_field);
                 this.columngei_t_name = new global::System.Data.DataColumn("gei_t_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngei_t_name);
-                this.columngas_t_first_days = new global::System.Data.DataColumn("gas_t_first_days", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngas_t_first_days = new global::System.Data.DataColumn("gas_t_first_days", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngas_t_first_days);
-                this.columngas_t_second_days = new global::System.Data.DataColumn("gas_t_second_days", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngas_t_second_days = new global::System.Data.DataColumn("gas_t_second_days", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngas_t_second_days);
                 this.columngas_t_subject = new global::System.Data.DataColumn("gas_t_subject", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngas_t_subject);
@@ -660,10 +660,10 @@ namespace kanban.Common.DB {
                 this[this.tablegh_awake_set.gei_t_nameColumn] = global::System.Convert.DBNull;
             }
 
-            public string gas_t_first_days {
+            public int gas_t_first_days {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_awake_set.gas_t_first_daysColumn]));
+                        return ((int)(this[this.tablegh_awake_set.gas_t_first_daysColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'gas_t_first_days\' in table \'gh_awake_set\' is DBNull.", e);
@@ -682,10 +682,10 @@ namespace kanban.Common.DB {
                 this[this.tablegh_awake_set.gas_t_first_daysColumn] = global::System.Convert.DBNull;
             }
 
-            public string gas_t_second_days {
+            public int gas_t_second_days {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_awake_set.gas_t_second_daysColumn]));
+                        return ((int)(this[this.tablegh_awake_set.gas_t_second_daysColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'gas_t_second_days\' in table \'gh_awake_set\' is DBNull.", e);

@@ -1,0 +1,11 @@
+#pragma warning disable 1591
+
+namespace kanban.Common.DB.ds_TXSZTableAdapters {
+    
+    
+    public partial class gh_emp_infoTableAdapter : global::System.ComponentModel.Component {
+
+    }
+}
+
+#pragma warning restore 1591
