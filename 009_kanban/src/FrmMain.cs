@@ -17,6 +17,8 @@ namespace kanban
         /// </summary>
         private static readonly Dictionary<string, NavScreen> navScreens = new Dictionary<string, NavScreen>
         {
+            { "nav_0801", new NavScreen("FrmZZJG", typeof(FrmZZJG)) },
+            { "nav_0803", new NavScreen("FrmXGKL", typeof(FrmXGKL)) },
         };
 
         /// <summary>

@@ -1,20 +1,6 @@
 -- 009_kanban settings screens (FrmZZJG, FrmQXSZ, FrmXGKL, FrmCZLS): the tables and views their DataSets and adapters
--- use beyond 009_start.sql (gh_emp_info, gh_branch_info, gh_system_function, gh_relation_funemp).
-
-CREATE TABLE gh_sequence_ing (
-    gsi_a_id int IDENTITY(1,1) PRIMARY KEY,
-    gsi_t_sequence_code varchar(20),
-    gsi_t_sequence_name nvarchar(50),
-    gsi_i_state int DEFAULT 0
-)
-GO
-
-CREATE TABLE gh_unit_list (
-    gul_a_id int IDENTITY(1,1) PRIMARY KEY,
-    gul_t_code varchar(50),
-    gul_t_name nvarchar(50)
-)
-GO
+-- use beyond 009_start.sql (gh_emp_info, gh_branch_info, gh_system_function, gh_relation_funemp) and 003_basic.sql
+-- (gh_sequence_ing, gh_unit_list).
 
 CREATE TABLE kanban_IC_type (
     ict_a_id int IDENTITY(1,1) PRIMARY KEY,

@@ -1,6 +1,4 @@
 // Namespaces that FrmCZLS.cs names in its using directives; no type of them is used there.
-namespace kanban.Common.BLL { }
-namespace kanban.Common.Utils { }
 namespace kanban.BasicData.DB { }
 namespace kanban.BasicData.BLL { }
 namespace kanban.Business.BLL { }
