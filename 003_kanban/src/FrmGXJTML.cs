@@ -110,10 +110,10 @@ namespace kanban
 		{
 			// The form's controls are built only when the licence is neither expired nor in demo
 			// mode. Otherwise only Name is set.
-			if (!(GlobalManager.isExpired || GlobalManager.obj_tm == TrialMaker.RunTypes.Demo))
+			if (!(GlobalManager.isExpired || GlobalManager.obj_tm == TrialMaker.RunTypes.Expired))
 			{
 				InitializeComponent();
-				if (GlobalManager.isTrial != (GlobalManager.obj_tm == TrialMaker.RunTypes.Classroom))
+				if (GlobalManager.isTrial != (GlobalManager.obj_tm == TrialMaker.RunTypes.Trial))
 				{
 					GlobalManager.isTrial = GlobalManager.TrialCheck();
 				}

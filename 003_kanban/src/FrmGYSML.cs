@@ -18,14 +18,14 @@ namespace kanban
     {
         public FrmGYSML()
         {
-            if (GlobalManager.isExpired || GlobalManager.obj_tm == TrialMaker.RunTypes.KeyNotValidForDongle)
+            if (GlobalManager.isExpired || GlobalManager.obj_tm == TrialMaker.RunTypes.Expired)
             { }
             else
             {
 
                 InitializeComponent();
                 // The trial state is re-checked only when the stored flag and the run type agree.
-                if (GlobalManager.isTrial ^ (GlobalManager.obj_tm == TrialMaker.RunTypes.TrialMode))
+                if (GlobalManager.isTrial ^ (GlobalManager.obj_tm == TrialMaker.RunTypes.Trial))
                 { }
                 else GlobalManager.isTrial = GlobalManager.TrialCheck();
             }

@@ -13,13 +13,13 @@ namespace kanban.Sheet
         public FrmSelectDesign()
         {
             //改写程序段
-            if (!kanban.Common.GlobalManager.isExpired && kanban.Common.GlobalManager.obj_tm != SoftwareLocker.TrialMaker.RunTypes.NOT_EXPIRED)
+            if (!kanban.Common.GlobalManager.isExpired && kanban.Common.GlobalManager.obj_tm != SoftwareLocker.TrialMaker.RunTypes.Expired)
             {
                 // Controls are only created when this licence check passes, otherwise the grid
                 // fields stay null.
                 InitializeComponent();
                 // Trial status is rechecked only when the cached flag disagrees with the run type.
-                if ((kanban.Common.GlobalManager.isTrial == (kanban.Common.GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.TRIAL)) == false)
+                if ((kanban.Common.GlobalManager.isTrial == (kanban.Common.GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.Trial)) == false)
                     kanban.Common.GlobalManager.isTrial = kanban.Common.GlobalManager.TrialCheck();
             }
             //改写程序段结束

@@ -20,12 +20,12 @@ namespace kanban.Sheet
 
         public FrmYPGY()
         {
-            if (!GlobalManager.isExpired && GlobalManager.obj_tm != SoftwareLocker.TrialMaker.RunTypes.RUN_FOR_NET)
+            if (!GlobalManager.isExpired && GlobalManager.obj_tm != SoftwareLocker.TrialMaker.RunTypes.Expired)
             {
                 InitializeComponent();
                 // The trial flag is checked again only when the stored flag disagrees with whether
                 // this run is a trial run.
-                if (GlobalManager.isTrial ^ GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.RUN_FOR_TRIAL)
+                if (GlobalManager.isTrial ^ GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.Trial)
                     GlobalManager.isTrial = GlobalManager.TrialCheck();
             }
         }

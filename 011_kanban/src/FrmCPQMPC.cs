@@ -19,12 +19,12 @@ namespace kanban
             // The form's controls are built only when the expired flag is not set and the run type
             // is not TimeOut.
             if (!(GlobalManager.isExpired ||
-                         GlobalManager.obj_tm == TrialMaker.RunTypes.TimeOut))
+                         GlobalManager.obj_tm == TrialMaker.RunTypes.Expired))
             {
                 InitializeComponent();
                 // The trial check runs when the isTrial flag and the Trial_limited run type
                 // disagree.
-                if(GlobalManager.isTrial ^ GlobalManager.obj_tm == TrialMaker.RunTypes.Trial_limited)
+                if(GlobalManager.isTrial ^ GlobalManager.obj_tm == TrialMaker.RunTypes.Trial)
                     GlobalManager.isTrial = GlobalManager.TrialCheck();
             }
             #endregion

@@ -14,7 +14,7 @@ namespace kanban.Stock
         {
             // The designer controls are built only when the license is neither flagged expired nor
             // reported as TimeExpired. Otherwise every control field stays null.
-            if (!(GlobalManager.isExpired || GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.TimeExpired))
+            if (!(GlobalManager.isExpired || GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.Expired))
             {
                 this.InitializeComponent();
                 // The XOR re-runs TrialCheck only when the cached trial flag and the locker's run

@@ -20,7 +20,7 @@ namespace kanban.Business
             {            
                 InitializeComponent();
 
-                if (!GlobalManager.isTrial == (GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.Commercial))
+                if (!GlobalManager.isTrial == (GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.Trial))
                     GlobalManager.isTrial = GlobalManager.TrialCheck();
             }
            

@@ -155,12 +155,12 @@ namespace kanban.Business
         {
             // When this returns early, InitializeComponent never runs, so no controls are created
             // and the Load handler is never attached.
-            if (GlobalManager.isExpired || GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.FORBIDDEN) return;
+            if (GlobalManager.isExpired || GlobalManager.obj_tm == SoftwareLocker.TrialMaker.RunTypes.Expired) return;
             InitializeComponent();
             // The trial check is rerun only when the isTrial flag disagrees with the run type.
             // That is, the flag is true while the run type is not TRIAL, or false while it is
             // TRIAL.
-            if (GlobalManager.isTrial == (GlobalManager.obj_tm != SoftwareLocker.TrialMaker.RunTypes.TRIAL))
+            if (GlobalManager.isTrial == (GlobalManager.obj_tm != SoftwareLocker.TrialMaker.RunTypes.Trial))
             {
                 GlobalManager.isTrial = GlobalManager.TrialCheck();
             }
