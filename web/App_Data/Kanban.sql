@@ -18,6 +18,7 @@ CREATE TABLE TB_DY_KB_EquipeUsuario (
     IdUsuario int NOT NULL
 )
 GO
+-- Nothing in the code writes DataInicio/DataFim (the burndown's span): a new board runs 14 days from its creation.
 CREATE TABLE TB_DY_KB_Quadro (
     Id int IDENTITY(1,1) PRIMARY KEY,
     IdUsuario int NOT NULL,
@@ -71,7 +72,9 @@ CREATE TABLE TB_DY_KB_LogTarefa (
 )
 GO
 INSERT INTO TB_DY_KB_LogAcao (Mnemonico) VALUES ('TAREFA_CRIAR')
+GO
 INSERT INTO TB_DY_KB_LogAcao (Mnemonico) VALUES ('TAREFA_MOVER')
+GO
 INSERT INTO TB_DY_KB_LogAcao (Mnemonico) VALUES ('TAREFA_EDITAR')
 GO
 -- admin / admin123, stored as Helpers.EncodeMD5 makes it
