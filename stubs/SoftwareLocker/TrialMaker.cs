@@ -74,14 +74,15 @@ namespace SoftwareLocker
         }
 
         // State file: "yyyyMMdd;runs" encrypted with TripleDESKey. A missing file is a first run;
-        // a file that can't be read with this key counts as an ended trial.
+        // a file that can't be read with this key (or a key TripleDES refuses) counts as an ended trial.
         private bool ReadState(out DateTime firstRun, out int runs)
         {
             firstRun = DateTime.Today;
             runs = 0;
-            if (!File.Exists(hideFilePath)) return true;
             try
             {
+                using (Cipher()) { }
+                if (!File.Exists(hideFilePath)) return true;
                 string[] parts = Decrypt(File.ReadAllBytes(hideFilePath)).Split(';');
                 firstRun = DateTime.ParseExact(parts[0], "yyyyMMdd", null);
                 runs = int.Parse(parts[1]);
