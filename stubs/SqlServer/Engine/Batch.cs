@@ -38,7 +38,7 @@ namespace SqlServerStandIn
         readonly Func<string, Exception> error;
         readonly Dictionary<string, Variable> vars = new Dictionary<string, Variable>();
         bool returned;
-        int tranDepth;
+        int tranDepth, tablePi;
         string raised;
 
         public readonly List<ResultSet> Results;
@@ -86,6 +86,10 @@ namespace SqlServerStandIn
                 if (tranDepth > 0) { Sqlite("ROLLBACK TO standin_tran", null); Sqlite("RELEASE standin_tran", null); tranDepth = 0; }
                 throw;
             }
+            finally
+            {
+                DropTableVars();
+            }
             if (raised != null) throw error(raised);
         }
 
@@ -127,6 +131,15 @@ namespace SqlServerStandIn
                 Declare d = (Declare)s;
                 for (int i = 0; i < d.Names.Count; i++)
                 {
+                    if (d.Types[i].StartsWith("TABLE", StringComparison.OrdinalIgnoreCase))
+                    {
+                        // DECLARE @t TABLE (...): a temp table named "@t", gone at the end of the batch
+                        string n = d.Names[i].Text.ToLowerInvariant();
+                        string create = Translator.Translate(Token.Tokenize("CREATE TABLE \"" + n + "\" " + d.Types[i].Substring(5)), null, false, ref tablePi);
+                        Sqlite("CREATE TEMP " + create.Substring("CREATE ".Length), null);
+                        tableVars.Add(n);
+                        continue;
+                    }
                     Variable v = new Variable { Type = TypeMap.ClrType(d.Types[i]), Value = DBNull.Value };
                     vars[d.Names[i].Text.ToLowerInvariant()] = v;
                     if (d.Inits[i] != null) v.Value = TypeMap.To(v.Type, Eval(d.Inits[i]));
@@ -212,6 +225,10 @@ namespace SqlServerStandIn
             }
         }
 
+        readonly HashSet<string> tableVars = new HashSet<string>();
+
+        bool TableVar(string name) { return tableVars.Contains(name.ToLowerInvariant()); }
+
         bool StringVar(string name)
         {
             Variable v;
@@ -230,11 +247,13 @@ namespace SqlServerStandIn
         {
             List<Token> t = s.Toks;
             // SELECT @a = x, @b = y FROM ... : the variables take the last row's values
-            if (t[0].Is("SELECT") && t.Count > 2 && t[1].Kind == TokenKind.Var && t[2].IsPunct("="))
+            int first = 1;
+            if (t[0].Is("SELECT") && t.Count > 3 && t[1].Is("TOP")) first = t[2].IsPunct("(") ? Translator.Close(t, 2) + 1 : 3;
+            if (t[0].Is("SELECT") && t.Count > first + 1 && t[first].Kind == TokenKind.Var && t[first + 1].IsPunct("="))
             {
                 List<string> names = new List<string>();
-                List<Token> q = new List<Token> { t[0] };
-                int depth = 0, i = 1;
+                List<Token> q = t.GetRange(0, first);
+                int depth = 0, i = first;
                 bool item = true;
                 for (; i < t.Count; i++)
                 {
@@ -288,7 +307,7 @@ namespace SqlServerStandIn
                 }
                 s.Used = new List<string>();
                 int pi = 0;
-                s.Sql = Translator.Translate(t, s.Used, false, ref pi, StringVar);
+                s.Sql = Translator.Translate(t, s.Used, false, ref pi, StringVar, TableVar);
             }
             Run(s.Sql, s.Used, true);
         }
@@ -297,7 +316,7 @@ namespace SqlServerStandIn
         {
             List<string> used = new List<string>();
             int pi = 0;
-            string sql = Translator.Translate(t, used, false, ref pi, StringVar);
+            string sql = Translator.Translate(t, used, false, ref pi, StringVar, TableVar);
             return Run(sql, used, false);
         }
 
@@ -374,6 +393,12 @@ namespace SqlServerStandIn
             }
         }
 
+        void DropTableVars()
+        {
+            foreach (string n in tableVars) Sqlite("DROP TABLE IF EXISTS temp.\"" + n + "\"", null);
+            tableVars.Clear();
+        }
+
         long TotalChanges()
         {
             using (SqliteCommand c = cn.CreateCommand())
@@ -431,14 +456,15 @@ namespace SqlServerStandIn
                 child.vars[names[k]] = new Variable { Type = types[k], Value = TypeMap.To(types[k], val) };
             }
             // #temp tables made by the procedure go when it ends
-            List<object> temps = Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table'", null).Rows.ConvertAll(r => r[0]);
+            List<object> temps = Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table' AND name NOT LIKE 'sqlite%'", null).Rows.ConvertAll(r => r[0]);
             try
             {
                 child.RunTokens(t.GetRange(i, t.Count - i));
             }
             finally
             {
-                foreach (object[] r in Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table'", null).Rows)
+                child.DropTableVars();
+                foreach (object[] r in Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table' AND name NOT LIKE 'sqlite%'", null).Rows)
                     if (!temps.Contains(r[0])) Sqlite("DROP TABLE temp.\"" + ((string)r[0]).Replace("\"", "\"\"") + "\"", null);
             }
             if (child.RecordsAffected >= 0) RecordsAffected = Math.Max(RecordsAffected, 0) + child.RecordsAffected;
@@ -525,7 +551,13 @@ namespace SqlServerStandIn
                                 d.Names.Add(T[p]); p++;
                                 if (p < e && T[p].Is("AS")) p++;
                                 string type = T[p].Text; p++;
-                                if (p < e && T[p].IsPunct("(")) { int c = Translator.Close(T, p); type += Token.Join(T, p, c + 1); p = c + 1; }
+                                if (p < T.Count && T[p].IsPunct("("))
+                                {
+                                    int c = Translator.Close(T, p);
+                                    type += " " + Token.Join(T, p, c + 1);
+                                    p = c + 1;
+                                    if (p > e) e = StmtEnd(p - 1);
+                                }
                                 d.Types.Add(type);
                                 List<Token> init = null;
                                 if (p < e && T[p].IsPunct("="))

@@ -24,6 +24,11 @@ namespace SqlServerStandIn
                 SqliteFunction.RegisterFunction(typeof(Day));
                 SqliteFunction.RegisterFunction(typeof(Len));
                 SqliteFunction.RegisterFunction(typeof(CharIndex));
+                SqliteFunction.RegisterFunction(typeof(Left));
+                SqliteFunction.RegisterFunction(typeof(Right));
+                SqliteFunction.RegisterFunction(typeof(Concat));
+                SqliteFunction.RegisterFunction(typeof(Replicate));
+                SqliteFunction.RegisterFunction(typeof(Space));
                 registered = true;
             }
         }
@@ -196,6 +201,69 @@ namespace SqlServerStandIn
         internal class Len : SqliteFunction
         {
             public override object Invoke(object[] args) { return Null(args[0]) ? null : (object)(long)((string)TypeMap.To(typeof(string), args[0])).TrimEnd(' ').Length; }
+        }
+
+        static string Text(object v) { return (string)TypeMap.To(typeof(string), v); }
+
+        /// <summary>LEFT(s, n): the translator renames it, LEFT being a join keyword to SQLite.</summary>
+        [SqliteFunction(Name = "MSSQL_LEFT", Arguments = 2, FuncType = FunctionType.Scalar)]
+        internal class Left : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (Null(args[0]) || Null(args[1])) return null;
+                string s = Text(args[0]);
+                int n = Math.Max(0, Convert.ToInt32(args[1], CultureInfo.InvariantCulture));
+                return n >= s.Length ? s : s.Substring(0, n);
+            }
+        }
+
+        /// <summary>RIGHT(s, n), renamed like LEFT.</summary>
+        [SqliteFunction(Name = "MSSQL_RIGHT", Arguments = 2, FuncType = FunctionType.Scalar)]
+        internal class Right : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (Null(args[0]) || Null(args[1])) return null;
+                string s = Text(args[0]);
+                int n = Math.Max(0, Convert.ToInt32(args[1], CultureInfo.InvariantCulture));
+                return n >= s.Length ? s : s.Substring(s.Length - n);
+            }
+        }
+
+        /// <summary>CONCAT(a, b, ...): NULLs count as empty strings.</summary>
+        [SqliteFunction(Name = "CONCAT", Arguments = -1, FuncType = FunctionType.Scalar)]
+        internal class Concat : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                System.Text.StringBuilder sb = new System.Text.StringBuilder();
+                foreach (object a in args) if (!Null(a)) sb.Append(Text(a));
+                return sb.ToString();
+            }
+        }
+
+        [SqliteFunction(Name = "REPLICATE", Arguments = 2, FuncType = FunctionType.Scalar)]
+        internal class Replicate : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (Null(args[0]) || Null(args[1])) return null;
+                int n = Convert.ToInt32(args[1], CultureInfo.InvariantCulture);
+                if (n < 0) return null;
+                return new System.Text.StringBuilder().Insert(0, Text(args[0]), n).ToString();
+            }
+        }
+
+        [SqliteFunction(Name = "SPACE", Arguments = 1, FuncType = FunctionType.Scalar)]
+        internal class Space : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (Null(args[0])) return null;
+                int n = Convert.ToInt32(args[0], CultureInfo.InvariantCulture);
+                return n < 0 ? null : new string(' ', n);
+            }
         }
 
         /// <summary>CHARINDEX(find, in [, start]): 1-based, 0 when absent, case-insensitive like the default collation.</summary>

@@ -14,11 +14,11 @@ namespace SqlServerStandIn
     {
         public static string Translate(List<Token> stmt, ICollection<string> usedVars, bool positional, ref int paramIndex)
         {
-            return Translate(stmt, usedVars, positional, ref paramIndex, null);
+            return Translate(stmt, usedVars, positional, ref paramIndex, null, null);
         }
 
         /// <param name="stringVar">tells which @variables are character typed, for '+'</param>
-        public static string Translate(List<Token> stmt, ICollection<string> usedVars, bool positional, ref int paramIndex, Func<string, bool> stringVar)
+        public static string Translate(List<Token> stmt, ICollection<string> usedVars, bool positional, ref int paramIndex, Func<string, bool> stringVar, Func<string, bool> tableVar)
         {
             List<Token> t = new List<Token>(stmt);
             SchemaPrefix(t);
@@ -53,7 +53,9 @@ namespace SqlServerStandIn
                         if (positional) t[i] = Var("@p" + (++paramIndex), k.Sp, usedVars);
                         break;
                     case TokenKind.Var:
-                        t[i] = Var(k.Text, k.Sp, usedVars);
+                        // a table variable is a temp table of that name
+                        if (tableVar != null && tableVar(k.Text)) t[i] = new Token(TokenKind.QuotedId, "\"" + k.Text.ToLowerInvariant() + "\"", k.Sp);
+                        else t[i] = Var(k.Text, k.Sp, usedVars);
                         break;
                     case TokenKind.SysVar:
                         t[i] = SysVar(k);
@@ -71,12 +73,31 @@ namespace SqlServerStandIn
             return Token.Join(t);
         }
 
+        static readonly HashSet<string> TextFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "LEFT", "RIGHT", "MSSQL_LEFT", "MSSQL_RIGHT", "SUBSTRING", "SUBSTR", "REPLACE", "UPPER", "LOWER", "LTRIM", "RTRIM", "TRIM",
+            "CONCAT", "REPLICATE", "SPACE", "CHAR", "NCHAR" };
+
         static bool IsText(List<Token> t, int i, Func<string, bool> stringVar)
         {
             Token k = t[i];
             if (k.Kind == TokenKind.String) return true;
             if (k.Kind == TokenKind.Var) return stringVar != null && stringVar(k.Text);
-            return k.Is("MSSQL_CONVERT") && i + 2 < t.Count && t[i + 2].Kind == TokenKind.String && TypeMap.ClrType(t[i + 2].Text.Trim('\'')) == typeof(string);
+            if (k.IsPunct(")"))
+            {
+                // look back to the call this ')' closes
+                int depth = 0, j = i;
+                for (; j >= 0; j--)
+                {
+                    if (t[j].IsPunct(")")) depth++;
+                    else if (t[j].IsPunct("(")) { depth--; if (depth == 0) break; }
+                }
+                if (j < 1) return false;
+                i = j - 1;
+                k = t[i];
+            }
+            if (i + 1 >= t.Count || !t[i + 1].IsPunct("(")) return false;
+            if (k.Kind == TokenKind.Word && TextFunctions.Contains(k.Text)) return true;
+            return (k.Is("MSSQL_CONVERT") || k.Is("CONVERT")) && i + 2 < t.Count && TypeMap.ClrType(t[i + 2].Text.Trim('\'')) == typeof(string);
         }
 
         static Token Var(string name, bool sp, ICollection<string> usedVars)
@@ -106,6 +127,10 @@ namespace SqlServerStandIn
             {
                 case "ISNULL":   // ISNULL(a,b): SQLite reads ISNULL as an operator
                     if (Next(t, i, "(")) t[i] = new Token(TokenKind.Word, "IFNULL", k.Sp);
+                    break;
+                case "LEFT":
+                case "RIGHT":
+                    if (Next(t, i, "(")) t[i] = new Token(TokenKind.Word, "MSSQL_" + k.Upper, k.Sp);
                     break;
                 case "SUBSTRING":
                     if (Next(t, i, "(")) t[i] = new Token(TokenKind.Word, "substr", k.Sp);
