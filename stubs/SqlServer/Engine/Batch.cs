@@ -30,6 +30,7 @@ namespace SqlServerStandIn
         sealed class Return : Stmt { }
         sealed class Noop : Stmt { }
         sealed class Tran : Stmt { public string Op; }
+        sealed class NoCount : Stmt { public bool On; }
 
         const string ProcTable = "__standin_procedures";
 
@@ -37,7 +38,7 @@ namespace SqlServerStandIn
         readonly SqliteTransaction tx;
         readonly Func<string, Exception> error;
         readonly Dictionary<string, Variable> vars = new Dictionary<string, Variable>();
-        bool returned;
+        bool returned, noCount;
         int tranDepth, tablePi;
         string raised;
 
@@ -210,6 +211,7 @@ namespace SqlServerStandIn
                 return;
             }
             if (s is Return) { returned = true; return; }
+            if (s is NoCount) { noCount = ((NoCount)s).On; return; }
             if (s is Tran)
             {
                 // BEGIN TRAN / COMMIT / ROLLBACK of the batch: one SQLite savepoint, so that they nest
@@ -371,7 +373,8 @@ namespace SqlServerStandIn
                             r.Close();
                             // a view's INSTEAD OF triggers do the work: count what they changed, as SQL Server does
                             if (n <= 0) n = (int)(TotalChanges() - before);
-                            RecordsAffected = Math.Max(RecordsAffected, 0) + n;
+                            // SET NOCOUNT ON: the rows affected are not reported
+                            if (!noCount) RecordsAffected = Math.Max(RecordsAffected, 0) + n;
                             return null;
                         }
                         if (r.FieldCount > 0)
@@ -380,9 +383,6 @@ namespace SqlServerStandIn
                             if (keep) Results.Add(rs);
                             return rs;
                         }
-                        if (r.RecordsAffected >= 0 && keep && !sql.TrimStart().StartsWith("CREATE", StringComparison.OrdinalIgnoreCase)
-                            && !sql.TrimStart().StartsWith("DROP", StringComparison.OrdinalIgnoreCase))
-                            RecordsAffected = Math.Max(RecordsAffected, 0) + r.RecordsAffected;
                         return null;
                     }
                 }
@@ -423,6 +423,7 @@ namespace SqlServerStandIn
             i++;
             if (i < t.Count && t[i].IsPunct("(")) i++;
             Batch child = new Batch(this);
+            child.noCount = noCount;
             List<string> names = new List<string>();
             List<Type> types = new List<Type>();
             List<List<Token>> defaults = new List<List<Token>>();
@@ -582,8 +583,9 @@ namespace SqlServerStandIn
                     case "SET":
                         {
                             int e = StmtEnd(p);
-                            Stmt r = new Noop();   // SET NOCOUNT ON and other options
-                            if (p + 2 < e && T[p + 1].Kind == TokenKind.Var)
+                            Stmt r = new Noop();   // SET ANSI_NULLS ON and other options
+                            if (p + 2 < e && T[p + 1].Is("NOCOUNT")) r = new NoCount { On = T[p + 2].Is("ON") };
+                            else if (p + 2 < e && T[p + 1].Kind == TokenKind.Var)
                                 r = new SetVar { Name = T[p + 1].Text, Op = T[p + 2].Text, Expr = T.GetRange(p + 3, e - p - 3) };
                             p = e;
                             return r;

@@ -25,6 +25,7 @@ namespace SqlServerStandIn
             MaxLength(t);
             CreateIndex(t);
             CreateTable(t);
+            Truncate(t);
             UpdateFrom(t);
             DeleteFrom(t);
             Top(t);
@@ -335,6 +336,14 @@ namespace SqlServerStandIn
             r.Add(new Token(TokenKind.Punct, ")", false));
             t.Clear();
             t.AddRange(r);
+        }
+
+        /// <summary>TRUNCATE TABLE t -> DELETE FROM t</summary>
+        static void Truncate(List<Token> t)
+        {
+            if (t.Count < 3 || !t[0].Is("TRUNCATE") || !t[1].Is("TABLE")) return;
+            t[0] = new Token(TokenKind.Word, "DELETE", false);
+            t[1] = new Token(TokenKind.Word, "FROM", true);
         }
 
         /// <summary>WITH (NOLOCK) table hints: SQLite takes no hints.</summary>
