@@ -102,6 +102,9 @@ namespace SqlServerStandIn
                     }
                 }
                 SqliteConnection.ClearAllPools();
+                // a journal left by an earlier file of this name would be played into the new one
+                foreach (string left in new[] { file + "-journal", file + "-wal", file + "-shm" })
+                    if (File.Exists(left)) File.Delete(left);
                 File.Move(temp, file);
             }
             finally
