@@ -25,6 +25,7 @@ namespace SqlServerStandIn
             MaxLength(t);
             CreateIndex(t);
             CreateTable(t);
+            InsertInto(t);
             Truncate(t);
             UpdateFrom(t);
             DeleteFrom(t);
@@ -336,6 +337,13 @@ namespace SqlServerStandIn
             r.Add(new Token(TokenKind.Punct, ")", false));
             t.Clear();
             t.AddRange(r);
+        }
+
+        /// <summary>INSERT t (...) -> INSERT INTO t (...): T-SQL's INTO is optional</summary>
+        static void InsertInto(List<Token> t)
+        {
+            if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO") && !t[1].Is("OR"))
+                t.Insert(1, new Token(TokenKind.Word, "INTO", true));
         }
 
         /// <summary>TRUNCATE TABLE t -> DELETE FROM t</summary>
