@@ -1,0 +1,6 @@
+// Stands in for DevExpress.XtraPrinting.BorderSide.
+namespace DevExpress.XtraPrinting
+{
+    [System.Flags]
+    public enum BorderSide { None = 0, Left = 1, Top = 2, Right = 4, Bottom = 8, All = 15 }
+}
