@@ -21,6 +21,8 @@ namespace DevExpress.XtraGrid
         int initCount;
         internal readonly DataGridView Table;
         internal readonly Label Footer;
+        internal readonly DataGridView DetailTable;
+        readonly Splitter detailSplitter;
         readonly ViewRepositoryCollection viewCollection;
         readonly RepositoryItemCollection repositoryItems;
         readonly GridLevelNode levelTree;
@@ -38,8 +40,19 @@ namespace DevExpress.XtraGrid
             Footer.Visible = false;
             Footer.BorderStyle = BorderStyle.FixedSingle;
             Footer.TextAlign = ContentAlignment.MiddleLeft;
+            DetailTable = new GridTable();
+            DetailTable.Dock = DockStyle.Bottom;
+            DetailTable.Height = 150;
+            DetailTable.Visible = false;
+            DetailTable.BackgroundColor = SystemColors.Window;
+            DetailTable.RowHeadersWidth = 24;
+            detailSplitter = new Splitter();
+            detailSplitter.Dock = DockStyle.Bottom;
+            detailSplitter.Visible = false;
             Controls.Add(Table);
             Controls.Add(Footer);
+            Controls.Add(detailSplitter);
+            Controls.Add(DetailTable);
             viewCollection = new ViewRepositoryCollection(this);
             repositoryItems = new RepositoryItemCollection();
             levelTree = new GridLevelNode();
@@ -171,6 +184,15 @@ namespace DevExpress.XtraGrid
         {
             base.OnGotFocus(e);
             Table.Focus();
+        }
+
+        /// <summary>Shows (or hides) the table under the main one where a master row's details are shown.</summary>
+        internal void ShowDetailTable(bool show)
+        {
+            if (DetailTable.Visible == show) return;
+            DetailTable.Height = Math.Max(80, Height / 3);
+            DetailTable.Visible = show;
+            detailSplitter.Visible = show;
         }
 
         public void ShowPrintPreview()

@@ -75,29 +75,44 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridControl grid = GridControl;
             if (grid == null || IsInitializing || grid.IsInitializing || grid.MainView != this) return;
+            AttachCore(grid.Table, grid.DataSource, grid.DataMember);
+        }
+
+        /// <summary>Shows the view in a table, bound to a list (a detail view gets its master row's child rows).</summary>
+        internal void AttachCore(DataGridView table, object source, string member)
+        {
+            if (shownTable != null) HookTable(shownTable, false);
             DetachData();
             attached = true;
-            if (grid.DataSource != null)
+            shownTable = table;
+            if (source != null)
             {
-                cm = (CurrencyManager)grid.GridBindingContext[grid.DataSource, grid.DataMember];
+                BindingContext bc = GridControl != null ? GridControl.GridBindingContext : (ownContext ?? (ownContext = new BindingContext()));
+                cm = (CurrencyManager)bc[source, member ?? ""];
                 cm.ListChanged += OnListChanged;
                 cm.PositionChanged += OnPositionChanged;
                 list = cm.List;
                 props = cm.GetItemProperties();
                 if (columns.Count == 0) PopulateColumns();
             }
-            HookTable(grid.Table, true);
+            HookTable(table, true);
             BuildTable();
             RebuildRows();
             RaiseDataSourceChanged();
         }
 
+        BindingContext ownContext;
+        DataGridView shownTable;
+
+        /// <summary>The table the view is shown in (the grid's, or its detail table for a detail view).</summary>
+        internal DataGridView ShownTable { get { return shownTable; } }
+
         internal override void Detach()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) HookTable(grid.Table, false);
+            if (shownTable != null && attached) HookTable(shownTable, false);
             DetachData();
             attached = false;
+            shownTable = null;
         }
 
         void DetachData()
@@ -186,8 +201,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void RefreshRow(int rowHandle)
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached && rowHandle >= 0 && rowHandle < grid.Table.RowCount) grid.Table.InvalidateRow(rowHandle);
+            if (shownTable != null && attached && rowHandle >= 0 && rowHandle < shownTable.RowCount) shownTable.InvalidateRow(rowHandle);
         }
 
         /// <summary>Works out the row handles: the bound list's rows that pass the filter, in the sort order.</summary>
@@ -230,9 +244,9 @@ namespace DevExpress.XtraGrid.Views.Base
             filling = true;
             try
             {
-                if (grid != null && attached)
+                if (shownTable != null && attached)
                 {
-                    DataGridView t = grid.Table;
+                    DataGridView t = shownTable;
                     if (t.IsCurrentCellInEditMode) t.CancelEdit();
                     int n = RowCount + (ShowsNewItemRow ? 1 : 0);
                     if (t.RowCount != n)
@@ -359,7 +373,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnsChanged()
         {
-            if (attached && !IsInitializing && !building) { BuildTable(); GridControl.Table.Invalidate(); }
+            if (attached && !IsInitializing && !building) { BuildTable(); shownTable.Invalidate(); }
         }
 
         #endregion
@@ -617,10 +631,9 @@ namespace DevExpress.XtraGrid.Views.Base
             inFocusChange = true;
             try
             {
-                GridControl grid = GridControl;
-                if (grid != null && attached && !inPositionSync)
+                if (shownTable != null && attached && !inPositionSync)
                 {
-                    DataGridView t = grid.Table;
+                    DataGridView t = shownTable;
                     if (IsValidRowHandle(value) && value < t.RowCount)
                     {
                         int col = CurrentTableColumn(t);
@@ -645,8 +658,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             finally { inFocusChange = false; }
+            OnFocusedRowSet(value);
             if (prev != value && FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, value));
         }
+
+        /// <summary>Lets a master view show the focused row's details.</summary>
+        internal virtual void OnFocusedRowSet(int rowHandle) { }
 
         int CurrentTableColumn(DataGridView t)
         {
@@ -724,14 +741,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (focusedColumn == value) return;
                 GridColumn prev = focusedColumn;
                 focusedColumn = value;
-                GridControl grid = GridControl;
-                if (grid != null && attached && value != null && IsValidRowHandle(focusedRowHandle))
+                if (shownTable != null && attached && value != null && IsValidRowHandle(focusedRowHandle))
                 {
                     int ci = shownGridColumns.IndexOf(value);
-                    if (ci >= 0 && focusedRowHandle < grid.Table.RowCount)
+                    if (ci >= 0 && focusedRowHandle < shownTable.RowCount)
                     {
                         filling = true;
-                        try { grid.Table.CurrentCell = grid.Table.Rows[focusedRowHandle].Cells[ci]; }
+                        try { shownTable.CurrentCell = shownTable.Rows[focusedRowHandle].Cells[ci]; }
                         catch (InvalidOperationException) { }
                         finally { filling = false; }
                     }
@@ -754,7 +770,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (cm == null) return;
             if (!CommitRow(focusedRowHandle)) return;
-            if (GridControl.Table.IsCurrentCellInEditMode) GridControl.Table.EndEdit();
+            if (shownTable != null && shownTable.IsCurrentCellInEditMode) shownTable.EndEdit();
             building = true;
             try { cm.AddNew(); }
             finally { building = false; }
@@ -770,7 +786,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int idx = GetListIndex(rowHandle);
             if (idx < 0 || cm == null) return;
             object item = list[idx];
-            GridControl.Table.CancelEdit();
+            if (shownTable != null) shownTable.CancelEdit();
             DataRowView drv = item as DataRowView;
             if (drv != null) drv.Delete();
             else cm.RemoveAt(idx);
@@ -793,9 +809,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the active cell editor's value to the row.</summary>
         public virtual bool PostEditor()
         {
-            GridControl grid = GridControl;
-            if (grid == null || !attached) return true;
-            DataGridView t = grid.Table;
+            if (shownTable == null || !attached) return true;
+            DataGridView t = shownTable;
             if (t.IsCurrentCellInEditMode)
             {
                 if (t.IsCurrentCellDirty) t.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -811,17 +826,15 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void HideEditor()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) grid.Table.CancelEdit();
+            if (shownTable != null && attached) shownTable.CancelEdit();
         }
 
         public virtual void ShowEditor()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) grid.Table.BeginEdit(true);
+            if (shownTable != null && attached) shownTable.BeginEdit(true);
         }
 
-        public bool IsEditing { get { return GridControl != null && attached && GridControl.Table.IsCurrentCellInEditMode; } }
+        public bool IsEditing { get { return shownTable != null && attached && shownTable.IsCurrentCellInEditMode; } }
 
         public virtual bool UpdateCurrentRow()
         {
@@ -939,27 +952,26 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual int[] GetSelectedRows()
         {
-            GridControl grid = GridControl;
-            if (grid == null || !attached) return IsValidRowHandle(focusedRowHandle) ? new int[] { focusedRowHandle } : new int[0];
+            if (shownTable == null || !attached) return IsValidRowHandle(focusedRowHandle) ? new int[] { focusedRowHandle } : new int[0];
             SortedSet<int> rows = new SortedSet<int>();
-            foreach (DataGridViewRow r in grid.Table.SelectedRows) rows.Add(r.Index);
-            if (rows.Count == 0) foreach (DataGridViewCell c in grid.Table.SelectedCells) rows.Add(c.RowIndex);
+            foreach (DataGridViewRow r in shownTable.SelectedRows) if (IsValidRowHandle(r.Index)) rows.Add(r.Index);
+            if (rows.Count == 0) foreach (DataGridViewCell c in shownTable.SelectedCells) if (IsValidRowHandle(c.RowIndex)) rows.Add(c.RowIndex);
             if (rows.Count == 0 && IsValidRowHandle(focusedRowHandle)) rows.Add(focusedRowHandle);
             return new List<int>(rows).ToArray();
         }
 
         public void SelectRow(int rowHandle)
         {
-            if (GridControl != null && attached && IsValidRowHandle(rowHandle)) GridControl.Table.Rows[rowHandle].Selected = true;
+            if (shownTable != null && attached && IsValidRowHandle(rowHandle)) shownTable.Rows[rowHandle].Selected = true;
         }
 
         public void UnselectRow(int rowHandle)
         {
-            if (GridControl != null && attached && IsValidRowHandle(rowHandle)) GridControl.Table.Rows[rowHandle].Selected = false;
+            if (shownTable != null && attached && IsValidRowHandle(rowHandle)) shownTable.Rows[rowHandle].Selected = false;
         }
 
-        public void ClearSelection() { if (GridControl != null && attached) GridControl.Table.ClearSelection(); }
-        public void SelectAll() { if (GridControl != null && attached) GridControl.Table.SelectAll(); }
+        public void ClearSelection() { if (shownTable != null && attached) shownTable.ClearSelection(); }
+        public void SelectAll() { if (shownTable != null && attached) shownTable.SelectAll(); }
         public bool IsRowSelected(int rowHandle) { return Array.IndexOf(GetSelectedRows(), rowHandle) >= 0; }
 
         #endregion
@@ -1005,9 +1017,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Lays the visible columns (by VisibleIndex) out as the table's columns.</summary>
         internal virtual void BuildTable()
         {
-            GridControl grid = GridControl;
-            if (grid == null) return;
-            DataGridView t = grid.Table;
+            DataGridView t = shownTable;
+            if (t == null) return;
             building = true;
             try
             {
@@ -1185,7 +1196,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Drops a list of the editor's items (lookup rows or combo items) under the cell; a pick writes its value to the row.</summary>
         void ShowListPopup(int rowHandle, int columnIndex, GridColumn column, RepositoryItem item)
         {
-            DataGridView t = GridControl.Table;
+            DataGridView t = shownTable;
             List<object> values = new List<object>();
             ListBox box = new ListBox();
             box.IntegralHeight = false;
@@ -1295,8 +1306,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Table_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            GridControl grid = GridControl;
-            if (filling || building || grid == null || !grid.Table.IsCurrentCellInEditMode) return;
+            if (filling || building || shownTable == null || !shownTable.IsCurrentCellInEditMode) return;
             GridColumn c = TableColumn(e.ColumnIndex);
             if (c == null) return;
             try { ParseEditValue(c, e.FormattedValue); }
@@ -1323,8 +1333,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Table_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            GridControl grid = GridControl;
-            DataGridViewCell cell = grid.Table.CurrentCell;
+            DataGridViewCell cell = shownTable.CurrentCell;
             if (cell == null) return;
             GridColumn c = TableColumn(cell.ColumnIndex);
             TextBox tb = e.Control as TextBox;
@@ -1343,9 +1352,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Keys typed in a cell's editor reach the column editor's KeyDown handlers (with the editor as sender).</summary>
         void EditingControl_KeyDown(object sender, KeyEventArgs e)
         {
-            GridControl grid = GridControl;
-            if (grid == null || grid.Table.CurrentCell == null) return;
-            GridColumn c = TableColumn(grid.Table.CurrentCell.ColumnIndex);
+            if (shownTable == null || shownTable.CurrentCell == null) return;
+            GridColumn c = TableColumn(shownTable.CurrentCell.ColumnIndex);
             if (c != null && c.ColumnEdit != null && activeEditor != null) c.ColumnEdit.RaiseKeyDown(activeEditor, e);
         }
 
@@ -1496,13 +1504,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void ShowPrintPreview()
         {
-            GridControl grid = GridControl;
-            if (grid == null) return;
             using (System.Drawing.Printing.PrintDocument doc = CreatePrintDocument())
             using (PrintPreviewDialog dlg = new PrintPreviewDialog())
             {
                 dlg.Document = doc;
-                dlg.ShowDialog(grid.FindForm());
+                dlg.ShowDialog(shownTable == null ? null : shownTable.FindForm());
             }
         }
 

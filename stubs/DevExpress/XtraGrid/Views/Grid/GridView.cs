@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight
         {
             get { return rowHeight; }
-            set { rowHeight = value; if (IsAttached && value > 0) GridControl.Table.RowTemplate.Height = value; }
+            set { rowHeight = value; if (IsAttached && value > 0) ShownTable.RowTemplate.Height = value; }
         }
 
         public event RowCellStyleEventHandler RowCellStyle;
@@ -65,8 +65,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.SelectionMode = optionsSelectionRowFocus ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
             if (rowHeight > 0) t.RowTemplate.Height = rowHeight;
             if (appearance.FocusedCell.Options.UseBackColor) t.DefaultCellStyle.SelectionBackColor = appearance.FocusedCell.BackColor;
-            GridControl.Footer.Visible = optionsView.ShowFooter;
+            if (IsMainTable) GridControl.Footer.Visible = optionsView.ShowFooter;
         }
+
+        bool IsMainTable { get { return GridControl != null && ShownTable == GridControl.Table; } }
 
         bool optionsSelectionRowFocus { get { return FocusRectStyle == DrawFocusRectStyle.RowFocus || FocusRectStyle == DrawFocusRectStyle.RowFullFocus || !OptionsSelection.EnableAppearanceFocusedCell; } }
 
@@ -84,7 +86,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void UpdateFooter()
         {
             GridControl grid = GridControl;
-            if (grid == null || !IsAttached) return;
+            if (grid == null || !IsAttached || !IsMainTable) return;
             grid.Footer.Visible = optionsView.ShowFooter;
             if (!optionsView.ShowFooter) return;
             StringBuilder sb = new StringBuilder();
@@ -113,19 +115,58 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CollapseGroupRow(int rowHandle) { }
         public bool GetRowExpanded(int rowHandle) { return true; }
         public void SetRowExpanded(int rowHandle, bool expanded) { }
-        public void ExpandMasterRow(int rowHandle) { }
-        public void ExpandMasterRow(int rowHandle, int relationIndex) { }
         public void CollapseMasterRow(int rowHandle) { }
-        public bool GetMasterRowExpanded(int rowHandle) { return false; }
-        public BaseView GetDetailView(int rowHandle, int relationIndex) { return null; }
-        public BaseView GetVisibleDetailView(int rowHandle) { return null; }
+        public bool GetMasterRowExpanded(int rowHandle) { return detailItem != null && detailItem == GetRowItem(rowHandle); }
+
+        #endregion
+
+        #region master-detail: the grid's detail table shows the child rows of one master row
+
+        object detailItem;
+        int detailLevel = -1;
+
+        public void ExpandMasterRow(int rowHandle) { ExpandMasterRow(rowHandle, 0); }
+        public void ExpandMasterRow(int rowHandle, int relationIndex) { ShowDetail(rowHandle, relationIndex, true); }
+
+        /// <summary>The level's template view, showing the child rows of the given master row.</summary>
+        public BaseView GetDetailView(int rowHandle, int relationIndex) { return ShowDetail(rowHandle, relationIndex, false); }
+
+        public BaseView GetVisibleDetailView(int rowHandle) { return ShowDetail(rowHandle, Math.Max(0, detailLevel), false); }
+
+        internal override void OnFocusedRowSet(int rowHandle)
+        {
+            GridControl grid = GridControl;
+            if (grid == null || grid.MainView != this || !IsAttached || grid.LevelTree.Nodes.Count == 0) return;
+            ShowDetail(rowHandle, Math.Max(0, detailLevel), true);
+        }
+
+        ColumnView ShowDetail(int rowHandle, int relationIndex, bool refresh)
+        {
+            GridControl grid = GridControl;
+            if (grid == null || relationIndex < 0 || relationIndex >= grid.LevelTree.Nodes.Count) return null;
+            GridLevelNode node = grid.LevelTree.Nodes[relationIndex];
+            ColumnView template = node.LevelTemplate as ColumnView;
+            if (template == null) return null;
+            object item = GetRowItem(rowHandle);
+            if (!refresh && item == detailItem && relationIndex == detailLevel && template.IsAttached) return template;
+            System.Collections.IList children = null;
+            System.Data.DataRowView drv = item as System.Data.DataRowView;
+            if (drv != null && drv.Row.Table.ChildRelations.Contains(node.RelationName ?? ""))
+                children = drv.CreateChildView(node.RelationName);
+            detailItem = item;
+            detailLevel = relationIndex;
+            template.ParentView = this;
+            grid.ShowDetailTable(true);
+            template.AttachCore(grid.DetailTable, children, "");
+            return template;
+        }
 
         #endregion
 
         public void BestFitColumns()
         {
             if (IsAttached && !optionsView.ColumnAutoWidth)
-                GridControl.Table.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
+                ShownTable.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
         }
 
         /// <summary>What lies at a point of the grid (client coordinates): row, column, header.</summary>
@@ -135,8 +176,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             hi.View = this;
             hi.HitPoint = pt;
             if (!IsAttached) return hi;
-            DataGridView t = GridControl.Table;
-            Point p = t.PointToClient(GridControl.PointToScreen(pt));
+            DataGridView t = ShownTable;
+            Point p = IsMainTable ? t.PointToClient(GridControl.PointToScreen(pt)) : pt;
             DataGridView.HitTestInfo h = t.HitTest(p.X, p.Y);
             if (h.Type == DataGridViewHitTestType.Cell || h.Type == DataGridViewHitTestType.RowHeader)
             {
