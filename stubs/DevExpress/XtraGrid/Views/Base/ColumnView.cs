@@ -96,6 +96,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (columns.Count == 0) PopulateColumns();
             }
             HookTable(table, true);
+            optionsSignature = OptionsSignature();
             BuildTable();
             RebuildRows();
             RaiseDataSourceChanged();
@@ -373,7 +374,45 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnsChanged()
         {
-            if (attached && !IsInitializing && !building) { BuildTable(); shownTable.Invalidate(); }
+            if (attached && !IsInitializing && !building) ScheduleLayout();
+        }
+
+        bool layoutPending;
+        string optionsSignature;
+
+        /// <summary>Lays the table out again once the current batch of column/option changes is done.</summary>
+        internal void ScheduleLayout()
+        {
+            if (layoutPending || shownTable == null) return;
+            if (!shownTable.IsHandleCreated) { Relayout(); return; }
+            layoutPending = true;
+            shownTable.BeginInvoke((MethodInvoker)delegate
+            {
+                layoutPending = false;
+                if (attached && shownTable != null && !shownTable.IsDisposed) Relayout();
+            });
+        }
+
+        void Relayout()
+        {
+            optionsSignature = OptionsSignature();
+            int focus = focusedRowHandle;
+            GridColumn col = focusedColumn;
+            BuildTable();
+            RebuildRows();
+            if (col != null && IsValidRowHandle(focus)) { focusedColumn = null; FocusedColumn = col; }
+        }
+
+        /// <summary>The options the table's layout depends on; when they change the table is laid out again.</summary>
+        internal virtual string OptionsSignature()
+        {
+            return Editable + "|" + optionsSelection.MultiSelect + "|" + optionsSelection.EnableAppearanceFocusedCell;
+        }
+
+        void OnIdle(object sender, EventArgs e)
+        {
+            if (shownTable == null || shownTable.IsDisposed || !attached) { Application.Idle -= OnIdle; return; }
+            if (!IsInitializing && OptionsSignature() != optionsSignature) ScheduleLayout();
         }
 
         #endregion
@@ -982,6 +1021,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void HookTable(DataGridView t, bool on)
         {
+            Application.Idle -= OnIdle;
+            if (on) Application.Idle += OnIdle;
             if (on)
             {
                 t.CellValueNeeded += Table_CellValueNeeded;
@@ -1019,6 +1060,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             DataGridView t = shownTable;
             if (t == null) return;
+            if (t.IsCurrentCellInEditMode) t.EndEdit();
             building = true;
             try
             {

@@ -78,6 +78,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, app));
         }
 
+        internal override string OptionsSignature()
+        {
+            return base.OptionsSignature() + "|" + optionsView.ColumnAutoWidth + "|" + optionsView.ShowFooter + "|" + optionsView.NewItemRowPosition
+                + "|" + optionsView.ShowColumnHeaders + "|" + optionsView.ShowIndicator + "|" + FocusRectStyle + "|" + optionsView.ShowBands + "|" + rowHeight;
+        }
+
         internal override bool ShowsNewItemRow { get { return optionsView.NewItemRowPosition != NewItemRowPosition.None && AllowsNewItemRow; } }
 
         internal override bool AllowSortByUser { get { return optionsCustomization.AllowSort; } }
