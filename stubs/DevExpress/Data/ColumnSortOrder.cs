@@ -1,5 +1,8 @@
-// Stands in for DevExpress.Data.ColumnSortOrder.
+// Stands in for DevExpress DevExpress.Data.ColumnSortOrder.
 namespace DevExpress.Data
 {
-    public enum ColumnSortOrder { None, Ascending, Descending }
+    public enum ColumnSortOrder
+    {
+        None, Ascending, Descending
+    }
 }
