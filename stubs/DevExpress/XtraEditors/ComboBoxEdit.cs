@@ -103,7 +103,9 @@ namespace DevExpress.XtraEditors
                 if (!SetEditValue(combo.Items[combo.SelectedIndex], true)) return;
             }
             if (SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
+            Properties.RaiseSelectedIndexChanged(this);
             if (SelectedValueChanged != null) SelectedValueChanged(this, EventArgs.Empty);
+            Properties.RaiseSelectedValueChanged(this);
         }
 
         void OnComboTextChanged(object sender, EventArgs e)

@@ -23,7 +23,12 @@ namespace DevExpress.XtraLayout
         public bool ShowInCustomizationForm { get; set; } = true;
         public Locations TextLocation { get; set; }
         public Size TextSize { get; set; }
-        public int TextToControlDistance { get; set; } = 5;
+        public int TextToControlDistance
+        {
+            get { return textToControlDistance; }
+            set { textToControlDistance = value; Changed(); }
+        }
+        int textToControlDistance = 5;
         public Utils.Padding Padding { get; set; } = new Utils.Padding(5);
         public Utils.Padding Spacing { get; set; } = Utils.Padding.Empty;
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();

@@ -45,6 +45,7 @@ namespace DevExpress.XtraLayout
         public bool AllowCustomizationMenu { get; set; } = true;
         public object OptionsView { get; } = new object();
         public object MenuManager { get; set; }
+        public IStyleController StyleController { get; set; }
 
         /// <summary>Every item: Root, each group's items (depth first), then the hidden items.</summary>
         public ReadOnlyItemCollection Items

@@ -10,7 +10,11 @@ namespace DevExpress.XtraLayout
         public LayoutGroup()
         {
             Items = new LayoutGroupItemCollection(this);
+            OptionsItemText = new OptionsItemText(this);
         }
+
+        /// <summary>Caption settings applied to the group's items.</summary>
+        public OptionsItemText OptionsItemText { get; private set; }
 
         public LayoutGroupItemCollection Items { get; private set; }
         public bool GroupBordersVisible { get; set; } = true;

@@ -51,6 +51,10 @@ namespace DevExpress.XtraEditors.Repository
 
         public virtual string EditorTypeName { get { return "BaseEdit"; } }
 
+        /// <summary>The item itself (callers reach a column editor's settings through it).</summary>
+        [Browsable(false)]
+        public RepositoryItem Properties { get { return this; } }
+
         /// <summary>The editor that owns these settings (a stand-alone editor) or null for a repository's item.</summary>
         public BaseEdit OwnerEdit { get; internal set; }
 

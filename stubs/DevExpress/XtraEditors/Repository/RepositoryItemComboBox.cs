@@ -21,6 +21,20 @@ namespace DevExpress.XtraEditors.Repository
         public bool UseCtrlScroll { get; set; }
         public bool HighlightedItemStyle { get; set; }
         public AutoCompleteMode AutoComplete { get; set; }
+        public bool HotTrackItems { get; set; } = true;
+
+        public event System.EventHandler SelectedIndexChanged;
+        public event System.EventHandler SelectedValueChanged;
+
+        protected internal void RaiseSelectedIndexChanged(object sender)
+        {
+            if (SelectedIndexChanged != null) SelectedIndexChanged(sender, System.EventArgs.Empty);
+        }
+
+        protected internal void RaiseSelectedValueChanged(object sender)
+        {
+            if (SelectedValueChanged != null) SelectedValueChanged(sender, System.EventArgs.Empty);
+        }
 
         protected override BaseEdit CreateEditorCore() { return new ComboBoxEdit(); }
 
