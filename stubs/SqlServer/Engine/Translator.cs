@@ -423,7 +423,10 @@ namespace SqlServerStandIn
         static void CreateTable(List<Token> t)
         {
             if (t.Count < 4 || !t[0].Is("CREATE") || !t[1].Is("TABLE")) return;
+            bool temp = t[2].Kind == TokenKind.Temp || t[2].Text.StartsWith("\"@");
             if (t[2].Kind == TokenKind.Temp) t.Insert(1, new Token(TokenKind.Word, "TEMP", true));
+            string table = Unquote(t[temp && t[1].Is("TEMP") ? 3 : 2].Text);
+            List<string> rounding = new List<string>();
             for (int i = 0; i < t.Count; i++)
                 if (t[i].Is("CLUSTERED") || t[i].Is("NONCLUSTERED")) t.RemoveAt(i--);
             int open = -1;
@@ -465,6 +468,7 @@ namespace SqlServerStandIn
                 else if (!e[0].Is("CONSTRAINT") && !e[0].Is("PRIMARY") && !e[0].Is("UNIQUE") && !e[0].Is("FOREIGN") && !e[0].Is("CHECK") && e.Count > 1)
                 {
                     Type ty = TypeMap.ClrType(e[1].Text);
+                    if (ty == typeof(decimal) && !temp) rounding.Add(Rounding(table, Unquote(e[0].Text), e));
                     if (ty == typeof(string) && !e.Exists(x => x.Is("COLLATE")) && !e.Exists(x => x.Is("AS")))
                     {
                         int after = 2;
@@ -493,6 +497,31 @@ namespace SqlServerStandIn
             }
             t.RemoveRange(open + 1, close - open - 1);
             t.InsertRange(open + 1, result);
+            foreach (string r in rounding)
+            {
+                t.Add(new Token(TokenKind.Semicolon, ";", false));
+                t.Add(new Token(TokenKind.Word, r, true));
+            }
+        }
+
+        /// <summary>
+        /// A decimal(p,s)/money column keeps s decimals, as SQL Server stores it: triggers round
+        /// what SQLite computed in floating point (0.1 + 0.2), so that a value read back and
+        /// compared again (a TableAdapter's original values) is equal to the one stored.
+        /// </summary>
+        static string Rounding(string table, string column, List<Token> e)
+        {
+            int scale = e[1].Is("money") || e[1].Is("smallmoney") || e[1].Text.Equals("[money]", StringComparison.OrdinalIgnoreCase) ? 4 : 0;
+            if (e.Count > 2 && e[2].IsPunct("("))
+            {
+                int c = Close(e, 2), comma = e.FindIndex(2, x => x.IsPunct(","));
+                if (comma > 0 && comma < c) int.TryParse(e[comma + 1].Text, out scale);
+            }
+            string tq = "\"" + table.Replace("\"", "\"\"") + "\"", cq = "\"" + column.Replace("\"", "\"\"") + "\"";
+            string body = " WHEN typeof(NEW." + cq + ") = 'real' AND NEW." + cq + " <> round(NEW." + cq + ", " + scale + ") BEGIN UPDATE " + tq + " SET " + cq
+                + " = round(NEW." + cq + ", " + scale + ") WHERE rowid = NEW.rowid; END";
+            string name = "__standin_round_" + table + "_" + column;
+            return "CREATE TRIGGER \"" + name + "_i\" AFTER INSERT ON " + tq + body + "; CREATE TRIGGER \"" + name + "_u\" AFTER UPDATE OF " + cq + " ON " + tq + body;
         }
 
         public static int Close(List<Token> t, int open)
