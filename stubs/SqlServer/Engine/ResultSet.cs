@@ -17,7 +17,7 @@ namespace SqlServerStandIn
         internal static ResultSet Read(SqliteDataReader r, bool keyInfo)
         {
             ResultSet rs = new ResultSet();
-            int n = r.FieldCount;
+            int n = r.VisibleFieldCount;   // KeyInfo adds hidden key columns after these
             rs.Names = new string[n];
             rs.DeclTypes = new string[n];
             rs.Types = new Type[n];
