@@ -91,15 +91,17 @@ namespace SqlServerStandIn
                         switch (style)
                         {
                             case 8: case 108: case 24: s = d.ToString("HH:mm:ss", CultureInfo.InvariantCulture); break;
-                            case 20: case 120: case 21: case 121: s = d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); break;
-                            // the day-only styles (101 mm/dd/yyyy, 103, 111, 112, 23 ...) give the day in the
+                            case 20: case 120: s = d.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture); break;
+                            case 21: case 121: s = d.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture); break;
+                            case 126: s = d.ToString("yyyy-MM-ddTHH:mm:ss.fff", CultureInfo.InvariantCulture); break;
+                            case 112: s = d.ToString("yyyyMMdd", CultureInfo.InvariantCulture); break;
+                            // the other day styles (101 mm/dd/yyyy, 103, 111, 23 ...) give the day in the
                             // stand-in's own datetime text, so that they group, sort and compare with
                             // datetimes as SQL Server's implicit conversion would
                             default: s = d.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture); break;
                         }
-                        return s;
                     }
-                    s = (string)TypeMap.To(typeof(string), v);
+                    else s = (string)TypeMap.To(typeof(string), v);
                     int p = type.IndexOf('('), q = type.IndexOf(')');
                     int len;
                     if (p > 0 && q > p && int.TryParse(type.Substring(p + 1, q - p - 1).Trim(), out len) && s.Length > len) s = s.Substring(0, len);
