@@ -220,8 +220,8 @@ namespace SqlServerStandIn
         public override DataRowVersion SourceVersion { get { return version; } set { version = value; } }
         public override object Value { get { return value; } set { this.value = value; } }
         public override void ResetDbType() { dbType = DbType.String; }
-        public new byte Precision { get; set; }
-        public new byte Scale { get; set; }
+        public override byte Precision { get; set; }
+        public override byte Scale { get; set; }
         public override string ToString() { return name; }
     }
 }

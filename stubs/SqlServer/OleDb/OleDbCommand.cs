@@ -5,12 +5,11 @@ using SqlServerStandIn;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbCommand : StandInCommand, ICloneable
+    public sealed class OleDbCommand : StandInCommand
     {
         readonly OleDbParameterCollection parameters = new OleDbParameterCollection();
 
         public OleDbCommand() { }
-        public OleDbCommand(string cmdText) { CommandText = cmdText; }
         public OleDbCommand(string cmdText, OleDbConnection connection) { CommandText = cmdText; Connection = connection; }
         public OleDbCommand(string cmdText, OleDbConnection connection, OleDbTransaction transaction) { CommandText = cmdText; Connection = connection; Transaction = transaction; }
 
@@ -22,18 +21,6 @@ namespace System.Data.OleDb
         public new OleDbParameterCollection Parameters { get { return parameters; } }
         protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
         protected override DbParameter CreateDbParameter() { return new OleDbParameter(); }
-        public new OleDbParameter CreateParameter() { return new OleDbParameter(); }
         public new OleDbDataReader ExecuteReader() { return (OleDbDataReader)base.ExecuteReader(); }
-        public new OleDbDataReader ExecuteReader(CommandBehavior behavior) { return (OleDbDataReader)base.ExecuteReader(behavior); }
-
-        public OleDbCommand Clone()
-        {
-            OleDbCommand c = new OleDbCommand(CommandText, Connection, Transaction);
-            c.CommandType = CommandType; c.CommandTimeout = CommandTimeout; c.UpdatedRowSource = UpdatedRowSource;
-            foreach (OleDbParameter p in parameters) c.Parameters.Add((OleDbParameter)((ICloneable)p).Clone());
-            return c;
-        }
-
-        object ICloneable.Clone() { return Clone(); }
     }
 }

@@ -5,13 +5,7 @@ namespace System.Data.OleDb
 {
     public sealed class OleDbCommandBuilder : DbCommandBuilder
     {
-        public OleDbCommandBuilder() { QuotePrefix = "["; QuoteSuffix = "]"; }
-        public OleDbCommandBuilder(OleDbDataAdapter adapter) : this() { DataAdapter = adapter; }
-
-        public new OleDbDataAdapter DataAdapter { get { return (OleDbDataAdapter)base.DataAdapter; } set { base.DataAdapter = value; } }
-        public new OleDbCommand GetInsertCommand() { return (OleDbCommand)base.GetInsertCommand(); }
-        public new OleDbCommand GetUpdateCommand() { return (OleDbCommand)base.GetUpdateCommand(); }
-        public new OleDbCommand GetDeleteCommand() { return (OleDbCommand)base.GetDeleteCommand(); }
+        public OleDbCommandBuilder(OleDbDataAdapter adapter) { QuotePrefix = "["; QuoteSuffix = "]"; DataAdapter = adapter; }
 
         protected override void ApplyParameterInfo(DbParameter parameter, DataRow datarow, StatementType statementType, bool whereClause) { }
         protected override string GetParameterName(int parameterOrdinal) { return "p" + parameterOrdinal; }

@@ -14,10 +14,7 @@ namespace System.Data.OleDb
         internal override Exception Error(string message) { return new OleDbException(message); }
         internal override StandInTransaction NewTransaction(SqliteTransaction tx) { return new OleDbTransaction(this, tx); }
 
-        public string Provider { get { return "SQLOLEDB"; } }
-
         public new OleDbTransaction BeginTransaction() { return (OleDbTransaction)base.BeginTransaction(); }
-        public new OleDbTransaction BeginTransaction(IsolationLevel isolationLevel) { return (OleDbTransaction)base.BeginTransaction(isolationLevel); }
         public new OleDbCommand CreateCommand() { return new OleDbCommand("", this); }
         protected override System.Data.Common.DbCommand CreateDbCommand() { return CreateCommand(); }
 

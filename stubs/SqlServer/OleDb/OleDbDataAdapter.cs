@@ -3,13 +3,11 @@ using System.Data.Common;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbDataAdapter : DbDataAdapter, IDbDataAdapter, ICloneable
+    public sealed class OleDbDataAdapter : DbDataAdapter, IDbDataAdapter
     {
         public OleDbDataAdapter() { }
         public OleDbDataAdapter(OleDbCommand selectCommand) { SelectCommand = selectCommand; }
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection) { SelectCommand = new OleDbCommand(selectCommandText, selectConnection); }
-        public OleDbDataAdapter(string selectCommandText, string selectConnectionString) { SelectCommand = new OleDbCommand(selectCommandText, new OleDbConnection(selectConnectionString)); }
-        OleDbDataAdapter(OleDbDataAdapter from) : base(from) { }
 
         OleDbCommand selectCommand, insertCommand, updateCommand, deleteCommand;
 
@@ -25,11 +23,7 @@ namespace System.Data.OleDb
 
         /// <summary>Raised before each row's command runs (OleDbCommandBuilder fills the command in here).</summary>
         public event EventHandler<RowUpdatingEventArgs> RowUpdating;
-        public event EventHandler<RowUpdatedEventArgs> RowUpdated;
 
         protected override void OnRowUpdating(RowUpdatingEventArgs value) { EventHandler<RowUpdatingEventArgs> h = RowUpdating; if (h != null) h(this, value); }
-        protected override void OnRowUpdated(RowUpdatedEventArgs value) { EventHandler<RowUpdatedEventArgs> h = RowUpdated; if (h != null) h(this, value); }
-
-        object ICloneable.Clone() { return new OleDbDataAdapter(this); }
     }
 }

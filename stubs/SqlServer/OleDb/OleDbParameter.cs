@@ -3,15 +3,15 @@ using SqlServerStandIn;
 
 namespace System.Data.OleDb
 {
-    public sealed class OleDbParameter : StandInParameter, ICloneable
+    public sealed class OleDbParameter : StandInParameter
     {
         OleDbType type = OleDbType.VarWChar;
 
         public OleDbParameter() { }
         public OleDbParameter(string name, object value) { ParameterName = name; Value = value; }
-        public OleDbParameter(string name, OleDbType dataType) { ParameterName = name; OleDbType = dataType; }
-        public OleDbParameter(string name, OleDbType dataType, int size) : this(name, dataType) { Size = size; }
-        public OleDbParameter(string name, OleDbType dataType, int size, string srcColumn) : this(name, dataType, size) { SourceColumn = srcColumn; }
+        OleDbParameter(string name, OleDbType dataType) { ParameterName = name; OleDbType = dataType; }
+        OleDbParameter(string name, OleDbType dataType, int size) : this(name, dataType) { Size = size; }
+        OleDbParameter(string name, OleDbType dataType, int size, string srcColumn) : this(name, dataType, size) { SourceColumn = srcColumn; }
 
         public OleDbParameter(string parameterName, OleDbType dbType, int size, ParameterDirection direction, bool isNullable,
             byte precision, byte scale, string srcColumn, DataRowVersion srcVersion, object value)
@@ -29,10 +29,5 @@ namespace System.Data.OleDb
         }
 
         public OleDbType OleDbType { get { return type; } set { type = value; } }
-
-        object ICloneable.Clone()
-        {
-            return new OleDbParameter(ParameterName, OleDbType, Size, Direction, Precision, Scale, SourceColumn, SourceVersion, SourceColumnNullMapping, Value) { IsNullable = IsNullable, DbType = DbType };
-        }
     }
 }

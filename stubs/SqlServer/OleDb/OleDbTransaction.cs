@@ -7,7 +7,5 @@ namespace System.Data.OleDb
     public sealed class OleDbTransaction : StandInTransaction
     {
         internal OleDbTransaction(OleDbConnection connection, SqliteTransaction tx) : base(connection, tx) { }
-
-        public new OleDbConnection Connection { get { return (OleDbConnection)base.Connection; } }
     }
 }

@@ -10,9 +10,7 @@ namespace System.Data.SqlClient
         readonly SqlParameterCollection parameters = new SqlParameterCollection();
 
         public SqlCommand() { }
-        public SqlCommand(string cmdText) { CommandText = cmdText; }
         public SqlCommand(string cmdText, SqlConnection connection) { CommandText = cmdText; Connection = connection; }
-        public SqlCommand(string cmdText, SqlConnection connection, SqlTransaction transaction) { CommandText = cmdText; Connection = connection; Transaction = transaction; }
 
         protected override bool Positional { get { return false; } }
         protected override DbDataReader NewReader(List<ResultSet> sets, int recordsAffected, Action onClose) { return new SqlDataReader(sets, recordsAffected, onClose); }
@@ -22,8 +20,6 @@ namespace System.Data.SqlClient
         public new SqlParameterCollection Parameters { get { return parameters; } }
         protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
         protected override DbParameter CreateDbParameter() { return new SqlParameter(); }
-        public new SqlParameter CreateParameter() { return new SqlParameter(); }
         public new SqlDataReader ExecuteReader() { return (SqlDataReader)base.ExecuteReader(); }
-        public new SqlDataReader ExecuteReader(CommandBehavior behavior) { return (SqlDataReader)base.ExecuteReader(behavior); }
     }
 }

@@ -12,7 +12,6 @@ namespace System.Data.SqlClient
         internal override Exception Error(string message) { return new SqlException(message); }
         internal override StandInTransaction NewTransaction(SqliteTransaction tx) { return new SqlTransaction(this, tx); }
 
-        public new SqlTransaction BeginTransaction() { return (SqlTransaction)base.BeginTransaction(); }
         public new SqlCommand CreateCommand() { return new SqlCommand("", this); }
         protected override System.Data.Common.DbCommand CreateDbCommand() { return CreateCommand(); }
     }

@@ -7,9 +7,5 @@ namespace System.Data.SqlClient
     {
         public SqlParameter() { }
         public SqlParameter(string parameterName, object value) { ParameterName = parameterName; Value = value; }
-        public SqlParameter(string parameterName, SqlDbType dbType) { ParameterName = parameterName; SqlDbType = dbType; }
-        public SqlParameter(string parameterName, SqlDbType dbType, int size) : this(parameterName, dbType) { Size = size; }
-
-        public SqlDbType SqlDbType { get; set; }
     }
 }

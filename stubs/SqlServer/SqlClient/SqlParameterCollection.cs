@@ -10,9 +10,6 @@ namespace System.Data.SqlClient
         public new SqlParameter this[int index] { get { return (SqlParameter)list[index]; } set { list[index] = value; } }
         public new SqlParameter this[string parameterName] { get { return (SqlParameter)GetParameter(parameterName); } set { SetParameter(parameterName, value); } }
 
-        public SqlParameter Add(SqlParameter value) { list.Add(value); return value; }
-        public SqlParameter Add(string parameterName, SqlDbType sqlDbType) { return Add(new SqlParameter(parameterName, sqlDbType)); }
-        public SqlParameter Add(string parameterName, SqlDbType sqlDbType, int size) { return Add(new SqlParameter(parameterName, sqlDbType, size)); }
-        public SqlParameter AddWithValue(string parameterName, object value) { return Add(new SqlParameter(parameterName, value)); }
+        public SqlParameter AddWithValue(string parameterName, object value) { SqlParameter p = new SqlParameter(parameterName, value); list.Add(p); return p; }
     }
 }

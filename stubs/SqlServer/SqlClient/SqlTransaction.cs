@@ -7,7 +7,5 @@ namespace System.Data.SqlClient
     public sealed class SqlTransaction : StandInTransaction
     {
         internal SqlTransaction(SqlConnection connection, SqliteTransaction tx) : base(connection, tx) { }
-
-        public new SqlConnection Connection { get { return (SqlConnection)base.Connection; } }
     }
 }
