@@ -31,6 +31,7 @@ namespace SqlServerStandIn
         sealed class Noop : Stmt { }
         sealed class Tran : Stmt { public string Op; }
         sealed class NoCount : Stmt { public bool On; }
+        sealed class TryCatch : Stmt { public Block Try, Catch; }
 
         const string ProcTable = "__standin_procedures";
 
@@ -212,6 +213,20 @@ namespace SqlServerStandIn
             }
             if (s is Return) { returned = true; return; }
             if (s is NoCount) { noCount = ((NoCount)s).On; return; }
+            if (s is TryCatch)
+            {
+                TryCatch tc = (TryCatch)s;
+                string before = raised;
+                try
+                {
+                    Execute(tc.Try);
+                    if (raised == before) return;
+                    raised = before;   // RAISERROR above severity 10 inside TRY goes to CATCH
+                }
+                catch (System.Data.Common.DbException) { }
+                Execute(tc.Catch);
+                return;
+            }
             if (s is Tran)
             {
                 // BEGIN TRAN / COMMIT / ROLLBACK of the batch: one SQLite savepoint, so that they nest
@@ -503,7 +518,15 @@ namespace SqlServerStandIn
                             if (p < T.Count && T[p].Kind == TokenKind.Word && !Starters.Contains(T[p].Text)) p++;
                             return new Tran { Op = "BEGIN" };
                         }
-                        if (Next(1, "TRY") || Next(1, "CATCH")) { p += 2; return new Noop(); }
+                        if (Next(1, "TRY"))
+                        {
+                            // BEGIN TRY ... END TRY BEGIN CATCH ... END CATCH
+                            p += 2;
+                            TryCatch tc = new TryCatch { Try = Until("TRY"), Catch = new Block() };
+                            SkipSemicolons();
+                            if (Next(0, "BEGIN") && Next(1, "CATCH")) { p += 2; tc.Catch = Until("CATCH"); }
+                            return tc;
+                        }
                         {
                             p++;
                             Block b = new Block();
@@ -516,9 +539,6 @@ namespace SqlServerStandIn
                             }
                             return b;
                         }
-                    case "END":
-                        if (Next(1, "TRY") || Next(1, "CATCH")) { p += 2; return new Noop(); }
-                        break;
                     case "COMMIT":
                     case "ROLLBACK":
                         p++;
@@ -667,6 +687,20 @@ namespace SqlServerStandIn
                     p = e;
                     return s;
                 }
+            }
+
+            /// <summary>The statements up to END TRY / END CATCH.</summary>
+            Block Until(string word)
+            {
+                Block b = new Block();
+                while (true)
+                {
+                    SkipSemicolons();
+                    if (p >= T.Count) break;
+                    if (Next(0, "END") && Next(1, word)) { p += 2; break; }
+                    b.Body.Add(Statement());
+                }
+                return b;
             }
 
             List<List<Token>> Split(int from, int to)
