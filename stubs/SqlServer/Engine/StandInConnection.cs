@@ -166,7 +166,7 @@ namespace SqlServerStandIn
             {
                 n++;
                 object v = p.Value ?? DBNull.Value;
-                if (Positional && commandType != CommandType.StoredProcedure) b.Parameter("@p" + n, v);
+                if (Positional) b.Parameter("@p" + n, v);
                 else b.Parameter(p.ParameterName, v);
             }
             switch (commandType)
@@ -175,7 +175,7 @@ namespace SqlServerStandIn
                     b.Run("SELECT * FROM [" + commandText.Trim('[', ']') + "]", false);
                     break;
                 case CommandType.StoredProcedure:
-                    b.RunProcedure(Translator.Unquote(commandText.Trim()));
+                    b.RunProcedure(Translator.Unquote(commandText.Trim()), Positional);
                     break;
                 default:
                     b.Run(commandText, Positional);
@@ -220,8 +220,8 @@ namespace SqlServerStandIn
         public override DataRowVersion SourceVersion { get { return version; } set { version = value; } }
         public override object Value { get { return value; } set { this.value = value; } }
         public override void ResetDbType() { dbType = DbType.String; }
-        public new byte Precision { get; set; }
-        public new byte Scale { get; set; }
+        public override byte Precision { get; set; }
+        public override byte Scale { get; set; }
         public override string ToString() { return name; }
     }
 }
