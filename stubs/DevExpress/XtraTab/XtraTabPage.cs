@@ -1,22 +1,26 @@
-// Stands in for DevExpress.XtraTab.XtraTabPage: a TabPage that can be hidden (PageVisible).
+// Stands in for DevExpress.XtraTab.XtraTabPage.
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
+    /// <summary>A tab page; PageVisible false takes its tab out of the control's strip (it stays in TabPages).</summary>
     public class XtraTabPage : TabPage
     {
-        private bool pageVisible = true;
+        bool pageVisible = true;
 
-        internal XtraTabControl TabControlOwner { get; set; }
+        public XtraTabControl TabControl { get; internal set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool PageEnabled { get; set; } = true;
+        public string Tooltip { get; set; }
 
         public bool PageVisible
         {
             get { return pageVisible; }
             set
             {
-                if (pageVisible == value) return;
                 pageVisible = value;
-                if (TabControlOwner != null) TabControlOwner.RefreshPages();
+                if (TabControl != null) TabControl.SyncPages();
             }
         }
     }
