@@ -16,6 +16,8 @@ namespace DevExpress.XtraEditors.Repository
         public override string EditorTypeName { get { return "TextEdit"; } }
 
         public MaskProperties Mask { get; } = new MaskProperties();
+        /// <summary>The item itself, as the code reaches its formats through Properties.</summary>
+        public RepositoryItemTextEdit Properties { get { return this; } }
 
         public int MaxLength
         {

@@ -142,10 +142,10 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsl_i_state", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsl_i_state", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT * FROM gh_storage_list WHERE gsl_i_state = ? AND gsl_i_type = ?";
+            this._commandCollection[1].CommandText = "SELECT * FROM gh_storage_list WHERE gsl_i_state = ? AND gsl_t_area_limit = ?";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsl_i_state", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsl_i_state", global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsl_i_type", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsl_i_type", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsl_t_area_limit", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsl_t_area_limit", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -185,7 +185,7 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillBy(ds_COMMON.gh_storage_listDataTable dataTable, global::System.Nullable<int> gsl_i_state, global::System.Nullable<int> gsl_i_type) {
+        public virtual int FillBy(ds_COMMON.gh_storage_listDataTable dataTable, global::System.Nullable<int> gsl_i_state, string gsl_t_area_limit) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((gsl_i_state.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gsl_i_state.Value));
@@ -193,11 +193,11 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
-            if ((gsl_i_type.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(gsl_i_type.Value));
+            if ((gsl_t_area_limit == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(gsl_t_area_limit));
             }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -209,7 +209,7 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_COMMON.gh_storage_listDataTable GetDataBy(global::System.Nullable<int> gsl_i_state, global::System.Nullable<int> gsl_i_type) {
+        public virtual ds_COMMON.gh_storage_listDataTable GetDataBy(global::System.Nullable<int> gsl_i_state, string gsl_t_area_limit) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
             if ((gsl_i_state.HasValue == true)) {
                 this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gsl_i_state.Value));
@@ -217,11 +217,11 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
-            if ((gsl_i_type.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[1].Value = ((int)(gsl_i_type.Value));
+            if ((gsl_t_area_limit == null)) {
+                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
             else {
-                this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
+                this.Adapter.SelectCommand.Parameters[1].Value = ((string)(gsl_t_area_limit));
             }
             ds_COMMON.gh_storage_listDataTable dataTable = new ds_COMMON.gh_storage_listDataTable();
             this.Adapter.Fill(dataTable);

@@ -136,16 +136,22 @@ namespace kanban.Common.DB.ds_QualityStandardTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail";
+            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail WHERE gdm_a_id = ?";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gdm_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gdm_a_id", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(ds_QualityStandard.gh_dictionary_detailDataTable dataTable) {
+        public virtual int Fill(ds_QualityStandard.gh_dictionary_detailDataTable dataTable, global::System.Nullable<int> gdm_a_id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-
+            if ((gdm_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gdm_a_id.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
@@ -156,9 +162,14 @@ namespace kanban.Common.DB.ds_QualityStandardTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_QualityStandard.gh_dictionary_detailDataTable GetData() {
+        public virtual ds_QualityStandard.gh_dictionary_detailDataTable GetData(global::System.Nullable<int> gdm_a_id) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-
+            if ((gdm_a_id.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gdm_a_id.Value));
+            }
+            else {
+                this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
+            }
             ds_QualityStandard.gh_dictionary_detailDataTable dataTable = new ds_QualityStandard.gh_dictionary_detailDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
