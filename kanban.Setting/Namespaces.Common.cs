@@ -15,7 +15,6 @@ namespace kanban.BLL { }
 namespace kanban.Entities { }
 namespace kanban.UI { }
 namespace kanban.SoftDog { }
-namespace kanban.DB { }
 namespace Common.Function { }
 namespace builder.BsFramework { }
 namespace Microsoft.Office.Interop.Excel { }

@@ -13,7 +13,7 @@ using kanban.Common.DB;
 using kanban.Common.DB.ds_SCJDTableAdapters;
 using kanban.Common.DB.ds_CPZLTableAdapters;
 using DevExpress.XtraGrid.Views.Grid;
-using kanban.DB;
+using kanban.Common.DB;
 
 namespace kanban
 {

@@ -542,5 +542,38 @@ namespace kanban {
         /// does not follow the table name.
         /// </summary>
         private ds_CPZLTableAdapters.manual_standardTableAdapter manualAdapter;
+        /// <summary>
+        /// Caller context: the calling screen's name (empty when the form runs on its own) and the product it opens.
+        /// </summary>
+        public string func_name = string.Empty;
+        public int gplId;
+        private bool isPrincipal;
+        /// <summary>
+        /// Copies of the loaded product's tables, read by copy and batch update.
+        /// </summary>
+        private ds_CPZL.gh_product_listDataTable table_product;
+        private ds_CPZL.gh_prodc_usedDataTable table_prodused;
+        private ds_CPZL.gh_product_dyeProcessDataTable table_dyeProcess;
+        private ds_CPZL.gh_product_manualsDataTable table_manuals;
+        /// <summary>
+        /// Batch update (批更新): the columns that pick the rows of the same article no. to update, and the columns never copied.
+        /// </summary>
+        private string where_productcolumns = "gpl_t_code";
+        private string nocopy_productcolumns = "gpl_a_id,gpl_t_code,gpl_t_colorNo,gpl_t_coloName,gpl_t_iscoColor1,gpl_t_iscoColor2,gpl_o_picture,gpl_o_picture1,gpl_o_littlepic,gpl_o_littlePic1,gpl_b_verifyflag,gpl_b_confirmflag,gpl_b_isProduction,gpl_i_state,gpl_t_maker,gpl_da_makedate";
+        private string where_producsedcolumns = "gpu_t_color,gmc_a_id";
+        private string nocopy_producsedcolumns = "gpu_a_id,gpl_a_id,gpu_t_color,gmc_a_id,gmc_t_dyeColor";
+        private string where_dyecolums = "";
+        private string nocopy_dyecolumns = "gpdp_a_id,gpl_a_id";
+        private string where_manualscolumns = "gpm_t_menual_code";
+        private string nocopy_manualscolumns = "gpm_a_id,gpl_a_id,gpm_t_menual_code";
+        /// <summary>
+        /// Copy (复制): product columns not taken over by the copy.
+        /// </summary>
+        private string nocopy_productcolumns1 = "gpl_t_colorNo,gpl_t_coloName,gpl_o_picture,gpl_o_picture1,gpl_o_littlepic,gpl_o_littlePic1,gpl_i_state,gpl_t_maker,gpl_da_makedate";
+        /// <summary>
+        /// Supplier quotes of the focused material (price page).
+        /// </summary>
+        private ds_CPZL.offer_materialDataTable mo_table = new ds_CPZL.offer_materialDataTable();
+        private ds_CPZLTableAdapters.offer_materialTableAdapter offer_materialTableAdapter = new ds_CPZLTableAdapters.offer_materialTableAdapter();
     }
 }

@@ -191,17 +191,6 @@ CREATE TABLE gh_product_manuals (
 )
 GO
 
-CREATE TABLE manual_standard (
-    gms_a_id int IDENTITY(1,1) PRIMARY KEY,
-    gms_t_code nvarchar(200),
-    gms_t_name nvarchar(200),
-    gms_t_content nvarchar(200),
-    gms_t_worktime nvarchar(200),
-    gms_t_unit nvarchar(200),
-    gms_n_workfee decimal(18,4)
-)
-GO
-
 CREATE TABLE offer_material (
     gpc_a_id int,
     gmc_a_id int,

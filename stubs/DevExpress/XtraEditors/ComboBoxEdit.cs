@@ -104,6 +104,8 @@ namespace DevExpress.XtraEditors
             }
             if (SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
             if (SelectedValueChanged != null) SelectedValueChanged(this, EventArgs.Empty);
+            RepositoryItemComboBox item = base.Properties as RepositoryItemComboBox;
+            if (item != null) item.RaiseSelectedValueChanged(this, EventArgs.Empty);
         }
 
         void OnComboTextChanged(object sender, EventArgs e)

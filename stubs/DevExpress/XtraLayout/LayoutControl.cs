@@ -41,6 +41,8 @@ namespace DevExpress.XtraLayout
 
         public HiddenItemsCollection HiddenItems { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        /// <summary>The style controller whose appearance the layout's editors share.</summary>
+        public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowCustomizationMenu { get; set; } = true;
         public object OptionsView { get; } = new object();

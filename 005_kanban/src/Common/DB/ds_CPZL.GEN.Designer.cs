@@ -5430,19 +5430,13 @@ namespace kanban.Common.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class manual_standardDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
-            private global::System.Data.DataColumn columngms_a_id;
+            private global::System.Data.DataColumn columngdd_a_id;
 
-            private global::System.Data.DataColumn columngms_t_code;
+            private global::System.Data.DataColumn columngdm_a_id;
 
-            private global::System.Data.DataColumn columngms_t_name;
+            private global::System.Data.DataColumn columngdd_t_code;
 
-            private global::System.Data.DataColumn columngms_t_content;
-
-            private global::System.Data.DataColumn columngms_t_worktime;
-
-            private global::System.Data.DataColumn columngms_t_unit;
-
-            private global::System.Data.DataColumn columngms_n_workfee;
+            private global::System.Data.DataColumn columngdd_t_value;
 
             public manual_standardDataTable() {
                 this.TableName = "manual_standard";
@@ -5466,45 +5460,27 @@ namespace kanban.Common.DB {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
 
-            public global::System.Data.DataColumn gms_a_idColumn {
+            public global::System.Data.DataColumn gdd_a_idColumn {
                 get {
-                    return this.columngms_a_id;
+                    return this.columngdd_a_id;
                 }
             }
 
-            public global::System.Data.DataColumn gms_t_codeColumn {
+            public global::System.Data.DataColumn gdm_a_idColumn {
                 get {
-                    return this.columngms_t_code;
+                    return this.columngdm_a_id;
                 }
             }
 
-            public global::System.Data.DataColumn gms_t_nameColumn {
+            public global::System.Data.DataColumn gdd_t_codeColumn {
                 get {
-                    return this.columngms_t_name;
+                    return this.columngdd_t_code;
                 }
             }
 
-            public global::System.Data.DataColumn gms_t_contentColumn {
+            public global::System.Data.DataColumn gdd_t_valueColumn {
                 get {
-                    return this.columngms_t_content;
-                }
-            }
-
-            public global::System.Data.DataColumn gms_t_worktimeColumn {
-                get {
-                    return this.columngms_t_worktime;
-                }
-            }
-
-            public global::System.Data.DataColumn gms_t_unitColumn {
-                get {
-                    return this.columngms_t_unit;
-                }
-            }
-
-            public global::System.Data.DataColumn gms_n_workfeeColumn {
-                get {
-                    return this.columngms_n_workfee;
+                    return this.columngdd_t_value;
                 }
             }
 
@@ -5533,18 +5509,13 @@ namespace kanban.Common.DB {
                 this.Rows.Add(row);
             }
 
-            public manual_standardRow Addmanual_standardRow(string gms_t_code, string gms_t_name, string gms_t_content, string gms_t_worktime, string gms_t_unit, decimal gms_n_workfee) {
+            public manual_standardRow Addmanual_standardRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
                 manual_standardRow rowmanual_standardRow = ((manual_standardRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null, gms_t_code, gms_t_name, gms_t_content, gms_t_worktime, gms_t_unit, gms_n_workfee};
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
                 rowmanual_standardRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowmanual_standardRow);
                 return rowmanual_standardRow;
-            }
-
-            public manual_standardRow FindBygms_a_id(int gms_a_id) {
-                return ((manual_standardRow)(this.Rows.Find(new object[] {
-                            gms_a_id})));
             }
 
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
@@ -5562,37 +5533,21 @@ namespace kanban.Common.DB {
             }
 
             internal void InitVars() {
-                this.columngms_a_id = base.Columns["gms_a_id"];
-                this.columngms_t_code = base.Columns["gms_t_code"];
-                this.columngms_t_name = base.Columns["gms_t_name"];
-                this.columngms_t_content = base.Columns["gms_t_content"];
-                this.columngms_t_worktime = base.Columns["gms_t_worktime"];
-                this.columngms_t_unit = base.Columns["gms_t_unit"];
-                this.columngms_n_workfee = base.Columns["gms_n_workfee"];
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
             }
 
             private void InitClass() {
-                this.columngms_a_id = new global::System.Data.DataColumn("gms_a_id", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngms_a_id);
-                this.columngms_t_code = new global::System.Data.DataColumn("gms_t_code", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngms_t_code);
-                this.columngms_t_name = new global::System.Data.DataColumn("gms_t_name", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngms_t_name);
-                this.columngms_t_content = new global::System.Data.DataColumn("gms_t_content", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngms_t_content);
-                this.columngms_t_worktime = new global::System.Data.DataColumn("gms_t_worktime", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngms_t_worktime);
-                this.columngms_t_unit = new global::System.Data.DataColumn("gms_t_unit", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngms_t_unit);
-                this.columngms_n_workfee = new global::System.Data.DataColumn("gms_n_workfee", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngms_n_workfee);
-                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
-                            this.columngms_a_id}, true));
-                this.columngms_a_id.AutoIncrement = true;
-                this.columngms_a_id.AutoIncrementSeed = -1;
-                this.columngms_a_id.AutoIncrementStep = -1;
-                this.columngms_a_id.AllowDBNull = false;
-                this.columngms_a_id.Unique = true;
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
             }
 
             public manual_standardRow Newmanual_standardRow() {
@@ -5653,145 +5608,92 @@ namespace kanban.Common.DB {
                 this.tablemanual_standard = ((manual_standardDataTable)(this.Table));
             }
 
-            public int gms_a_id {
-                get {
-                    return ((int)(this[this.tablemanual_standard.gms_a_idColumn]));
-                }
-                set {
-                    this[this.tablemanual_standard.gms_a_idColumn] = value;
-                }
-            }
-
-            public string gms_t_code {
+            public int gdd_a_id {
                 get {
                     try {
-                        return ((string)(this[this.tablemanual_standard.gms_t_codeColumn]));
+                        return ((int)(this[this.tablemanual_standard.gdd_a_idColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'gms_t_code\' in table \'manual_standard\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'manual_standard\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablemanual_standard.gms_t_codeColumn] = value;
+                    this[this.tablemanual_standard.gdd_a_idColumn] = value;
                 }
             }
 
-            public bool Isgms_t_codeNull() {
-                return this.IsNull(this.tablemanual_standard.gms_t_codeColumn);
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablemanual_standard.gdd_a_idColumn);
             }
 
-            public void Setgms_t_codeNull() {
-                this[this.tablemanual_standard.gms_t_codeColumn] = global::System.Convert.DBNull;
+            public void Setgdd_a_idNull() {
+                this[this.tablemanual_standard.gdd_a_idColumn] = global::System.Convert.DBNull;
             }
 
-            public string gms_t_name {
+            public int gdm_a_id {
                 get {
                     try {
-                        return ((string)(this[this.tablemanual_standard.gms_t_nameColumn]));
+                        return ((int)(this[this.tablemanual_standard.gdm_a_idColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'gms_t_name\' in table \'manual_standard\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'manual_standard\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablemanual_standard.gms_t_nameColumn] = value;
+                    this[this.tablemanual_standard.gdm_a_idColumn] = value;
                 }
             }
 
-            public bool Isgms_t_nameNull() {
-                return this.IsNull(this.tablemanual_standard.gms_t_nameColumn);
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablemanual_standard.gdm_a_idColumn);
             }
 
-            public void Setgms_t_nameNull() {
-                this[this.tablemanual_standard.gms_t_nameColumn] = global::System.Convert.DBNull;
+            public void Setgdm_a_idNull() {
+                this[this.tablemanual_standard.gdm_a_idColumn] = global::System.Convert.DBNull;
             }
 
-            public string gms_t_content {
+            public string gdd_t_code {
                 get {
                     try {
-                        return ((string)(this[this.tablemanual_standard.gms_t_contentColumn]));
+                        return ((string)(this[this.tablemanual_standard.gdd_t_codeColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'gms_t_content\' in table \'manual_standard\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'manual_standard\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablemanual_standard.gms_t_contentColumn] = value;
+                    this[this.tablemanual_standard.gdd_t_codeColumn] = value;
                 }
             }
 
-            public bool Isgms_t_contentNull() {
-                return this.IsNull(this.tablemanual_standard.gms_t_contentColumn);
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablemanual_standard.gdd_t_codeColumn);
             }
 
-            public void Setgms_t_contentNull() {
-                this[this.tablemanual_standard.gms_t_contentColumn] = global::System.Convert.DBNull;
+            public void Setgdd_t_codeNull() {
+                this[this.tablemanual_standard.gdd_t_codeColumn] = global::System.Convert.DBNull;
             }
 
-            public string gms_t_worktime {
+            public string gdd_t_value {
                 get {
                     try {
-                        return ((string)(this[this.tablemanual_standard.gms_t_worktimeColumn]));
+                        return ((string)(this[this.tablemanual_standard.gdd_t_valueColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'gms_t_worktime\' in table \'manual_standard\' is DBNull.", e);
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'manual_standard\' is DBNull.", e);
                     }
                 }
                 set {
-                    this[this.tablemanual_standard.gms_t_worktimeColumn] = value;
+                    this[this.tablemanual_standard.gdd_t_valueColumn] = value;
                 }
             }
 
-            public bool Isgms_t_worktimeNull() {
-                return this.IsNull(this.tablemanual_standard.gms_t_worktimeColumn);
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablemanual_standard.gdd_t_valueColumn);
             }
 
-            public void Setgms_t_worktimeNull() {
-                this[this.tablemanual_standard.gms_t_worktimeColumn] = global::System.Convert.DBNull;
-            }
-
-            public string gms_t_unit {
-                get {
-                    try {
-                        return ((string)(this[this.tablemanual_standard.gms_t_unitColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'gms_t_unit\' in table \'manual_standard\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablemanual_standard.gms_t_unitColumn] = value;
-                }
-            }
-
-            public bool Isgms_t_unitNull() {
-                return this.IsNull(this.tablemanual_standard.gms_t_unitColumn);
-            }
-
-            public void Setgms_t_unitNull() {
-                this[this.tablemanual_standard.gms_t_unitColumn] = global::System.Convert.DBNull;
-            }
-
-            public decimal gms_n_workfee {
-                get {
-                    try {
-                        return ((decimal)(this[this.tablemanual_standard.gms_n_workfeeColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'gms_n_workfee\' in table \'manual_standard\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablemanual_standard.gms_n_workfeeColumn] = value;
-                }
-            }
-
-            public bool Isgms_n_workfeeNull() {
-                return this.IsNull(this.tablemanual_standard.gms_n_workfeeColumn);
-            }
-
-            public void Setgms_n_workfeeNull() {
-                this[this.tablemanual_standard.gms_n_workfeeColumn] = global::System.Convert.DBNull;
+            public void Setgdd_t_valueNull() {
+                this[this.tablemanual_standard.gdd_t_valueColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -22,6 +22,16 @@ namespace DevExpress.XtraEditors.Repository
         public bool HighlightedItemStyle { get; set; }
         public AutoCompleteMode AutoComplete { get; set; }
 
+        public event System.EventHandler SelectedIndexChanged;
+        public event System.EventHandler SelectedValueChanged;
+
+        /// <summary>Raised by the editor made from this item when its selected item changes.</summary>
+        protected internal virtual void RaiseSelectedValueChanged(object sender, System.EventArgs e)
+        {
+            if (SelectedIndexChanged != null) SelectedIndexChanged(sender, e);
+            if (SelectedValueChanged != null) SelectedValueChanged(sender, e);
+        }
+
         protected override BaseEdit CreateEditorCore() { return new ComboBoxEdit(); }
 
         public override void Assign(RepositoryItem item)

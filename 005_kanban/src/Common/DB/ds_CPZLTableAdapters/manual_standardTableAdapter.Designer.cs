@@ -118,13 +118,10 @@ namespace kanban.Common.DB.ds_CPZLTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "manual_standard";
-            tableMapping.ColumnMappings.Add("gms_a_id", "gms_a_id");
-            tableMapping.ColumnMappings.Add("gms_t_code", "gms_t_code");
-            tableMapping.ColumnMappings.Add("gms_t_name", "gms_t_name");
-            tableMapping.ColumnMappings.Add("gms_t_content", "gms_t_content");
-            tableMapping.ColumnMappings.Add("gms_t_worktime", "gms_t_worktime");
-            tableMapping.ColumnMappings.Add("gms_t_unit", "gms_t_unit");
-            tableMapping.ColumnMappings.Add("gms_n_workfee", "gms_n_workfee");
+            tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
+            tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
+            tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -139,7 +136,7 @@ namespace kanban.Common.DB.ds_CPZLTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM manual_standard";
+            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail WHERE gdm_a_id = 19";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
