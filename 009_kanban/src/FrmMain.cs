@@ -17,6 +17,7 @@ namespace kanban
         /// </summary>
         private static readonly Dictionary<string, NavScreen> navScreens = new Dictionary<string, NavScreen>
         {
+            { "nav_0101", new NavScreen("FrmCPZL", typeof(FrmCPZL)) },
         };
 
         /// <summary>
