@@ -1,4 +1,4 @@
-// Stands in for DevExpress.XtraEditors.GridLookUpEdit: a lookup editor over its Properties' data source.
+// Stands in for DevExpress.XtraEditors.GridLookUpEdit.
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors
@@ -8,5 +8,10 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
 
         public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
+
+        public object GetSelectedDataRow()
+        {
+            return Properties.GetDataSourceRowByKeyValue(EditValue);
+        }
     }
 }

@@ -41,12 +41,11 @@ namespace DevExpress.XtraLayout
 
         public HiddenItemsCollection HiddenItems { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        /// <summary>The style controller whose appearance the layout's editors share.</summary>
-        public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowCustomizationMenu { get; set; } = true;
         public object OptionsView { get; } = new object();
         public object MenuManager { get; set; }
+        public IStyleController StyleController { get; set; }
 
         /// <summary>Every item: Root, each group's items (depth first), then the hidden items.</summary>
         public ReadOnlyItemCollection Items

@@ -1,17 +1,22 @@
-// Stands in for DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit: a lookup whose drop-down is a grid view.
-using System.Drawing;
+// Stands in for DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit.
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    /// <summary>A lookup whose drop-down is a grid view (View); it maps ValueMember to DisplayMember like a LookUpEdit.</summary>
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
+        GridView view;
+
         public override string EditorTypeName { get { return "GridLookUpEdit"; } }
 
-        /// <summary>The view whose columns the drop-down lists.</summary>
-        public GridView View { get; set; } = new GridView();
+        public GridView View
+        {
+            get { if (view == null) view = new GridView(); return view; }
+            set { view = value; }
+        }
 
-        public Size PopupFormMinSize { get; set; }
+        public bool ImmediatePopup2 { get; set; }
 
         protected override BaseEdit CreateEditorCore() { return new GridLookUpEdit(); }
 
@@ -19,9 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             base.Assign(item);
             RepositoryItemGridLookUpEdit g = item as RepositoryItemGridLookUpEdit;
-            if (g == null) return;
-            View = g.View;
-            PopupFormMinSize = g.PopupFormMinSize;
+            if (g != null) view = g.view;
         }
     }
 }
