@@ -273,6 +273,7 @@ namespace DevExpress.XtraPrinting
                 if (f != null && scale < 0.999f) f = new Font(f.FontFamily, Math.Max(4f, f.SizeInPoints * scale), f.Style, GraphicsUnit.Point);
                 return new TextBrick
                 {
+                    Padding = tb.Padding, Value = tb.Value,
                     Text = tb.Text, Font = f, ForeColor = tb.ForeColor, BackColor = tb.BackColor, Sides = tb.Sides,
                     BorderColor = tb.BorderColor, BorderWidth = tb.BorderWidth, StringFormat = tb.StringFormat, Rect = r, Visible = tb.Visible
                 };
@@ -292,6 +293,8 @@ namespace DevExpress.XtraPrinting
             VisualBrick vb = b as VisualBrick;
             if (vb != null && vb.BackColor.A > 0 && vb.BackColor != Color.Transparent)
                 using (Brush br = new SolidBrush(vb.BackColor)) g.FillRectangle(br, r);
+            Image img = b.Value as Image;
+            if (img != null && !(b is TextBrick)) g.DrawImage(img, r);
             TextBrick tb = b as TextBrick;
             if (tb != null && !string.IsNullOrEmpty(tb.Text))
             {
@@ -299,7 +302,9 @@ namespace DevExpress.XtraPrinting
                 using (StringFormat sf = tb.StringFormat.Value)
                 {
                     sf.Trimming = StringTrimming.EllipsisCharacter;
-                    RectangleF tr = RectangleF.Inflate(r, -2f, 0f);
+                    PaddingInfo p = tb.Padding;
+                    RectangleF tr = new RectangleF(r.X + (p.Left > 0 ? p.Left * k : 2f), r.Y + p.Top * k,
+                        Math.Max(1f, r.Width - (p.Left > 0 ? p.Left * k : 2f) - (p.Right > 0 ? p.Right * k : 2f)), Math.Max(1f, r.Height - (p.Top + p.Bottom) * k));
                     g.DrawString(tb.Text, tb.Font ?? SystemFonts.DefaultFont, br, tr, sf);
                 }
             }

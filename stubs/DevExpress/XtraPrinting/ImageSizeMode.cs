@@ -1,0 +1,5 @@
+// Stands in for DevExpress.XtraPrinting.ImageSizeMode.
+namespace DevExpress.XtraPrinting
+{
+    public enum ImageSizeMode { Normal, StretchImage, AutoSize, CenterImage, ZoomImage, Squeeze }
+}

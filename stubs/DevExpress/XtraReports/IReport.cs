@@ -1,0 +1,11 @@
+// Stands in for DevExpress.XtraReports.IReport.
+using DevExpress.XtraPrinting;
+
+namespace DevExpress.XtraReports
+{
+    public interface IReport
+    {
+        PrintingSystem PrintingSystem { get; }
+        void CreateDocument();
+    }
+}

@@ -1,0 +1,8 @@
+// Stands in for DevExpress.XtraReports.UI.PageFooterBand.
+namespace DevExpress.XtraReports.UI
+{
+    public class PageFooterBand : Band
+    {
+        public override BandKind BandKind { get { return BandKind.PageFooter; } }
+    }
+}

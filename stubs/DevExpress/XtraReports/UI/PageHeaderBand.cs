@@ -1,0 +1,8 @@
+// Stands in for DevExpress.XtraReports.UI.PageHeaderBand.
+namespace DevExpress.XtraReports.UI
+{
+    public class PageHeaderBand : Band
+    {
+        public override BandKind BandKind { get { return BandKind.PageHeader; } }
+    }
+}

@@ -1,0 +1,8 @@
+// Stands in for DevExpress.XtraReports.UI.ReportHeaderBand.
+namespace DevExpress.XtraReports.UI
+{
+    public class ReportHeaderBand : Band
+    {
+        public override BandKind BandKind { get { return BandKind.ReportHeader; } }
+    }
+}
