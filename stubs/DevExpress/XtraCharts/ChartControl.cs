@@ -33,6 +33,7 @@ namespace DevExpress.XtraCharts
         public SeriesCollection Series { get; private set; }
         public SeriesBase SeriesTemplate { get; } = new SeriesBase();
         public string PaletteName { get; set; } = "";
+        public object DataAdapter { get; set; }
 
         /// <summary>The WinForms chart the stand-in draws with.</summary>
         public DV.Chart Chart { get { return chart; } }
