@@ -6,9 +6,35 @@ namespace DevExpress.Utils
 {
     public class FormatInfo
     {
-        public FormatType FormatType { get; set; }
-        public string FormatString { get; set; } = "";
-        public IFormatProvider Format { get; set; }
+        FormatType formatType;
+        string formatString = "";
+        IFormatProvider format;
+
+        /// <summary>Raised when the format changes (the owner shows its values again).</summary>
+        public event EventHandler Changed;
+
+        public FormatType FormatType
+        {
+            get { return formatType; }
+            set { formatType = value; OnChanged(); }
+        }
+
+        public string FormatString
+        {
+            get { return formatString; }
+            set { formatString = value ?? ""; OnChanged(); }
+        }
+
+        public IFormatProvider Format
+        {
+            get { return format; }
+            set { format = value; OnChanged(); }
+        }
+
+        void OnChanged()
+        {
+            if (Changed != null) Changed(this, EventArgs.Empty);
+        }
 
         public bool IsEmpty
         {

@@ -76,6 +76,13 @@ namespace DevExpress.XtraEditors
             object value = picker.Checked ? (object)picker.Value : null;
             if (value is DateTime && picker.CustomFormat.IndexOfAny(new[] { 'H', 'h', 'm', 's' }) < 0)
                 value = ((DateTime)value).Date;
+            RepositoryItemDateEdit p = Properties;
+            if (value is DateTime && ((p.MinValue != DateTime.MinValue && (DateTime)value < p.MinValue.Date)
+                || (p.MaxValue != DateTime.MinValue && (DateTime)value > p.MaxValue)))
+            {
+                UpdateDisplay();
+                return;
+            }
             SetEditValue(value, true);
         }
     }

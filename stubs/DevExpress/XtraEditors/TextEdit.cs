@@ -100,8 +100,11 @@ namespace DevExpress.XtraEditors
             if (numeric)
             {
                 decimal d;
-                if (!decimal.TryParse(text.TrimEnd('%'), NumberStyles.Number, CultureInfo.CurrentCulture, out d))
+                if (!decimal.TryParse(text.Trim().TrimEnd('%'), NumberStyles.Number, CultureInfo.CurrentCulture, out d))
                     return mask.MaskType == MaskType.Numeric ? NoChange : text;
+                // A percent mask ("p", "p2") edits the value times 100.
+                if (mask.MaskType == MaskType.Numeric && mask.EditMask != null && mask.EditMask.StartsWith("p", StringComparison.OrdinalIgnoreCase))
+                    d /= 100m;
                 if (IsNumber(old))
                 {
                     try { return Convert.ChangeType(d, old.GetType(), CultureInfo.CurrentCulture); }

@@ -25,6 +25,8 @@ namespace DevExpress.XtraEditors.Repository
         {
             DisplayFormat = new FormatInfo();
             EditFormat = new FormatInfo();
+            DisplayFormat.Changed += (s, e) => OnPropertiesChanged();
+            EditFormat.Changed += (s, e) => OnPropertiesChanged();
         }
 
         /// <summary>Raised when a setting the owner editor shows changes (read only, items, data source ...).</summary>
