@@ -19,6 +19,7 @@ namespace DevExpress.XtraLayout
     {
         LayoutControlGroup root;
         int initLock;
+        readonly HashSet<Control> hiddenByLayout = new HashSet<Control>();
 
         public LayoutControl()
         {
@@ -164,8 +165,13 @@ namespace DevExpress.XtraLayout
                 Control c = ci.Control;
                 bool show = !ci.IsHidden && ci.ContentVisible;
                 if (c.Parent != this && show) Controls.Add(c);
-                c.Visible = show;
-                if (!show) continue;
+                if (!show)
+                {
+                    if (c.Visible) hiddenByLayout.Add(c);
+                    c.Visible = false;
+                    continue;
+                }
+                if (hiddenByLayout.Remove(c)) c.Visible = true;
                 Rectangle r;
                 if (flow)
                 {

@@ -49,10 +49,17 @@ namespace DevExpress.XtraTab
             }
         }
 
+        XtraTabPage pendingSelection;
+
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }
-            set { if (value != null && value.PageVisible) SelectedTab = value; }
+            set
+            {
+                if (value == null || !value.PageVisible) return;
+                if (base.TabPages.Contains(value)) SelectedTab = value;
+                else pendingSelection = value;
+            }
         }
 
         /// <summary>The index of the selected page in TabPages.</summary>
@@ -90,7 +97,12 @@ namespace DevExpress.XtraTab
                     XtraTabPage xp = base.TabPages[i] as XtraTabPage;
                     if (xp == null || !TabPages.Contains(xp)) base.TabPages.RemoveAt(i);
                 }
-                if (selected != null && selected.PageVisible && SelectedTab != selected) SelectedTab = selected;
+                if (pendingSelection != null && base.TabPages.Contains(pendingSelection))
+                {
+                    selected = pendingSelection;
+                    pendingSelection = null;
+                }
+                if (selected != null && selected.PageVisible && SelectedTab != selected && base.TabPages.Contains(selected)) SelectedTab = selected;
             }
             finally { syncing = false; }
             RaiseSelectedPageChanged();
