@@ -167,7 +167,7 @@ namespace DevExpress.XtraLayout
                 if (c.Parent != this && show) Controls.Add(c);
                 if (!show)
                 {
-                    if (c.Visible) hiddenByLayout.Add(c);
+                    hiddenByLayout.Add(c);
                     c.Visible = false;
                     continue;
                 }
