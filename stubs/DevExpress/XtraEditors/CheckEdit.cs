@@ -45,6 +45,12 @@ namespace DevExpress.XtraEditors
 
         void OnCheckBoxClick(object sender, EventArgs e)
         {
+            Toggle();
+        }
+
+        /// <summary>Moves to the next check state as a click does (EditValueChanging may cancel it).</summary>
+        public void Toggle()
+        {
             if (Properties.ReadOnly) return;
             CheckState next;
             switch (CheckState)

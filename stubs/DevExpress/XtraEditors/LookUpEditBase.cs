@@ -24,6 +24,13 @@ namespace DevExpress.XtraEditors
 
         public override bool IsPopupOpen { get { return combo != null && combo.DroppedDown; } }
 
+        /// <summary>The display text of the chosen row; setting it chooses the row showing that text.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { EditValue = Properties.GetKeyValueByDisplayText(value); }
+        }
+
         /// <summary>The index in the data source of the row EditValue names (-1 when none).</summary>
         public int ItemIndex
         {
