@@ -180,6 +180,12 @@ namespace DevExpress.XtraGrid
             if (mainView != null && !IsInitializing && dataSource != null) mainView.Attach();
         }
 
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            Table.ContextMenuStrip = ContextMenuStrip;
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);

@@ -119,6 +119,18 @@ namespace DevExpress.XtraTreeList
             get { return BindingContext ?? (ownContext ?? (ownContext = new BindingContext())); }
         }
 
+        protected override void OnContextMenuStripChanged(EventArgs e)
+        {
+            base.OnContextMenuStripChanged(e);
+            tree.ContextMenuStrip = ContextMenuStrip;
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            tree.Focus();
+        }
+
         protected override void OnBindingContextChanged(EventArgs e)
         {
             base.OnBindingContextChanged(e);
