@@ -37,8 +37,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             AddBands(bands, order);
             System.Collections.Generic.List<GridColumn> result = new System.Collections.Generic.List<GridColumn>();
             foreach (GridBand b in order)
-                foreach (GridColumn c in shown)
-                    if (((BandedGridColumn)c).OwnerBand == b) result.Add(c);
+                foreach (BandedGridColumn c in b.Columns)
+                    if (shown.Contains(c) && !result.Contains(c)) result.Add(c);
             foreach (GridColumn c in shown) if (!result.Contains(c)) result.Add(c);
             return result;
         }
@@ -53,7 +53,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             BandedGridColumn bc = column as BandedGridColumn;
             string caption = base.GetHeaderText(column);
             if (bc == null || bc.OwnerBand == null || string.IsNullOrEmpty(bc.OwnerBand.Caption) || !OptionsView.ShowBands) return caption;
-            return bc.OwnerBand.Caption + "\n" + caption;
+            return bc.OwnerBand.Caption + " / " + caption;
         }
 
         internal override void ApplyTableOptions(DataGridView t)
