@@ -180,6 +180,8 @@ namespace DevExpress.XtraTreeList
             object focusedKey = focusedNode == null ? null : focusedNode.Key;
             HashSet<object> expanded = new HashSet<object>();
             foreach (TreeListNode n in byId.Values) if (n.Expanded && n.Key != null) expanded.Add(KeyOf(n.Key));
+            Dictionary<object, int> oldIds = new Dictionary<object, int>();
+            foreach (TreeListNode n in byId.Values) if (n.Item != null) oldIds[RowOf(n.Item)] = n.Id;
             building = true;
             try
             {
@@ -187,7 +189,6 @@ namespace DevExpress.XtraTreeList
                 tree.Nodes.Clear();
                 nodes.ClearCore();
                 byId.Clear();
-                nextId = 0;
                 if (cm != null)
                 {
                     Dictionary<object, TreeListNode> byKey = new Dictionary<object, TreeListNode>();
@@ -196,7 +197,9 @@ namespace DevExpress.XtraTreeList
                     {
                         DataRowView drv = item as DataRowView;
                         if (drv != null && drv.Row.RowState == DataRowState.Deleted) continue;
-                        TreeListNode n = new TreeListNode(this, nextId++, item);
+                        int id;
+                        if (!oldIds.TryGetValue(RowOf(item), out id)) id = nextId++;
+                        TreeListNode n = new TreeListNode(this, id, item);
                         n.Key = GetFieldValue(item, keyFieldName);
                         n.ParentKey = GetFieldValue(item, parentFieldName);
                         byId[n.Id] = n;
@@ -219,6 +222,13 @@ namespace DevExpress.XtraTreeList
             TreeListNode f = focusedKey == null ? null : FindNodeByKey(focusedKey);
             if (f == null && nodes.Count > 0) f = nodes[0];
             SetFocusedNodeCore(f, true);
+        }
+
+        /// <summary>A node keeps its Id while its row stays in the list.</summary>
+        static object RowOf(object item)
+        {
+            DataRowView drv = item as DataRowView;
+            return drv != null ? (object)drv.Row : item;
         }
 
         static bool IsAncestor(TreeListNode n, TreeListNode candidate)
