@@ -572,6 +572,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (edit != null) text = edit.GetDisplayText(column.DisplayFormat, value);
             else if (value == null || value is DBNull) text = "";
             else if (value is bool) text = (bool)value ? "True" : "False";
+            else if (value is DateTime && column.DisplayFormat.IsEmpty) text = ((DateTime)value).ToString("d", CultureInfo.CurrentCulture);
             else text = column.DisplayFormat.GetDisplayText(value);
             if (CustomColumnDisplayText != null)
             {
@@ -1506,8 +1507,42 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region export
 
-        /// <summary>Writes the shown columns and rows as a tab-separated table (the format Excel opens).</summary>
-        public override void ExportToXls(string path) { WriteTable(path, "\t"); }
+        /// <summary>Writes the shown columns (captions) and rows to an .xls workbook: numbers, dates and flags as such, the rest as shown.</summary>
+        public override void ExportToXls(string path)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = wb.CreateSheet(string.IsNullOrEmpty(ViewCaption) ? "Sheet" : ViewCaption);
+            NPOI.SS.UserModel.ICellStyle bold = wb.CreateCellStyle();
+            NPOI.SS.UserModel.IFont font = wb.CreateFont();
+            font.Boldweight = (short)NPOI.SS.UserModel.FontBoldWeight.Bold;
+            bold.SetFont(font);
+            NPOI.SS.UserModel.ICellStyle date = wb.CreateCellStyle();
+            date.DataFormat = wb.CreateDataFormat().GetFormat("yyyy-mm-dd");
+            List<GridColumn> cols = ExportColumns();
+            NPOI.SS.UserModel.IRow head = sheet.CreateRow(0);
+            for (int i = 0; i < cols.Count; i++)
+            {
+                NPOI.SS.UserModel.ICell cell = head.CreateCell(i);
+                cell.SetCellValue(cols[i].GetCaption());
+                cell.CellStyle = bold;
+                sheet.SetColumnWidth(i, Math.Min(255 * 256, Math.Max(8, cols[i].Width / 7) * 256));
+            }
+            for (int h = 0; h < RowCount; h++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(h + 1);
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    NPOI.SS.UserModel.ICell cell = row.CreateCell(i);
+                    object v = GetRowCellValue(h, cols[i]);
+                    if (cols[i].ColumnEdit == null && (v is int || v is long || v is short || v is decimal || v is double || v is float || v is byte))
+                        cell.SetCellValue(Convert.ToDouble(v, CultureInfo.InvariantCulture));
+                    else if (cols[i].ColumnEdit == null && v is DateTime) { cell.SetCellValue((DateTime)v); cell.CellStyle = date; }
+                    else if (v is bool) cell.SetCellValue((bool)v);
+                    else cell.SetCellValue(GetDisplayText(h, cols[i], v));
+                }
+            }
+            using (FileStream fs = File.Create(path)) wb.Write(fs);
+        }
         public override void ExportToText(string path) { WriteTable(path, "\t"); }
 
         public override void ExportToHtml(string path)
