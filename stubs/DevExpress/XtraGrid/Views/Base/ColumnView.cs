@@ -1038,6 +1038,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.ColumnHeaderMouseClick += Table_ColumnHeaderMouseClick;
                 t.RowValidating += Table_RowValidating;
                 t.EditingControlShowing += Table_EditingControlShowing;
+                t.CellMouseClick += Table_CellMouseClick;
             }
             else
             {
@@ -1053,6 +1054,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.ColumnHeaderMouseClick -= Table_ColumnHeaderMouseClick;
                 t.RowValidating -= Table_RowValidating;
                 t.EditingControlShowing -= Table_EditingControlShowing;
+                t.CellMouseClick -= Table_CellMouseClick;
             }
         }
 
@@ -1388,6 +1390,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 object v = GetRowCellValue(cell.RowIndex, c);
                 tb.Text = EditText(c.ColumnEdit, v);
             }
+        }
+
+        /// <summary>A left click on an editable cell opens its editor, as the grid's editors open on click.</summary>
+        void Table_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            DataGridView t = (DataGridView)sender;
+            if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0 || t.IsCurrentCellInEditMode) return;
+            if (t.CurrentCell == null || t.CurrentCell.RowIndex != e.RowIndex || t.CurrentCell.ColumnIndex != e.ColumnIndex) return;
+            if (t.CurrentCell is DataGridViewCheckBoxCell || t.CurrentCell.ReadOnly) return;
+            t.BeginEdit(true);
         }
 
         Control editingControl;
