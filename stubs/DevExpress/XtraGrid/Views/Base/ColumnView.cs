@@ -1254,7 +1254,9 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = 0; i < values.Count; i++)
                 if (object.Equals(Convert.ToString(values[i], CultureInfo.InvariantCulture), Convert.ToString(current, CultureInfo.InvariantCulture))) { box.SelectedIndex = i; break; }
             Rectangle cell = t.GetCellDisplayRectangle(columnIndex, rowHandle, false);
-            box.Size = new Size(Math.Max(cell.Width, 120), Math.Min(200, Math.Max(1, box.Items.Count) * box.ItemHeight + 6));
+            box.Font = t.Font;
+            int lineHeight = Math.Max(box.ItemHeight, TextRenderer.MeasureText("Ag", t.Font).Height) + 2;
+            box.Size = new Size(Math.Max(cell.Width, 120), Math.Min(240, Math.Max(3, box.Items.Count) * lineHeight + 8));
             ToolStripControlHost host = new ToolStripControlHost(box);
             host.Padding = Padding.Empty;
             host.Margin = Padding.Empty;
