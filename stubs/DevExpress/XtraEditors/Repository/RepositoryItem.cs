@@ -25,6 +25,8 @@ namespace DevExpress.XtraEditors.Repository
         {
             DisplayFormat = new FormatInfo();
             EditFormat = new FormatInfo();
+            DisplayFormat.Changed += (s, e) => OnPropertiesChanged();
+            EditFormat.Changed += (s, e) => OnPropertiesChanged();
         }
 
         /// <summary>Raised when a setting the owner editor shows changes (read only, items, data source ...).</summary>
@@ -50,6 +52,10 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public virtual string EditorTypeName { get { return "BaseEdit"; } }
+
+        /// <summary>The item itself (callers reach a column editor's settings through it).</summary>
+        [Browsable(false)]
+        public RepositoryItem Properties { get { return this; } }
 
         /// <summary>The editor that owns these settings (a stand-alone editor) or null for a repository's item.</summary>
         public BaseEdit OwnerEdit { get; internal set; }
