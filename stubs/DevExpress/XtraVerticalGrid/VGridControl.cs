@@ -49,6 +49,12 @@ namespace DevExpress.XtraVerticalGrid
             };
             table.DataError += delegate(object s, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
             table.KeyDown += delegate(object s, KeyEventArgs e) { OnKeyDown(e); };
+            table.CellMouseClick += delegate(object s, DataGridViewCellMouseEventArgs e)
+            {
+                if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0 && !table.IsCurrentCellInEditMode && table.CurrentCell != null
+                    && table.CurrentCell.RowIndex == e.RowIndex && table.CurrentCell.ColumnIndex == e.ColumnIndex && !(table.CurrentCell is DataGridViewCheckBoxCell))
+                    table.BeginEdit(true);
+            };
         }
 
         public VGridRows Rows { get { return rows; } }
@@ -250,6 +256,7 @@ namespace DevExpress.XtraVerticalGrid
             RepositoryItem edit = row.Properties.RowEdit;
             if (edit != null) return edit.GetDisplayText(row.Properties.Format, v);
             if (v == null || v is DBNull) return "";
+            if (v is DateTime && row.Properties.Format.IsEmpty) return ((DateTime)v).ToString("d", CultureInfo.CurrentCulture);
             return row.Properties.Format.IsEmpty ? Convert.ToString(v, CultureInfo.CurrentCulture) : row.Properties.Format.GetDisplayText(v);
         }
 
@@ -356,7 +363,21 @@ namespace DevExpress.XtraVerticalGrid
 
         void Table_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
-            if (e.RowIndex >= shown.Count || IsReadOnly(shown[e.RowIndex]) || FindProperty(shown[e.RowIndex]) == null) e.Cancel = true;
+            if (e.RowIndex >= shown.Count || IsReadOnly(shown[e.RowIndex]) || FindProperty(shown[e.RowIndex]) == null) { e.Cancel = true; return; }
+            BaseRow row = shown[e.RowIndex];
+            RepositoryItem edit = row.Properties.RowEdit;
+            if (edit is RepositoryItemLookUpEditBase || edit is RepositoryItemComboBox)
+            {
+                e.Cancel = true;
+                int record = RecordOfColumn(e.ColumnIndex);
+                DevExpress.XtraGrid.Views.Base.ColumnView.ShowListPopup(table, e.ColumnIndex, e.RowIndex, edit, GetCellValue(row, record),
+                    delegate(object v)
+                    {
+                        if (CellValueChanging != null) CellValueChanging(this, new CellValueChangedEventArgs(row, record, v));
+                        SetCellValue(row, record, v);
+                    },
+                    delegate(DevExpress.XtraEditors.BaseEdit ed) { });
+            }
         }
 
         void Table_CurrentCellChanged(object sender, EventArgs e)

@@ -1241,7 +1241,17 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Drops a list of the editor's items (lookup rows or combo items) under the cell; a pick writes its value to the row.</summary>
         void ShowListPopup(int rowHandle, int columnIndex, GridColumn column, RepositoryItem item)
         {
-            DataGridView t = shownTable;
+            object current = GetRowCellValue(rowHandle, column);
+            BaseEdit editor = ShowListPopup(shownTable, columnIndex, rowHandle, item, current,
+                delegate(object v) { SetRowCellValueCore(rowHandle, column, v, true); },
+                delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; });
+            activeEditor = editor;
+        }
+
+        /// <summary>Drops the items of a lookup or combo box editor under a table cell; a pick (or a key handler changing the
+        /// editor's value) hands the value on. Returns the editor the key handlers see as sender.</summary>
+        internal static BaseEdit ShowListPopup(DataGridView t, int columnIndex, int rowIndex, RepositoryItem item, object current, Action<object> picked, Action<BaseEdit> closed)
+        {
             List<object> values = new List<object>();
             ListBox box = new ListBox();
             box.IntegralHeight = false;
@@ -1250,10 +1260,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 for (int i = 0; i < lookup.RowCount; i++) { values.Add(lookup.GetKeyValue(i)); box.Items.Add(lookup.GetRowDisplayText(i)); }
             else
                 foreach (object o in ((RepositoryItemComboBox)item).Items) { values.Add(o); box.Items.Add(Convert.ToString(o, CultureInfo.CurrentCulture)); }
-            object current = GetRowCellValue(rowHandle, column);
             for (int i = 0; i < values.Count; i++)
                 if (object.Equals(Convert.ToString(values[i], CultureInfo.InvariantCulture), Convert.ToString(current, CultureInfo.InvariantCulture))) { box.SelectedIndex = i; break; }
-            Rectangle cell = t.GetCellDisplayRectangle(columnIndex, rowHandle, false);
+            Rectangle cell = t.GetCellDisplayRectangle(columnIndex, rowIndex, false);
             box.Font = t.Font;
             int lineHeight = Math.Max(box.ItemHeight, TextRenderer.MeasureText("Ag", t.Font).Height) + 2;
             box.Size = new Size(Math.Max(cell.Width, 120), Math.Min(240, Math.Max(3, box.Items.Count) * lineHeight + 8));
@@ -1265,34 +1274,32 @@ namespace DevExpress.XtraGrid.Views.Base
             ToolStripDropDown drop = new ToolStripDropDown();
             drop.Padding = Padding.Empty;
             drop.Items.Add(host);
-            EventHandler pick = null;
-            pick = delegate
+            EventHandler pick = delegate
             {
                 int i = box.SelectedIndex;
                 drop.Close();
-                if (i >= 0 && i < values.Count) SetRowCellValueCore(rowHandle, column, values[i], true);
+                if (i >= 0 && i < values.Count) picked(values[i]);
             };
             box.Click += pick;
             BaseEdit editor = item.CreateEditor();
             editor.EditValue = current;
-            activeEditor = editor;
             box.KeyDown += delegate(object s2, KeyEventArgs ke)
             {
                 item.RaiseKeyDown(editor, ke);
                 if (!SameValue(editor.EditValue, current))
                 {
                     drop.Close();
-                    SetRowCellValueCore(rowHandle, column, editor.EditValue, true);
+                    picked(editor.EditValue);
                     return;
                 }
                 if (ke.Handled) return;
                 if (ke.KeyCode == Keys.Enter) pick(box, EventArgs.Empty);
                 else if (ke.KeyCode == Keys.Escape) drop.Close();
             };
-            drop.Closed += delegate { if (activeEditor == editor) activeEditor = null; };
-            drop.Closed += delegate { drop.Dispose(); };
+            drop.Closed += delegate { closed(editor); drop.Dispose(); };
             drop.Show(t, new Point(cell.Left, cell.Bottom));
             box.Focus();
+            return editor;
         }
 
         /// <summary>The text an editor shows while a cell is edited (the value without display format).</summary>
