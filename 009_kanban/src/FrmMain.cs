@@ -65,9 +65,9 @@ namespace kanban
 
             // 009_kanban
             { "nav_0801", new NavScreen("FrmZZJG", typeof(FrmZZJG)) },    // 组织结构
-            // { "nav_0802", new NavScreen("FrmQXSZ", typeof(FrmQXSZ)) },    // 权限设置
+            { "nav_0802", new NavScreen("FrmQXSZ", typeof(FrmQXSZ)) },    // 权限设置
             { "nav_0803", new NavScreen("FrmXGKL", typeof(FrmXGKL)) },    // 修改口令
-            // { "nav_0301", new NavScreen("kanban.Setting.FrmCZLS", typeof(kanban.Setting.FrmCZLS)) },    // 操作历史
+            { "nav_0301", new NavScreen("kanban.Setting.FrmCZLS", typeof(kanban.Setting.FrmCZLS)) },    // 操作历史
         };
 
         /// <summary>

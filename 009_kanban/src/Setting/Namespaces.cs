@@ -2,3 +2,4 @@
 namespace kanban.BasicData.DB { }
 namespace kanban.BasicData.BLL { }
 namespace kanban.Business.BLL { }
+namespace kanban.Business.DB { }
