@@ -22,6 +22,11 @@ namespace kanban {
     /// 产品资料
     /// </summary>
     public partial class FrmCPZL : ComDetailInputForm {
+        public FrmCPZL()
+        {
+            InitializeComponent();
+        }
+
         private GridControl gridControl1;
         private BindingSource ghproductlistqueryBindingSource;
         /// <summary>

@@ -13,6 +13,8 @@ namespace Kanban.Tests.Common
         [Fact]
         public void Opens_from_the_diagram()
         {
+            System.AppDomain.CurrentDomain.UnhandledException += (o, e) => System.IO.File.AppendAllText("/tmp/unhandled.txt", e.ExceptionObject.ToString() + "\n----\n");
+            Application.ThreadException += (o, e) => System.IO.File.AppendAllText("/tmp/unhandled.txt", e.Exception.ToString() + "\n----\n");
             using (ErpSession erp = ErpSession.LoggedIn())
             {
                 Form screen = erp.Open("nav_0101");
