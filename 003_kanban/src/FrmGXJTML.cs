@@ -1351,8 +1351,8 @@ namespace kanban
         private void bandedGridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
             // New-item and auto-filter rows have negative handles, and these never load
-            // maintenance rows. The handle must be strictly greater than zero.
-            if (bandedGridView1.FocusedRowHandle > 0)
+            // maintenance rows. The handle must be zero or more.
+            if (bandedGridView1.FocusedRowHandle >= 0)
             {
                 kanban.BasicData.DB.ds_GXJTML.gh_unit_listRow foucsView = (kanban.BasicData.DB.ds_GXJTML.gh_unit_listRow)bandedGridView1.GetFocusedDataRow();
                 // Maintenance tasks are loaded by machine type, not by machine. Every machine of

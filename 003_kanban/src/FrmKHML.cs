@@ -14,6 +14,7 @@ namespace kanban
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using kanban.BasicData.DB;
+    using ds_KHMLTableAdapters = kanban.BasicData.DB.ds_KHMLTableAdapters;
     using kanban.Common;
     using SoftwareLocker;
     using System;

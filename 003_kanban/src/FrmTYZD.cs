@@ -68,9 +68,9 @@ namespace kanban
             SetGridDefaultValue(gridView1, "gdm_i_state", 0);
             for (int i = 0; i < gridView1.RowCount; i++)
             {
-                if (gridView1.GetRowCellValue(i, colgdd_t_code) != null)
+                if (gridView1.GetRowCellValue(i, colgdm_t_code) != null)
                 {
-                    gridView1.SetRowCellValue(i, colgdd_t_code, gridView1.GetRowCellValue(i, colgdd_t_code).ToString().ToUpper());
+                    gridView1.SetRowCellValue(i, colgdm_t_code, gridView1.GetRowCellValue(i, colgdm_t_code).ToString().ToUpper());
                 }
             }
         }
@@ -215,11 +215,11 @@ namespace kanban
             {
                 if (com_comboBox.SelectedIndex == 0)
                 {
-                    SetButtonState(ComButtonState.ModifyButtonState);
+                    SetButtonState(ComButtonState.BasicActive);
                 }
                 else
                 {
-                    SetButtonState(ComButtonState.OtherButtonState);
+                    SetButtonState(ComButtonState.BasicFreeze);
                 }
                 FreshPageData();
                 gridViewBasicData.Focus();

@@ -5,5 +5,6 @@ namespace DevExpress.XtraGrid.Views.Layout
 {
     public class LayoutViewCard : LayoutControlGroup
     {
+        public DevExpress.Utils.GroupElementLocation ExpandButtonLocation { get; set; }
     }
 }
