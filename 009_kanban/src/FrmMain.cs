@@ -17,6 +17,14 @@ namespace kanban
         /// </summary>
         private static readonly Dictionary<string, NavScreen> navScreens = new Dictionary<string, NavScreen>
         {
+            { "nav_0701", new NavScreen("FrmKHML", typeof(FrmKHML)) },
+            { "nav_0702", new NavScreen("FrmGYSML", typeof(FrmGYSML)) },
+            { "nav_0703", new NavScreen("FrmRSGCML", typeof(FrmRSGCML)) },
+            { "nav_0704", new NavScreen("FrmMYFS", typeof(FrmMYFS)) },
+            { "nav_0705", new NavScreen("FrmRSJG", typeof(kanban.BasicData.FrmRSJG)) },
+            { "nav_0706", new NavScreen("FrmPTSK", typeof(kanban.BasicData.FrmPTSK)) },
+            { "nav_0707", new NavScreen("FrmGXJTML", typeof(FrmGXJTML)) },
+            { "nav_0708", new NavScreen("FrmTYZD", typeof(FrmTYZD)) },
         };
 
         /// <summary>

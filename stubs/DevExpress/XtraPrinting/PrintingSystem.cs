@@ -3,8 +3,11 @@ using System.ComponentModel;
 
 namespace DevExpress.XtraPrinting
 {
-    public class PrintingSystem : Component
+    public class PrintingSystem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         private readonly LinkCollection links;
 
         public PrintingSystem()

@@ -1,0 +1,102 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Kanban.Tests.Erp;
+
+namespace Kanban.Tests.BasicData
+{
+    /// <summary>A basic-data screen opened through FrmMain: its toolbar buttons and grid views, used on the UI thread.</summary>
+    sealed class BasicScreen
+    {
+        public readonly ErpSession Erp;
+        public readonly Form Form;
+
+        public BasicScreen(ErpSession erp, string navId)
+        {
+            Erp = erp;
+            Form = erp.Open(navId);
+            Xunit.Assert.NotNull(Form);
+        }
+
+        /// <summary>Presses a toolbar button by its name or, failing that, by its caption (允许修改, 保存, 冻结, 激活 ...).</summary>
+        public void Press(string button)
+        {
+            Erp.Ui(() =>
+            {
+                ToolStrip bar = Form.Controls.Find("com_toolStrip", true).OfType<ToolStrip>().First();
+                ToolStripItem item = bar.Items[button] ?? bar.Items.Cast<ToolStripItem>().First(i => i.Text == button && i.Visible);
+                item.PerformClick();
+            });
+        }
+
+        /// <summary>Shows the active (0) or frozen (1) records, as the toolbar's combo box does.</summary>
+        public void Show(int state)
+        {
+            Erp.Ui(() => ((ToolStripComboBox)Form.Controls.Find("com_toolStrip", true).OfType<ToolStrip>().First().Items["com_comboBox"]).SelectedIndex = state);
+        }
+
+        public GridView View(string gridControl)
+        {
+            return Erp.Ui(() => (GridView)ErpSession.Find<GridControl>(Form, gridControl).MainView);
+        }
+
+        /// <summary>Appends a row to the view as a user types it: new row, then each cell.</summary>
+        public void AddRow(string gridControl, params object[] fieldsAndValues)
+        {
+            GridView view = View(gridControl);
+            Erp.Ui(() =>
+            {
+                view.AddNewRow();
+                for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                    view.SetFocusedRowCellValue((string)fieldsAndValues[i], fieldsAndValues[i + 1]);
+                view.UpdateCurrentRow();
+            });
+        }
+
+        /// <summary>Focuses the row whose field holds value and sets the other cells.</summary>
+        public void Edit(string gridControl, string keyField, object key, params object[] fieldsAndValues)
+        {
+            GridView view = View(gridControl);
+            Erp.Ui(() =>
+            {
+                view.FocusedRowHandle = Handle(view, keyField, key);
+                for (int i = 0; i < fieldsAndValues.Length; i += 2)
+                    view.SetFocusedRowCellValue((string)fieldsAndValues[i], fieldsAndValues[i + 1]);
+                view.UpdateCurrentRow();
+            });
+        }
+
+        public void Focus(string gridControl, string keyField, object key)
+        {
+            GridView view = View(gridControl);
+            Erp.Ui(() => view.FocusedRowHandle = Handle(view, keyField, key));
+        }
+
+        static int Handle(GridView view, string field, object value)
+        {
+            for (int i = 0; i < view.DataRowCount; i++)
+                if (Equals(view.GetRowCellValue(i, field), value)) return i;
+            throw new System.ArgumentException("no row with " + field + " = " + value);
+        }
+
+        /// <summary>The values of a field over the view's rows.</summary>
+        public object[] Column(string gridControl, string field)
+        {
+            GridView view = View(gridControl);
+            return Erp.Ui(() => Enumerable.Range(0, view.DataRowCount).Select(i => view.GetRowCellValue(i, field)).ToArray());
+        }
+
+        /// <summary>The rows a query returns, each as its values joined by ':'.</summary>
+        public string[] Values(string sql)
+        {
+            return Erp.Query(sql).Rows.Cast<DataRow>().Select(r => string.Join(":", r.ItemArray.Select(v => v.ToString()))).ToArray();
+        }
+
+        public string LastMessage
+        {
+            get { lock (Erp.Messages) return Erp.Messages.LastOrDefault(); }
+        }
+    }
+}
