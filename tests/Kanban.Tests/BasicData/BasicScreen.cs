@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Kanban.Tests.Erp;
+using Xunit;
 
 namespace Kanban.Tests.BasicData
 {
@@ -17,7 +18,7 @@ namespace Kanban.Tests.BasicData
         {
             Erp = erp;
             Form = erp.Open(navId);
-            Xunit.Assert.NotNull(Form);
+            Assert.NotNull(Form);
         }
 
         /// <summary>Presses a toolbar button by its name or, failing that, by its caption (允许修改, 保存, 冻结, 激活 ...).</summary>
@@ -92,6 +93,59 @@ namespace Kanban.Tests.BasicData
         public string[] Values(string sql)
         {
             return Erp.Query(sql).Rows.Cast<DataRow>().Select(r => string.Join(":", r.ItemArray.Select(v => v.ToString()))).ToArray();
+        }
+
+        /// <summary>
+        /// The catalogue job every basic-data screen offers: in edit mode add two records and save, edit the first and
+        /// save, freeze it (it leaves the active list and shows in the frozen one), activate it again.
+        /// </summary>
+        public void AddEditFreezeActivate(string grid, string idField, string codeField, object[] first, object[] second,
+            string editField, object editValue, string table)
+        {
+            Press("允许修改");
+            AddRow(grid, first);
+            AddRow(grid, second);
+            Press("保存");
+            Assert.Contains(Erp.Messages, m => m.EndsWith("|保存成功"));
+            // Screens store codes upper-cased.
+            object code = first[System.Array.IndexOf(first, codeField) + 1].ToString().ToUpper();
+            Assert.Equal(2, Column(grid, codeField).Length);
+
+            Press("允许修改");
+            Edit(grid, codeField, code, editField, editValue);
+            Press("保存");
+            Assert.Contains(editValue, Column(grid, editField));
+
+            Focus(grid, codeField, code);
+            GridView view = View(grid);
+            object id = Erp.Ui(() => view.GetFocusedRowCellValue(idField));
+            Press("冻结");
+            Assert.DoesNotContain(code, Column(grid, codeField));
+            Assert.Equal(new[] { "1" }, Values("select " + table.Split(' ')[1] + " from " + table.Split(' ')[0] + " where " + idField + " = " + id));
+            Show(1);
+            Assert.Equal(new[] { code }, Column(grid, codeField));
+
+            Focus(grid, codeField, code);
+            Press("激活");
+            Assert.Empty(Column(grid, codeField));
+            Show(0);
+            Assert.Contains(code, Column(grid, codeField));
+            Assert.Equal(2, Column(grid, codeField).Length);
+        }
+
+        /// <summary>Adds the rows in edit mode and presses 保存; returns the message the screen showed.</summary>
+        public string SaveRefused(string grid, params object[][] rows)
+        {
+            Press("允许修改");
+            foreach (object[] row in rows) AddRow(grid, row);
+            int before;
+            lock (Erp.Messages) before = Erp.Messages.Count;
+            Press("保存");
+            lock (Erp.Messages)
+            {
+                Assert.Equal(before + 1, Erp.Messages.Count);
+                return Erp.Messages.Last().Split('|')[1];
+            }
         }
 
         public string LastMessage
