@@ -17,8 +17,11 @@ namespace DevExpress.XtraPrinting
     /// Holds the document its links make; lays it out on pages for the print preview and printer, and writes it to
     /// .xls (NPOI) with each part's header texts, column captions and rows.
     /// </summary>
-    public class PrintingSystem : Component
+    public class PrintingSystem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         const float RowHeight = 20f;
 
         public PrintingSystem()
