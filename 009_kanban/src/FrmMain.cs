@@ -54,14 +54,14 @@ namespace kanban
             // { "nav_0601", new NavScreen("BusinessStatisticsForm", typeof(BusinessStatisticsForm)) },    // 营业统计
 
             // 003_kanban
-            // { "nav_0701", new NavScreen("FrmKHML", typeof(FrmKHML)) },    // 客户目录
-            // { "nav_0702", new NavScreen("FrmGYSML", typeof(FrmGYSML)) },    // 供应商目录
-            // { "nav_0703", new NavScreen("FrmRSGCML", typeof(FrmRSGCML)) },    // 委外方目录
-            // { "nav_0704", new NavScreen("FrmMYFS", typeof(FrmMYFS)) },    // 贸易方式
-            // { "nav_0705", new NavScreen("FrmRSJG", typeof(FrmRSJG)) },    // 染色价格
-            // { "nav_0706", new NavScreen("FrmPTSK", typeof(FrmPTSK)) },    // 色卡参考
-            // { "nav_0707", new NavScreen("FrmGXJTML", typeof(FrmGXJTML)) },    // 工序机台目录
-            // { "nav_0708", new NavScreen("FrmTYZD", typeof(FrmTYZD)) },    // 通用字典
+            { "nav_0701", new NavScreen("FrmKHML", typeof(FrmKHML)) },    // 客户目录
+            { "nav_0702", new NavScreen("FrmGYSML", typeof(FrmGYSML)) },    // 供应商目录
+            { "nav_0703", new NavScreen("FrmRSGCML", typeof(FrmRSGCML)) },    // 委外方目录
+            { "nav_0704", new NavScreen("FrmMYFS", typeof(FrmMYFS)) },    // 贸易方式
+            { "nav_0705", new NavScreen("FrmRSJG", typeof(kanban.BasicData.FrmRSJG)) },    // 染色价格
+            { "nav_0706", new NavScreen("FrmPTSK", typeof(kanban.BasicData.FrmPTSK)) },    // 色卡参考
+            { "nav_0707", new NavScreen("FrmGXJTML", typeof(FrmGXJTML)) },    // 工序机台目录
+            { "nav_0708", new NavScreen("FrmTYZD", typeof(FrmTYZD)) },    // 通用字典
 
             // 009_kanban
             { "nav_0801", new NavScreen("FrmZZJG", typeof(FrmZZJG)) },    // 组织结构
