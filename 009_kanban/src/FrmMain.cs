@@ -19,7 +19,7 @@ namespace kanban
         private static readonly Dictionary<string, NavScreen> navScreens = new Dictionary<string, NavScreen>
         {
             // 005_kanban
-            // { "nav_0101", new NavScreen("FrmCPZL", typeof(FrmCPZL)) },    // 样品资料
+            { "nav_0101", new NavScreen("FrmCPZL", typeof(FrmCPZL)) },    // 样品资料
 
             // 010_kanbanSheet
             // { "nav_0102", new NavScreen("FrmYPSZ", typeof(FrmYPSZ)) },    // 打样单
