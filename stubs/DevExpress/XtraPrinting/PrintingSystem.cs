@@ -17,7 +17,7 @@ namespace DevExpress.XtraPrinting
     /// Holds the document its links make; lays it out on pages for the print preview and printer, and writes it to
     /// .xls (NPOI) with each part's header texts, column captions and rows.
     /// </summary>
-    public class PrintingSystem : Component
+    public class PrintingSystem : Component, ISupportInitialize
     {
         const float RowHeight = 20f;
 
@@ -39,6 +39,9 @@ namespace DevExpress.XtraPrinting
         public bool ShowPrintStatusDialog { get; set; }
 
         public void ClearContent() { Document.Clear(); }
+
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public void ExportToXls(string filePath) { ExportToXls(filePath, new XlsExportOptions()); }
 

@@ -17,6 +17,9 @@ namespace DevExpress.XtraEditors.Repository
 
         public MaskProperties Mask { get; } = new MaskProperties();
 
+        /// <summary>The item itself, as the code reaches its formats and mask through Properties.</summary>
+        public new RepositoryItemTextEdit Properties { get { return this; } }
+
         public int MaxLength
         {
             get { return maxLength; }
