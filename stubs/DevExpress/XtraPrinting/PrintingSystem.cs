@@ -19,6 +19,9 @@ namespace DevExpress.XtraPrinting
     /// </summary>
     public class PrintingSystem : Component, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
+
         const float RowHeight = 20f;
 
         public PrintingSystem()
