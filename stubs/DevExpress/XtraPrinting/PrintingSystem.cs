@@ -43,9 +43,6 @@ namespace DevExpress.XtraPrinting
 
         public void ClearContent() { Document.Clear(); }
 
-        public void BeginInit() { }
-        public void EndInit() { }
-
         public void ExportToXls(string filePath) { ExportToXls(filePath, new XlsExportOptions()); }
 
         public void ExportToXls(string filePath, XlsExportOptions options)
