@@ -1039,6 +1039,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.RowValidating += Table_RowValidating;
                 t.EditingControlShowing += Table_EditingControlShowing;
                 t.CellMouseClick += Table_CellMouseClick;
+                t.CellPainting += Table_CellPainting;
             }
             else
             {
@@ -1055,6 +1056,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.RowValidating -= Table_RowValidating;
                 t.EditingControlShowing -= Table_EditingControlShowing;
                 t.CellMouseClick -= Table_CellMouseClick;
+                t.CellPainting -= Table_CellPainting;
             }
         }
 
@@ -1401,10 +1403,58 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        const int CellButtonWidth = 18;
+
+        static bool IsPlainButtonEditor(RepositoryItem item)
+        {
+            return item is RepositoryItemButtonEdit && !(item is RepositoryItemLookUpEditBase) && !(item is RepositoryItemComboBox) && !(item is RepositoryItemPopupBase);
+        }
+
+        /// <summary>Cells of a button editor column show the editor's button at their right.</summary>
+        void Table_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !IsValidRowHandle(e.RowIndex)) return;
+            GridColumn c = TableColumn(e.ColumnIndex);
+            if (c == null || !IsPlainButtonEditor(c.ColumnEdit)) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            Rectangle b = new Rectangle(e.CellBounds.Right - CellButtonWidth - 1, e.CellBounds.Top + 1, CellButtonWidth, e.CellBounds.Height - 3);
+            ButtonRenderer.DrawButton(e.Graphics, b, "...", SystemFonts.DefaultFont, false, System.Windows.Forms.VisualStyles.PushButtonState.Normal);
+            e.Handled = true;
+        }
+
+        /// <summary>Presses a button editor's (first) button for a cell: its ButtonClick handlers get the editor as sender; a value they
+        /// put in the editor goes to the row.</summary>
+        void PressCellButton(int rowHandle, GridColumn c)
+        {
+            RepositoryItemButtonEdit item = (RepositoryItemButtonEdit)c.ColumnEdit;
+            ButtonEdit editor = item.CreateEditor() as ButtonEdit;
+            if (editor == null) return;
+            object current = GetRowCellValue(rowHandle, c);
+            editor.EditValue = current;
+            activeEditor = editor;
+            try
+            {
+                editor.PerformClick(item.Buttons.Count > 0 ? item.Buttons[0] : new DevExpress.XtraEditors.Controls.EditorButton());
+                if (!SameValue(editor.EditValue, current) && IsValidRowHandle(rowHandle) && !SameValue(editor.EditValue, GetRowCellValue(rowHandle, c)))
+                    SetRowCellValueCore(rowHandle, c, editor.EditValue, true);
+            }
+            finally { if (activeEditor == editor) activeEditor = null; }
+        }
+
         /// <summary>A left click on an editable cell opens its editor, as the grid's editors open on click.</summary>
         void Table_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             DataGridView t = (DataGridView)sender;
+            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0 && IsValidRowHandle(e.RowIndex) && !t.IsCurrentCellInEditMode)
+            {
+                GridColumn bc = TableColumn(e.ColumnIndex);
+                Rectangle cellRect = t.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                if (bc != null && IsPlainButtonEditor(bc.ColumnEdit) && e.X >= cellRect.Width - CellButtonWidth - 2 && Editable && bc.OptionsColumn.AllowEdit)
+                {
+                    PressCellButton(e.RowIndex, bc);
+                    return;
+                }
+            }
             if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0 || t.IsCurrentCellInEditMode) return;
             if (t.CurrentCell == null || t.CurrentCell.RowIndex != e.RowIndex || t.CurrentCell.ColumnIndex != e.ColumnIndex) return;
             if (t.CurrentCell is DataGridViewCheckBoxCell || t.CurrentCell.ReadOnly) return;
