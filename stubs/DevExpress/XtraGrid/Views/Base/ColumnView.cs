@@ -1097,6 +1097,16 @@ namespace DevExpress.XtraGrid.Views.Base
                     shownGridColumns.Add(c);
                     t.Columns.Add(dc);
                 }
+                t.RowTemplate.Height = t.Font.Height + 9;
+                t.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+                t.RowHeadersVisible = true;
+                t.ColumnHeadersVisible = true;
+                GridControl grid = GridControl;
+                if (grid != null && t == grid.Table)
+                {
+                    grid.Footer.Visible = false;
+                    if (grid.LevelTree.Nodes.Count == 0 || !(this is GridView)) grid.ShowDetailTable(false);
+                }
                 ApplyTableOptions(t);
             }
             finally { building = false; }
