@@ -22,6 +22,7 @@ namespace DevExpress.XtraGrid
         internal readonly DataGridView Table;
         internal readonly Label Footer;
         internal readonly DataGridView DetailTable;
+        internal readonly Panel FilterStrip;
         readonly Splitter detailSplitter;
         readonly ViewRepositoryCollection viewCollection;
         readonly RepositoryItemCollection repositoryItems;
@@ -49,10 +50,15 @@ namespace DevExpress.XtraGrid
             detailSplitter = new Splitter();
             detailSplitter.Dock = DockStyle.Bottom;
             detailSplitter.Visible = false;
+            FilterStrip = new Panel();
+            FilterStrip.Dock = DockStyle.Top;
+            FilterStrip.Height = 22;
+            FilterStrip.Visible = false;
             Controls.Add(Table);
             Controls.Add(Footer);
             Controls.Add(detailSplitter);
             Controls.Add(DetailTable);
+            Controls.Add(FilterStrip);
             viewCollection = new ViewRepositoryCollection(this);
             repositoryItems = new RepositoryItemCollection();
             levelTree = new GridLevelNode();

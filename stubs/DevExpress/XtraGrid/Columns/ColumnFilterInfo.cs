@@ -10,6 +10,8 @@ namespace DevExpress.XtraGrid.Columns
 
         public ColumnFilterInfo(string filterString) : this() { FilterString = filterString ?? ""; DisplayText = FilterString; }
 
+        internal ColumnFilterInfo(string filterString, object value) : this(filterString) { Value = value; }
+
         public ColumnFilterInfo(GridColumn column, object value, string displayText) : this()
         {
             Value = value;

@@ -43,6 +43,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             columns = CreateColumnCollection();
             sortInfo = new GridColumnSortInfoCollection(this);
+            optionsBehavior.Changed += delegate { OnColumnsChanged(); };
+            optionsSelection.Changed += delegate { OnColumnsChanged(); };
         }
 
         public GridColumnCollection Columns { get { return columns; } }
@@ -96,7 +98,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (columns.Count == 0) PopulateColumns();
             }
             HookTable(table, true);
-            optionsSignature = OptionsSignature();
             BuildTable();
             RebuildRows();
             RaiseDataSourceChanged();
@@ -378,7 +379,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         bool layoutPending;
-        string optionsSignature;
 
         /// <summary>Lays the table out again once the current batch of column/option changes is done.</summary>
         internal void ScheduleLayout()
@@ -395,24 +395,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Relayout()
         {
-            optionsSignature = OptionsSignature();
             int focus = focusedRowHandle;
             GridColumn col = focusedColumn;
             BuildTable();
             RebuildRows();
-            if (col != null && IsValidRowHandle(focus)) { focusedColumn = null; FocusedColumn = col; }
-        }
-
-        /// <summary>The options the table's layout depends on; when they change the table is laid out again.</summary>
-        internal virtual string OptionsSignature()
-        {
-            return Editable + "|" + optionsSelection.MultiSelect + "|" + optionsSelection.EnableAppearanceFocusedCell;
-        }
-
-        void OnIdle(object sender, EventArgs e)
-        {
-            if (shownTable == null || shownTable.IsDisposed || !attached) { Application.Idle -= OnIdle; return; }
-            if (!IsInitializing && OptionsSignature() != optionsSignature) ScheduleLayout();
+            int ci = col == null ? -1 : shownGridColumns.IndexOf(col);
+            if (ci >= 0 && IsValidRowHandle(focusedRowHandle) && focusedRowHandle < shownTable.RowCount)
+            {
+                filling = true;
+                try { shownTable.CurrentCell = shownTable.Rows[focusedRowHandle].Cells[ci]; }
+                catch (InvalidOperationException) { }
+                finally { filling = false; }
+            }
         }
 
         #endregion
@@ -654,6 +648,7 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (value == focusedRowHandle) return;
+                if (value == GridControl.AutoFilterRowHandle) { FocusAutoFilterRow(); return; }
                 if (value != GridControl.InvalidRowHandle && !IsValidRowHandle(value))
                 {
                     if (value >= RowCount && RowCount > 0) value = RowCount - 1;
@@ -701,6 +696,8 @@ namespace DevExpress.XtraGrid.Views.Base
             OnFocusedRowSet(value);
             if (prev != value && FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, value));
         }
+
+        internal virtual bool FocusAutoFilterRow() { return false; }
 
         /// <summary>Lets a master view show the focused row's details.</summary>
         internal virtual void OnFocusedRowSet(int rowHandle) { }
@@ -1022,8 +1019,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void HookTable(DataGridView t, bool on)
         {
-            Application.Idle -= OnIdle;
-            if (on) Application.Idle += OnIdle;
             if (on)
             {
                 t.CellValueNeeded += Table_CellValueNeeded;

@@ -22,9 +22,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly GridGroupSummaryItemCollection groupSummary = new GridGroupSummaryItemCollection();
         int rowHeight = -1;
 
-        public GridView() { }
+        public GridView() { optionsView.Changed += delegate { OnColumnsChanged(); }; }
 
-        public GridView(GridControl ownerGrid) { GridControl = ownerGrid; }
+        public GridView(GridControl ownerGrid) : this() { GridControl = ownerGrid; }
 
         public GridOptionsView OptionsView { get { return optionsView; } }
         public GridOptionsCustomization OptionsCustomization { get { return optionsCustomization; } }
@@ -33,7 +33,13 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsDetail OptionsDetail { get { return optionsDetail; } }
         public GridViewAppearances Appearance { get { return appearance; } }
         public GridGroupSummaryItemCollection GroupSummary { get { return groupSummary; } }
-        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        DrawFocusRectStyle focusRectStyle;
+
+        public DrawFocusRectStyle FocusRectStyle
+        {
+            get { return focusRectStyle; }
+            set { if (focusRectStyle != value) { focusRectStyle = value; OnColumnsChanged(); } }
+        }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
         public int FixedLineWidth { get; set; }
@@ -45,7 +51,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int RowHeight
         {
             get { return rowHeight; }
-            set { rowHeight = value; if (IsAttached && value > 0) ShownTable.RowTemplate.Height = value; }
+            set { if (rowHeight != value) { rowHeight = value; OnColumnsChanged(); } }
         }
 
         public event RowCellStyleEventHandler RowCellStyle;
@@ -65,8 +71,96 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.SelectionMode = optionsSelectionRowFocus ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
             if (rowHeight > 0) t.RowTemplate.Height = rowHeight;
             if (appearance.FocusedCell.Options.UseBackColor) t.DefaultCellStyle.SelectionBackColor = appearance.FocusedCell.BackColor;
-            if (IsMainTable) GridControl.Footer.Visible = optionsView.ShowFooter;
+            if (IsMainTable)
+            {
+                GridControl.Footer.Visible = optionsView.ShowFooter;
+                BuildFilterStrip(t);
+            }
         }
+
+        #region auto filter row: a box over each column; what is typed there filters the rows (values starting with it)
+
+        readonly System.Collections.Generic.Dictionary<GridColumn, TextBox> filterBoxes = new System.Collections.Generic.Dictionary<GridColumn, TextBox>();
+        DataGridView filterTable;
+
+        void BuildFilterStrip(DataGridView t)
+        {
+            Panel strip = GridControl.FilterStrip;
+            strip.Visible = optionsView.ShowAutoFilterRow;
+            strip.Controls.Clear();
+            filterBoxes.Clear();
+            if (filterTable != null)
+            {
+                filterTable.ColumnWidthChanged -= OnFilterLayout;
+                filterTable.Scroll -= OnFilterLayout;
+                filterTable.SizeChanged -= OnFilterLayout;
+                filterTable.RowHeadersWidthChanged -= OnFilterLayout;
+            }
+            filterTable = null;
+            if (!optionsView.ShowAutoFilterRow) return;
+            filterTable = t;
+            t.ColumnWidthChanged += OnFilterLayout;
+            t.Scroll += OnFilterLayout;
+            t.SizeChanged += OnFilterLayout;
+            t.RowHeadersWidthChanged += OnFilterLayout;
+            for (int i = 0; i < t.ColumnCount; i++)
+            {
+                GridColumn c = TableColumn(i);
+                if (c == null || FindProperty(c.FieldName) == null) continue;
+                TextBox box = new TextBox();
+                box.BorderStyle = BorderStyle.FixedSingle;
+                box.Text = AutoFilterText(c);
+                GridColumn column = c;
+                box.TextChanged += delegate { SetAutoFilter(column, box.Text); };
+                filterBoxes[c] = box;
+                strip.Controls.Add(box);
+            }
+            LayoutFilterBoxes();
+        }
+
+        void OnFilterLayout(object sender, EventArgs e) { LayoutFilterBoxes(); }
+
+        internal override bool FocusAutoFilterRow()
+        {
+            foreach (TextBox box in filterBoxes.Values)
+                if (box.Visible) { box.Focus(); return true; }
+            return false;
+        }
+
+        void LayoutFilterBoxes()
+        {
+            DataGridView t = filterTable;
+            if (t == null) return;
+            foreach (System.Collections.Generic.KeyValuePair<GridColumn, TextBox> kv in filterBoxes)
+            {
+                int i = TableColumnIndex(kv.Key);
+                Rectangle r = i < 0 ? Rectangle.Empty : t.GetColumnDisplayRectangle(i, false);
+                kv.Value.Visible = r.Width > 0;
+                if (r.Width > 0) kv.Value.SetBounds(t.Left + r.Left, 0, r.Width, GridControl.FilterStrip.Height);
+            }
+        }
+
+        static string AutoFilterText(GridColumn c)
+        {
+            ColumnFilterInfo f = c.FilterInfo;
+            return f != null && f.Value is string && f.FilterString.Length > 0 ? (string)f.Value : "";
+        }
+
+        /// <summary>Filters the column on values (as text) that start with what was typed.</summary>
+        void SetAutoFilter(GridColumn column, string text)
+        {
+            if (string.IsNullOrEmpty(text)) { column.FilterInfo = new ColumnFilterInfo(); return; }
+            System.Text.StringBuilder like = new System.Text.StringBuilder();
+            foreach (char ch in text)
+            {
+                if (ch == '*' || ch == '%' || ch == '[' || ch == ']') like.Append('[').Append(ch).Append(']');
+                else if (ch == '\'') like.Append("''");
+                else like.Append(ch);
+            }
+            column.FilterInfo = new ColumnFilterInfo("CONVERT([" + column.FieldName + "], 'System.String') LIKE '" + like + "%'", text);
+        }
+
+        #endregion
 
         bool IsMainTable { get { return GridControl != null && ShownTable == GridControl.Table; } }
 
@@ -76,12 +170,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (RowStyle != null) RowStyle(this, new RowStyleEventArgs(rowHandle, app));
             if (RowCellStyle != null) RowCellStyle(this, new RowCellStyleEventArgs(rowHandle, column, app));
-        }
-
-        internal override string OptionsSignature()
-        {
-            return base.OptionsSignature() + "|" + optionsView.ColumnAutoWidth + "|" + optionsView.ShowFooter + "|" + optionsView.NewItemRowPosition
-                + "|" + optionsView.ShowColumnHeaders + "|" + optionsView.ShowIndicator + "|" + FocusRectStyle + "|" + optionsView.ShowBands + "|" + rowHeight;
         }
 
         internal override bool ShowsNewItemRow { get { return optionsView.NewItemRowPosition != NewItemRowPosition.None && AllowsNewItemRow; } }
