@@ -1251,7 +1251,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object current = GetRowCellValue(rowHandle, column);
             BaseEdit editor = ShowListPopup(shownTable, columnIndex, rowHandle, item, current,
                 delegate(object v) { SetRowCellValueCore(rowHandle, column, v, true); },
-                delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; });
+                delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; e.Dispose(); });
             activeEditor = editor;
         }
 
@@ -1361,6 +1361,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (HiddenEditor != null) HiddenEditor(this, EventArgs.Empty);
+            if (activeEditor != null) activeEditor.Dispose();
             activeEditor = null;
             UpdateFooter();
         }
@@ -1443,7 +1444,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (!SameValue(editor.EditValue, current) && IsValidRowHandle(rowHandle) && !SameValue(editor.EditValue, GetRowCellValue(rowHandle, c)))
                     SetRowCellValueCore(rowHandle, c, editor.EditValue, true);
             }
-            finally { if (activeEditor == editor) activeEditor = null; }
+            finally
+            {
+                if (activeEditor == editor) activeEditor = null;
+                editor.Dispose();
+            }
         }
 
         /// <summary>A left click on an editable cell opens its editor, as the grid's editors open on click.</summary>
