@@ -50,7 +50,9 @@ namespace DevExpress.XtraEditors
             if (properties != null) properties.PropertiesChanged -= OnRepositoryPropertiesChanged;
             properties = item;
             if (own) item.OwnerEdit = this;
-            item.PropertiesChanged += OnRepositoryPropertiesChanged;
+            // An in-place editor (made by a shared item) lives for one edit: it takes the settings once and
+            // leaves no handler on the item.
+            if (own) item.PropertiesChanged += OnRepositoryPropertiesChanged;
             OnPropertiesChanged();
         }
 

@@ -15,6 +15,7 @@ namespace DevExpress.XtraEditors
         {
             combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList, IntegralHeight = false };
             combo.SelectedIndexChanged += OnComboSelectedIndexChanged;
+            combo.DropDown += (s, e) => EnsureItems();
             return combo;
         }
 
@@ -41,6 +42,7 @@ namespace DevExpress.XtraEditors
         protected override bool ShowPopupCore()
         {
             if (combo == null || Properties.ReadOnly) return false;
+            EnsureItems();
             combo.DroppedDown = true;
             return true;
         }
@@ -57,34 +59,76 @@ namespace DevExpress.XtraEditors
             if (combo != null) combo.Enabled = !readOnly;
         }
 
+        RepositoryItemLookUpEditBase watchedItem;
+        bool itemsDirty = true, rebuildPosted;
+
         protected override void OnPropertiesChanged()
         {
-            if (combo != null && base.Properties is RepositoryItemLookUpEditBase)
+            RepositoryItemLookUpEditBase p = base.Properties as RepositoryItemLookUpEditBase;
+            if (p != watchedItem)
             {
-                RepositoryItemLookUpEditBase p = Properties;
-                updatingDisplay = true;
-                try
-                {
-                    int n = p.RowCount;
-                    keys = new object[n];
-                    combo.BeginUpdate();
-                    combo.Items.Clear();
-                    for (int i = 0; i < n; i++)
-                    {
-                        keys[i] = p.GetKeyValue(i);
-                        combo.Items.Add(p.GetRowDisplayText(i));
-                    }
-                    combo.EndUpdate();
-                    if (p.PopupWidth > 0) combo.DropDownWidth = Math.Max(p.PopupWidth, Math.Max(1, combo.Width));
-                }
-                finally { updatingDisplay = false; }
+                if (watchedItem != null) watchedItem.DataChanged -= OnDataChanged;
+                watchedItem = p;
+                if (p != null && !InplaceType) p.DataChanged += OnDataChanged;
             }
+            itemsDirty = true;
             base.OnPropertiesChanged();
+        }
+
+        /// <summary>The rows changed: the list is rebuilt once, after the current batch of changes.</summary>
+        void OnDataChanged(object sender, EventArgs e)
+        {
+            itemsDirty = true;
+            if (rebuildPosted || !IsHandleCreated) return;
+            rebuildPosted = true;
+            BeginInvoke((Action)(() =>
+            {
+                rebuildPosted = false;
+                UpdateDisplay();
+            }));
+        }
+
+        /// <summary>Fills the combo box with the rows' display texts (keys kept beside them).</summary>
+        void EnsureItems()
+        {
+            if (!itemsDirty || combo == null || watchedItem == null) return;
+            itemsDirty = false;
+            RepositoryItemLookUpEditBase p = watchedItem;
+            bool was = updatingDisplay;
+            updatingDisplay = true;
+            try
+            {
+                int n = p.RowCount;
+                keys = new object[n];
+                combo.BeginUpdate();
+                combo.Items.Clear();
+                for (int i = 0; i < n; i++)
+                {
+                    keys[i] = p.GetKeyValue(i);
+                    combo.Items.Add(p.GetRowDisplayText(i));
+                }
+                combo.EndUpdate();
+                if (p.PopupWidth > 0) combo.DropDownWidth = Math.Max(p.PopupWidth, Math.Max(1, combo.Width));
+            }
+            finally { updatingDisplay = was; }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && watchedItem != null) watchedItem.DataChanged -= OnDataChanged;
+            base.Dispose(disposing);
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            if (itemsDirty) UpdateDisplay();
         }
 
         protected override void UpdateDisplayCore()
         {
             if (combo == null) return;
+            EnsureItems();
             int index = -1;
             object v = EditValue;
             if (!RepositoryItem.IsNullValue(v))

@@ -47,9 +47,12 @@ namespace DevExpress.XtraEditors.Repository
             if (watched != null) watched.ListChanged += OnListChanged;
         }
 
+        /// <summary>Raised when the rows of DataSource change (editors rebuild their lists when next shown).</summary>
+        internal event EventHandler DataChanged;
+
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
-            OnPropertiesChanged();
+            if (DataChanged != null) DataChanged(this, EventArgs.Empty);
         }
 
         /// <summary>The rows of DataSource (a DataTable's default view, a BindingSource's list ...).</summary>
