@@ -176,12 +176,11 @@ namespace DevExpress.XtraEditors
             editValue = value;
             if (byUser) IsModified = true;
             UpdateDisplay();
+            // A user's change reaches the bound row before EditValueChanged, as the row's EndEdit
+            // in a handler takes the editors' values.
+            if (byUser) WriteBindings();
             OnEditValueChanged();
-            if (byUser)
-            {
-                WriteBindings();
-                if (Modified != null) Modified(this, EventArgs.Empty);
-            }
+            if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
         }
 

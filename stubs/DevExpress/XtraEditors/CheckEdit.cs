@@ -56,9 +56,16 @@ namespace DevExpress.XtraEditors
             SetEditValue(Properties.ConvertFromCheckState(next), true);
         }
 
+        CheckState shownState = CheckState.Unchecked;
+
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            // Like the real check box: Checked/CheckState change events only when the state changes
+            // (a bound null becoming unchecked is no change).
+            CheckState state = CheckState;
+            if (state == shownState) return;
+            shownState = state;
             if (CheckedChanged != null) CheckedChanged(this, EventArgs.Empty);
             if (CheckStateChanged != null) CheckStateChanged(this, EventArgs.Empty);
             Properties.RaiseCheckedChanged(this);

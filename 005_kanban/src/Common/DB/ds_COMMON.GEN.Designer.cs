@@ -6889,8 +6889,6 @@ namespace kanban.Common.DB {
 
             private global::System.Data.DataColumn columngbi_t_name;
 
-            private global::System.Data.DataColumn columngei_i_state;
-
             public gh_emp_infoDataTable() {
                 this.TableName = "gh_emp_info";
                 this.BeginInit();
@@ -7075,12 +7073,6 @@ namespace kanban.Common.DB {
                 }
             }
 
-            public global::System.Data.DataColumn gei_i_stateColumn {
-                get {
-                    return this.columngei_i_state;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7106,10 +7098,10 @@ namespace kanban.Common.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_emp_infoRow Addgh_emp_infoRow(string gei_t_code, string gei_t_name, string gei_t_ic, string gei_t_usedname, string gei_t_engname, string gei_t_sex, global::System.DateTime gei_da_birth, string gei_t_mobile, string gei_t_hometel, string gei_t_addr, string gei_t_email, int gbi_a_id, int gdi_a_id, global::System.DateTime gei_da_indate, string gei_t_instatus, string gei_t_type, string gei_t_photo, string gei_t_pass, string gei_t_temp1, string gei_t_temp2, string gei_t_temp3, int gul_a_id, int kgd_a_id, int ict_a_id, int gsi_a_id, string gbi_t_name, int gei_i_state) {
+            public gh_emp_infoRow Addgh_emp_infoRow(string gei_t_code, string gei_t_name, string gei_t_ic, string gei_t_usedname, string gei_t_engname, string gei_t_sex, global::System.DateTime gei_da_birth, string gei_t_mobile, string gei_t_hometel, string gei_t_addr, string gei_t_email, int gbi_a_id, int gdi_a_id, global::System.DateTime gei_da_indate, string gei_t_instatus, string gei_t_type, string gei_t_photo, string gei_t_pass, string gei_t_temp1, string gei_t_temp2, string gei_t_temp3, int gul_a_id, int kgd_a_id, int ict_a_id, int gsi_a_id, string gbi_t_name) {
                 gh_emp_infoRow rowgh_emp_infoRow = ((gh_emp_infoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null, gei_t_code, gei_t_name, gei_t_ic, gei_t_usedname, gei_t_engname, gei_t_sex, gei_da_birth, gei_t_mobile, gei_t_hometel, gei_t_addr, gei_t_email, gbi_a_id, gdi_a_id, gei_da_indate, gei_t_instatus, gei_t_type, gei_t_photo, gei_t_pass, gei_t_temp1, gei_t_temp2, gei_t_temp3, gul_a_id, kgd_a_id, ict_a_id, gsi_a_id, gbi_t_name, gei_i_state};
+                        null, gei_t_code, gei_t_name, gei_t_ic, gei_t_usedname, gei_t_engname, gei_t_sex, gei_da_birth, gei_t_mobile, gei_t_hometel, gei_t_addr, gei_t_email, gbi_a_id, gdi_a_id, gei_da_indate, gei_t_instatus, gei_t_type, gei_t_photo, gei_t_pass, gei_t_temp1, gei_t_temp2, gei_t_temp3, gul_a_id, kgd_a_id, ict_a_id, gsi_a_id, gbi_t_name};
                 rowgh_emp_infoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_emp_infoRow);
                 return rowgh_emp_infoRow;
@@ -7162,7 +7154,6 @@ namespace kanban.Common.DB {
                 this.columnict_a_id = base.Columns["ict_a_id"];
                 this.columngsi_a_id = base.Columns["gsi_a_id"];
                 this.columngbi_t_name = base.Columns["gbi_t_name"];
-                this.columngei_i_state = base.Columns["gei_i_state"];
             }
 
             private void InitClass() {
@@ -7220,8 +7211,6 @@ namespace kanban.Common.DB {
                 base.Columns.Add(this.columngsi_a_id);
                 this.columngbi_t_name = new global::System.Data.DataColumn("gbi_t_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngbi_t_name);
-                this.columngei_i_state = new global::System.Data.DataColumn("gei_i_state", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngei_i_state);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columngei_a_id}, true));
                 this.columngei_a_id.AutoIncrement = true;
@@ -7868,28 +7857,6 @@ namespace kanban.Common.DB {
 
             public void Setgbi_t_nameNull() {
                 this[this.tablegh_emp_info.gbi_t_nameColumn] = global::System.Convert.DBNull;
-            }
-
-            public int gei_i_state {
-                get {
-                    try {
-                        return ((int)(this[this.tablegh_emp_info.gei_i_stateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'gei_i_state\' in table \'gh_emp_info\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablegh_emp_info.gei_i_stateColumn] = value;
-                }
-            }
-
-            public bool Isgei_i_stateNull() {
-                return this.IsNull(this.tablegh_emp_info.gei_i_stateColumn);
-            }
-
-            public void Setgei_i_stateNull() {
-                this[this.tablegh_emp_info.gei_i_stateColumn] = global::System.Convert.DBNull;
             }
         }
 

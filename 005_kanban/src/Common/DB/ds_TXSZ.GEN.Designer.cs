@@ -1084,8 +1084,6 @@ namespace kanban.Common.DB {
 
             private global::System.Data.DataColumn columngei_t_mobile;
 
-            private global::System.Data.DataColumn columngei_i_state;
-
             public gh_emp_infoDataTable() {
                 this.TableName = "gh_emp_info";
                 this.BeginInit();
@@ -1138,12 +1136,6 @@ namespace kanban.Common.DB {
                 }
             }
 
-            public global::System.Data.DataColumn gei_i_stateColumn {
-                get {
-                    return this.columngei_i_state;
-                }
-            }
-
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1169,10 +1161,10 @@ namespace kanban.Common.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_emp_infoRow Addgh_emp_infoRow(string gei_t_code, string gei_t_name, int gbi_a_id, string gei_t_mobile, int gei_i_state) {
+            public gh_emp_infoRow Addgh_emp_infoRow(string gei_t_code, string gei_t_name, int gbi_a_id, string gei_t_mobile) {
                 gh_emp_infoRow rowgh_emp_infoRow = ((gh_emp_infoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null, gei_t_code, gei_t_name, gbi_a_id, gei_t_mobile, gei_i_state};
+                        null, gei_t_code, gei_t_name, gbi_a_id, gei_t_mobile};
                 rowgh_emp_infoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_emp_infoRow);
                 return rowgh_emp_infoRow;
@@ -1203,7 +1195,6 @@ namespace kanban.Common.DB {
                 this.columngei_t_name = base.Columns["gei_t_name"];
                 this.columngbi_a_id = base.Columns["gbi_a_id"];
                 this.columngei_t_mobile = base.Columns["gei_t_mobile"];
-                this.columngei_i_state = base.Columns["gei_i_state"];
             }
 
             private void InitClass() {
@@ -1217,8 +1208,6 @@ namespace kanban.Common.DB {
                 base.Columns.Add(this.columngbi_a_id);
                 this.columngei_t_mobile = new global::System.Data.DataColumn("gei_t_mobile", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngei_t_mobile);
-                this.columngei_i_state = new global::System.Data.DataColumn("gei_i_state", typeof(int), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columngei_i_state);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columngei_a_id}, true));
                 this.columngei_a_id.AutoIncrement = true;
@@ -1381,28 +1370,6 @@ namespace kanban.Common.DB {
 
             public void Setgei_t_mobileNull() {
                 this[this.tablegh_emp_info.gei_t_mobileColumn] = global::System.Convert.DBNull;
-            }
-
-            public int gei_i_state {
-                get {
-                    try {
-                        return ((int)(this[this.tablegh_emp_info.gei_i_stateColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'gei_i_state\' in table \'gh_emp_info\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tablegh_emp_info.gei_i_stateColumn] = value;
-                }
-            }
-
-            public bool Isgei_i_stateNull() {
-                return this.IsNull(this.tablegh_emp_info.gei_i_stateColumn);
-            }
-
-            public void Setgei_i_stateNull() {
-                this[this.tablegh_emp_info.gei_i_stateColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -135,7 +135,7 @@ namespace kanban.Common.DB.ds_CPZLTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gei_a_id, gei_t_code, gei_t_name FROM gh_emp_info WHERE gei_i_state = 0";
+            this._commandCollection[0].CommandText = "SELECT gei_a_id, gei_t_code, gei_t_name FROM gh_emp_info";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

@@ -123,7 +123,6 @@ namespace kanban.Common.DB.ds_TXSZTableAdapters {
             tableMapping.ColumnMappings.Add("gei_t_name", "gei_t_name");
             tableMapping.ColumnMappings.Add("gbi_a_id", "gbi_a_id");
             tableMapping.ColumnMappings.Add("gei_t_mobile", "gei_t_mobile");
-            tableMapping.ColumnMappings.Add("gei_i_state", "gei_i_state");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
