@@ -113,7 +113,12 @@ namespace Kanban.Tests.BasicData
         /// <summary>The rows a query returns, each as its values joined by ':'.</summary>
         public string[] Values(string sql)
         {
-            return Erp.Query(sql).Rows.Cast<DataRow>().Select(r => string.Join(":", r.ItemArray.Select(v => v.ToString()))).ToArray();
+            return Rows(Erp, sql);
+        }
+
+        public static string[] Rows(ErpSession erp, string sql)
+        {
+            return erp.Query(sql).Rows.Cast<DataRow>().Select(r => string.Join(":", r.ItemArray.Select(v => v.ToString()))).ToArray();
         }
 
         /// <summary>
@@ -123,6 +128,7 @@ namespace Kanban.Tests.BasicData
         public void AddEditFreezeActivate(string grid, string idField, string codeField, object[] first, object[] second,
             string editField, object editValue, string table)
         {
+            int seeded = Column(grid, codeField).Length;
             Press("允许修改");
             AddRow(grid, first);
             AddRow(grid, second);
@@ -130,7 +136,7 @@ namespace Kanban.Tests.BasicData
             Assert.Contains(Erp.Messages, m => m.EndsWith("|保存成功"));
             // Screens store codes upper-cased.
             object code = first[System.Array.IndexOf(first, codeField) + 1].ToString().ToUpper();
-            Assert.Equal(2, Column(grid, codeField).Length);
+            Assert.Equal(seeded + 2, Column(grid, codeField).Length);
 
             Press("允许修改");
             Edit(grid, codeField, code, editField, editValue);
@@ -151,7 +157,20 @@ namespace Kanban.Tests.BasicData
             Assert.Empty(Column(grid, codeField));
             Show(0);
             Assert.Contains(code, Column(grid, codeField));
-            Assert.Equal(2, Column(grid, codeField).Length);
+            Assert.Equal(seeded + 2, Column(grid, codeField).Length);
+        }
+
+        /// <summary>Switches to the detail tab (关联信息) for the focused record, as clicking the tab does.</summary>
+        public void OpenDetail()
+        {
+            Erp.Ui(() => ErpSession.Find<TabControl>(Form, "com_tabControl").SelectedIndex = 1);
+        }
+
+        /// <summary>Calls one of the screen's own event handlers (a grid editor's button, a key handler ...) after the current UI call returns.</summary>
+        public void Post(string handler, params object[] args)
+        {
+            System.Reflection.MethodInfo m = Form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+            Erp.Ui(() => Form.BeginInvoke((MethodInvoker)(() => m.Invoke(Form, args))));
         }
 
         /// <summary>Adds the rows in edit mode and presses 保存; returns the message the screen showed.</summary>

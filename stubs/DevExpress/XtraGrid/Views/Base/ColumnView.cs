@@ -243,6 +243,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { filling = false; }
             int newFocus = GridControl.InvalidRowHandle;
             if (focusedItem != null) newFocus = GetRowHandleByItem(focusedItem);
+            else if (focusedRowHandle == GridControl.NewItemRowHandle) newFocus = focusedRowHandle;   // a refresh keeps the new-item row focused
             if (newFocus == GridControl.InvalidRowHandle && RowCount > 0)
             {
                 newFocus = cm != null && cm.Position >= 0 ? GetRowHandle(cm.Position) : GridControl.InvalidRowHandle;
@@ -596,7 +597,8 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (value == focusedRowHandle) return;
-                if (value != GridControl.InvalidRowHandle && !IsValidRowHandle(value))
+                // The new-item row (NewItemRowHandle) can be focused like a row; the next AddNewRow fills it.
+                if (value != GridControl.InvalidRowHandle && value != GridControl.NewItemRowHandle && !IsValidRowHandle(value))
                 {
                     if (value >= RowCount && RowCount > 0) value = RowCount - 1;
                     else if (value < 0 || RowCount == 0) return;
@@ -724,6 +726,8 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             try { cm.AddNew(); }
             finally { building = false; }
+            // The new row takes the focus (not the row focused before, whatever list events came meanwhile).
+            focusedRowHandle = GridControl.InvalidRowHandle;
             RebuildRows();
             int handle = GetRowHandle(cm.Position);
             SetFocusedRowCore(handle, true);
