@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using kanban;
 using Kanban.Tests.Erp;
 using Xunit;
 
@@ -20,26 +19,6 @@ namespace Kanban.Tests.BasicData
             Erp = erp;
             Form = erp.Open(navId);
             Assert.NotNull(Form);
-        }
-
-        /// <summary>
-        /// Opens a screen whose constructor runs the trial check again (the trial dialog comes up while the box is
-        /// being opened): the box is clicked, the user presses Trial, the screen opens.
-        /// </summary>
-        public static BasicScreen AfterTrialDialog(ErpSession erp, string navId)
-        {
-            FrmMain main = erp.WaitForMain();
-            Form[] before = erp.Ui(() => main.MdiChildren);
-            erp.Ui(() => main.BeginInvoke((MethodInvoker)(() => main.ChooseOpenMDIChild(navId))));
-            erp.PressTrial();
-            Form screen = erp.WaitFor(() => main.MdiChildren.FirstOrDefault(f => !before.Contains(f)), "screen " + navId);
-            return new BasicScreen(erp, screen);
-        }
-
-        BasicScreen(ErpSession erp, Form form)
-        {
-            Erp = erp;
-            Form = form;
         }
 
         /// <summary>Presses a toolbar button by its name or, failing that, by its caption (允许修改, 保存, 冻结, 激活 ...).</summary>
@@ -164,6 +143,13 @@ namespace Kanban.Tests.BasicData
         public void OpenDetail()
         {
             Erp.Ui(() => ErpSession.Find<TabControl>(Form, "com_tabControl").SelectedIndex = 1);
+        }
+
+        /// <summary>Calls one of the screen's own event handlers on the UI thread and waits for it.</summary>
+        public void Invoke(string handler, params object[] args)
+        {
+            System.Reflection.MethodInfo m = Form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+            Erp.Ui(() => m.Invoke(Form, args));
         }
 
         /// <summary>Calls one of the screen's own event handlers (a grid editor's button, a key handler ...) after the current UI call returns.</summary>

@@ -11,7 +11,7 @@ namespace Kanban.Tests.BasicData
         {
             using (ErpSession erp = ErpSession.LoggedIn())
             {
-                BasicScreen.AfterTrialDialog(erp, "nav_0702").AddEditFreezeActivate("gridControl1", "gpc_a_id", "gpc_t_code",
+                new BasicScreen(erp, "nav_0702").AddEditFreezeActivate("gridControl1", "gpc_a_id", "gpc_t_code",
                     new object[] { "gpc_t_code", "01001", "gpc_t_name", "华纺纱线", "gpc_t_phone", "0571-1234567" },
                     new object[] { "gpc_t_code", "01002", "gpc_t_name", "江南染料", "gpc_t_phone", "0571-7654321" },
                     "gpc_t_linkman", "王经理", "gh_provide_catalogue gpc_i_state");
@@ -23,7 +23,7 @@ namespace Kanban.Tests.BasicData
         {
             using (ErpSession erp = ErpSession.LoggedIn())
             {
-                Assert.Equal("电话不能为空", BasicScreen.AfterTrialDialog(erp, "nav_0702").SaveRefused("gridControl1",
+                Assert.Equal("电话不能为空", new BasicScreen(erp, "nav_0702").SaveRefused("gridControl1",
                     new object[] { "gpc_t_code", "01001", "gpc_t_name", "华纺纱线" }));
                 Assert.Empty(erp.Query("select * from gh_provide_catalogue").Rows);
             }
