@@ -8,5 +8,10 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemGridLookUpEdit(); }
 
         public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
+
+        public object GetSelectedDataRow()
+        {
+            return Properties.GetDataSourceRowByKeyValue(EditValue);
+        }
     }
 }

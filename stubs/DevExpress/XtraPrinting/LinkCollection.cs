@@ -1,26 +1,28 @@
-// Stands in for DevExpress.XtraPrinting.LinkCollection: the links of a printing system.
+// Stands in for DevExpress.XtraPrinting.LinkCollection.
 using System.Collections.ObjectModel;
 
 namespace DevExpress.XtraPrinting
 {
-    public class LinkCollection : Collection<PrintableComponentLink>
+    public class LinkCollection : Collection<Link>
     {
-        private readonly PrintingSystem owner;
+        readonly PrintingSystem owner;
 
-        internal LinkCollection(PrintingSystem owner)
-        {
-            this.owner = owner;
-        }
+        public LinkCollection() { }
+        public LinkCollection(PrintingSystem owner) { this.owner = owner; }
 
         public void AddRange(object[] links)
         {
-            foreach (object link in links) Add((PrintableComponentLink)link);
+            foreach (object o in links)
+            {
+                Link l = o as Link;
+                if (l != null) Add(l);
+            }
         }
 
-        protected override void InsertItem(int index, PrintableComponentLink item)
+        protected override void InsertItem(int index, Link item)
         {
-            item.PrintingSystem = owner;
             base.InsertItem(index, item);
+            if (owner != null && item.PrintingSystem == null) item.PrintingSystem = owner;
         }
     }
 }

@@ -3,12 +3,20 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>A lookup whose drop-down is a grid view; here its list drops like a lookup's, over the same data source.</summary>
+    /// <summary>A lookup whose drop-down is a grid view (View); it maps ValueMember to DisplayMember like a LookUpEdit.</summary>
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
+        GridView view;
+
         public override string EditorTypeName { get { return "GridLookUpEdit"; } }
 
-        public GridView View { get; set; }
+        public GridView View
+        {
+            get { if (view == null) view = new GridView(); return view; }
+            set { view = value; }
+        }
+
+        public bool ImmediatePopup2 { get; set; }
 
         protected override BaseEdit CreateEditorCore() { return new GridLookUpEdit(); }
 
@@ -16,7 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         {
             base.Assign(item);
             RepositoryItemGridLookUpEdit g = item as RepositoryItemGridLookUpEdit;
-            if (g != null) View = g.View;
+            if (g != null) view = g.view;
         }
     }
 }

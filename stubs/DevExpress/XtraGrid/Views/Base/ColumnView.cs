@@ -75,29 +75,45 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridControl grid = GridControl;
             if (grid == null || IsInitializing || grid.IsInitializing || grid.MainView != this) return;
+            AttachCore(grid.Table, grid.DataSource, grid.DataMember);
+        }
+
+        /// <summary>Shows the view in a table, bound to a list (a detail view gets its master row's child rows).</summary>
+        internal void AttachCore(DataGridView table, object source, string member)
+        {
+            if (shownTable != null) HookTable(shownTable, false);
             DetachData();
             attached = true;
-            if (grid.DataSource != null)
+            shownTable = table;
+            if (source != null)
             {
-                cm = (CurrencyManager)grid.GridBindingContext[grid.DataSource, grid.DataMember];
+                BindingContext bc = GridControl != null ? GridControl.GridBindingContext : (ownContext ?? (ownContext = new BindingContext()));
+                cm = (CurrencyManager)bc[source, member ?? ""];
                 cm.ListChanged += OnListChanged;
                 cm.PositionChanged += OnPositionChanged;
                 list = cm.List;
                 props = cm.GetItemProperties();
                 if (columns.Count == 0) PopulateColumns();
             }
-            HookTable(grid.Table, true);
+            HookTable(table, true);
+            optionsSignature = OptionsSignature();
             BuildTable();
             RebuildRows();
             RaiseDataSourceChanged();
         }
 
+        BindingContext ownContext;
+        DataGridView shownTable;
+
+        /// <summary>The table the view is shown in (the grid's, or its detail table for a detail view).</summary>
+        internal DataGridView ShownTable { get { return shownTable; } }
+
         internal override void Detach()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) HookTable(grid.Table, false);
+            if (shownTable != null && attached) HookTable(shownTable, false);
             DetachData();
             attached = false;
+            shownTable = null;
         }
 
         void DetachData()
@@ -186,8 +202,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void RefreshRow(int rowHandle)
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached && rowHandle >= 0 && rowHandle < grid.Table.RowCount) grid.Table.InvalidateRow(rowHandle);
+            if (shownTable != null && attached && rowHandle >= 0 && rowHandle < shownTable.RowCount) shownTable.InvalidateRow(rowHandle);
         }
 
         /// <summary>Works out the row handles: the bound list's rows that pass the filter, in the sort order.</summary>
@@ -222,16 +237,19 @@ namespace DevExpress.XtraGrid.Views.Base
                     if (visible) rows.Add(i);
                 }
                 if (sort.Count > 0) SortRows(rows, sort);
+                // A row being added stays at the bottom until it is committed.
+                List<int> pending = rows.FindAll(delegate(int i) { DataRowView d = list[i] as DataRowView; return d != null && d.IsNew; });
+                foreach (int i in pending) { rows.Remove(i); rows.Add(i); }
             }
             map = rows;
             filling = true;
             try
             {
-                if (grid != null && attached)
+                if (shownTable != null && attached)
                 {
-                    DataGridView t = grid.Table;
+                    DataGridView t = shownTable;
                     if (t.IsCurrentCellInEditMode) t.CancelEdit();
-                    int n = RowCount;
+                    int n = RowCount + (ShowsNewItemRow ? 1 : 0);
                     if (t.RowCount != n)
                     {
                         if (n == 0) t.Rows.Clear();
@@ -243,7 +261,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { filling = false; }
             int newFocus = GridControl.InvalidRowHandle;
             if (focusedItem != null) newFocus = GetRowHandleByItem(focusedItem);
-            else if (focusedRowHandle == GridControl.NewItemRowHandle) newFocus = focusedRowHandle;   // a refresh keeps the new-item row focused
+            else if (focusedRowHandle == GridControl.NewItemRowHandle && ShowsNewItemRow) newFocus = GridControl.NewItemRowHandle;
             if (newFocus == GridControl.InvalidRowHandle && RowCount > 0)
             {
                 newFocus = cm != null && cm.Position >= 0 ? GetRowHandle(cm.Position) : GridControl.InvalidRowHandle;
@@ -356,7 +374,45 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnsChanged()
         {
-            if (attached && !IsInitializing && !building) { BuildTable(); GridControl.Table.Invalidate(); }
+            if (attached && !IsInitializing && !building) ScheduleLayout();
+        }
+
+        bool layoutPending;
+        string optionsSignature;
+
+        /// <summary>Lays the table out again once the current batch of column/option changes is done.</summary>
+        internal void ScheduleLayout()
+        {
+            if (layoutPending || shownTable == null) return;
+            if (!shownTable.IsHandleCreated) { Relayout(); return; }
+            layoutPending = true;
+            shownTable.BeginInvoke((MethodInvoker)delegate
+            {
+                layoutPending = false;
+                if (attached && shownTable != null && !shownTable.IsDisposed) Relayout();
+            });
+        }
+
+        void Relayout()
+        {
+            optionsSignature = OptionsSignature();
+            int focus = focusedRowHandle;
+            GridColumn col = focusedColumn;
+            BuildTable();
+            RebuildRows();
+            if (col != null && IsValidRowHandle(focus)) { focusedColumn = null; FocusedColumn = col; }
+        }
+
+        /// <summary>The options the table's layout depends on; when they change the table is laid out again.</summary>
+        internal virtual string OptionsSignature()
+        {
+            return Editable + "|" + optionsSelection.MultiSelect + "|" + optionsSelection.EnableAppearanceFocusedCell;
+        }
+
+        void OnIdle(object sender, EventArgs e)
+        {
+            if (shownTable == null || shownTable.IsDisposed || !attached) { Application.Idle -= OnIdle; return; }
+            if (!IsInitializing && OptionsSignature() != optionsSignature) ScheduleLayout();
         }
 
         #endregion
@@ -597,14 +653,12 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (value == focusedRowHandle) return;
-                // The new-item row (NewItemRowHandle) can be focused like a row; the next AddNewRow fills it.
-                if (value != GridControl.InvalidRowHandle && value != GridControl.NewItemRowHandle && !IsValidRowHandle(value))
+                if (value != GridControl.InvalidRowHandle && !IsValidRowHandle(value))
                 {
                     if (value >= RowCount && RowCount > 0) value = RowCount - 1;
                     else if (value < 0 || RowCount == 0) return;
                 }
-                if (!CommitRow(focusedRowHandle)) return;
-                SetFocusedRowCore(value, false);
+                MoveFocus(value);
             }
         }
 
@@ -616,10 +670,9 @@ namespace DevExpress.XtraGrid.Views.Base
             inFocusChange = true;
             try
             {
-                GridControl grid = GridControl;
-                if (grid != null && attached && !inPositionSync)
+                if (shownTable != null && attached && !inPositionSync)
                 {
-                    DataGridView t = grid.Table;
+                    DataGridView t = shownTable;
                     if (IsValidRowHandle(value) && value < t.RowCount)
                     {
                         int col = CurrentTableColumn(t);
@@ -644,8 +697,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             finally { inFocusChange = false; }
+            OnFocusedRowSet(value);
             if (prev != value && FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, value));
         }
+
+        /// <summary>Lets a master view show the focused row's details.</summary>
+        internal virtual void OnFocusedRowSet(int rowHandle) { }
 
         int CurrentTableColumn(DataGridView t)
         {
@@ -678,7 +735,38 @@ namespace DevExpress.XtraGrid.Views.Base
             try { ((IEditableObject)item).EndEdit(); }
             finally { building = false; }
             if (RowUpdated != null) RowUpdated(this, new RowObjectEventArgs(rowHandle, item));
+            needsRebuild = true;
+            if (!inFocusMove) FlushRebuild();
+            return true;
+        }
+
+        bool needsRebuild, inFocusMove;
+
+        /// <summary>Re-sorts/filters after a committed row (its list position may have changed).</summary>
+        void FlushRebuild()
+        {
+            if (!needsRebuild) return;
+            needsRebuild = false;
             RebuildRows();
+        }
+
+        /// <summary>Commits the focused row, moves the focus, then re-sorts (the focus stays on the row it moved to).</summary>
+        bool MoveFocus(int value)
+        {
+            inFocusMove = true;
+            try
+            {
+                if (!CommitRow(focusedRowHandle)) return false;
+                object target = GetRowItem(value);
+                SetFocusedRowCore(value, false);
+                if (needsRebuild && target != null)
+                {
+                    needsRebuild = false;
+                    RebuildRows();
+                }
+                else needsRebuild = false;
+            }
+            finally { inFocusMove = false; }
             return true;
         }
 
@@ -692,14 +780,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (focusedColumn == value) return;
                 GridColumn prev = focusedColumn;
                 focusedColumn = value;
-                GridControl grid = GridControl;
-                if (grid != null && attached && value != null && IsValidRowHandle(focusedRowHandle))
+                if (shownTable != null && attached && value != null && IsValidRowHandle(focusedRowHandle))
                 {
                     int ci = shownGridColumns.IndexOf(value);
-                    if (ci >= 0 && focusedRowHandle < grid.Table.RowCount)
+                    if (ci >= 0 && focusedRowHandle < shownTable.RowCount)
                     {
                         filling = true;
-                        try { grid.Table.CurrentCell = grid.Table.Rows[focusedRowHandle].Cells[ci]; }
+                        try { shownTable.CurrentCell = shownTable.Rows[focusedRowHandle].Cells[ci]; }
                         catch (InvalidOperationException) { }
                         finally { filling = false; }
                     }
@@ -722,12 +809,10 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (cm == null) return;
             if (!CommitRow(focusedRowHandle)) return;
-            if (GridControl.Table.IsCurrentCellInEditMode) GridControl.Table.EndEdit();
+            if (shownTable != null && shownTable.IsCurrentCellInEditMode) shownTable.EndEdit();
             building = true;
             try { cm.AddNew(); }
             finally { building = false; }
-            // The new row takes the focus (not the row focused before, whatever list events came meanwhile).
-            focusedRowHandle = GridControl.InvalidRowHandle;
             RebuildRows();
             int handle = GetRowHandle(cm.Position);
             SetFocusedRowCore(handle, true);
@@ -740,7 +825,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int idx = GetListIndex(rowHandle);
             if (idx < 0 || cm == null) return;
             object item = list[idx];
-            GridControl.Table.CancelEdit();
+            if (shownTable != null) shownTable.CancelEdit();
             DataRowView drv = item as DataRowView;
             if (drv != null) drv.Delete();
             else cm.RemoveAt(idx);
@@ -763,9 +848,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the active cell editor's value to the row.</summary>
         public virtual bool PostEditor()
         {
-            GridControl grid = GridControl;
-            if (grid == null || !attached) return true;
-            DataGridView t = grid.Table;
+            if (shownTable == null || !attached) return true;
+            DataGridView t = shownTable;
             if (t.IsCurrentCellInEditMode)
             {
                 if (t.IsCurrentCellDirty) t.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -781,17 +865,15 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void HideEditor()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) grid.Table.CancelEdit();
+            if (shownTable != null && attached) shownTable.CancelEdit();
         }
 
         public virtual void ShowEditor()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) grid.Table.BeginEdit(true);
+            if (shownTable != null && attached) shownTable.BeginEdit(true);
         }
 
-        public bool IsEditing { get { return GridControl != null && attached && GridControl.Table.IsCurrentCellInEditMode; } }
+        public bool IsEditing { get { return shownTable != null && attached && shownTable.IsCurrentCellInEditMode; } }
 
         public virtual bool UpdateCurrentRow()
         {
@@ -909,27 +991,26 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual int[] GetSelectedRows()
         {
-            GridControl grid = GridControl;
-            if (grid == null || !attached) return IsValidRowHandle(focusedRowHandle) ? new int[] { focusedRowHandle } : new int[0];
+            if (shownTable == null || !attached) return IsValidRowHandle(focusedRowHandle) ? new int[] { focusedRowHandle } : new int[0];
             SortedSet<int> rows = new SortedSet<int>();
-            foreach (DataGridViewRow r in grid.Table.SelectedRows) rows.Add(r.Index);
-            if (rows.Count == 0) foreach (DataGridViewCell c in grid.Table.SelectedCells) rows.Add(c.RowIndex);
+            foreach (DataGridViewRow r in shownTable.SelectedRows) if (IsValidRowHandle(r.Index)) rows.Add(r.Index);
+            if (rows.Count == 0) foreach (DataGridViewCell c in shownTable.SelectedCells) if (IsValidRowHandle(c.RowIndex)) rows.Add(c.RowIndex);
             if (rows.Count == 0 && IsValidRowHandle(focusedRowHandle)) rows.Add(focusedRowHandle);
             return new List<int>(rows).ToArray();
         }
 
         public void SelectRow(int rowHandle)
         {
-            if (GridControl != null && attached && IsValidRowHandle(rowHandle)) GridControl.Table.Rows[rowHandle].Selected = true;
+            if (shownTable != null && attached && IsValidRowHandle(rowHandle)) shownTable.Rows[rowHandle].Selected = true;
         }
 
         public void UnselectRow(int rowHandle)
         {
-            if (GridControl != null && attached && IsValidRowHandle(rowHandle)) GridControl.Table.Rows[rowHandle].Selected = false;
+            if (shownTable != null && attached && IsValidRowHandle(rowHandle)) shownTable.Rows[rowHandle].Selected = false;
         }
 
-        public void ClearSelection() { if (GridControl != null && attached) GridControl.Table.ClearSelection(); }
-        public void SelectAll() { if (GridControl != null && attached) GridControl.Table.SelectAll(); }
+        public void ClearSelection() { if (shownTable != null && attached) shownTable.ClearSelection(); }
+        public void SelectAll() { if (shownTable != null && attached) shownTable.SelectAll(); }
         public bool IsRowSelected(int rowHandle) { return Array.IndexOf(GetSelectedRows(), rowHandle) >= 0; }
 
         #endregion
@@ -940,6 +1021,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void HookTable(DataGridView t, bool on)
         {
+            Application.Idle -= OnIdle;
+            if (on) Application.Idle += OnIdle;
             if (on)
             {
                 t.CellValueNeeded += Table_CellValueNeeded;
@@ -975,9 +1058,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Lays the visible columns (by VisibleIndex) out as the table's columns.</summary>
         internal virtual void BuildTable()
         {
-            GridControl grid = GridControl;
-            if (grid == null) return;
-            DataGridView t = grid.Table;
+            DataGridView t = shownTable;
+            if (t == null) return;
+            if (t.IsCurrentCellInEditMode) t.EndEdit();
             building = true;
             try
             {
@@ -1015,6 +1098,23 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal virtual void ApplyTableOptions(DataGridView t) { }
+
+        /// <summary>True when the table ends with an empty line where the user starts a new row.</summary>
+        internal virtual bool ShowsNewItemRow { get { return false; } }
+
+        bool CanAddRows
+        {
+            get
+            {
+                if (cm == null || !Editable) return false;
+                IBindingList bl = cm.List as IBindingList;
+                return bl == null || bl.AllowNew;
+            }
+        }
+
+        internal bool AllowsNewItemRow { get { return CanAddRows; } }
+
+        bool IsNewItemLine(int tableRow) { return ShowsNewItemRow && tableRow == RowCount; }
 
         internal static DataGridViewContentAlignment ToAlignment(HorzAlignment h)
         {
@@ -1138,7 +1238,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Drops a list of the editor's items (lookup rows or combo items) under the cell; a pick writes its value to the row.</summary>
         void ShowListPopup(int rowHandle, int columnIndex, GridColumn column, RepositoryItem item)
         {
-            DataGridView t = GridControl.Table;
+            DataGridView t = shownTable;
             List<object> values = new List<object>();
             ListBox box = new ListBox();
             box.IntegralHeight = false;
@@ -1168,11 +1268,23 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (i >= 0 && i < values.Count) SetRowCellValueCore(rowHandle, column, values[i], true);
             };
             box.Click += pick;
+            BaseEdit editor = item.CreateEditor();
+            editor.EditValue = current;
+            activeEditor = editor;
             box.KeyDown += delegate(object s2, KeyEventArgs ke)
             {
+                item.RaiseKeyDown(editor, ke);
+                if (!SameValue(editor.EditValue, current))
+                {
+                    drop.Close();
+                    SetRowCellValueCore(rowHandle, column, editor.EditValue, true);
+                    return;
+                }
+                if (ke.Handled) return;
                 if (ke.KeyCode == Keys.Enter) pick(box, EventArgs.Empty);
                 else if (ke.KeyCode == Keys.Escape) drop.Close();
             };
+            drop.Closed += delegate { if (activeEditor == editor) activeEditor = null; };
             drop.Closed += delegate { drop.Dispose(); };
             drop.Show(t, new Point(cell.Left, cell.Bottom));
             box.Focus();
@@ -1197,6 +1309,11 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn c = TableColumn(e.ColumnIndex);
             if (c == null || !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) { e.Cancel = true; return; }
+            if (IsNewItemLine(e.RowIndex))
+            {
+                AddNewRow();
+                if (focusedRowHandle != e.RowIndex) { e.Cancel = true; return; }
+            }
             CancelEventArgs ce = new CancelEventArgs();
             if (ShowingEditor != null) ShowingEditor(this, ce);
             if (ce.Cancel) { e.Cancel = true; return; }
@@ -1231,8 +1348,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Table_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            GridControl grid = GridControl;
-            if (filling || building || grid == null || !grid.Table.IsCurrentCellInEditMode) return;
+            if (filling || building || shownTable == null || !shownTable.IsCurrentCellInEditMode) return;
             GridColumn c = TableColumn(e.ColumnIndex);
             if (c == null) return;
             try { ParseEditValue(c, e.FormattedValue); }
@@ -1244,7 +1360,11 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (filling || building) return;
-            if (e.RowIndex == focusedRowHandle && !CommitRow(e.RowIndex)) e.Cancel = true;
+            if (e.RowIndex != focusedRowHandle) return;
+            bool was = inFocusMove;
+            inFocusMove = true;
+            try { if (!CommitRow(e.RowIndex)) e.Cancel = true; }
+            finally { inFocusMove = was; }
         }
 
         void Table_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -1255,16 +1375,28 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Table_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            GridControl grid = GridControl;
-            DataGridViewCell cell = grid.Table.CurrentCell;
+            DataGridViewCell cell = shownTable.CurrentCell;
             if (cell == null) return;
             GridColumn c = TableColumn(cell.ColumnIndex);
             TextBox tb = e.Control as TextBox;
+            if (editingControl != null) editingControl.KeyDown -= EditingControl_KeyDown;
+            editingControl = e.Control;
+            editingControl.KeyDown += EditingControl_KeyDown;
             if (tb != null && c != null)
             {
                 object v = GetRowCellValue(cell.RowIndex, c);
                 tb.Text = EditText(c.ColumnEdit, v);
             }
+        }
+
+        Control editingControl;
+
+        /// <summary>Keys typed in a cell's editor reach the column editor's KeyDown handlers (with the editor as sender).</summary>
+        void EditingControl_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (shownTable == null || shownTable.CurrentCell == null) return;
+            GridColumn c = TableColumn(shownTable.CurrentCell.ColumnIndex);
+            if (c != null && c.ColumnEdit != null && activeEditor != null) c.ColumnEdit.RaiseKeyDown(activeEditor, e);
         }
 
         void Table_DataError(object sender, DataGridViewDataErrorEventArgs e)
@@ -1280,10 +1412,13 @@ namespace DevExpress.XtraGrid.Views.Base
             if (t.CurrentCell == null) return;
             int row = t.CurrentCell.RowIndex;
             GridColumn col = TableColumn(t.CurrentCell.ColumnIndex);
+            if (IsNewItemLine(row) && focusedRowHandle != GridControl.NewItemRowHandle)
+            {
+                if (!MoveFocus(GridControl.NewItemRowHandle)) return;
+            }
             if (row != focusedRowHandle && IsValidRowHandle(row))
             {
-                if (!CommitRow(focusedRowHandle)) return;
-                SetFocusedRowCore(row, false);
+                if (!MoveFocus(row)) return;
             }
             if (col != focusedColumn)
             {
@@ -1411,13 +1546,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void ShowPrintPreview()
         {
-            GridControl grid = GridControl;
-            if (grid == null) return;
             using (System.Drawing.Printing.PrintDocument doc = CreatePrintDocument())
             using (PrintPreviewDialog dlg = new PrintPreviewDialog())
             {
                 dlg.Document = doc;
-                dlg.ShowDialog(grid.FindForm());
+                dlg.ShowDialog(shownTable == null ? null : shownTable.FindForm());
             }
         }
 
