@@ -1,0 +1,27 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Kanban.Tests.Erp;
+using kanban;
+using Xunit;
+
+namespace Kanban.Tests.Common
+{
+    /// <summary>FrmCPZL 样品资料 (nav_0101): list, add, save and audit a product through the program.</summary>
+    public class CpzlTests
+    {
+        [Fact]
+        public void Opens_from_the_diagram()
+        {
+            System.AppDomain.CurrentDomain.UnhandledException += (o, e) => System.IO.File.AppendAllText("/tmp/unhandled.txt", e.ExceptionObject.ToString() + "\n----\n");
+            Application.ThreadException += (o, e) => System.IO.File.AppendAllText("/tmp/unhandled.txt", e.Exception.ToString() + "\n----\n");
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = erp.Open("nav_0101");
+                Assert.NotNull(screen);
+                Assert.Equal("FrmCPZL", erp.Ui(() => screen.Name));
+                Assert.Empty(erp.Messages);
+            }
+        }
+    }
+}
