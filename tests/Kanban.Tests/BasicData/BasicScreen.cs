@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using kanban;
 using Kanban.Tests.Erp;
 using Xunit;
 
@@ -20,26 +19,6 @@ namespace Kanban.Tests.BasicData
             Erp = erp;
             Form = erp.Open(navId);
             Assert.NotNull(Form);
-        }
-
-        /// <summary>
-        /// Opens a screen whose constructor runs the trial check again (the trial dialog comes up while the box is
-        /// being opened): the box is clicked, the user presses Trial, the screen opens.
-        /// </summary>
-        public static BasicScreen AfterTrialDialog(ErpSession erp, string navId)
-        {
-            FrmMain main = erp.WaitForMain();
-            Form[] before = erp.Ui(() => main.MdiChildren);
-            erp.Ui(() => main.BeginInvoke((MethodInvoker)(() => main.ChooseOpenMDIChild(navId))));
-            erp.PressTrial();
-            Form screen = erp.WaitFor(() => main.MdiChildren.FirstOrDefault(f => !before.Contains(f)), "screen " + navId);
-            return new BasicScreen(erp, screen);
-        }
-
-        BasicScreen(ErpSession erp, Form form)
-        {
-            Erp = erp;
-            Form = form;
         }
 
         /// <summary>Presses a toolbar button by its name or, failing that, by its caption (允许修改, 保存, 冻结, 激活 ...).</summary>
@@ -113,7 +92,12 @@ namespace Kanban.Tests.BasicData
         /// <summary>The rows a query returns, each as its values joined by ':'.</summary>
         public string[] Values(string sql)
         {
-            return Erp.Query(sql).Rows.Cast<DataRow>().Select(r => string.Join(":", r.ItemArray.Select(v => v.ToString()))).ToArray();
+            return Rows(Erp, sql);
+        }
+
+        public static string[] Rows(ErpSession erp, string sql)
+        {
+            return erp.Query(sql).Rows.Cast<DataRow>().Select(r => string.Join(":", r.ItemArray.Select(v => v.ToString()))).ToArray();
         }
 
         /// <summary>
@@ -123,6 +107,7 @@ namespace Kanban.Tests.BasicData
         public void AddEditFreezeActivate(string grid, string idField, string codeField, object[] first, object[] second,
             string editField, object editValue, string table)
         {
+            int seeded = Column(grid, codeField).Length;
             Press("允许修改");
             AddRow(grid, first);
             AddRow(grid, second);
@@ -130,7 +115,7 @@ namespace Kanban.Tests.BasicData
             Assert.Contains(Erp.Messages, m => m.EndsWith("|保存成功"));
             // Screens store codes upper-cased.
             object code = first[System.Array.IndexOf(first, codeField) + 1].ToString().ToUpper();
-            Assert.Equal(2, Column(grid, codeField).Length);
+            Assert.Equal(seeded + 2, Column(grid, codeField).Length);
 
             Press("允许修改");
             Edit(grid, codeField, code, editField, editValue);
@@ -151,7 +136,27 @@ namespace Kanban.Tests.BasicData
             Assert.Empty(Column(grid, codeField));
             Show(0);
             Assert.Contains(code, Column(grid, codeField));
-            Assert.Equal(2, Column(grid, codeField).Length);
+            Assert.Equal(seeded + 2, Column(grid, codeField).Length);
+        }
+
+        /// <summary>Switches to the detail tab (关联信息) for the focused record, as clicking the tab does.</summary>
+        public void OpenDetail()
+        {
+            Erp.Ui(() => ErpSession.Find<TabControl>(Form, "com_tabControl").SelectedIndex = 1);
+        }
+
+        /// <summary>Calls one of the screen's own event handlers on the UI thread and waits for it.</summary>
+        public void Invoke(string handler, params object[] args)
+        {
+            System.Reflection.MethodInfo m = Form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+            Erp.Ui(() => m.Invoke(Form, args));
+        }
+
+        /// <summary>Calls one of the screen's own event handlers (a grid editor's button, a key handler ...) after the current UI call returns.</summary>
+        public void Post(string handler, params object[] args)
+        {
+            System.Reflection.MethodInfo m = Form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+            Erp.Ui(() => Form.BeginInvoke((MethodInvoker)(() => m.Invoke(Form, args))));
         }
 
         /// <summary>Adds the rows in edit mode and presses 保存; returns the message the screen showed.</summary>
