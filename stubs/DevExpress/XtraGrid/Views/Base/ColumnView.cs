@@ -649,7 +649,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (value == focusedRowHandle) return;
                 if (value == GridControl.AutoFilterRowHandle) { FocusAutoFilterRow(); return; }
-                if (value != GridControl.InvalidRowHandle && !IsValidRowHandle(value))
+                if (value != GridControl.InvalidRowHandle && !(value == GridControl.NewItemRowHandle && ShowsNewItemRow) && !IsValidRowHandle(value))
                 {
                     if (value >= RowCount && RowCount > 0) value = RowCount - 1;
                     else if (value < 0 || RowCount == 0) return;
@@ -811,6 +811,8 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             try { cm.AddNew(); }
             finally { building = false; }
+            // The new row takes the focus (not the row focused before, whatever list events came meanwhile).
+            focusedRowHandle = GridControl.InvalidRowHandle;
             RebuildRows();
             int handle = GetRowHandle(cm.Position);
             SetFocusedRowCore(handle, true);
