@@ -105,5 +105,47 @@ namespace Kanban.Tests.BasicData
                 Assert.Empty(erp.Query("select * from gh_cuspro_relation").Rows);
             }
         }
+        [Fact]
+        public void A_customer_s_opening_receivables_and_contacts_are_saved_with_it_and_deleted_with_Del()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_address, gcl_t_phone, gcl_t_fax, gcl_i_state) values ('C001', '上海服饰', '上海', '021-1', '021-2', 0)");
+                BasicScreen s = new BasicScreen(erp, "nav_0701");
+                s.Press("允许修改");
+                s.Focus("gridControl1", "gcl_t_code", "C001");
+                GridView customers = s.View("gridControl1");
+                GridView receivables = erp.Ui(() => (GridView)customers.GetDetailView(customers.FocusedRowHandle, 0));
+                erp.Ui(() =>
+                {
+                    receivables.AddNewRow();
+                    receivables.SetFocusedRowCellValue("gci_a_id", 1);
+                    receivables.SetFocusedRowCellValue("gcli_n_receivables", 1000m);
+                    receivables.UpdateCurrentRow();
+                    receivables.AddNewRow();
+                    receivables.SetFocusedRowCellValue("gci_a_id", 2);
+                    receivables.SetFocusedRowCellValue("gcli_n_receivables", 200m);
+                    receivables.UpdateCurrentRow();
+                });
+                GridView contacts = erp.Ui(() => (GridView)customers.GetDetailView(customers.FocusedRowHandle, 1));
+                erp.Ui(() =>
+                {
+                    contacts.AddNewRow();
+                    contacts.SetFocusedRowCellValue("gcpr_t_person", "张三");
+                    contacts.SetFocusedRowCellValue("gcpr_t_phone", "139");
+                    contacts.UpdateCurrentRow();
+                });
+                s.Press("保存");
+                Assert.Equal(new[] { "C001:1:1000", "C001:2:200" }, s.Values("select c.gcl_t_code, i.gci_a_id, cast(i.gcli_n_receivables as int) from gh_customer_list_init i inner join gh_customer_list c on i.gcl_a_id = c.gcl_a_id order by i.gci_a_id"));
+                Assert.Equal(new[] { "C001:张三" }, s.Values("select c.gcl_t_code, p.gcpr_t_person from gh_customer_person p inner join gh_customer_list c on p.gcl_a_id = c.gcl_a_id"));
+
+                // Del on an opening receivable deletes it at once, after the user confirms.
+                s.Focus("gridControl1", "gcl_t_code", "C001");
+                receivables = erp.Ui(() => (GridView)customers.GetDetailView(customers.FocusedRowHandle, 0));
+                erp.Ui(() => receivables.FocusedRowHandle = 1);
+                s.Invoke("gridView2_KeyDown", receivables, new KeyEventArgs(Keys.Delete));
+                Assert.Equal(new[] { "1" }, s.Values("select gci_a_id from gh_customer_list_init"));
+            }
+        }
     }
 }
