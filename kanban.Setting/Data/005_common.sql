@@ -240,7 +240,8 @@ CREATE TABLE gh_operation_awake (
     goa_da_awake_start datetime,
     goa_da_awake_end datetime,
     goa_t_filter nvarchar(200),
-    goa_i_state int DEFAULT 0
+    gas_t_function nvarchar(200),
+    gas_b_process bit DEFAULT 0
 )
 GO
 

@@ -96,5 +96,31 @@ namespace Kanban.Tests.Common
                 Assert.Equal(0, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
             }
         }
+    
+        [Fact]
+        public void An_approval_reminder_is_made_only_when_its_condition_holds()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                erp.Execute("insert into gh_awake_set (gas_t_code, gas_t_function, gas_t_person, gas_t_type, gas_t_subject, gas_t_templet, gas_t_condition, gas_t_first_days, gas_t_second_days, gas_i_state) "
+                    + "values ('T1', 'FrmCPZL', 'Admin', '审批提醒', '样品审核', '[品号]待审核', '''[品号]'' == ''L100''', 0, -1, 0)");
+                Form screen = NewProduct(erp, "L100", "19.8");
+                Click(erp, screen, "com_btn_save");
+                Click(erp, screen, "com_btn_new");
+                Enter(erp, screen, "gpl_t_lacetype_lookUpEdit", "花边");
+                Enter(erp, screen, "gpl_t_codeTextEdit", "L200");
+                Enter(erp, screen, "gpl_t_colorNoTextEdit", "01");
+                Enter(erp, screen, "gpl_t_unitTextEdit", "米");
+                Enter(erp, screen, "gpl_t_rl_lookUpEdit", "配对");
+                Enter(erp, screen, "coursepiece_textEdit", 4m);
+                Click(erp, screen, "com_btn_save");
+                Assert.Equal(2, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
+                DataTable msgs = erp.Query("select goa_t_infor, goa_t_awakeperson, goa_t_subject from gh_operation_awake");
+                Assert.Equal(1, msgs.Rows.Count);
+                Assert.Equal("L100待审核", msgs.Rows[0]["goa_t_infor"]);
+                Assert.Equal("Admin", msgs.Rows[0]["goa_t_awakeperson"]);
+            }
+        }
     }
 }
