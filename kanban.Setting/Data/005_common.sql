@@ -134,6 +134,12 @@ CREATE TABLE gh_prodc_used (
     gpu_a_id int IDENTITY(1,1) PRIMARY KEY,
     gpl_a_id int,
     gmc_a_id int,
+    gmc_t_type nvarchar(200),
+    gmc_t_texture nvarchar(200),
+    gmc_t_spec nvarchar(200),
+    gmc_t_colorNo nvarchar(200),
+    gmc_t_color nvarchar(200),
+    gmc_t_unit nvarchar(200),
     gpu_n_cost decimal(18,4),
     gpu_n_interactivelLne decimal(18,4),
     gpu_t_color nvarchar(200),
@@ -141,6 +147,7 @@ CREATE TABLE gh_prodc_used (
     gpu_n_needlePiece decimal(18,4),
     gpu_n_roleNum decimal(18,4),
     gpu_t_outsideLine nvarchar(200),
+    gmc_t_name nvarchar(200),
     gpu_n_earRoleNum decimal(18,4),
     gpu_n_calCost decimal(18,4),
     gpu_n_exceptCostRate decimal(18,4),
@@ -153,6 +160,8 @@ CREATE TABLE gh_prodc_used (
     gpu_n_minCost decimal(18,4),
     gpu_n_minCostRate decimal(18,4),
     gpu_n_yardnum decimal(18,4),
+    gmc_t_unit_factor decimal(18,4),
+    gmc_t_colorno1 nvarchar(200),
     gpu_n_fstNum decimal(18,4)
 )
 GO

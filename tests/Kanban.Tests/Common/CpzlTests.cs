@@ -122,5 +122,48 @@ namespace Kanban.Tests.Common
                 Assert.Equal("Admin", msgs.Rows[0]["goa_t_awakeperson"]);
             }
         }
+    
+        /// <summary>Starts a handler that opens a modal dialog and returns at once (the dialog runs on the UI thread).</summary>
+        static void Post(Form screen, System.Action a)
+        {
+            screen.BeginInvoke(a);
+        }
+
+        [Fact]
+        public void A_material_picked_for_the_product_is_saved_with_its_consumption()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                erp.Execute("insert into gh_material_type (gmt_t_code, gmt_t_name, gmt_i_state) values ('S', '纱线', 0)");
+                erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_i_state) values (1, 'M1', '涤纶丝', '涤纶', '150D', '公斤', 0)");
+                Form screen = NewProduct(erp, "L300", "19.8");
+                DevExpress.XtraGrid.Views.Grid.GridView used = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                erp.Ui(() => used.AddNewRow());
+
+                // the consumption row's material button opens the material picker; its row comes back to the grid
+                Post(screen, () => typeof(FrmCPZL).GetMethod("colgmc_t_name1_ButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+                Form picker = erp.WaitForForm("FrmSelectActiveMaterial");
+                erp.Ui(() =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView rows = F<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridViewSelect");
+                    rows.FocusedRowHandle = 0;
+                    F<SimpleButton>(picker, "com_btn_confirm").PerformClick();
+                });
+                erp.WaitFor(() => picker.Visible ? null : picker, "picker closed");
+                Assert.Equal("涤纶丝", erp.Ui(() => used.GetFocusedRowCellValue("gmc_t_name")));
+
+                erp.Ui(() =>
+                {
+                    used.SetFocusedRowCellValue("gpu_t_color", "1");
+                    used.SetFocusedRowCellValue("gpu_n_cost", 2.5m);
+                    used.UpdateCurrentRow();
+                });
+                Click(erp, screen, "com_btn_save");
+                DataTable t = erp.Query("select u.gmc_a_id, u.gpu_n_cost, u.gpu_t_color from gh_prodc_used u join gh_product_list p on p.gpl_a_id = u.gpl_a_id where p.gpl_t_code = 'L300'");
+                Assert.Equal(1, t.Rows.Count);
+                Assert.Equal(2.5m, System.Convert.ToDecimal(t.Rows[0]["gpu_n_cost"]));
+            }
+        }
     }
 }
