@@ -30,6 +30,8 @@ namespace SqlServerStandIn
         sealed class Return : Stmt { }
         sealed class Noop : Stmt { }
         sealed class Tran : Stmt { public string Op; }
+        sealed class NoCount : Stmt { public bool On; }
+        sealed class TryCatch : Stmt { public Block Try, Catch; }
 
         const string ProcTable = "__standin_procedures";
 
@@ -37,8 +39,8 @@ namespace SqlServerStandIn
         readonly SqliteTransaction tx;
         readonly Func<string, Exception> error;
         readonly Dictionary<string, Variable> vars = new Dictionary<string, Variable>();
-        bool returned;
-        int tranDepth;
+        bool returned, noCount;
+        int tranDepth, tablePi;
         string raised;
 
         public readonly List<ResultSet> Results;
@@ -86,6 +88,10 @@ namespace SqlServerStandIn
                 if (tranDepth > 0) { Sqlite("ROLLBACK TO standin_tran", null); Sqlite("RELEASE standin_tran", null); tranDepth = 0; }
                 throw;
             }
+            finally
+            {
+                DropTableVars();
+            }
             if (raised != null) throw error(raised);
         }
 
@@ -127,6 +133,15 @@ namespace SqlServerStandIn
                 Declare d = (Declare)s;
                 for (int i = 0; i < d.Names.Count; i++)
                 {
+                    if (d.Types[i].StartsWith("TABLE", StringComparison.OrdinalIgnoreCase))
+                    {
+                        // DECLARE @t TABLE (...): a temp table named "@t", gone at the end of the batch
+                        string n = d.Names[i].Text.ToLowerInvariant();
+                        string create = Translator.Translate(Token.Tokenize("CREATE TABLE \"" + n + "\" " + d.Types[i].Substring(5)), null, false, ref tablePi);
+                        Sqlite("CREATE TEMP " + create.Substring("CREATE ".Length), null);
+                        tableVars.Add(n);
+                        continue;
+                    }
                     Variable v = new Variable { Type = TypeMap.ClrType(d.Types[i]), Value = DBNull.Value };
                     vars[d.Names[i].Text.ToLowerInvariant()] = v;
                     if (d.Inits[i] != null) v.Value = TypeMap.To(v.Type, Eval(d.Inits[i]));
@@ -197,6 +212,21 @@ namespace SqlServerStandIn
                 return;
             }
             if (s is Return) { returned = true; return; }
+            if (s is NoCount) { noCount = ((NoCount)s).On; return; }
+            if (s is TryCatch)
+            {
+                TryCatch tc = (TryCatch)s;
+                string before = raised;
+                try
+                {
+                    Execute(tc.Try);
+                    if (raised == before) return;
+                    raised = before;   // RAISERROR above severity 10 inside TRY goes to CATCH
+                }
+                catch (System.Data.Common.DbException) { }
+                Execute(tc.Catch);
+                return;
+            }
             if (s is Tran)
             {
                 // BEGIN TRAN / COMMIT / ROLLBACK of the batch: one SQLite savepoint, so that they nest
@@ -211,6 +241,10 @@ namespace SqlServerStandIn
                 return;
             }
         }
+
+        readonly HashSet<string> tableVars = new HashSet<string>();
+
+        bool TableVar(string name) { return tableVars.Contains(name.ToLowerInvariant()); }
 
         bool StringVar(string name)
         {
@@ -230,11 +264,13 @@ namespace SqlServerStandIn
         {
             List<Token> t = s.Toks;
             // SELECT @a = x, @b = y FROM ... : the variables take the last row's values
-            if (t[0].Is("SELECT") && t.Count > 2 && t[1].Kind == TokenKind.Var && t[2].IsPunct("="))
+            int first = 1;
+            if (t[0].Is("SELECT") && t.Count > 3 && t[1].Is("TOP")) first = t[2].IsPunct("(") ? Translator.Close(t, 2) + 1 : 3;
+            if (t[0].Is("SELECT") && t.Count > first + 1 && t[first].Kind == TokenKind.Var && t[first + 1].IsPunct("="))
             {
                 List<string> names = new List<string>();
-                List<Token> q = new List<Token> { t[0] };
-                int depth = 0, i = 1;
+                List<Token> q = t.GetRange(0, first);
+                int depth = 0, i = first;
                 bool item = true;
                 for (; i < t.Count; i++)
                 {
@@ -288,7 +324,7 @@ namespace SqlServerStandIn
                 }
                 s.Used = new List<string>();
                 int pi = 0;
-                s.Sql = Translator.Translate(t, s.Used, false, ref pi, StringVar);
+                s.Sql = Translator.Translate(t, s.Used, false, ref pi, StringVar, TableVar);
             }
             Run(s.Sql, s.Used, true);
         }
@@ -297,7 +333,7 @@ namespace SqlServerStandIn
         {
             List<string> used = new List<string>();
             int pi = 0;
-            string sql = Translator.Translate(t, used, false, ref pi, StringVar);
+            string sql = Translator.Translate(t, used, false, ref pi, StringVar, TableVar);
             return Run(sql, used, false);
         }
 
@@ -357,7 +393,8 @@ namespace SqlServerStandIn
                             r.Close();
                             // a view's INSTEAD OF triggers do the work: count what they changed, as SQL Server does
                             if (n <= 0) n = (int)(TotalChanges() - before);
-                            RecordsAffected = Math.Max(RecordsAffected, 0) + n;
+                            // SET NOCOUNT ON: the rows affected are not reported
+                            if (!noCount) RecordsAffected = Math.Max(RecordsAffected, 0) + n;
                             return null;
                         }
                         if (r.FieldCount > 0)
@@ -366,9 +403,6 @@ namespace SqlServerStandIn
                             if (keep) Results.Add(rs);
                             return rs;
                         }
-                        if (r.RecordsAffected >= 0 && keep && !sql.TrimStart().StartsWith("CREATE", StringComparison.OrdinalIgnoreCase)
-                            && !sql.TrimStart().StartsWith("DROP", StringComparison.OrdinalIgnoreCase))
-                            RecordsAffected = Math.Max(RecordsAffected, 0) + r.RecordsAffected;
                         return null;
                     }
                 }
@@ -377,6 +411,12 @@ namespace SqlServerStandIn
                     throw error(e.Message + Environment.NewLine + sql);
                 }
             }
+        }
+
+        void DropTableVars()
+        {
+            foreach (string n in tableVars) Sqlite("DROP TABLE IF EXISTS temp.\"" + n + "\"", null);
+            tableVars.Clear();
         }
 
         long TotalChanges()
@@ -403,6 +443,7 @@ namespace SqlServerStandIn
             i++;
             if (i < t.Count && t[i].IsPunct("(")) i++;
             Batch child = new Batch(this);
+            child.noCount = noCount;
             List<string> names = new List<string>();
             List<Type> types = new List<Type>();
             List<List<Token>> defaults = new List<List<Token>>();
@@ -436,14 +477,15 @@ namespace SqlServerStandIn
                 child.vars[names[k]] = new Variable { Type = types[k], Value = TypeMap.To(types[k], val) };
             }
             // #temp tables made by the procedure go when it ends
-            List<object> temps = Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table'", null).Rows.ConvertAll(r => r[0]);
+            List<object> temps = Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table' AND name NOT LIKE 'sqlite%'", null).Rows.ConvertAll(r => r[0]);
             try
             {
                 child.RunTokens(t.GetRange(i, t.Count - i));
             }
             finally
             {
-                foreach (object[] r in Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table'", null).Rows)
+                child.DropTableVars();
+                foreach (object[] r in Sqlite("SELECT name FROM sqlite_temp_master WHERE type = 'table' AND name NOT LIKE 'sqlite%'", null).Rows)
                     if (!temps.Contains(r[0])) Sqlite("DROP TABLE temp.\"" + ((string)r[0]).Replace("\"", "\"\"") + "\"", null);
             }
             if (child.RecordsAffected >= 0) RecordsAffected = Math.Max(RecordsAffected, 0) + child.RecordsAffected;
@@ -481,7 +523,15 @@ namespace SqlServerStandIn
                             if (p < T.Count && T[p].Kind == TokenKind.Word && !Starters.Contains(T[p].Text)) p++;
                             return new Tran { Op = "BEGIN" };
                         }
-                        if (Next(1, "TRY") || Next(1, "CATCH")) { p += 2; return new Noop(); }
+                        if (Next(1, "TRY"))
+                        {
+                            // BEGIN TRY ... END TRY BEGIN CATCH ... END CATCH
+                            p += 2;
+                            TryCatch tc = new TryCatch { Try = Until("TRY"), Catch = new Block() };
+                            SkipSemicolons();
+                            if (Next(0, "BEGIN") && Next(1, "CATCH")) { p += 2; tc.Catch = Until("CATCH"); }
+                            return tc;
+                        }
                         {
                             p++;
                             Block b = new Block();
@@ -494,9 +544,6 @@ namespace SqlServerStandIn
                             }
                             return b;
                         }
-                    case "END":
-                        if (Next(1, "TRY") || Next(1, "CATCH")) { p += 2; return new Noop(); }
-                        break;
                     case "COMMIT":
                     case "ROLLBACK":
                         p++;
@@ -530,7 +577,13 @@ namespace SqlServerStandIn
                                 d.Names.Add(T[p]); p++;
                                 if (p < e && T[p].Is("AS")) p++;
                                 string type = T[p].Text; p++;
-                                if (p < e && T[p].IsPunct("(")) { int c = Translator.Close(T, p); type += Token.Join(T, p, c + 1); p = c + 1; }
+                                if (p < T.Count && T[p].IsPunct("("))
+                                {
+                                    int c = Translator.Close(T, p);
+                                    type += " " + Token.Join(T, p, c + 1);
+                                    p = c + 1;
+                                    if (p > e) e = StmtEnd(p - 1);
+                                }
                                 d.Types.Add(type);
                                 List<Token> init = null;
                                 if (p < e && T[p].IsPunct("="))
@@ -555,8 +608,9 @@ namespace SqlServerStandIn
                     case "SET":
                         {
                             int e = StmtEnd(p);
-                            Stmt r = new Noop();   // SET NOCOUNT ON and other options
-                            if (p + 2 < e && T[p + 1].Kind == TokenKind.Var)
+                            Stmt r = new Noop();   // SET ANSI_NULLS ON and other options
+                            if (p + 2 < e && T[p + 1].Is("NOCOUNT")) r = new NoCount { On = T[p + 2].Is("ON") };
+                            else if (p + 2 < e && T[p + 1].Kind == TokenKind.Var)
                                 r = new SetVar { Name = T[p + 1].Text, Op = T[p + 2].Text, Expr = T.GetRange(p + 3, e - p - 3) };
                             p = e;
                             return r;
@@ -638,6 +692,20 @@ namespace SqlServerStandIn
                     p = e;
                     return s;
                 }
+            }
+
+            /// <summary>The statements up to END TRY / END CATCH.</summary>
+            Block Until(string word)
+            {
+                Block b = new Block();
+                while (true)
+                {
+                    SkipSemicolons();
+                    if (p >= T.Count) break;
+                    if (Next(0, "END") && Next(1, word)) { p += 2; break; }
+                    b.Body.Add(Statement());
+                }
+                return b;
             }
 
             List<List<Token>> Split(int from, int to)
