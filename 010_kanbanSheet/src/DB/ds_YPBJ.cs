@@ -611,9 +611,6 @@ namespace kanban.Sheet.DB {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_product_offer1DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             /// <summary>

@@ -6,19 +6,11 @@ namespace kanban.Sheet.DB {
     /// <summary>
     ///表示强类型化 DataSet。
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_YPSZ")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class ds_YPSZ : global::System.Data.DataSet {
         
         /// <summary>
         ///表示强类型化 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_product_samplingRow : global::System.Data.DataRow {
 
             private gh_product_samplingDataTable tablegh_product_sampling;
