@@ -14,17 +14,19 @@ namespace SqlServerStandIn
     {
         public static string Translate(List<Token> stmt, ICollection<string> usedVars, bool positional, ref int paramIndex)
         {
-            return Translate(stmt, usedVars, positional, ref paramIndex, null);
+            return Translate(stmt, usedVars, positional, ref paramIndex, null, null);
         }
 
         /// <param name="stringVar">tells which @variables are character typed, for '+'</param>
-        public static string Translate(List<Token> stmt, ICollection<string> usedVars, bool positional, ref int paramIndex, Func<string, bool> stringVar)
+        public static string Translate(List<Token> stmt, ICollection<string> usedVars, bool positional, ref int paramIndex, Func<string, bool> stringVar, Func<string, bool> tableVar)
         {
             List<Token> t = new List<Token>(stmt);
             SchemaPrefix(t);
             MaxLength(t);
             CreateIndex(t);
             CreateTable(t);
+            InsertInto(t);
+            Truncate(t);
             UpdateFrom(t);
             DeleteFrom(t);
             Top(t);
@@ -53,7 +55,9 @@ namespace SqlServerStandIn
                         if (positional) t[i] = Var("@p" + (++paramIndex), k.Sp, usedVars);
                         break;
                     case TokenKind.Var:
-                        t[i] = Var(k.Text, k.Sp, usedVars);
+                        // a table variable is a temp table of that name
+                        if (tableVar != null && tableVar(k.Text)) t[i] = new Token(TokenKind.QuotedId, "\"" + k.Text.ToLowerInvariant() + "\"", k.Sp);
+                        else t[i] = Var(k.Text, k.Sp, usedVars);
                         break;
                     case TokenKind.SysVar:
                         t[i] = SysVar(k);
@@ -71,12 +75,31 @@ namespace SqlServerStandIn
             return Token.Join(t);
         }
 
+        static readonly HashSet<string> TextFunctions = new HashSet<string>(StringComparer.OrdinalIgnoreCase) {
+            "LEFT", "RIGHT", "MSSQL_LEFT", "MSSQL_RIGHT", "SUBSTRING", "SUBSTR", "REPLACE", "UPPER", "LOWER", "LTRIM", "RTRIM", "TRIM",
+            "CONCAT", "REPLICATE", "SPACE", "CHAR", "NCHAR" };
+
         static bool IsText(List<Token> t, int i, Func<string, bool> stringVar)
         {
             Token k = t[i];
             if (k.Kind == TokenKind.String) return true;
             if (k.Kind == TokenKind.Var) return stringVar != null && stringVar(k.Text);
-            return k.Is("MSSQL_CONVERT") && i + 2 < t.Count && t[i + 2].Kind == TokenKind.String && TypeMap.ClrType(t[i + 2].Text.Trim('\'')) == typeof(string);
+            if (k.IsPunct(")"))
+            {
+                // look back to the call this ')' closes
+                int depth = 0, j = i;
+                for (; j >= 0; j--)
+                {
+                    if (t[j].IsPunct(")")) depth++;
+                    else if (t[j].IsPunct("(")) { depth--; if (depth == 0) break; }
+                }
+                if (j < 1) return false;
+                i = j - 1;
+                k = t[i];
+            }
+            if (i + 1 >= t.Count || !t[i + 1].IsPunct("(")) return false;
+            if (k.Kind == TokenKind.Word && TextFunctions.Contains(k.Text)) return true;
+            return (k.Is("MSSQL_CONVERT") || k.Is("CONVERT")) && i + 2 < t.Count && TypeMap.ClrType(t[i + 2].Text.Trim('\'')) == typeof(string);
         }
 
         static Token Var(string name, bool sp, ICollection<string> usedVars)
@@ -106,6 +129,10 @@ namespace SqlServerStandIn
             {
                 case "ISNULL":   // ISNULL(a,b): SQLite reads ISNULL as an operator
                     if (Next(t, i, "(")) t[i] = new Token(TokenKind.Word, "IFNULL", k.Sp);
+                    break;
+                case "LEFT":
+                case "RIGHT":
+                    if (Next(t, i, "(")) t[i] = new Token(TokenKind.Word, "MSSQL_" + k.Upper, k.Sp);
                     break;
                 case "SUBSTRING":
                     if (Next(t, i, "(")) t[i] = new Token(TokenKind.Word, "substr", k.Sp);
@@ -312,6 +339,21 @@ namespace SqlServerStandIn
             t.AddRange(r);
         }
 
+        /// <summary>INSERT t (...) -> INSERT INTO t (...): T-SQL's INTO is optional</summary>
+        static void InsertInto(List<Token> t)
+        {
+            if (t.Count > 1 && t[0].Is("INSERT") && !t[1].Is("INTO") && !t[1].Is("OR"))
+                t.Insert(1, new Token(TokenKind.Word, "INTO", true));
+        }
+
+        /// <summary>TRUNCATE TABLE t -> DELETE FROM t</summary>
+        static void Truncate(List<Token> t)
+        {
+            if (t.Count < 3 || !t[0].Is("TRUNCATE") || !t[1].Is("TABLE")) return;
+            t[0] = new Token(TokenKind.Word, "DELETE", false);
+            t[1] = new Token(TokenKind.Word, "FROM", true);
+        }
+
         /// <summary>WITH (NOLOCK) table hints: SQLite takes no hints.</summary>
         static void NoLock(List<Token> t)
         {
@@ -381,7 +423,10 @@ namespace SqlServerStandIn
         static void CreateTable(List<Token> t)
         {
             if (t.Count < 4 || !t[0].Is("CREATE") || !t[1].Is("TABLE")) return;
+            bool temp = t[2].Kind == TokenKind.Temp || t[2].Text.StartsWith("\"@");
             if (t[2].Kind == TokenKind.Temp) t.Insert(1, new Token(TokenKind.Word, "TEMP", true));
+            string table = Unquote(t[temp && t[1].Is("TEMP") ? 3 : 2].Text);
+            List<string> rounding = new List<string>();
             for (int i = 0; i < t.Count; i++)
                 if (t[i].Is("CLUSTERED") || t[i].Is("NONCLUSTERED")) t.RemoveAt(i--);
             int open = -1;
@@ -423,6 +468,7 @@ namespace SqlServerStandIn
                 else if (!e[0].Is("CONSTRAINT") && !e[0].Is("PRIMARY") && !e[0].Is("UNIQUE") && !e[0].Is("FOREIGN") && !e[0].Is("CHECK") && e.Count > 1)
                 {
                     Type ty = TypeMap.ClrType(e[1].Text);
+                    if (ty == typeof(decimal) && !temp) rounding.Add(Rounding(table, Unquote(e[0].Text), e));
                     if (ty == typeof(string) && !e.Exists(x => x.Is("COLLATE")) && !e.Exists(x => x.Is("AS")))
                     {
                         int after = 2;
@@ -451,6 +497,31 @@ namespace SqlServerStandIn
             }
             t.RemoveRange(open + 1, close - open - 1);
             t.InsertRange(open + 1, result);
+            foreach (string r in rounding)
+            {
+                t.Add(new Token(TokenKind.Semicolon, ";", false));
+                t.Add(new Token(TokenKind.Word, r, true));
+            }
+        }
+
+        /// <summary>
+        /// A decimal(p,s)/money column keeps s decimals, as SQL Server stores it: triggers round
+        /// what SQLite computed in floating point (0.1 + 0.2), so that a value read back and
+        /// compared again (a TableAdapter's original values) is equal to the one stored.
+        /// </summary>
+        static string Rounding(string table, string column, List<Token> e)
+        {
+            int scale = e[1].Is("money") || e[1].Is("smallmoney") || e[1].Text.Equals("[money]", StringComparison.OrdinalIgnoreCase) ? 4 : 0;
+            if (e.Count > 2 && e[2].IsPunct("("))
+            {
+                int c = Close(e, 2), comma = e.FindIndex(2, x => x.IsPunct(","));
+                if (comma > 0 && comma < c) int.TryParse(e[comma + 1].Text, out scale);
+            }
+            string tq = "\"" + table.Replace("\"", "\"\"") + "\"", cq = "\"" + column.Replace("\"", "\"\"") + "\"";
+            string body = " WHEN typeof(NEW." + cq + ") = 'real' AND NEW." + cq + " <> round(NEW." + cq + ", " + scale + ") BEGIN UPDATE " + tq + " SET " + cq
+                + " = round(NEW." + cq + ", " + scale + ") WHERE rowid = NEW.rowid; END";
+            string name = "__standin_round_" + table + "_" + column;
+            return "CREATE TRIGGER \"" + name + "_i\" AFTER INSERT ON " + tq + body + "; CREATE TRIGGER \"" + name + "_u\" AFTER UPDATE OF " + cq + " ON " + tq + body;
         }
 
         public static int Close(List<Token> t, int open)

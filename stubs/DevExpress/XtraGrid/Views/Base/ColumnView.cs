@@ -572,6 +572,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (edit != null) text = edit.GetDisplayText(column.DisplayFormat, value);
             else if (value == null || value is DBNull) text = "";
             else if (value is bool) text = (bool)value ? "True" : "False";
+            else if (value is DateTime && column.DisplayFormat.IsEmpty) text = ((DateTime)value).ToString("d", CultureInfo.CurrentCulture);
             else text = column.DisplayFormat.GetDisplayText(value);
             if (CustomColumnDisplayText != null)
             {
@@ -1037,6 +1038,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.ColumnHeaderMouseClick += Table_ColumnHeaderMouseClick;
                 t.RowValidating += Table_RowValidating;
                 t.EditingControlShowing += Table_EditingControlShowing;
+                t.CellMouseClick += Table_CellMouseClick;
             }
             else
             {
@@ -1052,6 +1054,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.ColumnHeaderMouseClick -= Table_ColumnHeaderMouseClick;
                 t.RowValidating -= Table_RowValidating;
                 t.EditingControlShowing -= Table_EditingControlShowing;
+                t.CellMouseClick -= Table_CellMouseClick;
             }
         }
 
@@ -1238,7 +1241,17 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Drops a list of the editor's items (lookup rows or combo items) under the cell; a pick writes its value to the row.</summary>
         void ShowListPopup(int rowHandle, int columnIndex, GridColumn column, RepositoryItem item)
         {
-            DataGridView t = shownTable;
+            object current = GetRowCellValue(rowHandle, column);
+            BaseEdit editor = ShowListPopup(shownTable, columnIndex, rowHandle, item, current,
+                delegate(object v) { SetRowCellValueCore(rowHandle, column, v, true); },
+                delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; });
+            activeEditor = editor;
+        }
+
+        /// <summary>Drops the items of a lookup or combo box editor under a table cell; a pick (or a key handler changing the
+        /// editor's value) hands the value on. Returns the editor the key handlers see as sender.</summary>
+        internal static BaseEdit ShowListPopup(DataGridView t, int columnIndex, int rowIndex, RepositoryItem item, object current, Action<object> picked, Action<BaseEdit> closed)
+        {
             List<object> values = new List<object>();
             ListBox box = new ListBox();
             box.IntegralHeight = false;
@@ -1247,11 +1260,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 for (int i = 0; i < lookup.RowCount; i++) { values.Add(lookup.GetKeyValue(i)); box.Items.Add(lookup.GetRowDisplayText(i)); }
             else
                 foreach (object o in ((RepositoryItemComboBox)item).Items) { values.Add(o); box.Items.Add(Convert.ToString(o, CultureInfo.CurrentCulture)); }
-            object current = GetRowCellValue(rowHandle, column);
             for (int i = 0; i < values.Count; i++)
                 if (object.Equals(Convert.ToString(values[i], CultureInfo.InvariantCulture), Convert.ToString(current, CultureInfo.InvariantCulture))) { box.SelectedIndex = i; break; }
-            Rectangle cell = t.GetCellDisplayRectangle(columnIndex, rowHandle, false);
-            box.Size = new Size(Math.Max(cell.Width, 120), Math.Min(200, Math.Max(1, box.Items.Count) * box.ItemHeight + 6));
+            Rectangle cell = t.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            box.Font = t.Font;
+            int lineHeight = Math.Max(box.ItemHeight, TextRenderer.MeasureText("Ag", t.Font).Height) + 2;
+            box.Size = new Size(Math.Max(cell.Width, 120), Math.Min(240, Math.Max(3, box.Items.Count) * lineHeight + 8));
             ToolStripControlHost host = new ToolStripControlHost(box);
             host.Padding = Padding.Empty;
             host.Margin = Padding.Empty;
@@ -1260,34 +1274,32 @@ namespace DevExpress.XtraGrid.Views.Base
             ToolStripDropDown drop = new ToolStripDropDown();
             drop.Padding = Padding.Empty;
             drop.Items.Add(host);
-            EventHandler pick = null;
-            pick = delegate
+            EventHandler pick = delegate
             {
                 int i = box.SelectedIndex;
                 drop.Close();
-                if (i >= 0 && i < values.Count) SetRowCellValueCore(rowHandle, column, values[i], true);
+                if (i >= 0 && i < values.Count) picked(values[i]);
             };
             box.Click += pick;
             BaseEdit editor = item.CreateEditor();
             editor.EditValue = current;
-            activeEditor = editor;
             box.KeyDown += delegate(object s2, KeyEventArgs ke)
             {
                 item.RaiseKeyDown(editor, ke);
                 if (!SameValue(editor.EditValue, current))
                 {
                     drop.Close();
-                    SetRowCellValueCore(rowHandle, column, editor.EditValue, true);
+                    picked(editor.EditValue);
                     return;
                 }
                 if (ke.Handled) return;
                 if (ke.KeyCode == Keys.Enter) pick(box, EventArgs.Empty);
                 else if (ke.KeyCode == Keys.Escape) drop.Close();
             };
-            drop.Closed += delegate { if (activeEditor == editor) activeEditor = null; };
-            drop.Closed += delegate { drop.Dispose(); };
+            drop.Closed += delegate { closed(editor); drop.Dispose(); };
             drop.Show(t, new Point(cell.Left, cell.Bottom));
             box.Focus();
+            return editor;
         }
 
         /// <summary>The text an editor shows while a cell is edited (the value without display format).</summary>
@@ -1387,6 +1399,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 object v = GetRowCellValue(cell.RowIndex, c);
                 tb.Text = EditText(c.ColumnEdit, v);
             }
+        }
+
+        /// <summary>A left click on an editable cell opens its editor, as the grid's editors open on click.</summary>
+        void Table_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            DataGridView t = (DataGridView)sender;
+            if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0 || t.IsCurrentCellInEditMode) return;
+            if (t.CurrentCell == null || t.CurrentCell.RowIndex != e.RowIndex || t.CurrentCell.ColumnIndex != e.ColumnIndex) return;
+            if (t.CurrentCell is DataGridViewCheckBoxCell || t.CurrentCell.ReadOnly) return;
+            t.BeginEdit(true);
         }
 
         Control editingControl;
@@ -1506,8 +1528,42 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region export
 
-        /// <summary>Writes the shown columns and rows as a tab-separated table (the format Excel opens).</summary>
-        public override void ExportToXls(string path) { WriteTable(path, "\t"); }
+        /// <summary>Writes the shown columns (captions) and rows to an .xls workbook: numbers, dates and flags as such, the rest as shown.</summary>
+        public override void ExportToXls(string path)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = wb.CreateSheet(string.IsNullOrEmpty(ViewCaption) ? "Sheet" : ViewCaption);
+            NPOI.SS.UserModel.ICellStyle bold = wb.CreateCellStyle();
+            NPOI.SS.UserModel.IFont font = wb.CreateFont();
+            font.Boldweight = (short)NPOI.SS.UserModel.FontBoldWeight.Bold;
+            bold.SetFont(font);
+            NPOI.SS.UserModel.ICellStyle date = wb.CreateCellStyle();
+            date.DataFormat = wb.CreateDataFormat().GetFormat("yyyy-mm-dd");
+            List<GridColumn> cols = ExportColumns();
+            NPOI.SS.UserModel.IRow head = sheet.CreateRow(0);
+            for (int i = 0; i < cols.Count; i++)
+            {
+                NPOI.SS.UserModel.ICell cell = head.CreateCell(i);
+                cell.SetCellValue(cols[i].GetCaption());
+                cell.CellStyle = bold;
+                sheet.SetColumnWidth(i, Math.Min(255 * 256, Math.Max(8, cols[i].Width / 7) * 256));
+            }
+            for (int h = 0; h < RowCount; h++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(h + 1);
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    NPOI.SS.UserModel.ICell cell = row.CreateCell(i);
+                    object v = GetRowCellValue(h, cols[i]);
+                    if (cols[i].ColumnEdit == null && (v is int || v is long || v is short || v is decimal || v is double || v is float || v is byte))
+                        cell.SetCellValue(Convert.ToDouble(v, CultureInfo.InvariantCulture));
+                    else if (cols[i].ColumnEdit == null && v is DateTime) { cell.SetCellValue((DateTime)v); cell.CellStyle = date; }
+                    else if (v is bool) cell.SetCellValue((bool)v);
+                    else cell.SetCellValue(GetDisplayText(h, cols[i], v));
+                }
+            }
+            using (FileStream fs = File.Create(path)) wb.Write(fs);
+        }
         public override void ExportToText(string path) { WriteTable(path, "\t"); }
 
         public override void ExportToHtml(string path)
