@@ -1,15 +1,6 @@
 namespace kanban.Management.DB {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("TELRODOR_JGZS")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class TELRODOR_JGZS : global::System.Data.DataSet {
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_worksheet_detailRow : global::System.Data.DataRow {
-            global::kanban.Management.DB.TELRODOR_JGZS.v_gh_worksheet_detailDataTable tablev_gh_worksheet_detail;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setgws_t_opratorNull() {

@@ -70,7 +70,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class c_FactoryProduceByDateRow : global::System.Data.DataRow {
+        public partial class c_FactoryProduceByDateRow : global::System.Data.DataRow {
             private c_FactoryProduceByDateDataTable tablec_FactoryProduceByDate;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -534,7 +534,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class c_productexamine_badtype_monthRow : global::System.Data.DataRow {
+        public partial class c_productexamine_badtype_monthRow : global::System.Data.DataRow {
             private c_productexamine_badtype_monthDataTable tablec_productexamine_badtype_month;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal c_productexamine_badtype_monthRow(global::System.Data.DataRowBuilder rb) : 
@@ -647,7 +647,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class c_lacingexamine_badtype_monthRow : global::System.Data.DataRow {
+        public partial class c_lacingexamine_badtype_monthRow : global::System.Data.DataRow {
             private c_lacingexamine_badtype_monthDataTable tablec_lacingexamine_badtype_month;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal c_lacingexamine_badtype_monthRow(global::System.Data.DataRowBuilder rb) : 

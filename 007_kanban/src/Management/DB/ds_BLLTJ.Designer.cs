@@ -13,7 +13,7 @@ namespace kanban.Management.DB
         [Serializable()]
         [XmlSchemaProvider("GetTypedTableSchema")]
         [GeneratedCode("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_gh_lacingexamine_daily_queryDataTable : DataTable, System.Collections.IEnumerable {
+        public partial class v_gh_lacingexamine_daily_queryDataTable : DataTable, System.Collections.IEnumerable {
             
             private DataColumn columngldd_a_id;
             

@@ -203,32 +203,32 @@ namespace kanban.Management.DB {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.gh_stock_input_queryRowChanged != null)) {
-                    this.gh_stock_input_queryRowChanged(this, new gh_stock_input_queryRowChangeEvent(((gh_stock_input_queryRow)(e.Row)), e.Action));
+                if ((this.ii != null)) {
+                    this.ii(this, new gh_stock_input_queryRowChangeEvent(((gh_stock_input_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gh_stock_input_queryRowChanging != null)) {
-                    this.gh_stock_input_queryRowChanging(this, new gh_stock_input_queryRowChangeEvent(((gh_stock_input_queryRow)(e.Row)), e.Action));
+                if ((this.ih != null)) {
+                    this.ih(this, new gh_stock_input_queryRowChangeEvent(((gh_stock_input_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gh_stock_input_queryRowDeleted != null)) {
-                    this.gh_stock_input_queryRowDeleted(this, new gh_stock_input_queryRowChangeEvent(((gh_stock_input_queryRow)(e.Row)), e.Action));
+                if ((this.ik != null)) {
+                    this.ik(this, new gh_stock_input_queryRowChangeEvent(((gh_stock_input_queryRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gh_stock_input_queryRowDeleting != null)) {
-                    this.gh_stock_input_queryRowDeleting(this, new gh_stock_input_queryRowChangeEvent(((gh_stock_input_queryRow)(e.Row)), e.Action));
+                if ((this.ij != null)) {
+                    this.ij(this, new gh_stock_input_queryRowChangeEvent(((gh_stock_input_queryRow)(e.Row)), e.Action));
                 }
             }
             

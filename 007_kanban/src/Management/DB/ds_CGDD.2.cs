@@ -245,34 +245,34 @@ namespace kanban.Management.DB {
                 // The base handler runs first and the typed event is raised afterwards. The null
                 // check lets the table work when nobody has subscribed.
                 base.OnRowChanged(e);
-                if ((this.gh_stock_detailRowChanged != null)) {
+                if ((this.ir != null)) {
                     // The cast holds because every row of this table is created through the typed
                     // row builder.
-                    this.gh_stock_detailRowChanged(this, new ds_CGDD.gh_stock_detailRowChangeEvent(((ds_CGDD.gh_stock_detailRow)(e.Row)), e.Action));
+                    this.ir(this, new ds_CGDD.gh_stock_detailRowChangeEvent(((ds_CGDD.gh_stock_detailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.gh_stock_detailRowChanging != null)) {
-                    this.gh_stock_detailRowChanging(this, new ds_CGDD.gh_stock_detailRowChangeEvent(((ds_CGDD.gh_stock_detailRow)(e.Row)), e.Action));
+                if ((this.iq != null)) {
+                    this.iq(this, new ds_CGDD.gh_stock_detailRowChangeEvent(((ds_CGDD.gh_stock_detailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.gh_stock_detailRowDeleted != null)) {
-                    this.gh_stock_detailRowDeleted(this, new ds_CGDD.gh_stock_detailRowChangeEvent(((ds_CGDD.gh_stock_detailRow)(e.Row)), e.Action));
+                if ((this.iu != null)) {
+                    this.iu(this, new ds_CGDD.gh_stock_detailRowChangeEvent(((ds_CGDD.gh_stock_detailRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.gh_stock_detailRowDeleting != null)) {
-                    this.gh_stock_detailRowDeleting(this, new ds_CGDD.gh_stock_detailRowChangeEvent(((ds_CGDD.gh_stock_detailRow)(e.Row)), e.Action));
+                if ((this.it != null)) {
+                    this.it(this, new ds_CGDD.gh_stock_detailRowChangeEvent(((ds_CGDD.gh_stock_detailRow)(e.Row)), e.Action));
                 }
             }
             

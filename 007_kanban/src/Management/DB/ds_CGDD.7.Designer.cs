@@ -471,7 +471,6 @@ namespace kanban.Management.DB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_stock_detailRow : global::System.Data.DataRow {
             
             private gh_stock_detailDataTable tablegh_stock_detail;

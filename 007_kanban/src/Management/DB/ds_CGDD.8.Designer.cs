@@ -612,7 +612,7 @@ namespace kanban.Management.DB {
         ///表示类型化 DataRow。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_stock_input_seqRow : global::System.Data.DataRow {
+        public partial class gh_stock_input_seqRow : global::System.Data.DataRow {
             
             private gh_stock_input_seqDataTable tablegh_stock_input_seq;
 
@@ -686,7 +686,6 @@ namespace kanban.Management.DB {
         /// <summary>
         ///表示类型化 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_stock_material_incomeRow : global::System.Data.DataRow {
             
             private v_gh_stock_material_incomeDataTable tablev_gh_stock_material_income;

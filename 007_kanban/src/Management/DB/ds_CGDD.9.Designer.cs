@@ -53,7 +53,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class offer_materialRow : global::System.Data.DataRow {
+        public partial class offer_materialRow : global::System.Data.DataRow {
             
             private offer_materialDataTable tableoffer_material;
 

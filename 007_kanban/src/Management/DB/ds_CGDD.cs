@@ -5,21 +5,11 @@ namespace kanban.Management.DB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_CGDD")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_CGDD : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class gh_stock_inputDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -417,9 +407,6 @@ namespace kanban.Management.DB {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class gh_stock_detailDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columngsd_a_id;
@@ -572,13 +559,6 @@ namespace kanban.Management.DB {
             
             private global::System.Data.DataColumn columngro_a_id;
             
-            public event gh_stock_detailRowChangeEventHandler gh_stock_detailRowChanging;
-
-            public event gh_stock_detailRowChangeEventHandler gh_stock_detailRowChanged;
-
-            public event gh_stock_detailRowChangeEventHandler gh_stock_detailRowDeleting;
-
-            public event gh_stock_detailRowChangeEventHandler gh_stock_detailRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public gh_stock_detailDataTable() {

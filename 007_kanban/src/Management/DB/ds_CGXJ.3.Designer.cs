@@ -137,7 +137,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_tyzd_textureRow : global::System.Data.DataRow {
+        public partial class v_tyzd_textureRow : global::System.Data.DataRow {
             
             private v_tyzd_textureDataTable tablev_tyzd_texture;
 
@@ -277,7 +277,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class dic_specRow : global::System.Data.DataRow {
+        public partial class dic_specRow : global::System.Data.DataRow {
             
             private dic_specDataTable tabledic_spec;
 
@@ -367,7 +367,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_tyzd_colorRow : global::System.Data.DataRow {
+        public partial class v_tyzd_colorRow : global::System.Data.DataRow {
             
             private v_tyzd_colorDataTable tablev_tyzd_color;
 
@@ -432,7 +432,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_typeRow : global::System.Data.DataRow {
+        public partial class gh_material_typeRow : global::System.Data.DataRow {
             
             private gh_material_typeDataTable tablegh_material_type;
 
@@ -557,7 +557,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_dictionary_detailRow : global::System.Data.DataRow {
+        public partial class gh_dictionary_detailRow : global::System.Data.DataRow {
             
             private gh_dictionary_detailDataTable tablegh_dictionary_detail;
 
@@ -647,7 +647,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_stock_enquiryRowChangeEvent : global::System.EventArgs {
+        public partial class gh_stock_enquiryRowChangeEvent : global::System.EventArgs {
             
             private gh_stock_enquiryRow eventRow;
 
@@ -678,7 +678,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_stock_enquiry_seqRowChangeEvent : global::System.EventArgs {
+        public partial class gh_stock_enquiry_seqRowChangeEvent : global::System.EventArgs {
             
             private gh_stock_enquiry_seqRow eventRow;
 
@@ -709,7 +709,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_provide_catalogueRowChangeEvent : global::System.EventArgs {
+        public partial class gh_provide_catalogueRowChangeEvent : global::System.EventArgs {
             
             private gh_provide_catalogueRow eventRow;
 
@@ -740,7 +740,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_catalogueRowChangeEvent : global::System.EventArgs {
+        public partial class gh_material_catalogueRowChangeEvent : global::System.EventArgs {
             
             private gh_material_catalogueRow eventRow;
 
@@ -771,7 +771,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_stock_enquiryqueryRowChangeEvent : global::System.EventArgs {
+        public partial class gh_stock_enquiryqueryRowChangeEvent : global::System.EventArgs {
             
             private gh_stock_enquiryqueryRow eventRow;
 
@@ -802,7 +802,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_stock_enquerydetailRowChangeEvent : global::System.EventArgs {
+        public partial class gh_stock_enquerydetailRowChangeEvent : global::System.EventArgs {
             
             private gh_stock_enquerydetailRow eventRow;
 
@@ -833,7 +833,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_tyzd_textureRowChangeEvent : global::System.EventArgs {
+        public partial class v_tyzd_textureRowChangeEvent : global::System.EventArgs {
             
             private v_tyzd_textureRow eventRow;
 
@@ -864,7 +864,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class dic_specRowChangeEvent : global::System.EventArgs {
+        public partial class dic_specRowChangeEvent : global::System.EventArgs {
             
             private dic_specRow eventRow;
 
@@ -895,7 +895,7 @@ namespace kanban.Management.DB {
         ///Row event argument class
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_tyzd_colorRowChangeEvent : global::System.EventArgs {
+        public partial class v_tyzd_colorRowChangeEvent : global::System.EventArgs {
             
             private v_tyzd_colorRow eventRow;
 

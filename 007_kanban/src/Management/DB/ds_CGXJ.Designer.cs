@@ -745,7 +745,6 @@ namespace kanban.Management.DB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_stock_enquiryqueryRow : global::System.Data.DataRow {
 
             private gh_stock_enquiryqueryDataTable tablegh_stock_enquiryquery;

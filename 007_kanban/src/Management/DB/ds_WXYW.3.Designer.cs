@@ -198,7 +198,7 @@ namespace kanban.Management.DB {
         ///表示强类型数据表中的行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_outsource_operation_explainRow : global::System.Data.DataRow {
+        public partial class gh_outsource_operation_explainRow : global::System.Data.DataRow {
             
             private gh_outsource_operation_explainDataTable tablegh_outsource_operation_explain;
             
@@ -426,7 +426,7 @@ namespace kanban.Management.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_outsource_operation_seqRow : global::System.Data.DataRow {
+        public partial class gh_outsource_operation_seqRow : global::System.Data.DataRow {
             
             private gh_outsource_operation_seqDataTable tablegh_outsource_operation_seq;
             
@@ -513,7 +513,7 @@ namespace kanban.Management.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_customer_listRow : global::System.Data.DataRow {
+        public partial class gh_customer_listRow : global::System.Data.DataRow {
             
             private gh_customer_listDataTable tablegh_customer_list;
             

@@ -159,9 +159,6 @@ namespace kanban.Management.DB {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class gh_outsource_operation_detailDataTable : System.Data.DataTable, System.Collections.IEnumerable {
             
             private System.Data.DataColumn columngop_a_id;

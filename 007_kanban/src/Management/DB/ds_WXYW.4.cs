@@ -221,7 +221,7 @@ namespace kanban.Management.DB {
         }
 
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_outsource_operation_queryRow : global::System.Data.DataRow {
+        public partial class gh_outsource_operation_queryRow : global::System.Data.DataRow {
 
             private gh_outsource_operation_queryDataTable tablegh_outsource_operation_query;
 

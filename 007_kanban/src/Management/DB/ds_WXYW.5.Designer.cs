@@ -951,7 +951,7 @@ namespace kanban.Management.DB {
         ///代表 paytype_listDataTable 中的强类型 DataRow。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class paytype_listRow : global::System.Data.DataRow {
+        public partial class paytype_listRow : global::System.Data.DataRow {
             
             private paytype_listDataTable tablepaytype_list;
             
@@ -1001,7 +1001,7 @@ namespace kanban.Management.DB {
         ///代表 settlement_listDataTable 中的强类型 DataRow。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class settlement_listRow : global::System.Data.DataRow {
+        public partial class settlement_listRow : global::System.Data.DataRow {
             
             private settlement_listDataTable tablesettlement_list;
             

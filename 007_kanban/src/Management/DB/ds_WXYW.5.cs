@@ -5,7 +5,6 @@ namespace kanban.Management.DB {
     public partial class ds_WXYW : global::System.Data.DataSet {
         public partial class gh_outsource_collectRow : global::System.Data.DataRow {
             
-            private gh_outsource_collectDataTable tablegh_outsource_collect;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string gopd_i_caseNo {
@@ -673,7 +672,6 @@ namespace kanban.Management.DB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_outsource_operationRow : global::System.Data.DataRow {
             
             private gh_outsource_operationDataTable tablegh_outsource_operation;

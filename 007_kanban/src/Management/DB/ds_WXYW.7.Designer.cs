@@ -104,7 +104,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class lace_typeRow : global::System.Data.DataRow {
+        public partial class lace_typeRow : global::System.Data.DataRow {
             
             private lace_typeDataTable tablelace_type;
 
@@ -144,7 +144,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_coloring_catalogueRow : global::System.Data.DataRow {
+        public partial class gh_coloring_catalogueRow : global::System.Data.DataRow {
             
             private gh_coloring_catalogueDataTable tablegh_coloring_catalogue;
 
@@ -619,7 +619,7 @@ namespace kanban.Management.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class ww_senderRow : global::System.Data.DataRow {
+        public partial class ww_senderRow : global::System.Data.DataRow {
             
             private ww_senderDataTable tableww_sender;
 

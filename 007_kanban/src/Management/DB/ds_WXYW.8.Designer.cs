@@ -7,7 +7,6 @@ namespace kanban.Management.DB {
     ///</summary>
     public partial class ds_WXYW : global::System.Data.DataSet {
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_outsource_operation_detailRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -312,7 +312,7 @@ namespace kanban.Management.DB {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_customer_listDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class gh_customer_listDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columngcl_a_id;
             

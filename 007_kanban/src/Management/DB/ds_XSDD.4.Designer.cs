@@ -10,7 +10,6 @@ namespace kanban.Management.DB {
         ///<summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_order_infoRow : global::System.Data.DataRow {
             
             private gh_order_infoDataTable tablegh_order_info;

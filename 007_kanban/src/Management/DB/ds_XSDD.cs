@@ -6,20 +6,12 @@ namespace kanban.Management.DB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ds_XSDD")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ds_XSDD : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class dic_rlDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event dic_rlRowChangeEventHandler dic_rlRowDeleting {
                 // Adding and removing handlers is synchronized on the instance, so concurrent
                 // subscriptions do not lose each other's delegates.
@@ -33,7 +25,6 @@ namespace kanban.Management.DB {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event dic_rlRowChangeEventHandler dic_rlRowDeleted {
                 // The same synchronized pattern applies to the deleted event as to the deleting
                 // event.
@@ -302,7 +293,6 @@ namespace kanban.Management.DB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_order_info_queryRow : global::System.Data.DataRow {
             
             private gh_order_info_queryDataTable tablegh_order_info_query;
