@@ -540,7 +540,7 @@ namespace kanban.Management
         {
             switch (state)
             {
-                case ComButtonState.Added:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -556,7 +556,7 @@ namespace kanban.Management
                     com_btn_changedetailfill.Visible = false;
 
                     break;
-                case ComButtonState.Changed:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -572,7 +572,7 @@ namespace kanban.Management
                     com_btn_changedetailfill.Visible = false;
 
                     break;
-                case ComButtonState.ReadOnly:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -444,7 +444,7 @@ namespace kanban.Management
         {
             switch (state)
             {
-                case ComButtonState.Modify:
+                case ComButtonState.List:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -465,7 +465,7 @@ namespace kanban.Management
 
                         break;
                     }
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -484,7 +484,7 @@ namespace kanban.Management
 
                         break;
                     }
-                case ComButtonState.Read:
+                case ComButtonState.Trace:
                     {
                         com_btn_new.Visible = false;
                         com_btn_delete.Visible = false;
