@@ -50,7 +50,9 @@ namespace DevExpress.XtraEditors
             if (properties != null) properties.PropertiesChanged -= OnRepositoryPropertiesChanged;
             properties = item;
             if (own) item.OwnerEdit = this;
-            item.PropertiesChanged += OnRepositoryPropertiesChanged;
+            // An in-place editor (made by a shared item) lives for one edit: it takes the settings once and
+            // leaves no handler on the item.
+            if (own) item.PropertiesChanged += OnRepositoryPropertiesChanged;
             OnPropertiesChanged();
         }
 
@@ -176,12 +178,11 @@ namespace DevExpress.XtraEditors
             editValue = value;
             if (byUser) IsModified = true;
             UpdateDisplay();
+            // A user's change reaches the bound row before EditValueChanged, as the row's EndEdit
+            // in a handler takes the editors' values.
+            if (byUser) WriteBindings();
             OnEditValueChanged();
-            if (byUser)
-            {
-                WriteBindings();
-                if (Modified != null) Modified(this, EventArgs.Empty);
-            }
+            if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
         }
 

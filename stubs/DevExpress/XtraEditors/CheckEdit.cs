@@ -45,6 +45,12 @@ namespace DevExpress.XtraEditors
 
         void OnCheckBoxClick(object sender, EventArgs e)
         {
+            Toggle();
+        }
+
+        /// <summary>Moves to the next check state as a click does (EditValueChanging may cancel it).</summary>
+        public void Toggle()
+        {
             if (Properties.ReadOnly) return;
             CheckState next;
             switch (CheckState)
@@ -56,9 +62,16 @@ namespace DevExpress.XtraEditors
             SetEditValue(Properties.ConvertFromCheckState(next), true);
         }
 
+        CheckState shownState = CheckState.Unchecked;
+
         protected override void OnEditValueChanged()
         {
             base.OnEditValueChanged();
+            // Like the real check box: Checked/CheckState change events only when the state changes
+            // (a bound null becoming unchecked is no change).
+            CheckState state = CheckState;
+            if (state == shownState) return;
+            shownState = state;
             if (CheckedChanged != null) CheckedChanged(this, EventArgs.Empty);
             if (CheckStateChanged != null) CheckStateChanged(this, EventArgs.Empty);
             Properties.RaiseCheckedChanged(this);
