@@ -2177,7 +2177,7 @@ namespace kanban.Sheet
             // save, leaving only export. AddNewState hides export and starts with save disabled.
             switch (state)
             {
-                case ComButtonState.AddNewState:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -2193,7 +2193,7 @@ namespace kanban.Sheet
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_product.Visible = false;
                     break;
-                case ComButtonState.ListState:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -2208,7 +2208,7 @@ namespace kanban.Sheet
                     this.com_btn_changedetailfill.Visible = false;
                     this.com_btn_product.Visible = true;
                     break;
-                case ComButtonState.DetailState:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

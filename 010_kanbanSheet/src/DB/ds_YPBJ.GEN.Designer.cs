@@ -27,6 +27,8 @@ namespace kanban.Sheet.DB {
 
         private gh_product_offerdetail1DataTable tablegh_product_offerdetail1;
 
+        private global::System.Data.DataRelation relationgh_product_offer_gh_product_offerdetail;
+
         public ds_YPBJ() {
             this.BeginInit();
             this.InitClass();
@@ -270,6 +272,7 @@ namespace kanban.Sheet.DB {
                     this.tablegh_product_offerdetail1.InitVars();
                 }
             }
+            this.relationgh_product_offer_gh_product_offerdetail = this.Relations["gh_product_offer_gh_product_offerdetail"];
         }
 
         private void InitClass() {
@@ -300,6 +303,10 @@ namespace kanban.Sheet.DB {
             base.Tables.Add(this.tablegh_product_offer1);
             this.tablegh_product_offerdetail1 = new gh_product_offerdetail1DataTable();
             base.Tables.Add(this.tablegh_product_offerdetail1);
+            this.relationgh_product_offer_gh_product_offerdetail = new global::System.Data.DataRelation("gh_product_offer_gh_product_offerdetail", new global::System.Data.DataColumn[] {
+                        this.tablegh_product_offer.gpf_a_idColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_product_offerdetail.gpf_a_idColumn}, false);
+            this.Relations.Add(this.relationgh_product_offer_gh_product_offerdetail);
         }
 
         private bool ShouldSerializegh_product_offerquery() {
