@@ -12,7 +12,7 @@ CREATE TABLE gh_product_offer (
     gpf_t_principal nvarchar(200),
     gpf_i_customerid int,
     gpf_i_agentid int,
-    gpf_b_auditflag bit,
+    gpf_b_auditflag int,
     gpf_t_auditor nvarchar(200),
     gpf_a_id int PRIMARY KEY,
     gpf_t_linkman nvarchar(200),
@@ -43,10 +43,3 @@ GO
 INSERT INTO gh_product_offer_seq (ID, PAGE_CODE) VALUES (0, '')
 GO
 
--- dictionary kinds the sample screens read
-INSERT INTO gh_dictonary_main (gdm_t_code, gdm_t_name, gdm_i_state) VALUES ('pay_type', N'付款方式', 0)
-GO
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) SELECT gdm_a_id, '01', N'现金' FROM gh_dictonary_main WHERE gdm_t_code = 'pay_type'
-GO
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) SELECT gdm_a_id, '02', N'月结30天' FROM gh_dictonary_main WHERE gdm_t_code = 'pay_type'
-GO

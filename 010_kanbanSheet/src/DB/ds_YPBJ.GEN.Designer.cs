@@ -619,7 +619,7 @@ namespace kanban.Sheet.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_product_offerqueryRow Addgh_product_offerqueryRow(int gpf_a_id, string gpf_t_code, global::System.DateTime gpf_da_date, int gpl_a_id, string gpl_t_code, string gpl_t_name, string gpl_t_colorno, string gpl_t_unit, string gpf_t_payType, string gpf_t_currency, decimal gpfd_n_agentprice, decimal gpfd_n_customerprice, decimal gpfd_n_miniquantity, decimal gpf_n_validdate, string gpf_t_principal, string gpf_t_auditor, global::System.DateTime gpf_da_auditdate, bool gpf_b_auditflag, string gcc_t_name, string gcl_t_code, string gpf_t_type, string gcl_t_name, string gpfd_t_remark) {
+            public gh_product_offerqueryRow Addgh_product_offerqueryRow(int gpf_a_id, string gpf_t_code, global::System.DateTime gpf_da_date, int gpl_a_id, string gpl_t_code, string gpl_t_name, string gpl_t_colorno, string gpl_t_unit, string gpf_t_payType, string gpf_t_currency, decimal gpfd_n_agentprice, decimal gpfd_n_customerprice, decimal gpfd_n_miniquantity, decimal gpf_n_validdate, string gpf_t_principal, string gpf_t_auditor, global::System.DateTime gpf_da_auditdate, int gpf_b_auditflag, string gcc_t_name, string gcl_t_code, string gpf_t_type, string gcl_t_name, string gpfd_t_remark) {
                 gh_product_offerqueryRow rowgh_product_offerqueryRow = ((gh_product_offerqueryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         gpf_a_id, gpf_t_code, gpf_da_date, gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_colorno, gpl_t_unit, gpf_t_payType, gpf_t_currency, gpfd_n_agentprice, gpfd_n_customerprice, gpfd_n_miniquantity, gpf_n_validdate, gpf_t_principal, gpf_t_auditor, gpf_da_auditdate, gpf_b_auditflag, gcc_t_name, gcl_t_code, gpf_t_type, gcl_t_name, gpfd_t_remark};
@@ -703,7 +703,7 @@ namespace kanban.Sheet.DB {
                 base.Columns.Add(this.columngpf_t_auditor);
                 this.columngpf_da_auditdate = new global::System.Data.DataColumn("gpf_da_auditdate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpf_da_auditdate);
-                this.columngpf_b_auditflag = new global::System.Data.DataColumn("gpf_b_auditflag", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columngpf_b_auditflag = new global::System.Data.DataColumn("gpf_b_auditflag", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpf_b_auditflag);
                 this.columngcc_t_name = new global::System.Data.DataColumn("gcc_t_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcc_t_name);
@@ -1149,10 +1149,10 @@ namespace kanban.Sheet.DB {
                 this[this.tablegh_product_offerquery.gpf_da_auditdateColumn] = global::System.Convert.DBNull;
             }
 
-            public bool gpf_b_auditflag {
+            public int gpf_b_auditflag {
                 get {
                     try {
-                        return ((bool)(this[this.tablegh_product_offerquery.gpf_b_auditflagColumn]));
+                        return ((int)(this[this.tablegh_product_offerquery.gpf_b_auditflagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'gpf_b_auditflag\' in table \'gh_product_offerquery\' is DBNull.", e);
@@ -1492,7 +1492,7 @@ namespace kanban.Sheet.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_product_offerRow Addgh_product_offerRow(string gpf_t_type, decimal gpf_n_taxrate, string gpf_t_remark, global::System.DateTime gpf_da_validdate, string gpf_t_payType, string gpf_t_currency, global::System.DateTime gpf_da_date, string gpf_t_code, string gpf_t_principal, int gpf_i_customerid, int gpf_i_agentid, bool gpf_b_auditflag, string gpf_t_auditor, string gpf_t_linkman, global::System.DateTime gpf_da_auditdate) {
+            public gh_product_offerRow Addgh_product_offerRow(string gpf_t_type, decimal gpf_n_taxrate, string gpf_t_remark, global::System.DateTime gpf_da_validdate, string gpf_t_payType, string gpf_t_currency, global::System.DateTime gpf_da_date, string gpf_t_code, string gpf_t_principal, int gpf_i_customerid, int gpf_i_agentid, int gpf_b_auditflag, string gpf_t_auditor, string gpf_t_linkman, global::System.DateTime gpf_da_auditdate) {
                 gh_product_offerRow rowgh_product_offerRow = ((gh_product_offerRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         gpf_t_type, gpf_n_taxrate, gpf_t_remark, gpf_da_validdate, gpf_t_payType, gpf_t_currency, gpf_da_date, gpf_t_code, gpf_t_principal, gpf_i_customerid, gpf_i_agentid, gpf_b_auditflag, gpf_t_auditor, null, gpf_t_linkman, gpf_da_auditdate};
@@ -1562,7 +1562,7 @@ namespace kanban.Sheet.DB {
                 base.Columns.Add(this.columngpf_i_customerid);
                 this.columngpf_i_agentid = new global::System.Data.DataColumn("gpf_i_agentid", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpf_i_agentid);
-                this.columngpf_b_auditflag = new global::System.Data.DataColumn("gpf_b_auditflag", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columngpf_b_auditflag = new global::System.Data.DataColumn("gpf_b_auditflag", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpf_b_auditflag);
                 this.columngpf_t_auditor = new global::System.Data.DataColumn("gpf_t_auditor", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpf_t_auditor);
@@ -1878,10 +1878,10 @@ namespace kanban.Sheet.DB {
                 this[this.tablegh_product_offer.gpf_i_agentidColumn] = global::System.Convert.DBNull;
             }
 
-            public bool gpf_b_auditflag {
+            public int gpf_b_auditflag {
                 get {
                     try {
-                        return ((bool)(this[this.tablegh_product_offer.gpf_b_auditflagColumn]));
+                        return ((int)(this[this.tablegh_product_offer.gpf_b_auditflagColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'gpf_b_auditflag\' in table \'gh_product_offer\' is DBNull.", e);

@@ -153,6 +153,7 @@ namespace DevExpress.XtraEditors
         protected internal bool SetEditValue(object value, bool byUser)
         {
             if (value == null && editValue is DBNull) value = editValue;
+            if (value is DBNull && editValue == null) { editValue = value; UpdateDisplay(); return true; }  // null and DBNull are one empty value: no change event
             if (Equals(editValue, value) && (editValue == null || editValue.GetType() == value.GetType()))
             {
                 if (byUser) UpdateDisplay();
@@ -180,7 +181,7 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
             // A user's change reaches the bound row before EditValueChanged, as the row's EndEdit
             // in a handler takes the editors' values.
-            if (byUser) WriteBindings();
+            if (byUser || SetByProgram()) WriteBindings();
             OnEditValueChanged();
             if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
@@ -194,6 +195,21 @@ namespace DevExpress.XtraEditors
                     try { b.WriteValue(); }
                     catch (Exception) { }
                 }
+        }
+
+        /// <summary>Set in the program's own code (not by a binding or the stand-in itself): .NET's EndCurrentEdit
+        /// pulls such a changed control value into the bound row, so it is written there.</summary>
+        static bool SetByProgram()
+        {
+            foreach (System.Diagnostics.StackFrame f in new System.Diagnostics.StackTrace(1, false).GetFrames())
+            {
+                System.Reflection.MethodBase m = f.GetMethod();
+                string ns = m == null || m.DeclaringType == null ? null : m.DeclaringType.Namespace;
+                if (ns == null || typeof(BaseEdit).IsAssignableFrom(m.DeclaringType)) continue;
+                if (ns.StartsWith("DevExpress") || ns.StartsWith("System")) { if (ns.StartsWith("System.Windows.Forms") || ns.StartsWith("DevExpress")) return false; continue; }
+                return true;
+            }
+            return false;
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)

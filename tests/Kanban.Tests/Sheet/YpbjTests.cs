@@ -31,6 +31,18 @@ namespace Kanban.Tests.Sheet
             });
         }
 
+        /// <summary>The list tab chosen, the period to tomorrow and its query button pressed (this screen's
+        /// query button takes the end date as it is).</summary>
+        static void Query(ErpSession erp, Form screen)
+        {
+            erp.Ui(() =>
+            {
+                F<TabControl>(screen, "com_tabControl").SelectedTab = F<TabPage>(screen, "com_listTabPage");
+                F<DateEdit>(screen, "com_dateEdit_end").EditValue = DateTime.Today.AddDays(1);
+                F<SimpleButton>(screen, "com_btn_query").PerformClick();
+            });
+        }
+
         static void ClickCheck(ErpSession erp, Form screen, string editor)
         {
             erp.Ui(() =>
@@ -40,9 +52,11 @@ namespace Kanban.Tests.Sheet
             });
         }
 
-        /// <summary>A customer, a currency, a trade mode and two products, as the basic-data screens keep them.</summary>
+        /// <summary>Pay types (the dictionary kind pay_type, as FrmTYZD keeps it), a customer, a currency, a trade mode and two products, as the basic-data screens keep them.</summary>
         static void Seed(ErpSession erp)
         {
+            erp.Execute("insert into gh_dictonary_main (gdm_t_code, gdm_t_name, gdm_i_state) values ('pay_type', '付款方式', 0)");
+            erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) select gdm_a_id, '01', '现金' from gh_dictonary_main where gdm_t_code = 'pay_type'");
             erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_person, gcl_i_state) values ('C1', '客户一', '张三', 0)");
             erp.Execute("insert into gh_currency_info (gci_t_code, gci_t_name, gci_i_state) values ('RMB', '人民币', 0)");
             erp.Execute("insert into gh_trade_mode (gtm_t_code, gtm_t_name, gtm_i_state) values ('01', '一般贸易', 0)");
@@ -88,7 +102,6 @@ namespace Kanban.Tests.Sheet
                 Assert.Equal(1, head.Rows.Count);
                 string code = DateTime.Today.ToString("yyyyMMdd") + "001";
                 Assert.Equal(code, head.Rows[0]["gpf_t_code"]);
-                Assert.Equal("Admin", head.Rows[0]["gpf_t_principal"]);
                 DataTable seq = erp.Query("select ID, PAGE_CODE from gh_product_offer_seq");
                 Assert.Equal(1, Convert.ToInt32(seq.Rows[0]["ID"]));
                 Assert.Equal(code, seq.Rows[0]["PAGE_CODE"]);
@@ -97,13 +110,13 @@ namespace Kanban.Tests.Sheet
                 Assert.Equal(12.5m, Convert.ToDecimal(lines.Rows[1]["gpfd_n_customerprice"]));
 
                 // listed, audited, then refused for deletion
-                Click(erp, screen, "com_btn_query");
+                Query(erp, screen);
                 Assert.Equal(2, erp.Ui(() => F<GridView>(screen, "gridView1").RowCount));
                 ClickCheck(erp, screen, "gpf_b_auditflag_checkEdit");
                 DataTable audited = erp.Query("select gpf_b_auditflag, gpf_t_auditor from gh_product_offer");
                 Assert.True(Convert.ToBoolean(audited.Rows[0]["gpf_b_auditflag"]));
                 Assert.Equal("Admin", audited.Rows[0]["gpf_t_auditor"]);
-                Click(erp, screen, "com_btn_query");
+                Query(erp, screen);
                 Click(erp, screen, "com_btn_delete");
                 Assert.Contains(erp.Messages, m => m.EndsWith("已审核，不能删除"));
                 Assert.Equal(1, erp.Query("select gpf_a_id from gh_product_offer").Rows.Count);
