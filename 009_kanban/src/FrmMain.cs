@@ -23,7 +23,7 @@ namespace kanban
 
             // 010_kanbanSheet
             // { "nav_0102", new NavScreen("FrmYPSZ", typeof(FrmYPSZ)) },    // 打样单
-            // { "nav_0103", new NavScreen("FrmYPGY", typeof(FrmYPGY)) },    // 设计单
+            { "nav_0103", new NavScreen("FrmYPGY", typeof(kanban.Sheet.FrmYPGY)) },    // 设计单
             { "nav_0104", new NavScreen("FrmYPBJ", typeof(kanban.Sheet.FrmYPBJ)) },    // 样品报价
 
             // 007_kanban

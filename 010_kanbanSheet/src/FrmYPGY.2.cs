@@ -13,7 +13,6 @@ namespace kanban.Sheet
     public partial class FrmYPGY : ComInputForm
     {
         private System.ComponentModel.IContainer components = null;
-        private Hashtable salaryItemCal = new Hashtable();
         private DB.ds_YPGY.gh_design_sheetDataTable table_master = null;
         private DB.ds_YPGY.gh_design_sheetdetailDataTable table_detail = null;
         private string activeFilterString = string.Empty;
@@ -53,6 +52,7 @@ namespace kanban.Sheet
             dateEdit2.EditValue = System.DateTime.Today;
             usedCheck = false;
             bill_maker = "gds_t_sales";
+            gsi_a_id = 10;  // 工序: 设计 (GlobalManager.SalaryItemArr[9])
             SetSalaryItemCal();
         }
         #endregion
@@ -431,7 +431,7 @@ namespace kanban.Sheet
             switch (state)
             {
                 //无数据时
-                case ComButtonState.BROWSING_NODATA:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -446,7 +446,7 @@ namespace kanban.Sheet
                     com_btn_changedetailfill.Visible = false;
                     break;
                 //浏览状态
-                case ComButtonState.BROWSING:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -459,7 +459,7 @@ namespace kanban.Sheet
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.MODIFY:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

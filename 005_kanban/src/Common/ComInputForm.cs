@@ -3942,6 +3942,54 @@ namespace kanban.Common
         }
 
         /// <summary>
+        /// 工序(gh_sequence_ing.gsi_a_id)：工资计算项目取自 GlobalManager.SalaryItemArr[gsi_a_id - 1]
+        /// </summary>
+        protected int gsi_a_id;
+        protected Hashtable salaryItemCal = new Hashtable();
+        public virtual Hashtable SalaryItemCal
+        {
+            get { return salaryItemCal; }
+            set { salaryItemCal = value; }
+        }
+        /// <summary>
+        /// 设置工资计算项目
+        /// </summary>
+        protected virtual void SetSalaryItemCal() 
+        {
+            string salaryItemCalStr = GetSalaryItemCal(gsi_a_id);
+            // When no setting is found, an error is shown and salaryItemCal stays empty.
+            if (IsObjectNullOrEmpty(salaryItemCalStr))
+            {
+                ShowErrorMessage("产量工资计算项目为空");
+                return;
+            }
+            // SalaryItemArr is indexed from zero while gsi_a_id starts at 1, so gsi_a_id must be
+            // at least 1 and no greater than the array length.
+            string[] salaryItemArr = GlobalManager.SalaryItemArr[gsi_a_id - 1];
+            string tempStr = salaryItemCalStr;
+            // The setting is a list separated by '&' with parts like "item=expr". Each part that
+            // contains an item name is stored under that name with the name and every '=' removed.
+            // For example, "A=x*2" gives the key A and the value "x*2".
+            string[] tempArr = tempStr.Split('&');
+
+            foreach (string salaryItem in salaryItemArr)
+            {
+                foreach (string preTempStr in tempArr)
+                {
+                    if (!IsObjectNullOrEmpty(preTempStr)
+                        && 0 <= preTempStr.IndexOf(salaryItem))
+                    {
+                        // Hashtable.Add throws when a key already exists, so an item that matches
+                        // two parts, or a second call to this method, fails. Matching uses
+                        // IndexOf, so one item name contained in another matches both.
+                        salaryItemCal.Add(salaryItem,
+                                preTempStr.Replace(salaryItem, string.Empty).Replace("=", string.Empty).Trim());
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// 获得计算公式
         /// </summary>
         protected virtual string GetSalaryItemCal(int gsi_a_id)

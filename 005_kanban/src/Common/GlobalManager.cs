@@ -137,7 +137,7 @@ namespace kanban.Common
         private static string branchCode;
         private static string branchName;
 
-        private static string[][] salaryItemArr = new string[9][]
+        private static string[][] salaryItemArr = new string[10][]
             {
                 new string[7]{"[22码手缝]","[15码手缝]","[22码连缝]","[15码连缝]","[拆导布]","[其他工时]","[夜班天数]"}
                 ,new string[3]{"[产量]","[其他工时]","[夜班天数]"}
@@ -148,6 +148,7 @@ namespace kanban.Common
                 ,new string[5]{"[网布除毛]","[棉布除毛]","[样品除毛]","[弹力网布除毛]","[其他工时]"}
                 ,new string[9]{"[整匹复检 - 宽]","[整匹复检 - 窄]","[细条检验 - 19厘米以上 双月牙]","[细条检验 - 19厘米以上 单月牙]","[细条检验 - 9-19厘米 双月牙]","[细条检验 - 9-19厘米 单月牙]","[细条检验 - 9厘米以下]","[量定型]","[其他工时]"}
                 ,new string[6]{"[双月牙切边]","[单月牙切边]","[打包条数]","[手动双月牙切边]","[手动单月牙切边]","[其他工时]"}
+                ,new string[13]{"设计匹花","设计条花","设计小条花","设计朵花","设计大朵花","修改匹花","修改条花","修改小条花","修改朵花","修改大朵花","配色(1-2色)","配色(3-5色)","配色(6色以上)"}
             };
 
         private static string customerId = null, customerName = null,productID=null,productCode=null;

@@ -11,7 +11,6 @@ namespace kanban.Sheet.DB {
         ///</summary>
         public partial class gh_product_samplingRow : global::System.Data.DataRow
         {
-            private gh_product_samplingDataTable tablegh_product_sampling;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool gfc_i_check_55 {
