@@ -15,6 +15,50 @@ namespace kanban.Sheet.DB {
 
         private gh_sample_groupmaterialDataTable tablegh_sample_groupmaterial;
 
+        private gh_product_sampling_seqDataTable tablegh_product_sampling_seq;
+
+        private needle_changeDataTable tableneedle_change;
+
+        private unit_typeDataTable tableunit_type;
+
+        private production_dtypeDataTable tableproduction_dtype;
+
+        private rl_typeDataTable tablerl_type;
+
+        private lace_typeDataTable tablelace_type;
+
+        private sampling_typeDataTable tablesampling_type;
+
+        private sample_outtypeDataTable tablesample_outtype;
+
+        private gh_unit_listDataTable tablegh_unit_list;
+
+        private gh_emp_infoDataTable tablegh_emp_info;
+
+        private gh_product_listDataTable tablegh_product_list;
+
+        private gh_coloring_catalogueDataTable tablegh_coloring_catalogue;
+
+        private sample_fromDataTable tablesample_from;
+
+        private dic_dyeStandardDataTable tabledic_dyeStandard;
+
+        private dic_sample_type1DataTable tabledic_sample_type1;
+
+        private gh_design_sheetDataTable tablegh_design_sheet;
+
+        private gh_customer_listDataTable tablegh_customer_list;
+
+        private gh_material_typeDataTable tablegh_material_type;
+
+        private material_specDataTable tablematerial_spec;
+
+        private material_textureDataTable tablematerial_texture;
+
+        private material_tradeDataTable tablematerial_trade;
+
+        private tpx_colorDataTable tabletpx_color;
+
         public ds_YPSZ() {
             this.BeginInit();
             this.InitClass();
@@ -64,6 +108,182 @@ namespace kanban.Sheet.DB {
             }
         }
 
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_product_sampling_seqDataTable gh_product_sampling_seq {
+            get {
+                return this.tablegh_product_sampling_seq;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public needle_changeDataTable needle_change {
+            get {
+                return this.tableneedle_change;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public unit_typeDataTable unit_type {
+            get {
+                return this.tableunit_type;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public production_dtypeDataTable production_dtype {
+            get {
+                return this.tableproduction_dtype;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public rl_typeDataTable rl_type {
+            get {
+                return this.tablerl_type;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public lace_typeDataTable lace_type {
+            get {
+                return this.tablelace_type;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sampling_typeDataTable sampling_type {
+            get {
+                return this.tablesampling_type;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sample_outtypeDataTable sample_outtype {
+            get {
+                return this.tablesample_outtype;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_unit_listDataTable gh_unit_list {
+            get {
+                return this.tablegh_unit_list;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_emp_infoDataTable gh_emp_info {
+            get {
+                return this.tablegh_emp_info;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_product_listDataTable gh_product_list {
+            get {
+                return this.tablegh_product_list;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_coloring_catalogueDataTable gh_coloring_catalogue {
+            get {
+                return this.tablegh_coloring_catalogue;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public sample_fromDataTable sample_from {
+            get {
+                return this.tablesample_from;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dic_dyeStandardDataTable dic_dyeStandard {
+            get {
+                return this.tabledic_dyeStandard;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public dic_sample_type1DataTable dic_sample_type1 {
+            get {
+                return this.tabledic_sample_type1;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_design_sheetDataTable gh_design_sheet {
+            get {
+                return this.tablegh_design_sheet;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_customer_listDataTable gh_customer_list {
+            get {
+                return this.tablegh_customer_list;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_material_typeDataTable gh_material_type {
+            get {
+                return this.tablegh_material_type;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public material_specDataTable material_spec {
+            get {
+                return this.tablematerial_spec;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public material_textureDataTable material_texture {
+            get {
+                return this.tablematerial_texture;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public material_tradeDataTable material_trade {
+            get {
+                return this.tablematerial_trade;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public tpx_colorDataTable tpx_color {
+            get {
+                return this.tabletpx_color;
+            }
+        }
+
         public override global::System.Data.DataSet Clone() {
             ds_YPSZ cln = ((ds_YPSZ)(base.Clone()));
             cln.InitVars();
@@ -98,6 +318,72 @@ namespace kanban.Sheet.DB {
                 }
                 if ((ds.Tables["gh_sample_groupmaterial"] != null)) {
                     base.Tables.Add(new gh_sample_groupmaterialDataTable(ds.Tables["gh_sample_groupmaterial"]));
+                }
+                if ((ds.Tables["gh_product_sampling_seq"] != null)) {
+                    base.Tables.Add(new gh_product_sampling_seqDataTable(ds.Tables["gh_product_sampling_seq"]));
+                }
+                if ((ds.Tables["needle_change"] != null)) {
+                    base.Tables.Add(new needle_changeDataTable(ds.Tables["needle_change"]));
+                }
+                if ((ds.Tables["unit_type"] != null)) {
+                    base.Tables.Add(new unit_typeDataTable(ds.Tables["unit_type"]));
+                }
+                if ((ds.Tables["production_dtype"] != null)) {
+                    base.Tables.Add(new production_dtypeDataTable(ds.Tables["production_dtype"]));
+                }
+                if ((ds.Tables["rl_type"] != null)) {
+                    base.Tables.Add(new rl_typeDataTable(ds.Tables["rl_type"]));
+                }
+                if ((ds.Tables["lace_type"] != null)) {
+                    base.Tables.Add(new lace_typeDataTable(ds.Tables["lace_type"]));
+                }
+                if ((ds.Tables["sampling_type"] != null)) {
+                    base.Tables.Add(new sampling_typeDataTable(ds.Tables["sampling_type"]));
+                }
+                if ((ds.Tables["sample_outtype"] != null)) {
+                    base.Tables.Add(new sample_outtypeDataTable(ds.Tables["sample_outtype"]));
+                }
+                if ((ds.Tables["gh_unit_list"] != null)) {
+                    base.Tables.Add(new gh_unit_listDataTable(ds.Tables["gh_unit_list"]));
+                }
+                if ((ds.Tables["gh_emp_info"] != null)) {
+                    base.Tables.Add(new gh_emp_infoDataTable(ds.Tables["gh_emp_info"]));
+                }
+                if ((ds.Tables["gh_product_list"] != null)) {
+                    base.Tables.Add(new gh_product_listDataTable(ds.Tables["gh_product_list"]));
+                }
+                if ((ds.Tables["gh_coloring_catalogue"] != null)) {
+                    base.Tables.Add(new gh_coloring_catalogueDataTable(ds.Tables["gh_coloring_catalogue"]));
+                }
+                if ((ds.Tables["sample_from"] != null)) {
+                    base.Tables.Add(new sample_fromDataTable(ds.Tables["sample_from"]));
+                }
+                if ((ds.Tables["dic_dyeStandard"] != null)) {
+                    base.Tables.Add(new dic_dyeStandardDataTable(ds.Tables["dic_dyeStandard"]));
+                }
+                if ((ds.Tables["dic_sample_type1"] != null)) {
+                    base.Tables.Add(new dic_sample_type1DataTable(ds.Tables["dic_sample_type1"]));
+                }
+                if ((ds.Tables["gh_design_sheet"] != null)) {
+                    base.Tables.Add(new gh_design_sheetDataTable(ds.Tables["gh_design_sheet"]));
+                }
+                if ((ds.Tables["gh_customer_list"] != null)) {
+                    base.Tables.Add(new gh_customer_listDataTable(ds.Tables["gh_customer_list"]));
+                }
+                if ((ds.Tables["gh_material_type"] != null)) {
+                    base.Tables.Add(new gh_material_typeDataTable(ds.Tables["gh_material_type"]));
+                }
+                if ((ds.Tables["material_spec"] != null)) {
+                    base.Tables.Add(new material_specDataTable(ds.Tables["material_spec"]));
+                }
+                if ((ds.Tables["material_texture"] != null)) {
+                    base.Tables.Add(new material_textureDataTable(ds.Tables["material_texture"]));
+                }
+                if ((ds.Tables["material_trade"] != null)) {
+                    base.Tables.Add(new material_tradeDataTable(ds.Tables["material_trade"]));
+                }
+                if ((ds.Tables["tpx_color"] != null)) {
+                    base.Tables.Add(new tpx_colorDataTable(ds.Tables["tpx_color"]));
                 }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
@@ -156,6 +442,138 @@ namespace kanban.Sheet.DB {
                     this.tablegh_sample_groupmaterial.InitVars();
                 }
             }
+            this.tablegh_product_sampling_seq = ((gh_product_sampling_seqDataTable)(base.Tables["gh_product_sampling_seq"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_product_sampling_seq != null)) {
+                    this.tablegh_product_sampling_seq.InitVars();
+                }
+            }
+            this.tableneedle_change = ((needle_changeDataTable)(base.Tables["needle_change"]));
+            if ((initTable == true)) {
+                if ((this.tableneedle_change != null)) {
+                    this.tableneedle_change.InitVars();
+                }
+            }
+            this.tableunit_type = ((unit_typeDataTable)(base.Tables["unit_type"]));
+            if ((initTable == true)) {
+                if ((this.tableunit_type != null)) {
+                    this.tableunit_type.InitVars();
+                }
+            }
+            this.tableproduction_dtype = ((production_dtypeDataTable)(base.Tables["production_dtype"]));
+            if ((initTable == true)) {
+                if ((this.tableproduction_dtype != null)) {
+                    this.tableproduction_dtype.InitVars();
+                }
+            }
+            this.tablerl_type = ((rl_typeDataTable)(base.Tables["rl_type"]));
+            if ((initTable == true)) {
+                if ((this.tablerl_type != null)) {
+                    this.tablerl_type.InitVars();
+                }
+            }
+            this.tablelace_type = ((lace_typeDataTable)(base.Tables["lace_type"]));
+            if ((initTable == true)) {
+                if ((this.tablelace_type != null)) {
+                    this.tablelace_type.InitVars();
+                }
+            }
+            this.tablesampling_type = ((sampling_typeDataTable)(base.Tables["sampling_type"]));
+            if ((initTable == true)) {
+                if ((this.tablesampling_type != null)) {
+                    this.tablesampling_type.InitVars();
+                }
+            }
+            this.tablesample_outtype = ((sample_outtypeDataTable)(base.Tables["sample_outtype"]));
+            if ((initTable == true)) {
+                if ((this.tablesample_outtype != null)) {
+                    this.tablesample_outtype.InitVars();
+                }
+            }
+            this.tablegh_unit_list = ((gh_unit_listDataTable)(base.Tables["gh_unit_list"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_unit_list != null)) {
+                    this.tablegh_unit_list.InitVars();
+                }
+            }
+            this.tablegh_emp_info = ((gh_emp_infoDataTable)(base.Tables["gh_emp_info"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_emp_info != null)) {
+                    this.tablegh_emp_info.InitVars();
+                }
+            }
+            this.tablegh_product_list = ((gh_product_listDataTable)(base.Tables["gh_product_list"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_product_list != null)) {
+                    this.tablegh_product_list.InitVars();
+                }
+            }
+            this.tablegh_coloring_catalogue = ((gh_coloring_catalogueDataTable)(base.Tables["gh_coloring_catalogue"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_coloring_catalogue != null)) {
+                    this.tablegh_coloring_catalogue.InitVars();
+                }
+            }
+            this.tablesample_from = ((sample_fromDataTable)(base.Tables["sample_from"]));
+            if ((initTable == true)) {
+                if ((this.tablesample_from != null)) {
+                    this.tablesample_from.InitVars();
+                }
+            }
+            this.tabledic_dyeStandard = ((dic_dyeStandardDataTable)(base.Tables["dic_dyeStandard"]));
+            if ((initTable == true)) {
+                if ((this.tabledic_dyeStandard != null)) {
+                    this.tabledic_dyeStandard.InitVars();
+                }
+            }
+            this.tabledic_sample_type1 = ((dic_sample_type1DataTable)(base.Tables["dic_sample_type1"]));
+            if ((initTable == true)) {
+                if ((this.tabledic_sample_type1 != null)) {
+                    this.tabledic_sample_type1.InitVars();
+                }
+            }
+            this.tablegh_design_sheet = ((gh_design_sheetDataTable)(base.Tables["gh_design_sheet"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_design_sheet != null)) {
+                    this.tablegh_design_sheet.InitVars();
+                }
+            }
+            this.tablegh_customer_list = ((gh_customer_listDataTable)(base.Tables["gh_customer_list"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_customer_list != null)) {
+                    this.tablegh_customer_list.InitVars();
+                }
+            }
+            this.tablegh_material_type = ((gh_material_typeDataTable)(base.Tables["gh_material_type"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_material_type != null)) {
+                    this.tablegh_material_type.InitVars();
+                }
+            }
+            this.tablematerial_spec = ((material_specDataTable)(base.Tables["material_spec"]));
+            if ((initTable == true)) {
+                if ((this.tablematerial_spec != null)) {
+                    this.tablematerial_spec.InitVars();
+                }
+            }
+            this.tablematerial_texture = ((material_textureDataTable)(base.Tables["material_texture"]));
+            if ((initTable == true)) {
+                if ((this.tablematerial_texture != null)) {
+                    this.tablematerial_texture.InitVars();
+                }
+            }
+            this.tablematerial_trade = ((material_tradeDataTable)(base.Tables["material_trade"]));
+            if ((initTable == true)) {
+                if ((this.tablematerial_trade != null)) {
+                    this.tablematerial_trade.InitVars();
+                }
+            }
+            this.tabletpx_color = ((tpx_colorDataTable)(base.Tables["tpx_color"]));
+            if ((initTable == true)) {
+                if ((this.tabletpx_color != null)) {
+                    this.tabletpx_color.InitVars();
+                }
+            }
         }
 
         private void InitClass() {
@@ -174,6 +592,50 @@ namespace kanban.Sheet.DB {
             base.Tables.Add(this.tablegh_sample_group);
             this.tablegh_sample_groupmaterial = new gh_sample_groupmaterialDataTable();
             base.Tables.Add(this.tablegh_sample_groupmaterial);
+            this.tablegh_product_sampling_seq = new gh_product_sampling_seqDataTable();
+            base.Tables.Add(this.tablegh_product_sampling_seq);
+            this.tableneedle_change = new needle_changeDataTable();
+            base.Tables.Add(this.tableneedle_change);
+            this.tableunit_type = new unit_typeDataTable();
+            base.Tables.Add(this.tableunit_type);
+            this.tableproduction_dtype = new production_dtypeDataTable();
+            base.Tables.Add(this.tableproduction_dtype);
+            this.tablerl_type = new rl_typeDataTable();
+            base.Tables.Add(this.tablerl_type);
+            this.tablelace_type = new lace_typeDataTable();
+            base.Tables.Add(this.tablelace_type);
+            this.tablesampling_type = new sampling_typeDataTable();
+            base.Tables.Add(this.tablesampling_type);
+            this.tablesample_outtype = new sample_outtypeDataTable();
+            base.Tables.Add(this.tablesample_outtype);
+            this.tablegh_unit_list = new gh_unit_listDataTable();
+            base.Tables.Add(this.tablegh_unit_list);
+            this.tablegh_emp_info = new gh_emp_infoDataTable();
+            base.Tables.Add(this.tablegh_emp_info);
+            this.tablegh_product_list = new gh_product_listDataTable();
+            base.Tables.Add(this.tablegh_product_list);
+            this.tablegh_coloring_catalogue = new gh_coloring_catalogueDataTable();
+            base.Tables.Add(this.tablegh_coloring_catalogue);
+            this.tablesample_from = new sample_fromDataTable();
+            base.Tables.Add(this.tablesample_from);
+            this.tabledic_dyeStandard = new dic_dyeStandardDataTable();
+            base.Tables.Add(this.tabledic_dyeStandard);
+            this.tabledic_sample_type1 = new dic_sample_type1DataTable();
+            base.Tables.Add(this.tabledic_sample_type1);
+            this.tablegh_design_sheet = new gh_design_sheetDataTable();
+            base.Tables.Add(this.tablegh_design_sheet);
+            this.tablegh_customer_list = new gh_customer_listDataTable();
+            base.Tables.Add(this.tablegh_customer_list);
+            this.tablegh_material_type = new gh_material_typeDataTable();
+            base.Tables.Add(this.tablegh_material_type);
+            this.tablematerial_spec = new material_specDataTable();
+            base.Tables.Add(this.tablematerial_spec);
+            this.tablematerial_texture = new material_textureDataTable();
+            base.Tables.Add(this.tablematerial_texture);
+            this.tablematerial_trade = new material_tradeDataTable();
+            base.Tables.Add(this.tablematerial_trade);
+            this.tabletpx_color = new tpx_colorDataTable();
+            base.Tables.Add(this.tabletpx_color);
         }
 
         private bool ShouldSerializegh_product_samplingquery() {
@@ -196,6 +658,94 @@ namespace kanban.Sheet.DB {
             return false;
         }
 
+        private bool ShouldSerializegh_product_sampling_seq() {
+            return false;
+        }
+
+        private bool ShouldSerializeneedle_change() {
+            return false;
+        }
+
+        private bool ShouldSerializeunit_type() {
+            return false;
+        }
+
+        private bool ShouldSerializeproduction_dtype() {
+            return false;
+        }
+
+        private bool ShouldSerializerl_type() {
+            return false;
+        }
+
+        private bool ShouldSerializelace_type() {
+            return false;
+        }
+
+        private bool ShouldSerializesampling_type() {
+            return false;
+        }
+
+        private bool ShouldSerializesample_outtype() {
+            return false;
+        }
+
+        private bool ShouldSerializegh_unit_list() {
+            return false;
+        }
+
+        private bool ShouldSerializegh_emp_info() {
+            return false;
+        }
+
+        private bool ShouldSerializegh_product_list() {
+            return false;
+        }
+
+        private bool ShouldSerializegh_coloring_catalogue() {
+            return false;
+        }
+
+        private bool ShouldSerializesample_from() {
+            return false;
+        }
+
+        private bool ShouldSerializedic_dyeStandard() {
+            return false;
+        }
+
+        private bool ShouldSerializedic_sample_type1() {
+            return false;
+        }
+
+        private bool ShouldSerializegh_design_sheet() {
+            return false;
+        }
+
+        private bool ShouldSerializegh_customer_list() {
+            return false;
+        }
+
+        private bool ShouldSerializegh_material_type() {
+            return false;
+        }
+
+        private bool ShouldSerializematerial_spec() {
+            return false;
+        }
+
+        private bool ShouldSerializematerial_texture() {
+            return false;
+        }
+
+        private bool ShouldSerializematerial_trade() {
+            return false;
+        }
+
+        private bool ShouldSerializetpx_color() {
+            return false;
+        }
+
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
@@ -211,6 +761,50 @@ namespace kanban.Sheet.DB {
         public delegate void gh_sample_groupRowChangeEventHandler(object sender, gh_sample_groupRowChangeEvent e);
 
         public delegate void gh_sample_groupmaterialRowChangeEventHandler(object sender, gh_sample_groupmaterialRowChangeEvent e);
+
+        public delegate void gh_product_sampling_seqRowChangeEventHandler(object sender, gh_product_sampling_seqRowChangeEvent e);
+
+        public delegate void needle_changeRowChangeEventHandler(object sender, needle_changeRowChangeEvent e);
+
+        public delegate void unit_typeRowChangeEventHandler(object sender, unit_typeRowChangeEvent e);
+
+        public delegate void production_dtypeRowChangeEventHandler(object sender, production_dtypeRowChangeEvent e);
+
+        public delegate void rl_typeRowChangeEventHandler(object sender, rl_typeRowChangeEvent e);
+
+        public delegate void lace_typeRowChangeEventHandler(object sender, lace_typeRowChangeEvent e);
+
+        public delegate void sampling_typeRowChangeEventHandler(object sender, sampling_typeRowChangeEvent e);
+
+        public delegate void sample_outtypeRowChangeEventHandler(object sender, sample_outtypeRowChangeEvent e);
+
+        public delegate void gh_unit_listRowChangeEventHandler(object sender, gh_unit_listRowChangeEvent e);
+
+        public delegate void gh_emp_infoRowChangeEventHandler(object sender, gh_emp_infoRowChangeEvent e);
+
+        public delegate void gh_product_listRowChangeEventHandler(object sender, gh_product_listRowChangeEvent e);
+
+        public delegate void gh_coloring_catalogueRowChangeEventHandler(object sender, gh_coloring_catalogueRowChangeEvent e);
+
+        public delegate void sample_fromRowChangeEventHandler(object sender, sample_fromRowChangeEvent e);
+
+        public delegate void dic_dyeStandardRowChangeEventHandler(object sender, dic_dyeStandardRowChangeEvent e);
+
+        public delegate void dic_sample_type1RowChangeEventHandler(object sender, dic_sample_type1RowChangeEvent e);
+
+        public delegate void gh_design_sheetRowChangeEventHandler(object sender, gh_design_sheetRowChangeEvent e);
+
+        public delegate void gh_customer_listRowChangeEventHandler(object sender, gh_customer_listRowChangeEvent e);
+
+        public delegate void gh_material_typeRowChangeEventHandler(object sender, gh_material_typeRowChangeEvent e);
+
+        public delegate void material_specRowChangeEventHandler(object sender, material_specRowChangeEvent e);
+
+        public delegate void material_textureRowChangeEventHandler(object sender, material_textureRowChangeEvent e);
+
+        public delegate void material_tradeRowChangeEventHandler(object sender, material_tradeRowChangeEvent e);
+
+        public delegate void tpx_colorRowChangeEventHandler(object sender, tpx_colorRowChangeEvent e);
 
         public partial class gh_product_samplingqueryDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
@@ -6944,6 +7538,6642 @@ namespace kanban.Sheet.DB {
             }
 
             public gh_sample_groupmaterialRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_product_sampling_seqDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnID;
+
+            private global::System.Data.DataColumn columnPAGE_CODE;
+
+            private global::System.Data.DataColumn columnSERVER_DATE;
+
+            public gh_product_sampling_seqDataTable() {
+                this.TableName = "gh_product_sampling_seq";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_product_sampling_seqDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn IDColumn {
+                get {
+                    return this.columnID;
+                }
+            }
+
+            public global::System.Data.DataColumn PAGE_CODEColumn {
+                get {
+                    return this.columnPAGE_CODE;
+                }
+            }
+
+            public global::System.Data.DataColumn SERVER_DATEColumn {
+                get {
+                    return this.columnSERVER_DATE;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_product_sampling_seqRow this[int index] {
+                get {
+                    return ((gh_product_sampling_seqRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_product_sampling_seqRowChangeEventHandler gh_product_sampling_seqRowChanging;
+
+            public event gh_product_sampling_seqRowChangeEventHandler gh_product_sampling_seqRowChanged;
+
+            public event gh_product_sampling_seqRowChangeEventHandler gh_product_sampling_seqRowDeleting;
+
+            public event gh_product_sampling_seqRowChangeEventHandler gh_product_sampling_seqRowDeleted;
+
+            public void Addgh_product_sampling_seqRow(gh_product_sampling_seqRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_product_sampling_seqRow Addgh_product_sampling_seqRow(int ID, string PAGE_CODE, global::System.DateTime SERVER_DATE) {
+                gh_product_sampling_seqRow rowgh_product_sampling_seqRow = ((gh_product_sampling_seqRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ID, PAGE_CODE, SERVER_DATE};
+                rowgh_product_sampling_seqRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_product_sampling_seqRow);
+                return rowgh_product_sampling_seqRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_product_sampling_seqDataTable cln = ((gh_product_sampling_seqDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_product_sampling_seqDataTable();
+            }
+
+            internal void InitVars() {
+                this.columnID = base.Columns["ID"];
+                this.columnPAGE_CODE = base.Columns["PAGE_CODE"];
+                this.columnSERVER_DATE = base.Columns["SERVER_DATE"];
+            }
+
+            private void InitClass() {
+                this.columnID = new global::System.Data.DataColumn("ID", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID);
+                this.columnPAGE_CODE = new global::System.Data.DataColumn("PAGE_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPAGE_CODE);
+                this.columnSERVER_DATE = new global::System.Data.DataColumn("SERVER_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSERVER_DATE);
+            }
+
+            public gh_product_sampling_seqRow Newgh_product_sampling_seqRow() {
+                return ((gh_product_sampling_seqRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_product_sampling_seqRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_product_sampling_seqRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_product_sampling_seqRowChanged != null)) {
+                    this.gh_product_sampling_seqRowChanged(this, new gh_product_sampling_seqRowChangeEvent(((gh_product_sampling_seqRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_product_sampling_seqRowChanging != null)) {
+                    this.gh_product_sampling_seqRowChanging(this, new gh_product_sampling_seqRowChangeEvent(((gh_product_sampling_seqRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_product_sampling_seqRowDeleted != null)) {
+                    this.gh_product_sampling_seqRowDeleted(this, new gh_product_sampling_seqRowChangeEvent(((gh_product_sampling_seqRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_product_sampling_seqRowDeleting != null)) {
+                    this.gh_product_sampling_seqRowDeleting(this, new gh_product_sampling_seqRowChangeEvent(((gh_product_sampling_seqRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_product_sampling_seqRow(gh_product_sampling_seqRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_product_sampling_seqRow : global::System.Data.DataRow {
+
+            private gh_product_sampling_seqDataTable tablegh_product_sampling_seq;
+
+            internal gh_product_sampling_seqRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_product_sampling_seq = ((gh_product_sampling_seqDataTable)(this.Table));
+            }
+
+            public int ID {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_product_sampling_seq.IDColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ID\' in table \'gh_product_sampling_seq\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_product_sampling_seq.IDColumn] = value;
+                }
+            }
+
+            public bool IsIDNull() {
+                return this.IsNull(this.tablegh_product_sampling_seq.IDColumn);
+            }
+
+            public void SetIDNull() {
+                this[this.tablegh_product_sampling_seq.IDColumn] = global::System.Convert.DBNull;
+            }
+
+            public string PAGE_CODE {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_product_sampling_seq.PAGE_CODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PAGE_CODE\' in table \'gh_product_sampling_seq\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_product_sampling_seq.PAGE_CODEColumn] = value;
+                }
+            }
+
+            public bool IsPAGE_CODENull() {
+                return this.IsNull(this.tablegh_product_sampling_seq.PAGE_CODEColumn);
+            }
+
+            public void SetPAGE_CODENull() {
+                this[this.tablegh_product_sampling_seq.PAGE_CODEColumn] = global::System.Convert.DBNull;
+            }
+
+            public global::System.DateTime SERVER_DATE {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_product_sampling_seq.SERVER_DATEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SERVER_DATE\' in table \'gh_product_sampling_seq\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_product_sampling_seq.SERVER_DATEColumn] = value;
+                }
+            }
+
+            public bool IsSERVER_DATENull() {
+                return this.IsNull(this.tablegh_product_sampling_seq.SERVER_DATEColumn);
+            }
+
+            public void SetSERVER_DATENull() {
+                this[this.tablegh_product_sampling_seq.SERVER_DATEColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_product_sampling_seqRowChangeEvent : global::System.EventArgs {
+
+            private gh_product_sampling_seqRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_product_sampling_seqRowChangeEvent(gh_product_sampling_seqRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_product_sampling_seqRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class needle_changeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public needle_changeDataTable() {
+                this.TableName = "needle_change";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal needle_changeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public needle_changeRow this[int index] {
+                get {
+                    return ((needle_changeRow)(this.Rows[index]));
+                }
+            }
+
+            public event needle_changeRowChangeEventHandler needle_changeRowChanging;
+
+            public event needle_changeRowChangeEventHandler needle_changeRowChanged;
+
+            public event needle_changeRowChangeEventHandler needle_changeRowDeleting;
+
+            public event needle_changeRowChangeEventHandler needle_changeRowDeleted;
+
+            public void Addneedle_changeRow(needle_changeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public needle_changeRow Addneedle_changeRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                needle_changeRow rowneedle_changeRow = ((needle_changeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowneedle_changeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowneedle_changeRow);
+                return rowneedle_changeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                needle_changeDataTable cln = ((needle_changeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new needle_changeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public needle_changeRow Newneedle_changeRow() {
+                return ((needle_changeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new needle_changeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(needle_changeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.needle_changeRowChanged != null)) {
+                    this.needle_changeRowChanged(this, new needle_changeRowChangeEvent(((needle_changeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.needle_changeRowChanging != null)) {
+                    this.needle_changeRowChanging(this, new needle_changeRowChangeEvent(((needle_changeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.needle_changeRowDeleted != null)) {
+                    this.needle_changeRowDeleted(this, new needle_changeRowChangeEvent(((needle_changeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.needle_changeRowDeleting != null)) {
+                    this.needle_changeRowDeleting(this, new needle_changeRowChangeEvent(((needle_changeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removeneedle_changeRow(needle_changeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class needle_changeRow : global::System.Data.DataRow {
+
+            private needle_changeDataTable tableneedle_change;
+
+            internal needle_changeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableneedle_change = ((needle_changeDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tableneedle_change.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'needle_change\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableneedle_change.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tableneedle_change.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tableneedle_change.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tableneedle_change.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'needle_change\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableneedle_change.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tableneedle_change.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tableneedle_change.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tableneedle_change.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'needle_change\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableneedle_change.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tableneedle_change.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tableneedle_change.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tableneedle_change.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'needle_change\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableneedle_change.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tableneedle_change.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tableneedle_change.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class needle_changeRowChangeEvent : global::System.EventArgs {
+
+            private needle_changeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public needle_changeRowChangeEvent(needle_changeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public needle_changeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class unit_typeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public unit_typeDataTable() {
+                this.TableName = "unit_type";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal unit_typeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public unit_typeRow this[int index] {
+                get {
+                    return ((unit_typeRow)(this.Rows[index]));
+                }
+            }
+
+            public event unit_typeRowChangeEventHandler unit_typeRowChanging;
+
+            public event unit_typeRowChangeEventHandler unit_typeRowChanged;
+
+            public event unit_typeRowChangeEventHandler unit_typeRowDeleting;
+
+            public event unit_typeRowChangeEventHandler unit_typeRowDeleted;
+
+            public void Addunit_typeRow(unit_typeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public unit_typeRow Addunit_typeRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                unit_typeRow rowunit_typeRow = ((unit_typeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowunit_typeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowunit_typeRow);
+                return rowunit_typeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                unit_typeDataTable cln = ((unit_typeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new unit_typeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public unit_typeRow Newunit_typeRow() {
+                return ((unit_typeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new unit_typeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(unit_typeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.unit_typeRowChanged != null)) {
+                    this.unit_typeRowChanged(this, new unit_typeRowChangeEvent(((unit_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.unit_typeRowChanging != null)) {
+                    this.unit_typeRowChanging(this, new unit_typeRowChangeEvent(((unit_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.unit_typeRowDeleted != null)) {
+                    this.unit_typeRowDeleted(this, new unit_typeRowChangeEvent(((unit_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.unit_typeRowDeleting != null)) {
+                    this.unit_typeRowDeleting(this, new unit_typeRowChangeEvent(((unit_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removeunit_typeRow(unit_typeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class unit_typeRow : global::System.Data.DataRow {
+
+            private unit_typeDataTable tableunit_type;
+
+            internal unit_typeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableunit_type = ((unit_typeDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tableunit_type.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'unit_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableunit_type.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tableunit_type.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tableunit_type.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tableunit_type.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'unit_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableunit_type.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tableunit_type.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tableunit_type.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tableunit_type.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'unit_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableunit_type.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tableunit_type.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tableunit_type.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tableunit_type.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'unit_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableunit_type.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tableunit_type.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tableunit_type.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class unit_typeRowChangeEvent : global::System.EventArgs {
+
+            private unit_typeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public unit_typeRowChangeEvent(unit_typeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public unit_typeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class production_dtypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public production_dtypeDataTable() {
+                this.TableName = "production_dtype";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal production_dtypeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public production_dtypeRow this[int index] {
+                get {
+                    return ((production_dtypeRow)(this.Rows[index]));
+                }
+            }
+
+            public event production_dtypeRowChangeEventHandler production_dtypeRowChanging;
+
+            public event production_dtypeRowChangeEventHandler production_dtypeRowChanged;
+
+            public event production_dtypeRowChangeEventHandler production_dtypeRowDeleting;
+
+            public event production_dtypeRowChangeEventHandler production_dtypeRowDeleted;
+
+            public void Addproduction_dtypeRow(production_dtypeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public production_dtypeRow Addproduction_dtypeRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                production_dtypeRow rowproduction_dtypeRow = ((production_dtypeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowproduction_dtypeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowproduction_dtypeRow);
+                return rowproduction_dtypeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                production_dtypeDataTable cln = ((production_dtypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new production_dtypeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public production_dtypeRow Newproduction_dtypeRow() {
+                return ((production_dtypeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new production_dtypeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(production_dtypeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.production_dtypeRowChanged != null)) {
+                    this.production_dtypeRowChanged(this, new production_dtypeRowChangeEvent(((production_dtypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.production_dtypeRowChanging != null)) {
+                    this.production_dtypeRowChanging(this, new production_dtypeRowChangeEvent(((production_dtypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.production_dtypeRowDeleted != null)) {
+                    this.production_dtypeRowDeleted(this, new production_dtypeRowChangeEvent(((production_dtypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.production_dtypeRowDeleting != null)) {
+                    this.production_dtypeRowDeleting(this, new production_dtypeRowChangeEvent(((production_dtypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removeproduction_dtypeRow(production_dtypeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class production_dtypeRow : global::System.Data.DataRow {
+
+            private production_dtypeDataTable tableproduction_dtype;
+
+            internal production_dtypeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableproduction_dtype = ((production_dtypeDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tableproduction_dtype.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'production_dtype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableproduction_dtype.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tableproduction_dtype.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tableproduction_dtype.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tableproduction_dtype.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'production_dtype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableproduction_dtype.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tableproduction_dtype.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tableproduction_dtype.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tableproduction_dtype.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'production_dtype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableproduction_dtype.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tableproduction_dtype.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tableproduction_dtype.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tableproduction_dtype.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'production_dtype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableproduction_dtype.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tableproduction_dtype.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tableproduction_dtype.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class production_dtypeRowChangeEvent : global::System.EventArgs {
+
+            private production_dtypeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public production_dtypeRowChangeEvent(production_dtypeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public production_dtypeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class rl_typeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public rl_typeDataTable() {
+                this.TableName = "rl_type";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal rl_typeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public rl_typeRow this[int index] {
+                get {
+                    return ((rl_typeRow)(this.Rows[index]));
+                }
+            }
+
+            public event rl_typeRowChangeEventHandler rl_typeRowChanging;
+
+            public event rl_typeRowChangeEventHandler rl_typeRowChanged;
+
+            public event rl_typeRowChangeEventHandler rl_typeRowDeleting;
+
+            public event rl_typeRowChangeEventHandler rl_typeRowDeleted;
+
+            public void Addrl_typeRow(rl_typeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public rl_typeRow Addrl_typeRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                rl_typeRow rowrl_typeRow = ((rl_typeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowrl_typeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowrl_typeRow);
+                return rowrl_typeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                rl_typeDataTable cln = ((rl_typeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new rl_typeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public rl_typeRow Newrl_typeRow() {
+                return ((rl_typeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new rl_typeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(rl_typeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.rl_typeRowChanged != null)) {
+                    this.rl_typeRowChanged(this, new rl_typeRowChangeEvent(((rl_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.rl_typeRowChanging != null)) {
+                    this.rl_typeRowChanging(this, new rl_typeRowChangeEvent(((rl_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.rl_typeRowDeleted != null)) {
+                    this.rl_typeRowDeleted(this, new rl_typeRowChangeEvent(((rl_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.rl_typeRowDeleting != null)) {
+                    this.rl_typeRowDeleting(this, new rl_typeRowChangeEvent(((rl_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removerl_typeRow(rl_typeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class rl_typeRow : global::System.Data.DataRow {
+
+            private rl_typeDataTable tablerl_type;
+
+            internal rl_typeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablerl_type = ((rl_typeDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablerl_type.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'rl_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablerl_type.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablerl_type.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablerl_type.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablerl_type.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'rl_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablerl_type.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablerl_type.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablerl_type.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablerl_type.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'rl_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablerl_type.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablerl_type.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablerl_type.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablerl_type.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'rl_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablerl_type.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablerl_type.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablerl_type.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class rl_typeRowChangeEvent : global::System.EventArgs {
+
+            private rl_typeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public rl_typeRowChangeEvent(rl_typeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public rl_typeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class lace_typeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public lace_typeDataTable() {
+                this.TableName = "lace_type";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal lace_typeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public lace_typeRow this[int index] {
+                get {
+                    return ((lace_typeRow)(this.Rows[index]));
+                }
+            }
+
+            public event lace_typeRowChangeEventHandler lace_typeRowChanging;
+
+            public event lace_typeRowChangeEventHandler lace_typeRowChanged;
+
+            public event lace_typeRowChangeEventHandler lace_typeRowDeleting;
+
+            public event lace_typeRowChangeEventHandler lace_typeRowDeleted;
+
+            public void Addlace_typeRow(lace_typeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public lace_typeRow Addlace_typeRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                lace_typeRow rowlace_typeRow = ((lace_typeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowlace_typeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowlace_typeRow);
+                return rowlace_typeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                lace_typeDataTable cln = ((lace_typeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new lace_typeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public lace_typeRow Newlace_typeRow() {
+                return ((lace_typeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new lace_typeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(lace_typeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.lace_typeRowChanged != null)) {
+                    this.lace_typeRowChanged(this, new lace_typeRowChangeEvent(((lace_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.lace_typeRowChanging != null)) {
+                    this.lace_typeRowChanging(this, new lace_typeRowChangeEvent(((lace_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.lace_typeRowDeleted != null)) {
+                    this.lace_typeRowDeleted(this, new lace_typeRowChangeEvent(((lace_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.lace_typeRowDeleting != null)) {
+                    this.lace_typeRowDeleting(this, new lace_typeRowChangeEvent(((lace_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removelace_typeRow(lace_typeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class lace_typeRow : global::System.Data.DataRow {
+
+            private lace_typeDataTable tablelace_type;
+
+            internal lace_typeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablelace_type = ((lace_typeDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablelace_type.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'lace_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablelace_type.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablelace_type.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablelace_type.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablelace_type.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'lace_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablelace_type.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablelace_type.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablelace_type.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablelace_type.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'lace_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablelace_type.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablelace_type.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablelace_type.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablelace_type.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'lace_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablelace_type.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablelace_type.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablelace_type.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class lace_typeRowChangeEvent : global::System.EventArgs {
+
+            private lace_typeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public lace_typeRowChangeEvent(lace_typeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public lace_typeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sampling_typeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public sampling_typeDataTable() {
+                this.TableName = "sampling_type";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal sampling_typeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public sampling_typeRow this[int index] {
+                get {
+                    return ((sampling_typeRow)(this.Rows[index]));
+                }
+            }
+
+            public event sampling_typeRowChangeEventHandler sampling_typeRowChanging;
+
+            public event sampling_typeRowChangeEventHandler sampling_typeRowChanged;
+
+            public event sampling_typeRowChangeEventHandler sampling_typeRowDeleting;
+
+            public event sampling_typeRowChangeEventHandler sampling_typeRowDeleted;
+
+            public void Addsampling_typeRow(sampling_typeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public sampling_typeRow Addsampling_typeRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                sampling_typeRow rowsampling_typeRow = ((sampling_typeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowsampling_typeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowsampling_typeRow);
+                return rowsampling_typeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                sampling_typeDataTable cln = ((sampling_typeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new sampling_typeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public sampling_typeRow Newsampling_typeRow() {
+                return ((sampling_typeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new sampling_typeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(sampling_typeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.sampling_typeRowChanged != null)) {
+                    this.sampling_typeRowChanged(this, new sampling_typeRowChangeEvent(((sampling_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.sampling_typeRowChanging != null)) {
+                    this.sampling_typeRowChanging(this, new sampling_typeRowChangeEvent(((sampling_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.sampling_typeRowDeleted != null)) {
+                    this.sampling_typeRowDeleted(this, new sampling_typeRowChangeEvent(((sampling_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.sampling_typeRowDeleting != null)) {
+                    this.sampling_typeRowDeleting(this, new sampling_typeRowChangeEvent(((sampling_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removesampling_typeRow(sampling_typeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sampling_typeRow : global::System.Data.DataRow {
+
+            private sampling_typeDataTable tablesampling_type;
+
+            internal sampling_typeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablesampling_type = ((sampling_typeDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablesampling_type.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'sampling_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesampling_type.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablesampling_type.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablesampling_type.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablesampling_type.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'sampling_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesampling_type.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablesampling_type.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablesampling_type.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablesampling_type.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'sampling_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesampling_type.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablesampling_type.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablesampling_type.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablesampling_type.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'sampling_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesampling_type.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablesampling_type.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablesampling_type.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class sampling_typeRowChangeEvent : global::System.EventArgs {
+
+            private sampling_typeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public sampling_typeRowChangeEvent(sampling_typeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public sampling_typeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sample_outtypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public sample_outtypeDataTable() {
+                this.TableName = "sample_outtype";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal sample_outtypeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public sample_outtypeRow this[int index] {
+                get {
+                    return ((sample_outtypeRow)(this.Rows[index]));
+                }
+            }
+
+            public event sample_outtypeRowChangeEventHandler sample_outtypeRowChanging;
+
+            public event sample_outtypeRowChangeEventHandler sample_outtypeRowChanged;
+
+            public event sample_outtypeRowChangeEventHandler sample_outtypeRowDeleting;
+
+            public event sample_outtypeRowChangeEventHandler sample_outtypeRowDeleted;
+
+            public void Addsample_outtypeRow(sample_outtypeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public sample_outtypeRow Addsample_outtypeRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                sample_outtypeRow rowsample_outtypeRow = ((sample_outtypeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowsample_outtypeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowsample_outtypeRow);
+                return rowsample_outtypeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                sample_outtypeDataTable cln = ((sample_outtypeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new sample_outtypeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public sample_outtypeRow Newsample_outtypeRow() {
+                return ((sample_outtypeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new sample_outtypeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(sample_outtypeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.sample_outtypeRowChanged != null)) {
+                    this.sample_outtypeRowChanged(this, new sample_outtypeRowChangeEvent(((sample_outtypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.sample_outtypeRowChanging != null)) {
+                    this.sample_outtypeRowChanging(this, new sample_outtypeRowChangeEvent(((sample_outtypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.sample_outtypeRowDeleted != null)) {
+                    this.sample_outtypeRowDeleted(this, new sample_outtypeRowChangeEvent(((sample_outtypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.sample_outtypeRowDeleting != null)) {
+                    this.sample_outtypeRowDeleting(this, new sample_outtypeRowChangeEvent(((sample_outtypeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removesample_outtypeRow(sample_outtypeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sample_outtypeRow : global::System.Data.DataRow {
+
+            private sample_outtypeDataTable tablesample_outtype;
+
+            internal sample_outtypeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablesample_outtype = ((sample_outtypeDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablesample_outtype.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'sample_outtype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesample_outtype.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablesample_outtype.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablesample_outtype.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablesample_outtype.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'sample_outtype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesample_outtype.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablesample_outtype.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablesample_outtype.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablesample_outtype.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'sample_outtype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesample_outtype.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablesample_outtype.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablesample_outtype.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablesample_outtype.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'sample_outtype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesample_outtype.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablesample_outtype.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablesample_outtype.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class sample_outtypeRowChangeEvent : global::System.EventArgs {
+
+            private sample_outtypeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public sample_outtypeRowChangeEvent(sample_outtypeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public sample_outtypeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_unit_listDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngul_a_id;
+
+            private global::System.Data.DataColumn columngul_t_code;
+
+            private global::System.Data.DataColumn columngul_t_name;
+
+            public gh_unit_listDataTable() {
+                this.TableName = "gh_unit_list";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_unit_listDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gul_a_idColumn {
+                get {
+                    return this.columngul_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gul_t_codeColumn {
+                get {
+                    return this.columngul_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gul_t_nameColumn {
+                get {
+                    return this.columngul_t_name;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_unit_listRow this[int index] {
+                get {
+                    return ((gh_unit_listRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_unit_listRowChangeEventHandler gh_unit_listRowChanging;
+
+            public event gh_unit_listRowChangeEventHandler gh_unit_listRowChanged;
+
+            public event gh_unit_listRowChangeEventHandler gh_unit_listRowDeleting;
+
+            public event gh_unit_listRowChangeEventHandler gh_unit_listRowDeleted;
+
+            public void Addgh_unit_listRow(gh_unit_listRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_unit_listRow Addgh_unit_listRow(int gul_a_id, string gul_t_code, string gul_t_name) {
+                gh_unit_listRow rowgh_unit_listRow = ((gh_unit_listRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gul_a_id, gul_t_code, gul_t_name};
+                rowgh_unit_listRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_unit_listRow);
+                return rowgh_unit_listRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_unit_listDataTable cln = ((gh_unit_listDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_unit_listDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngul_a_id = base.Columns["gul_a_id"];
+                this.columngul_t_code = base.Columns["gul_t_code"];
+                this.columngul_t_name = base.Columns["gul_t_name"];
+            }
+
+            private void InitClass() {
+                this.columngul_a_id = new global::System.Data.DataColumn("gul_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngul_a_id);
+                this.columngul_t_code = new global::System.Data.DataColumn("gul_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngul_t_code);
+                this.columngul_t_name = new global::System.Data.DataColumn("gul_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngul_t_name);
+            }
+
+            public gh_unit_listRow Newgh_unit_listRow() {
+                return ((gh_unit_listRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_unit_listRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_unit_listRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_unit_listRowChanged != null)) {
+                    this.gh_unit_listRowChanged(this, new gh_unit_listRowChangeEvent(((gh_unit_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_unit_listRowChanging != null)) {
+                    this.gh_unit_listRowChanging(this, new gh_unit_listRowChangeEvent(((gh_unit_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_unit_listRowDeleted != null)) {
+                    this.gh_unit_listRowDeleted(this, new gh_unit_listRowChangeEvent(((gh_unit_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_unit_listRowDeleting != null)) {
+                    this.gh_unit_listRowDeleting(this, new gh_unit_listRowChangeEvent(((gh_unit_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_unit_listRow(gh_unit_listRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_unit_listRow : global::System.Data.DataRow {
+
+            private gh_unit_listDataTable tablegh_unit_list;
+
+            internal gh_unit_listRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_unit_list = ((gh_unit_listDataTable)(this.Table));
+            }
+
+            public int gul_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_unit_list.gul_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gul_a_id\' in table \'gh_unit_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_unit_list.gul_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgul_a_idNull() {
+                return this.IsNull(this.tablegh_unit_list.gul_a_idColumn);
+            }
+
+            public void Setgul_a_idNull() {
+                this[this.tablegh_unit_list.gul_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gul_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_unit_list.gul_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gul_t_code\' in table \'gh_unit_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_unit_list.gul_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgul_t_codeNull() {
+                return this.IsNull(this.tablegh_unit_list.gul_t_codeColumn);
+            }
+
+            public void Setgul_t_codeNull() {
+                this[this.tablegh_unit_list.gul_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gul_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_unit_list.gul_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gul_t_name\' in table \'gh_unit_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_unit_list.gul_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgul_t_nameNull() {
+                return this.IsNull(this.tablegh_unit_list.gul_t_nameColumn);
+            }
+
+            public void Setgul_t_nameNull() {
+                this[this.tablegh_unit_list.gul_t_nameColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_unit_listRowChangeEvent : global::System.EventArgs {
+
+            private gh_unit_listRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_unit_listRowChangeEvent(gh_unit_listRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_unit_listRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_emp_infoDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngei_a_id;
+
+            private global::System.Data.DataColumn columngei_t_code;
+
+            private global::System.Data.DataColumn columngei_t_name;
+
+            private global::System.Data.DataColumn columngbi_a_id;
+
+            public gh_emp_infoDataTable() {
+                this.TableName = "gh_emp_info";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_emp_infoDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gei_a_idColumn {
+                get {
+                    return this.columngei_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gei_t_codeColumn {
+                get {
+                    return this.columngei_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gei_t_nameColumn {
+                get {
+                    return this.columngei_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gbi_a_idColumn {
+                get {
+                    return this.columngbi_a_id;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_emp_infoRow this[int index] {
+                get {
+                    return ((gh_emp_infoRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_emp_infoRowChangeEventHandler gh_emp_infoRowChanging;
+
+            public event gh_emp_infoRowChangeEventHandler gh_emp_infoRowChanged;
+
+            public event gh_emp_infoRowChangeEventHandler gh_emp_infoRowDeleting;
+
+            public event gh_emp_infoRowChangeEventHandler gh_emp_infoRowDeleted;
+
+            public void Addgh_emp_infoRow(gh_emp_infoRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_emp_infoRow Addgh_emp_infoRow(int gei_a_id, string gei_t_code, string gei_t_name, int gbi_a_id) {
+                gh_emp_infoRow rowgh_emp_infoRow = ((gh_emp_infoRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gei_a_id, gei_t_code, gei_t_name, gbi_a_id};
+                rowgh_emp_infoRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_emp_infoRow);
+                return rowgh_emp_infoRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_emp_infoDataTable cln = ((gh_emp_infoDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_emp_infoDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngei_a_id = base.Columns["gei_a_id"];
+                this.columngei_t_code = base.Columns["gei_t_code"];
+                this.columngei_t_name = base.Columns["gei_t_name"];
+                this.columngbi_a_id = base.Columns["gbi_a_id"];
+            }
+
+            private void InitClass() {
+                this.columngei_a_id = new global::System.Data.DataColumn("gei_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngei_a_id);
+                this.columngei_t_code = new global::System.Data.DataColumn("gei_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngei_t_code);
+                this.columngei_t_name = new global::System.Data.DataColumn("gei_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngei_t_name);
+                this.columngbi_a_id = new global::System.Data.DataColumn("gbi_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngbi_a_id);
+            }
+
+            public gh_emp_infoRow Newgh_emp_infoRow() {
+                return ((gh_emp_infoRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_emp_infoRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_emp_infoRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_emp_infoRowChanged != null)) {
+                    this.gh_emp_infoRowChanged(this, new gh_emp_infoRowChangeEvent(((gh_emp_infoRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_emp_infoRowChanging != null)) {
+                    this.gh_emp_infoRowChanging(this, new gh_emp_infoRowChangeEvent(((gh_emp_infoRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_emp_infoRowDeleted != null)) {
+                    this.gh_emp_infoRowDeleted(this, new gh_emp_infoRowChangeEvent(((gh_emp_infoRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_emp_infoRowDeleting != null)) {
+                    this.gh_emp_infoRowDeleting(this, new gh_emp_infoRowChangeEvent(((gh_emp_infoRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_emp_infoRow(gh_emp_infoRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_emp_infoRow : global::System.Data.DataRow {
+
+            private gh_emp_infoDataTable tablegh_emp_info;
+
+            internal gh_emp_infoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_emp_info = ((gh_emp_infoDataTable)(this.Table));
+            }
+
+            public int gei_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_emp_info.gei_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gei_a_id\' in table \'gh_emp_info\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_emp_info.gei_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgei_a_idNull() {
+                return this.IsNull(this.tablegh_emp_info.gei_a_idColumn);
+            }
+
+            public void Setgei_a_idNull() {
+                this[this.tablegh_emp_info.gei_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gei_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_emp_info.gei_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gei_t_code\' in table \'gh_emp_info\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_emp_info.gei_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgei_t_codeNull() {
+                return this.IsNull(this.tablegh_emp_info.gei_t_codeColumn);
+            }
+
+            public void Setgei_t_codeNull() {
+                this[this.tablegh_emp_info.gei_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gei_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_emp_info.gei_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gei_t_name\' in table \'gh_emp_info\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_emp_info.gei_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgei_t_nameNull() {
+                return this.IsNull(this.tablegh_emp_info.gei_t_nameColumn);
+            }
+
+            public void Setgei_t_nameNull() {
+                this[this.tablegh_emp_info.gei_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gbi_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_emp_info.gbi_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gbi_a_id\' in table \'gh_emp_info\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_emp_info.gbi_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgbi_a_idNull() {
+                return this.IsNull(this.tablegh_emp_info.gbi_a_idColumn);
+            }
+
+            public void Setgbi_a_idNull() {
+                this[this.tablegh_emp_info.gbi_a_idColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_emp_infoRowChangeEvent : global::System.EventArgs {
+
+            private gh_emp_infoRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_emp_infoRowChangeEvent(gh_emp_infoRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_emp_infoRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_product_listDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngpl_a_id;
+
+            private global::System.Data.DataColumn columngpl_t_code;
+
+            private global::System.Data.DataColumn columngpl_t_name;
+
+            private global::System.Data.DataColumn columngpl_t_colorNo;
+
+            private global::System.Data.DataColumn columngpl_t_drawingno;
+
+            public gh_product_listDataTable() {
+                this.TableName = "gh_product_list";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_product_listDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gpl_a_idColumn {
+                get {
+                    return this.columngpl_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_t_codeColumn {
+                get {
+                    return this.columngpl_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_t_nameColumn {
+                get {
+                    return this.columngpl_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_t_colorNoColumn {
+                get {
+                    return this.columngpl_t_colorNo;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_t_drawingnoColumn {
+                get {
+                    return this.columngpl_t_drawingno;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_product_listRow this[int index] {
+                get {
+                    return ((gh_product_listRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_product_listRowChangeEventHandler gh_product_listRowChanging;
+
+            public event gh_product_listRowChangeEventHandler gh_product_listRowChanged;
+
+            public event gh_product_listRowChangeEventHandler gh_product_listRowDeleting;
+
+            public event gh_product_listRowChangeEventHandler gh_product_listRowDeleted;
+
+            public void Addgh_product_listRow(gh_product_listRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_product_listRow Addgh_product_listRow(string gpl_t_code, string gpl_t_name, string gpl_t_colorNo, string gpl_t_drawingno) {
+                gh_product_listRow rowgh_product_listRow = ((gh_product_listRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null, gpl_t_code, gpl_t_name, gpl_t_colorNo, gpl_t_drawingno};
+                rowgh_product_listRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_product_listRow);
+                return rowgh_product_listRow;
+            }
+
+            public gh_product_listRow FindBygpl_a_id(int gpl_a_id) {
+                return ((gh_product_listRow)(this.Rows.Find(new object[] {
+                            gpl_a_id})));
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_product_listDataTable cln = ((gh_product_listDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_product_listDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngpl_a_id = base.Columns["gpl_a_id"];
+                this.columngpl_t_code = base.Columns["gpl_t_code"];
+                this.columngpl_t_name = base.Columns["gpl_t_name"];
+                this.columngpl_t_colorNo = base.Columns["gpl_t_colorNo"];
+                this.columngpl_t_drawingno = base.Columns["gpl_t_drawingno"];
+            }
+
+            private void InitClass() {
+                this.columngpl_a_id = new global::System.Data.DataColumn("gpl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_a_id);
+                this.columngpl_t_code = new global::System.Data.DataColumn("gpl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_code);
+                this.columngpl_t_name = new global::System.Data.DataColumn("gpl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_name);
+                this.columngpl_t_colorNo = new global::System.Data.DataColumn("gpl_t_colorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_colorNo);
+                this.columngpl_t_drawingno = new global::System.Data.DataColumn("gpl_t_drawingno", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_drawingno);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columngpl_a_id}, true));
+                this.columngpl_a_id.AllowDBNull = false;
+                this.columngpl_a_id.Unique = true;
+            }
+
+            public gh_product_listRow Newgh_product_listRow() {
+                return ((gh_product_listRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_product_listRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_product_listRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_product_listRowChanged != null)) {
+                    this.gh_product_listRowChanged(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_product_listRowChanging != null)) {
+                    this.gh_product_listRowChanging(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_product_listRowDeleted != null)) {
+                    this.gh_product_listRowDeleted(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_product_listRowDeleting != null)) {
+                    this.gh_product_listRowDeleting(this, new gh_product_listRowChangeEvent(((gh_product_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_product_listRow(gh_product_listRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_product_listRow : global::System.Data.DataRow {
+
+            private gh_product_listDataTable tablegh_product_list;
+
+            internal gh_product_listRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_product_list = ((gh_product_listDataTable)(this.Table));
+            }
+
+            public int gpl_a_id {
+                get {
+                    return ((int)(this[this.tablegh_product_list.gpl_a_idColumn]));
+                }
+                set {
+                    this[this.tablegh_product_list.gpl_a_idColumn] = value;
+                }
+            }
+
+            public string gpl_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_product_list.gpl_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_t_code\' in table \'gh_product_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_product_list.gpl_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgpl_t_codeNull() {
+                return this.IsNull(this.tablegh_product_list.gpl_t_codeColumn);
+            }
+
+            public void Setgpl_t_codeNull() {
+                this[this.tablegh_product_list.gpl_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpl_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_product_list.gpl_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_t_name\' in table \'gh_product_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_product_list.gpl_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgpl_t_nameNull() {
+                return this.IsNull(this.tablegh_product_list.gpl_t_nameColumn);
+            }
+
+            public void Setgpl_t_nameNull() {
+                this[this.tablegh_product_list.gpl_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpl_t_colorNo {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_product_list.gpl_t_colorNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_t_colorNo\' in table \'gh_product_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_product_list.gpl_t_colorNoColumn] = value;
+                }
+            }
+
+            public bool Isgpl_t_colorNoNull() {
+                return this.IsNull(this.tablegh_product_list.gpl_t_colorNoColumn);
+            }
+
+            public void Setgpl_t_colorNoNull() {
+                this[this.tablegh_product_list.gpl_t_colorNoColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpl_t_drawingno {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_product_list.gpl_t_drawingnoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_t_drawingno\' in table \'gh_product_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_product_list.gpl_t_drawingnoColumn] = value;
+                }
+            }
+
+            public bool Isgpl_t_drawingnoNull() {
+                return this.IsNull(this.tablegh_product_list.gpl_t_drawingnoColumn);
+            }
+
+            public void Setgpl_t_drawingnoNull() {
+                this[this.tablegh_product_list.gpl_t_drawingnoColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_product_listRowChangeEvent : global::System.EventArgs {
+
+            private gh_product_listRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_product_listRowChangeEvent(gh_product_listRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_product_listRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_coloring_catalogueDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngcc_a_id;
+
+            private global::System.Data.DataColumn columngcc_t_code;
+
+            private global::System.Data.DataColumn columngcc_t_name;
+
+            public gh_coloring_catalogueDataTable() {
+                this.TableName = "gh_coloring_catalogue";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_coloring_catalogueDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gcc_a_idColumn {
+                get {
+                    return this.columngcc_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gcc_t_codeColumn {
+                get {
+                    return this.columngcc_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gcc_t_nameColumn {
+                get {
+                    return this.columngcc_t_name;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_coloring_catalogueRow this[int index] {
+                get {
+                    return ((gh_coloring_catalogueRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_coloring_catalogueRowChangeEventHandler gh_coloring_catalogueRowChanging;
+
+            public event gh_coloring_catalogueRowChangeEventHandler gh_coloring_catalogueRowChanged;
+
+            public event gh_coloring_catalogueRowChangeEventHandler gh_coloring_catalogueRowDeleting;
+
+            public event gh_coloring_catalogueRowChangeEventHandler gh_coloring_catalogueRowDeleted;
+
+            public void Addgh_coloring_catalogueRow(gh_coloring_catalogueRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_coloring_catalogueRow Addgh_coloring_catalogueRow(int gcc_a_id, string gcc_t_code, string gcc_t_name) {
+                gh_coloring_catalogueRow rowgh_coloring_catalogueRow = ((gh_coloring_catalogueRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gcc_a_id, gcc_t_code, gcc_t_name};
+                rowgh_coloring_catalogueRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_coloring_catalogueRow);
+                return rowgh_coloring_catalogueRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_coloring_catalogueDataTable cln = ((gh_coloring_catalogueDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_coloring_catalogueDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngcc_a_id = base.Columns["gcc_a_id"];
+                this.columngcc_t_code = base.Columns["gcc_t_code"];
+                this.columngcc_t_name = base.Columns["gcc_t_name"];
+            }
+
+            private void InitClass() {
+                this.columngcc_a_id = new global::System.Data.DataColumn("gcc_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_a_id);
+                this.columngcc_t_code = new global::System.Data.DataColumn("gcc_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_t_code);
+                this.columngcc_t_name = new global::System.Data.DataColumn("gcc_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_t_name);
+            }
+
+            public gh_coloring_catalogueRow Newgh_coloring_catalogueRow() {
+                return ((gh_coloring_catalogueRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_coloring_catalogueRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_coloring_catalogueRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_coloring_catalogueRowChanged != null)) {
+                    this.gh_coloring_catalogueRowChanged(this, new gh_coloring_catalogueRowChangeEvent(((gh_coloring_catalogueRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_coloring_catalogueRowChanging != null)) {
+                    this.gh_coloring_catalogueRowChanging(this, new gh_coloring_catalogueRowChangeEvent(((gh_coloring_catalogueRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_coloring_catalogueRowDeleted != null)) {
+                    this.gh_coloring_catalogueRowDeleted(this, new gh_coloring_catalogueRowChangeEvent(((gh_coloring_catalogueRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_coloring_catalogueRowDeleting != null)) {
+                    this.gh_coloring_catalogueRowDeleting(this, new gh_coloring_catalogueRowChangeEvent(((gh_coloring_catalogueRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_coloring_catalogueRow(gh_coloring_catalogueRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_coloring_catalogueRow : global::System.Data.DataRow {
+
+            private gh_coloring_catalogueDataTable tablegh_coloring_catalogue;
+
+            internal gh_coloring_catalogueRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_coloring_catalogue = ((gh_coloring_catalogueDataTable)(this.Table));
+            }
+
+            public int gcc_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_coloring_catalogue.gcc_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcc_a_id\' in table \'gh_coloring_catalogue\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_coloring_catalogue.gcc_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgcc_a_idNull() {
+                return this.IsNull(this.tablegh_coloring_catalogue.gcc_a_idColumn);
+            }
+
+            public void Setgcc_a_idNull() {
+                this[this.tablegh_coloring_catalogue.gcc_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcc_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_coloring_catalogue.gcc_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcc_t_code\' in table \'gh_coloring_catalogue\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_coloring_catalogue.gcc_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgcc_t_codeNull() {
+                return this.IsNull(this.tablegh_coloring_catalogue.gcc_t_codeColumn);
+            }
+
+            public void Setgcc_t_codeNull() {
+                this[this.tablegh_coloring_catalogue.gcc_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcc_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_coloring_catalogue.gcc_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcc_t_name\' in table \'gh_coloring_catalogue\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_coloring_catalogue.gcc_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgcc_t_nameNull() {
+                return this.IsNull(this.tablegh_coloring_catalogue.gcc_t_nameColumn);
+            }
+
+            public void Setgcc_t_nameNull() {
+                this[this.tablegh_coloring_catalogue.gcc_t_nameColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_coloring_catalogueRowChangeEvent : global::System.EventArgs {
+
+            private gh_coloring_catalogueRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_coloring_catalogueRowChangeEvent(gh_coloring_catalogueRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_coloring_catalogueRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sample_fromDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public sample_fromDataTable() {
+                this.TableName = "sample_from";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal sample_fromDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public sample_fromRow this[int index] {
+                get {
+                    return ((sample_fromRow)(this.Rows[index]));
+                }
+            }
+
+            public event sample_fromRowChangeEventHandler sample_fromRowChanging;
+
+            public event sample_fromRowChangeEventHandler sample_fromRowChanged;
+
+            public event sample_fromRowChangeEventHandler sample_fromRowDeleting;
+
+            public event sample_fromRowChangeEventHandler sample_fromRowDeleted;
+
+            public void Addsample_fromRow(sample_fromRow row) {
+                this.Rows.Add(row);
+            }
+
+            public sample_fromRow Addsample_fromRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                sample_fromRow rowsample_fromRow = ((sample_fromRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowsample_fromRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowsample_fromRow);
+                return rowsample_fromRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                sample_fromDataTable cln = ((sample_fromDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new sample_fromDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public sample_fromRow Newsample_fromRow() {
+                return ((sample_fromRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new sample_fromRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(sample_fromRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.sample_fromRowChanged != null)) {
+                    this.sample_fromRowChanged(this, new sample_fromRowChangeEvent(((sample_fromRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.sample_fromRowChanging != null)) {
+                    this.sample_fromRowChanging(this, new sample_fromRowChangeEvent(((sample_fromRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.sample_fromRowDeleted != null)) {
+                    this.sample_fromRowDeleted(this, new sample_fromRowChangeEvent(((sample_fromRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.sample_fromRowDeleting != null)) {
+                    this.sample_fromRowDeleting(this, new sample_fromRowChangeEvent(((sample_fromRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removesample_fromRow(sample_fromRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class sample_fromRow : global::System.Data.DataRow {
+
+            private sample_fromDataTable tablesample_from;
+
+            internal sample_fromRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablesample_from = ((sample_fromDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablesample_from.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'sample_from\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesample_from.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablesample_from.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablesample_from.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablesample_from.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'sample_from\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesample_from.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablesample_from.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablesample_from.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablesample_from.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'sample_from\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesample_from.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablesample_from.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablesample_from.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablesample_from.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'sample_from\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablesample_from.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablesample_from.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablesample_from.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class sample_fromRowChangeEvent : global::System.EventArgs {
+
+            private sample_fromRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public sample_fromRowChangeEvent(sample_fromRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public sample_fromRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dic_dyeStandardDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public dic_dyeStandardDataTable() {
+                this.TableName = "dic_dyeStandard";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal dic_dyeStandardDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public dic_dyeStandardRow this[int index] {
+                get {
+                    return ((dic_dyeStandardRow)(this.Rows[index]));
+                }
+            }
+
+            public event dic_dyeStandardRowChangeEventHandler dic_dyeStandardRowChanging;
+
+            public event dic_dyeStandardRowChangeEventHandler dic_dyeStandardRowChanged;
+
+            public event dic_dyeStandardRowChangeEventHandler dic_dyeStandardRowDeleting;
+
+            public event dic_dyeStandardRowChangeEventHandler dic_dyeStandardRowDeleted;
+
+            public void Adddic_dyeStandardRow(dic_dyeStandardRow row) {
+                this.Rows.Add(row);
+            }
+
+            public dic_dyeStandardRow Adddic_dyeStandardRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                dic_dyeStandardRow rowdic_dyeStandardRow = ((dic_dyeStandardRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowdic_dyeStandardRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowdic_dyeStandardRow);
+                return rowdic_dyeStandardRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                dic_dyeStandardDataTable cln = ((dic_dyeStandardDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new dic_dyeStandardDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public dic_dyeStandardRow Newdic_dyeStandardRow() {
+                return ((dic_dyeStandardRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dic_dyeStandardRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(dic_dyeStandardRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.dic_dyeStandardRowChanged != null)) {
+                    this.dic_dyeStandardRowChanged(this, new dic_dyeStandardRowChangeEvent(((dic_dyeStandardRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.dic_dyeStandardRowChanging != null)) {
+                    this.dic_dyeStandardRowChanging(this, new dic_dyeStandardRowChangeEvent(((dic_dyeStandardRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.dic_dyeStandardRowDeleted != null)) {
+                    this.dic_dyeStandardRowDeleted(this, new dic_dyeStandardRowChangeEvent(((dic_dyeStandardRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.dic_dyeStandardRowDeleting != null)) {
+                    this.dic_dyeStandardRowDeleting(this, new dic_dyeStandardRowChangeEvent(((dic_dyeStandardRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removedic_dyeStandardRow(dic_dyeStandardRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dic_dyeStandardRow : global::System.Data.DataRow {
+
+            private dic_dyeStandardDataTable tabledic_dyeStandard;
+
+            internal dic_dyeStandardRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledic_dyeStandard = ((dic_dyeStandardDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tabledic_dyeStandard.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'dic_dyeStandard\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledic_dyeStandard.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tabledic_dyeStandard.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tabledic_dyeStandard.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tabledic_dyeStandard.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'dic_dyeStandard\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledic_dyeStandard.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tabledic_dyeStandard.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tabledic_dyeStandard.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tabledic_dyeStandard.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'dic_dyeStandard\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledic_dyeStandard.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tabledic_dyeStandard.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tabledic_dyeStandard.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tabledic_dyeStandard.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'dic_dyeStandard\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledic_dyeStandard.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tabledic_dyeStandard.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tabledic_dyeStandard.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class dic_dyeStandardRowChangeEvent : global::System.EventArgs {
+
+            private dic_dyeStandardRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public dic_dyeStandardRowChangeEvent(dic_dyeStandardRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public dic_dyeStandardRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dic_sample_type1DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public dic_sample_type1DataTable() {
+                this.TableName = "dic_sample_type1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal dic_sample_type1DataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public dic_sample_type1Row this[int index] {
+                get {
+                    return ((dic_sample_type1Row)(this.Rows[index]));
+                }
+            }
+
+            public event dic_sample_type1RowChangeEventHandler dic_sample_type1RowChanging;
+
+            public event dic_sample_type1RowChangeEventHandler dic_sample_type1RowChanged;
+
+            public event dic_sample_type1RowChangeEventHandler dic_sample_type1RowDeleting;
+
+            public event dic_sample_type1RowChangeEventHandler dic_sample_type1RowDeleted;
+
+            public void Adddic_sample_type1Row(dic_sample_type1Row row) {
+                this.Rows.Add(row);
+            }
+
+            public dic_sample_type1Row Adddic_sample_type1Row(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                dic_sample_type1Row rowdic_sample_type1Row = ((dic_sample_type1Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowdic_sample_type1Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowdic_sample_type1Row);
+                return rowdic_sample_type1Row;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                dic_sample_type1DataTable cln = ((dic_sample_type1DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new dic_sample_type1DataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public dic_sample_type1Row Newdic_sample_type1Row() {
+                return ((dic_sample_type1Row)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new dic_sample_type1Row(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(dic_sample_type1Row);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.dic_sample_type1RowChanged != null)) {
+                    this.dic_sample_type1RowChanged(this, new dic_sample_type1RowChangeEvent(((dic_sample_type1Row)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.dic_sample_type1RowChanging != null)) {
+                    this.dic_sample_type1RowChanging(this, new dic_sample_type1RowChangeEvent(((dic_sample_type1Row)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.dic_sample_type1RowDeleted != null)) {
+                    this.dic_sample_type1RowDeleted(this, new dic_sample_type1RowChangeEvent(((dic_sample_type1Row)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.dic_sample_type1RowDeleting != null)) {
+                    this.dic_sample_type1RowDeleting(this, new dic_sample_type1RowChangeEvent(((dic_sample_type1Row)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removedic_sample_type1Row(dic_sample_type1Row row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class dic_sample_type1Row : global::System.Data.DataRow {
+
+            private dic_sample_type1DataTable tabledic_sample_type1;
+
+            internal dic_sample_type1Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabledic_sample_type1 = ((dic_sample_type1DataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tabledic_sample_type1.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'dic_sample_type1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledic_sample_type1.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tabledic_sample_type1.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tabledic_sample_type1.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tabledic_sample_type1.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'dic_sample_type1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledic_sample_type1.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tabledic_sample_type1.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tabledic_sample_type1.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tabledic_sample_type1.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'dic_sample_type1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledic_sample_type1.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tabledic_sample_type1.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tabledic_sample_type1.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tabledic_sample_type1.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'dic_sample_type1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabledic_sample_type1.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tabledic_sample_type1.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tabledic_sample_type1.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class dic_sample_type1RowChangeEvent : global::System.EventArgs {
+
+            private dic_sample_type1Row eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public dic_sample_type1RowChangeEvent(dic_sample_type1Row row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public dic_sample_type1Row Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_design_sheetDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngds_a_id;
+
+            private global::System.Data.DataColumn columngds_t_code;
+
+            private global::System.Data.DataColumn columngcl_a_id;
+
+            private global::System.Data.DataColumn columngds_t_drawingno;
+
+            public gh_design_sheetDataTable() {
+                this.TableName = "gh_design_sheet";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_design_sheetDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gds_a_idColumn {
+                get {
+                    return this.columngds_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gds_t_codeColumn {
+                get {
+                    return this.columngds_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_a_idColumn {
+                get {
+                    return this.columngcl_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gds_t_drawingnoColumn {
+                get {
+                    return this.columngds_t_drawingno;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_design_sheetRow this[int index] {
+                get {
+                    return ((gh_design_sheetRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_design_sheetRowChangeEventHandler gh_design_sheetRowChanging;
+
+            public event gh_design_sheetRowChangeEventHandler gh_design_sheetRowChanged;
+
+            public event gh_design_sheetRowChangeEventHandler gh_design_sheetRowDeleting;
+
+            public event gh_design_sheetRowChangeEventHandler gh_design_sheetRowDeleted;
+
+            public void Addgh_design_sheetRow(gh_design_sheetRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_design_sheetRow Addgh_design_sheetRow(int gds_a_id, string gds_t_code, int gcl_a_id, string gds_t_drawingno) {
+                gh_design_sheetRow rowgh_design_sheetRow = ((gh_design_sheetRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gds_a_id, gds_t_code, gcl_a_id, gds_t_drawingno};
+                rowgh_design_sheetRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_design_sheetRow);
+                return rowgh_design_sheetRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_design_sheetDataTable cln = ((gh_design_sheetDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_design_sheetDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngds_a_id = base.Columns["gds_a_id"];
+                this.columngds_t_code = base.Columns["gds_t_code"];
+                this.columngcl_a_id = base.Columns["gcl_a_id"];
+                this.columngds_t_drawingno = base.Columns["gds_t_drawingno"];
+            }
+
+            private void InitClass() {
+                this.columngds_a_id = new global::System.Data.DataColumn("gds_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngds_a_id);
+                this.columngds_t_code = new global::System.Data.DataColumn("gds_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngds_t_code);
+                this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id);
+                this.columngds_t_drawingno = new global::System.Data.DataColumn("gds_t_drawingno", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngds_t_drawingno);
+            }
+
+            public gh_design_sheetRow Newgh_design_sheetRow() {
+                return ((gh_design_sheetRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_design_sheetRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_design_sheetRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_design_sheetRowChanged != null)) {
+                    this.gh_design_sheetRowChanged(this, new gh_design_sheetRowChangeEvent(((gh_design_sheetRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_design_sheetRowChanging != null)) {
+                    this.gh_design_sheetRowChanging(this, new gh_design_sheetRowChangeEvent(((gh_design_sheetRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_design_sheetRowDeleted != null)) {
+                    this.gh_design_sheetRowDeleted(this, new gh_design_sheetRowChangeEvent(((gh_design_sheetRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_design_sheetRowDeleting != null)) {
+                    this.gh_design_sheetRowDeleting(this, new gh_design_sheetRowChangeEvent(((gh_design_sheetRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_design_sheetRow(gh_design_sheetRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_design_sheetRow : global::System.Data.DataRow {
+
+            private gh_design_sheetDataTable tablegh_design_sheet;
+
+            internal gh_design_sheetRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_design_sheet = ((gh_design_sheetDataTable)(this.Table));
+            }
+
+            public int gds_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_design_sheet.gds_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gds_a_id\' in table \'gh_design_sheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_design_sheet.gds_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgds_a_idNull() {
+                return this.IsNull(this.tablegh_design_sheet.gds_a_idColumn);
+            }
+
+            public void Setgds_a_idNull() {
+                this[this.tablegh_design_sheet.gds_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gds_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_design_sheet.gds_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gds_t_code\' in table \'gh_design_sheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_design_sheet.gds_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgds_t_codeNull() {
+                return this.IsNull(this.tablegh_design_sheet.gds_t_codeColumn);
+            }
+
+            public void Setgds_t_codeNull() {
+                this[this.tablegh_design_sheet.gds_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gcl_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_design_sheet.gcl_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_a_id\' in table \'gh_design_sheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_design_sheet.gcl_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgcl_a_idNull() {
+                return this.IsNull(this.tablegh_design_sheet.gcl_a_idColumn);
+            }
+
+            public void Setgcl_a_idNull() {
+                this[this.tablegh_design_sheet.gcl_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gds_t_drawingno {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_design_sheet.gds_t_drawingnoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gds_t_drawingno\' in table \'gh_design_sheet\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_design_sheet.gds_t_drawingnoColumn] = value;
+                }
+            }
+
+            public bool Isgds_t_drawingnoNull() {
+                return this.IsNull(this.tablegh_design_sheet.gds_t_drawingnoColumn);
+            }
+
+            public void Setgds_t_drawingnoNull() {
+                this[this.tablegh_design_sheet.gds_t_drawingnoColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_design_sheetRowChangeEvent : global::System.EventArgs {
+
+            private gh_design_sheetRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_design_sheetRowChangeEvent(gh_design_sheetRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_design_sheetRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_customer_listDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngcl_a_id;
+
+            private global::System.Data.DataColumn columngcl_t_code;
+
+            private global::System.Data.DataColumn columngcl_t_name;
+
+            private global::System.Data.DataColumn columngcl_t_person;
+
+            public gh_customer_listDataTable() {
+                this.TableName = "gh_customer_list";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_customer_listDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gcl_a_idColumn {
+                get {
+                    return this.columngcl_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_codeColumn {
+                get {
+                    return this.columngcl_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_nameColumn {
+                get {
+                    return this.columngcl_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_personColumn {
+                get {
+                    return this.columngcl_t_person;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_customer_listRow this[int index] {
+                get {
+                    return ((gh_customer_listRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_customer_listRowChangeEventHandler gh_customer_listRowChanging;
+
+            public event gh_customer_listRowChangeEventHandler gh_customer_listRowChanged;
+
+            public event gh_customer_listRowChangeEventHandler gh_customer_listRowDeleting;
+
+            public event gh_customer_listRowChangeEventHandler gh_customer_listRowDeleted;
+
+            public void Addgh_customer_listRow(gh_customer_listRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_customer_listRow Addgh_customer_listRow(string gcl_t_code, string gcl_t_name, string gcl_t_person) {
+                gh_customer_listRow rowgh_customer_listRow = ((gh_customer_listRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        null, gcl_t_code, gcl_t_name, gcl_t_person};
+                rowgh_customer_listRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_customer_listRow);
+                return rowgh_customer_listRow;
+            }
+
+            public gh_customer_listRow FindBygcl_a_id(int gcl_a_id) {
+                return ((gh_customer_listRow)(this.Rows.Find(new object[] {
+                            gcl_a_id})));
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_customer_listDataTable cln = ((gh_customer_listDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_customer_listDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngcl_a_id = base.Columns["gcl_a_id"];
+                this.columngcl_t_code = base.Columns["gcl_t_code"];
+                this.columngcl_t_name = base.Columns["gcl_t_name"];
+                this.columngcl_t_person = base.Columns["gcl_t_person"];
+            }
+
+            private void InitClass() {
+                this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id);
+                this.columngcl_t_code = new global::System.Data.DataColumn("gcl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_code);
+                this.columngcl_t_name = new global::System.Data.DataColumn("gcl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_name);
+                this.columngcl_t_person = new global::System.Data.DataColumn("gcl_t_person", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_person);
+                this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
+                            this.columngcl_a_id}, true));
+                this.columngcl_a_id.AllowDBNull = false;
+                this.columngcl_a_id.Unique = true;
+            }
+
+            public gh_customer_listRow Newgh_customer_listRow() {
+                return ((gh_customer_listRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_customer_listRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_customer_listRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_customer_listRowChanged != null)) {
+                    this.gh_customer_listRowChanged(this, new gh_customer_listRowChangeEvent(((gh_customer_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_customer_listRowChanging != null)) {
+                    this.gh_customer_listRowChanging(this, new gh_customer_listRowChangeEvent(((gh_customer_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_customer_listRowDeleted != null)) {
+                    this.gh_customer_listRowDeleted(this, new gh_customer_listRowChangeEvent(((gh_customer_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_customer_listRowDeleting != null)) {
+                    this.gh_customer_listRowDeleting(this, new gh_customer_listRowChangeEvent(((gh_customer_listRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_customer_listRow(gh_customer_listRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_customer_listRow : global::System.Data.DataRow {
+
+            private gh_customer_listDataTable tablegh_customer_list;
+
+            internal gh_customer_listRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_customer_list = ((gh_customer_listDataTable)(this.Table));
+            }
+
+            public int gcl_a_id {
+                get {
+                    return ((int)(this[this.tablegh_customer_list.gcl_a_idColumn]));
+                }
+                set {
+                    this[this.tablegh_customer_list.gcl_a_idColumn] = value;
+                }
+            }
+
+            public string gcl_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_customer_list.gcl_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_code\' in table \'gh_customer_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_customer_list.gcl_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_codeNull() {
+                return this.IsNull(this.tablegh_customer_list.gcl_t_codeColumn);
+            }
+
+            public void Setgcl_t_codeNull() {
+                this[this.tablegh_customer_list.gcl_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_customer_list.gcl_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_name\' in table \'gh_customer_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_customer_list.gcl_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_nameNull() {
+                return this.IsNull(this.tablegh_customer_list.gcl_t_nameColumn);
+            }
+
+            public void Setgcl_t_nameNull() {
+                this[this.tablegh_customer_list.gcl_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_person {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_customer_list.gcl_t_personColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_person\' in table \'gh_customer_list\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_customer_list.gcl_t_personColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_personNull() {
+                return this.IsNull(this.tablegh_customer_list.gcl_t_personColumn);
+            }
+
+            public void Setgcl_t_personNull() {
+                this[this.tablegh_customer_list.gcl_t_personColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_customer_listRowChangeEvent : global::System.EventArgs {
+
+            private gh_customer_listRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_customer_listRowChangeEvent(gh_customer_listRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_customer_listRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_material_typeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngmt_a_id;
+
+            private global::System.Data.DataColumn columngmt_t_code;
+
+            private global::System.Data.DataColumn columngmt_t_name;
+
+            public gh_material_typeDataTable() {
+                this.TableName = "gh_material_type";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_material_typeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gmt_a_idColumn {
+                get {
+                    return this.columngmt_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gmt_t_codeColumn {
+                get {
+                    return this.columngmt_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gmt_t_nameColumn {
+                get {
+                    return this.columngmt_t_name;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_material_typeRow this[int index] {
+                get {
+                    return ((gh_material_typeRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_material_typeRowChangeEventHandler gh_material_typeRowChanging;
+
+            public event gh_material_typeRowChangeEventHandler gh_material_typeRowChanged;
+
+            public event gh_material_typeRowChangeEventHandler gh_material_typeRowDeleting;
+
+            public event gh_material_typeRowChangeEventHandler gh_material_typeRowDeleted;
+
+            public void Addgh_material_typeRow(gh_material_typeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_material_typeRow Addgh_material_typeRow(int gmt_a_id, string gmt_t_code, string gmt_t_name) {
+                gh_material_typeRow rowgh_material_typeRow = ((gh_material_typeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gmt_a_id, gmt_t_code, gmt_t_name};
+                rowgh_material_typeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_material_typeRow);
+                return rowgh_material_typeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_material_typeDataTable cln = ((gh_material_typeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_material_typeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngmt_a_id = base.Columns["gmt_a_id"];
+                this.columngmt_t_code = base.Columns["gmt_t_code"];
+                this.columngmt_t_name = base.Columns["gmt_t_name"];
+            }
+
+            private void InitClass() {
+                this.columngmt_a_id = new global::System.Data.DataColumn("gmt_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmt_a_id);
+                this.columngmt_t_code = new global::System.Data.DataColumn("gmt_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmt_t_code);
+                this.columngmt_t_name = new global::System.Data.DataColumn("gmt_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmt_t_name);
+            }
+
+            public gh_material_typeRow Newgh_material_typeRow() {
+                return ((gh_material_typeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_material_typeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_material_typeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_material_typeRowChanged != null)) {
+                    this.gh_material_typeRowChanged(this, new gh_material_typeRowChangeEvent(((gh_material_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_material_typeRowChanging != null)) {
+                    this.gh_material_typeRowChanging(this, new gh_material_typeRowChangeEvent(((gh_material_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_material_typeRowDeleted != null)) {
+                    this.gh_material_typeRowDeleted(this, new gh_material_typeRowChangeEvent(((gh_material_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_material_typeRowDeleting != null)) {
+                    this.gh_material_typeRowDeleting(this, new gh_material_typeRowChangeEvent(((gh_material_typeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_material_typeRow(gh_material_typeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_material_typeRow : global::System.Data.DataRow {
+
+            private gh_material_typeDataTable tablegh_material_type;
+
+            internal gh_material_typeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_material_type = ((gh_material_typeDataTable)(this.Table));
+            }
+
+            public int gmt_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_material_type.gmt_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gmt_a_id\' in table \'gh_material_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_material_type.gmt_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgmt_a_idNull() {
+                return this.IsNull(this.tablegh_material_type.gmt_a_idColumn);
+            }
+
+            public void Setgmt_a_idNull() {
+                this[this.tablegh_material_type.gmt_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gmt_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_material_type.gmt_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gmt_t_code\' in table \'gh_material_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_material_type.gmt_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgmt_t_codeNull() {
+                return this.IsNull(this.tablegh_material_type.gmt_t_codeColumn);
+            }
+
+            public void Setgmt_t_codeNull() {
+                this[this.tablegh_material_type.gmt_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gmt_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_material_type.gmt_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gmt_t_name\' in table \'gh_material_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_material_type.gmt_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgmt_t_nameNull() {
+                return this.IsNull(this.tablegh_material_type.gmt_t_nameColumn);
+            }
+
+            public void Setgmt_t_nameNull() {
+                this[this.tablegh_material_type.gmt_t_nameColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_material_typeRowChangeEvent : global::System.EventArgs {
+
+            private gh_material_typeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_material_typeRowChangeEvent(gh_material_typeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_material_typeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class material_specDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public material_specDataTable() {
+                this.TableName = "material_spec";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal material_specDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public material_specRow this[int index] {
+                get {
+                    return ((material_specRow)(this.Rows[index]));
+                }
+            }
+
+            public event material_specRowChangeEventHandler material_specRowChanging;
+
+            public event material_specRowChangeEventHandler material_specRowChanged;
+
+            public event material_specRowChangeEventHandler material_specRowDeleting;
+
+            public event material_specRowChangeEventHandler material_specRowDeleted;
+
+            public void Addmaterial_specRow(material_specRow row) {
+                this.Rows.Add(row);
+            }
+
+            public material_specRow Addmaterial_specRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                material_specRow rowmaterial_specRow = ((material_specRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowmaterial_specRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowmaterial_specRow);
+                return rowmaterial_specRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                material_specDataTable cln = ((material_specDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new material_specDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public material_specRow Newmaterial_specRow() {
+                return ((material_specRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new material_specRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(material_specRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.material_specRowChanged != null)) {
+                    this.material_specRowChanged(this, new material_specRowChangeEvent(((material_specRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.material_specRowChanging != null)) {
+                    this.material_specRowChanging(this, new material_specRowChangeEvent(((material_specRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.material_specRowDeleted != null)) {
+                    this.material_specRowDeleted(this, new material_specRowChangeEvent(((material_specRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.material_specRowDeleting != null)) {
+                    this.material_specRowDeleting(this, new material_specRowChangeEvent(((material_specRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removematerial_specRow(material_specRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class material_specRow : global::System.Data.DataRow {
+
+            private material_specDataTable tablematerial_spec;
+
+            internal material_specRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablematerial_spec = ((material_specDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablematerial_spec.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'material_spec\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_spec.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablematerial_spec.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablematerial_spec.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablematerial_spec.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'material_spec\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_spec.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablematerial_spec.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablematerial_spec.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablematerial_spec.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'material_spec\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_spec.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablematerial_spec.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablematerial_spec.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablematerial_spec.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'material_spec\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_spec.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablematerial_spec.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablematerial_spec.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class material_specRowChangeEvent : global::System.EventArgs {
+
+            private material_specRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public material_specRowChangeEvent(material_specRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public material_specRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class material_textureDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public material_textureDataTable() {
+                this.TableName = "material_texture";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal material_textureDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public material_textureRow this[int index] {
+                get {
+                    return ((material_textureRow)(this.Rows[index]));
+                }
+            }
+
+            public event material_textureRowChangeEventHandler material_textureRowChanging;
+
+            public event material_textureRowChangeEventHandler material_textureRowChanged;
+
+            public event material_textureRowChangeEventHandler material_textureRowDeleting;
+
+            public event material_textureRowChangeEventHandler material_textureRowDeleted;
+
+            public void Addmaterial_textureRow(material_textureRow row) {
+                this.Rows.Add(row);
+            }
+
+            public material_textureRow Addmaterial_textureRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                material_textureRow rowmaterial_textureRow = ((material_textureRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowmaterial_textureRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowmaterial_textureRow);
+                return rowmaterial_textureRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                material_textureDataTable cln = ((material_textureDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new material_textureDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public material_textureRow Newmaterial_textureRow() {
+                return ((material_textureRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new material_textureRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(material_textureRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.material_textureRowChanged != null)) {
+                    this.material_textureRowChanged(this, new material_textureRowChangeEvent(((material_textureRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.material_textureRowChanging != null)) {
+                    this.material_textureRowChanging(this, new material_textureRowChangeEvent(((material_textureRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.material_textureRowDeleted != null)) {
+                    this.material_textureRowDeleted(this, new material_textureRowChangeEvent(((material_textureRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.material_textureRowDeleting != null)) {
+                    this.material_textureRowDeleting(this, new material_textureRowChangeEvent(((material_textureRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removematerial_textureRow(material_textureRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class material_textureRow : global::System.Data.DataRow {
+
+            private material_textureDataTable tablematerial_texture;
+
+            internal material_textureRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablematerial_texture = ((material_textureDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablematerial_texture.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'material_texture\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_texture.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablematerial_texture.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablematerial_texture.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablematerial_texture.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'material_texture\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_texture.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablematerial_texture.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablematerial_texture.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablematerial_texture.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'material_texture\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_texture.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablematerial_texture.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablematerial_texture.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablematerial_texture.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'material_texture\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_texture.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablematerial_texture.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablematerial_texture.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class material_textureRowChangeEvent : global::System.EventArgs {
+
+            private material_textureRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public material_textureRowChangeEvent(material_textureRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public material_textureRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class material_tradeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
+            public material_tradeDataTable() {
+                this.TableName = "material_trade";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal material_tradeDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public material_tradeRow this[int index] {
+                get {
+                    return ((material_tradeRow)(this.Rows[index]));
+                }
+            }
+
+            public event material_tradeRowChangeEventHandler material_tradeRowChanging;
+
+            public event material_tradeRowChangeEventHandler material_tradeRowChanged;
+
+            public event material_tradeRowChangeEventHandler material_tradeRowDeleting;
+
+            public event material_tradeRowChangeEventHandler material_tradeRowDeleted;
+
+            public void Addmaterial_tradeRow(material_tradeRow row) {
+                this.Rows.Add(row);
+            }
+
+            public material_tradeRow Addmaterial_tradeRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
+                material_tradeRow rowmaterial_tradeRow = ((material_tradeRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
+                rowmaterial_tradeRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowmaterial_tradeRow);
+                return rowmaterial_tradeRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                material_tradeDataTable cln = ((material_tradeDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new material_tradeDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
+            }
+
+            private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
+            }
+
+            public material_tradeRow Newmaterial_tradeRow() {
+                return ((material_tradeRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new material_tradeRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(material_tradeRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.material_tradeRowChanged != null)) {
+                    this.material_tradeRowChanged(this, new material_tradeRowChangeEvent(((material_tradeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.material_tradeRowChanging != null)) {
+                    this.material_tradeRowChanging(this, new material_tradeRowChangeEvent(((material_tradeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.material_tradeRowDeleted != null)) {
+                    this.material_tradeRowDeleted(this, new material_tradeRowChangeEvent(((material_tradeRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.material_tradeRowDeleting != null)) {
+                    this.material_tradeRowDeleting(this, new material_tradeRowChangeEvent(((material_tradeRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removematerial_tradeRow(material_tradeRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class material_tradeRow : global::System.Data.DataRow {
+
+            private material_tradeDataTable tablematerial_trade;
+
+            internal material_tradeRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablematerial_trade = ((material_tradeDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablematerial_trade.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'material_trade\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_trade.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablematerial_trade.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablematerial_trade.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablematerial_trade.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'material_trade\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_trade.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablematerial_trade.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablematerial_trade.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablematerial_trade.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'material_trade\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_trade.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablematerial_trade.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablematerial_trade.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablematerial_trade.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'material_trade\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablematerial_trade.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablematerial_trade.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablematerial_trade.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class material_tradeRowChangeEvent : global::System.EventArgs {
+
+            private material_tradeRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public material_tradeRowChangeEvent(material_tradeRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public material_tradeRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tpx_colorDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnNO;
+
+            private global::System.Data.DataColumn columnPAGE;
+
+            private global::System.Data.DataColumn columnCOLOR_CODE;
+
+            private global::System.Data.DataColumn columngmc_t_color;
+
+            private global::System.Data.DataColumn columnMR;
+
+            private global::System.Data.DataColumn columnMG;
+
+            private global::System.Data.DataColumn columnMB;
+
+            public tpx_colorDataTable() {
+                this.TableName = "tpx_color";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal tpx_colorDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn NOColumn {
+                get {
+                    return this.columnNO;
+                }
+            }
+
+            public global::System.Data.DataColumn PAGEColumn {
+                get {
+                    return this.columnPAGE;
+                }
+            }
+
+            public global::System.Data.DataColumn COLOR_CODEColumn {
+                get {
+                    return this.columnCOLOR_CODE;
+                }
+            }
+
+            public global::System.Data.DataColumn gmc_t_colorColumn {
+                get {
+                    return this.columngmc_t_color;
+                }
+            }
+
+            public global::System.Data.DataColumn MRColumn {
+                get {
+                    return this.columnMR;
+                }
+            }
+
+            public global::System.Data.DataColumn MGColumn {
+                get {
+                    return this.columnMG;
+                }
+            }
+
+            public global::System.Data.DataColumn MBColumn {
+                get {
+                    return this.columnMB;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public tpx_colorRow this[int index] {
+                get {
+                    return ((tpx_colorRow)(this.Rows[index]));
+                }
+            }
+
+            public event tpx_colorRowChangeEventHandler tpx_colorRowChanging;
+
+            public event tpx_colorRowChangeEventHandler tpx_colorRowChanged;
+
+            public event tpx_colorRowChangeEventHandler tpx_colorRowDeleting;
+
+            public event tpx_colorRowChangeEventHandler tpx_colorRowDeleted;
+
+            public void Addtpx_colorRow(tpx_colorRow row) {
+                this.Rows.Add(row);
+            }
+
+            public tpx_colorRow Addtpx_colorRow(string NO, string PAGE, string COLOR_CODE, string gmc_t_color, int MR, int MG, int MB) {
+                tpx_colorRow rowtpx_colorRow = ((tpx_colorRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        NO, PAGE, COLOR_CODE, gmc_t_color, MR, MG, MB};
+                rowtpx_colorRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowtpx_colorRow);
+                return rowtpx_colorRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                tpx_colorDataTable cln = ((tpx_colorDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new tpx_colorDataTable();
+            }
+
+            internal void InitVars() {
+                this.columnNO = base.Columns["NO"];
+                this.columnPAGE = base.Columns["PAGE"];
+                this.columnCOLOR_CODE = base.Columns["COLOR_CODE"];
+                this.columngmc_t_color = base.Columns["gmc_t_color"];
+                this.columnMR = base.Columns["MR"];
+                this.columnMG = base.Columns["MG"];
+                this.columnMB = base.Columns["MB"];
+            }
+
+            private void InitClass() {
+                this.columnNO = new global::System.Data.DataColumn("NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNO);
+                this.columnPAGE = new global::System.Data.DataColumn("PAGE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPAGE);
+                this.columnCOLOR_CODE = new global::System.Data.DataColumn("COLOR_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOLOR_CODE);
+                this.columngmc_t_color = new global::System.Data.DataColumn("gmc_t_color", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmc_t_color);
+                this.columnMR = new global::System.Data.DataColumn("MR", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMR);
+                this.columnMG = new global::System.Data.DataColumn("MG", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMG);
+                this.columnMB = new global::System.Data.DataColumn("MB", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMB);
+            }
+
+            public tpx_colorRow Newtpx_colorRow() {
+                return ((tpx_colorRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new tpx_colorRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(tpx_colorRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.tpx_colorRowChanged != null)) {
+                    this.tpx_colorRowChanged(this, new tpx_colorRowChangeEvent(((tpx_colorRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.tpx_colorRowChanging != null)) {
+                    this.tpx_colorRowChanging(this, new tpx_colorRowChangeEvent(((tpx_colorRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.tpx_colorRowDeleted != null)) {
+                    this.tpx_colorRowDeleted(this, new tpx_colorRowChangeEvent(((tpx_colorRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.tpx_colorRowDeleting != null)) {
+                    this.tpx_colorRowDeleting(this, new tpx_colorRowChangeEvent(((tpx_colorRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removetpx_colorRow(tpx_colorRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class tpx_colorRow : global::System.Data.DataRow {
+
+            private tpx_colorDataTable tabletpx_color;
+
+            internal tpx_colorRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tabletpx_color = ((tpx_colorDataTable)(this.Table));
+            }
+
+            public string NO {
+                get {
+                    try {
+                        return ((string)(this[this.tabletpx_color.NOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NO\' in table \'tpx_color\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletpx_color.NOColumn] = value;
+                }
+            }
+
+            public bool IsNONull() {
+                return this.IsNull(this.tabletpx_color.NOColumn);
+            }
+
+            public void SetNONull() {
+                this[this.tabletpx_color.NOColumn] = global::System.Convert.DBNull;
+            }
+
+            public string PAGE {
+                get {
+                    try {
+                        return ((string)(this[this.tabletpx_color.PAGEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PAGE\' in table \'tpx_color\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletpx_color.PAGEColumn] = value;
+                }
+            }
+
+            public bool IsPAGENull() {
+                return this.IsNull(this.tabletpx_color.PAGEColumn);
+            }
+
+            public void SetPAGENull() {
+                this[this.tabletpx_color.PAGEColumn] = global::System.Convert.DBNull;
+            }
+
+            public string COLOR_CODE {
+                get {
+                    try {
+                        return ((string)(this[this.tabletpx_color.COLOR_CODEColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'COLOR_CODE\' in table \'tpx_color\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletpx_color.COLOR_CODEColumn] = value;
+                }
+            }
+
+            public bool IsCOLOR_CODENull() {
+                return this.IsNull(this.tabletpx_color.COLOR_CODEColumn);
+            }
+
+            public void SetCOLOR_CODENull() {
+                this[this.tabletpx_color.COLOR_CODEColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gmc_t_color {
+                get {
+                    try {
+                        return ((string)(this[this.tabletpx_color.gmc_t_colorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gmc_t_color\' in table \'tpx_color\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletpx_color.gmc_t_colorColumn] = value;
+                }
+            }
+
+            public bool Isgmc_t_colorNull() {
+                return this.IsNull(this.tabletpx_color.gmc_t_colorColumn);
+            }
+
+            public void Setgmc_t_colorNull() {
+                this[this.tabletpx_color.gmc_t_colorColumn] = global::System.Convert.DBNull;
+            }
+
+            public int MR {
+                get {
+                    try {
+                        return ((int)(this[this.tabletpx_color.MRColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MR\' in table \'tpx_color\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletpx_color.MRColumn] = value;
+                }
+            }
+
+            public bool IsMRNull() {
+                return this.IsNull(this.tabletpx_color.MRColumn);
+            }
+
+            public void SetMRNull() {
+                this[this.tabletpx_color.MRColumn] = global::System.Convert.DBNull;
+            }
+
+            public int MG {
+                get {
+                    try {
+                        return ((int)(this[this.tabletpx_color.MGColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MG\' in table \'tpx_color\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletpx_color.MGColumn] = value;
+                }
+            }
+
+            public bool IsMGNull() {
+                return this.IsNull(this.tabletpx_color.MGColumn);
+            }
+
+            public void SetMGNull() {
+                this[this.tabletpx_color.MGColumn] = global::System.Convert.DBNull;
+            }
+
+            public int MB {
+                get {
+                    try {
+                        return ((int)(this[this.tabletpx_color.MBColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'MB\' in table \'tpx_color\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tabletpx_color.MBColumn] = value;
+                }
+            }
+
+            public bool IsMBNull() {
+                return this.IsNull(this.tabletpx_color.MBColumn);
+            }
+
+            public void SetMBNull() {
+                this[this.tabletpx_color.MBColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class tpx_colorRowChangeEvent : global::System.EventArgs {
+
+            private tpx_colorRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public tpx_colorRowChangeEvent(tpx_colorRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public tpx_colorRow Row {
                 get {
                     return this.eventRow;
                 }
