@@ -22,7 +22,7 @@ namespace kanban
             { "nav_0101", new NavScreen("FrmCPZL", typeof(FrmCPZL)) },    // 样品资料
 
             // 010_kanbanSheet
-            // { "nav_0102", new NavScreen("FrmYPSZ", typeof(FrmYPSZ)) },    // 打样单
+            { "nav_0102", new NavScreen("FrmYPSZ", typeof(kanban.Sheet.FrmYPSZ)) },    // 打样单
             { "nav_0103", new NavScreen("FrmYPGY", typeof(kanban.Sheet.FrmYPGY)) },    // 设计单
             { "nav_0104", new NavScreen("FrmYPBJ", typeof(kanban.Sheet.FrmYPBJ)) },    // 样品报价
 

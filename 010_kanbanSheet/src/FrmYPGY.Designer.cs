@@ -1,3 +1,11 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using kanban.Common;
+using kanban.Sheet.DB;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
 namespace kanban.Sheet
 {
     partial class FrmYPGY

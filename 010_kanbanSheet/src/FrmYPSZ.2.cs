@@ -483,7 +483,7 @@ namespace kanban.Sheet
             // Fields not copied when an order is duplicated: the fixed list, every field in the
             // vGridControl2 and vGridControl3 rows, and the feedback and plate fields. The copy
             // gets none of the plate, plan, audit or worker data.
-            base.non_copy_groupfields = this.non_copy_fields + builder.ToString() + "gps_t_feedback;gps_t_qafeedback;gps_t_plateremark;gps_t_worker;gps_da_actdate;gps_t_plateman1;gps_da_platedate1;gps_t_plateremark;";
+            this.non_copy_groupfields = this.non_copy_fields + builder.ToString() + "gps_t_feedback;gps_t_qafeedback;gps_t_plateremark;gps_t_worker;gps_da_actdate;gps_t_plateman1;gps_da_platedate1;gps_t_plateremark;";
         }
 
         private void SetLayoutEdit(int m_begin, int m_end, bool isEnable)

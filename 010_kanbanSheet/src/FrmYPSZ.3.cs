@@ -518,7 +518,7 @@ namespace kanban.Sheet
         {
             switch (state)
             {
-                case ComButtonState.Edit:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -534,7 +534,7 @@ namespace kanban.Sheet
                     this.com_btn_changedetailfill.Visible = false;
                     com_btn_copy.Visible = false;
                     break;
-                case ComButtonState.BrowseMulu:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -550,7 +550,7 @@ namespace kanban.Sheet
                     this.com_btn_changedetailfill.Visible = false;
                     com_btn_copy.Visible = true;
                     break;
-                case ComButtonState.Lock:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -583,7 +583,8 @@ CREATE TABLE gh_sample_group (
     gfc_i_check_105 bit,
     gfc_i_check_106 bit,
     gfc_i_check_107 bit,
-    gfc_i_check_108 bit
+    gfc_i_check_108 bit,
+    gpl_n_courseWidth decimal(18,4)
 )
 GO
 
@@ -630,7 +631,19 @@ CREATE TABLE gh_sample_dyeprocess (
     gpdp_b_process20 bit,
     gpdp_b_process21 bit,
     gsdp_b_process2 bit,
-    gsdp_t_process9 nvarchar(200)
+    gsdp_t_process9 nvarchar(200),
+    gsdp_t_process2 nvarchar(200),
+    gsdp_t_process10 nvarchar(200),
+    gsdp_t_process12 nvarchar(200),
+    gsdp_t_process16 nvarchar(200),
+    gsdp_t_process17 nvarchar(200),
+    gsdp_t_process18 nvarchar(200),
+    gsdp_t_process19 nvarchar(200),
+    gpdp_t_process20 nvarchar(200),
+    gpdp_t_process21 nvarchar(200),
+    gpdp_t_remark ntext,
+    gpdp_t_dyeStantard nvarchar(200),
+    gpdp_b_process23 bit
 )
 GO
 

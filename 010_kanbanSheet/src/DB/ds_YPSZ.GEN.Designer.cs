@@ -4659,6 +4659,30 @@ namespace kanban.Sheet.DB {
 
             private global::System.Data.DataColumn columngsdp_t_process9;
 
+            private global::System.Data.DataColumn columngsdp_t_process2;
+
+            private global::System.Data.DataColumn columngsdp_t_process10;
+
+            private global::System.Data.DataColumn columngsdp_t_process12;
+
+            private global::System.Data.DataColumn columngsdp_t_process16;
+
+            private global::System.Data.DataColumn columngsdp_t_process17;
+
+            private global::System.Data.DataColumn columngsdp_t_process18;
+
+            private global::System.Data.DataColumn columngsdp_t_process19;
+
+            private global::System.Data.DataColumn columngpdp_t_process20;
+
+            private global::System.Data.DataColumn columngpdp_t_process21;
+
+            private global::System.Data.DataColumn columngpdp_t_remark;
+
+            private global::System.Data.DataColumn columngpdp_t_dyeStantard;
+
+            private global::System.Data.DataColumn columngpdp_b_process23;
+
             public gh_sample_dyeprocessDataTable() {
                 this.TableName = "gh_sample_dyeprocess";
                 this.BeginInit();
@@ -4813,6 +4837,78 @@ namespace kanban.Sheet.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gsdp_t_process2Column {
+                get {
+                    return this.columngsdp_t_process2;
+                }
+            }
+
+            public global::System.Data.DataColumn gsdp_t_process10Column {
+                get {
+                    return this.columngsdp_t_process10;
+                }
+            }
+
+            public global::System.Data.DataColumn gsdp_t_process12Column {
+                get {
+                    return this.columngsdp_t_process12;
+                }
+            }
+
+            public global::System.Data.DataColumn gsdp_t_process16Column {
+                get {
+                    return this.columngsdp_t_process16;
+                }
+            }
+
+            public global::System.Data.DataColumn gsdp_t_process17Column {
+                get {
+                    return this.columngsdp_t_process17;
+                }
+            }
+
+            public global::System.Data.DataColumn gsdp_t_process18Column {
+                get {
+                    return this.columngsdp_t_process18;
+                }
+            }
+
+            public global::System.Data.DataColumn gsdp_t_process19Column {
+                get {
+                    return this.columngsdp_t_process19;
+                }
+            }
+
+            public global::System.Data.DataColumn gpdp_t_process20Column {
+                get {
+                    return this.columngpdp_t_process20;
+                }
+            }
+
+            public global::System.Data.DataColumn gpdp_t_process21Column {
+                get {
+                    return this.columngpdp_t_process21;
+                }
+            }
+
+            public global::System.Data.DataColumn gpdp_t_remarkColumn {
+                get {
+                    return this.columngpdp_t_remark;
+                }
+            }
+
+            public global::System.Data.DataColumn gpdp_t_dyeStantardColumn {
+                get {
+                    return this.columngpdp_t_dyeStantard;
+                }
+            }
+
+            public global::System.Data.DataColumn gpdp_b_process23Column {
+                get {
+                    return this.columngpdp_b_process23;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4838,10 +4934,10 @@ namespace kanban.Sheet.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_sample_dyeprocessRow Addgh_sample_dyeprocessRow(int gps_a_id, bool gsdp_b_process1, bool gsdp_b_process3, bool gsdp_b_process4, bool gsdp_b_process5, bool gsdp_b_process6, bool gsdp_b_process7, bool gsdp_b_process8, bool gsdp_b_process11, bool gsdp_b_process13, bool gsdp_b_process14, bool gsdp_b_process15, bool gpdp_b_process22, bool gsdp_b_process16, bool gsdp_b_process17, bool gsdp_b_process18, bool gsdp_b_process19, bool gpdp_b_process20, bool gpdp_b_process21, bool gsdp_b_process2, string gsdp_t_process9) {
+            public gh_sample_dyeprocessRow Addgh_sample_dyeprocessRow(int gps_a_id, bool gsdp_b_process1, bool gsdp_b_process3, bool gsdp_b_process4, bool gsdp_b_process5, bool gsdp_b_process6, bool gsdp_b_process7, bool gsdp_b_process8, bool gsdp_b_process11, bool gsdp_b_process13, bool gsdp_b_process14, bool gsdp_b_process15, bool gpdp_b_process22, bool gsdp_b_process16, bool gsdp_b_process17, bool gsdp_b_process18, bool gsdp_b_process19, bool gpdp_b_process20, bool gpdp_b_process21, bool gsdp_b_process2, string gsdp_t_process9, string gsdp_t_process2, string gsdp_t_process10, string gsdp_t_process12, string gsdp_t_process16, string gsdp_t_process17, string gsdp_t_process18, string gsdp_t_process19, string gpdp_t_process20, string gpdp_t_process21, string gpdp_t_remark, string gpdp_t_dyeStantard, bool gpdp_b_process23) {
                 gh_sample_dyeprocessRow rowgh_sample_dyeprocessRow = ((gh_sample_dyeprocessRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null, gps_a_id, gsdp_b_process1, gsdp_b_process3, gsdp_b_process4, gsdp_b_process5, gsdp_b_process6, gsdp_b_process7, gsdp_b_process8, gsdp_b_process11, gsdp_b_process13, gsdp_b_process14, gsdp_b_process15, gpdp_b_process22, gsdp_b_process16, gsdp_b_process17, gsdp_b_process18, gsdp_b_process19, gpdp_b_process20, gpdp_b_process21, gsdp_b_process2, gsdp_t_process9};
+                        null, gps_a_id, gsdp_b_process1, gsdp_b_process3, gsdp_b_process4, gsdp_b_process5, gsdp_b_process6, gsdp_b_process7, gsdp_b_process8, gsdp_b_process11, gsdp_b_process13, gsdp_b_process14, gsdp_b_process15, gpdp_b_process22, gsdp_b_process16, gsdp_b_process17, gsdp_b_process18, gsdp_b_process19, gpdp_b_process20, gpdp_b_process21, gsdp_b_process2, gsdp_t_process9, gsdp_t_process2, gsdp_t_process10, gsdp_t_process12, gsdp_t_process16, gsdp_t_process17, gsdp_t_process18, gsdp_t_process19, gpdp_t_process20, gpdp_t_process21, gpdp_t_remark, gpdp_t_dyeStantard, gpdp_b_process23};
                 rowgh_sample_dyeprocessRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_sample_dyeprocessRow);
                 return rowgh_sample_dyeprocessRow;
@@ -4889,6 +4985,18 @@ namespace kanban.Sheet.DB {
                 this.columngpdp_b_process21 = base.Columns["gpdp_b_process21"];
                 this.columngsdp_b_process2 = base.Columns["gsdp_b_process2"];
                 this.columngsdp_t_process9 = base.Columns["gsdp_t_process9"];
+                this.columngsdp_t_process2 = base.Columns["gsdp_t_process2"];
+                this.columngsdp_t_process10 = base.Columns["gsdp_t_process10"];
+                this.columngsdp_t_process12 = base.Columns["gsdp_t_process12"];
+                this.columngsdp_t_process16 = base.Columns["gsdp_t_process16"];
+                this.columngsdp_t_process17 = base.Columns["gsdp_t_process17"];
+                this.columngsdp_t_process18 = base.Columns["gsdp_t_process18"];
+                this.columngsdp_t_process19 = base.Columns["gsdp_t_process19"];
+                this.columngpdp_t_process20 = base.Columns["gpdp_t_process20"];
+                this.columngpdp_t_process21 = base.Columns["gpdp_t_process21"];
+                this.columngpdp_t_remark = base.Columns["gpdp_t_remark"];
+                this.columngpdp_t_dyeStantard = base.Columns["gpdp_t_dyeStantard"];
+                this.columngpdp_b_process23 = base.Columns["gpdp_b_process23"];
             }
 
             private void InitClass() {
@@ -4936,6 +5044,30 @@ namespace kanban.Sheet.DB {
                 base.Columns.Add(this.columngsdp_b_process2);
                 this.columngsdp_t_process9 = new global::System.Data.DataColumn("gsdp_t_process9", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsdp_t_process9);
+                this.columngsdp_t_process2 = new global::System.Data.DataColumn("gsdp_t_process2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsdp_t_process2);
+                this.columngsdp_t_process10 = new global::System.Data.DataColumn("gsdp_t_process10", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsdp_t_process10);
+                this.columngsdp_t_process12 = new global::System.Data.DataColumn("gsdp_t_process12", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsdp_t_process12);
+                this.columngsdp_t_process16 = new global::System.Data.DataColumn("gsdp_t_process16", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsdp_t_process16);
+                this.columngsdp_t_process17 = new global::System.Data.DataColumn("gsdp_t_process17", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsdp_t_process17);
+                this.columngsdp_t_process18 = new global::System.Data.DataColumn("gsdp_t_process18", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsdp_t_process18);
+                this.columngsdp_t_process19 = new global::System.Data.DataColumn("gsdp_t_process19", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsdp_t_process19);
+                this.columngpdp_t_process20 = new global::System.Data.DataColumn("gpdp_t_process20", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpdp_t_process20);
+                this.columngpdp_t_process21 = new global::System.Data.DataColumn("gpdp_t_process21", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpdp_t_process21);
+                this.columngpdp_t_remark = new global::System.Data.DataColumn("gpdp_t_remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpdp_t_remark);
+                this.columngpdp_t_dyeStantard = new global::System.Data.DataColumn("gpdp_t_dyeStantard", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpdp_t_dyeStantard);
+                this.columngpdp_b_process23 = new global::System.Data.DataColumn("gpdp_b_process23", typeof(bool), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpdp_b_process23);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columngsdp_a_id}, true));
                 this.columngsdp_a_id.AutoIncrement = true;
@@ -5158,6 +5290,270 @@ namespace kanban.Sheet.DB {
 
             public void Setgsdp_t_process9Null() {
                 this[this.tablegh_sample_dyeprocess.gsdp_t_process9Column] = global::System.Convert.DBNull;
+            }
+
+            public string gsdp_t_process2 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gsdp_t_process2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsdp_t_process2\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gsdp_t_process2Column] = value;
+                }
+            }
+
+            public bool Isgsdp_t_process2Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gsdp_t_process2Column);
+            }
+
+            public void Setgsdp_t_process2Null() {
+                this[this.tablegh_sample_dyeprocess.gsdp_t_process2Column] = global::System.Convert.DBNull;
+            }
+
+            public string gsdp_t_process10 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gsdp_t_process10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsdp_t_process10\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gsdp_t_process10Column] = value;
+                }
+            }
+
+            public bool Isgsdp_t_process10Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gsdp_t_process10Column);
+            }
+
+            public void Setgsdp_t_process10Null() {
+                this[this.tablegh_sample_dyeprocess.gsdp_t_process10Column] = global::System.Convert.DBNull;
+            }
+
+            public string gsdp_t_process12 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gsdp_t_process12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsdp_t_process12\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gsdp_t_process12Column] = value;
+                }
+            }
+
+            public bool Isgsdp_t_process12Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gsdp_t_process12Column);
+            }
+
+            public void Setgsdp_t_process12Null() {
+                this[this.tablegh_sample_dyeprocess.gsdp_t_process12Column] = global::System.Convert.DBNull;
+            }
+
+            public string gsdp_t_process16 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gsdp_t_process16Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsdp_t_process16\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gsdp_t_process16Column] = value;
+                }
+            }
+
+            public bool Isgsdp_t_process16Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gsdp_t_process16Column);
+            }
+
+            public void Setgsdp_t_process16Null() {
+                this[this.tablegh_sample_dyeprocess.gsdp_t_process16Column] = global::System.Convert.DBNull;
+            }
+
+            public string gsdp_t_process17 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gsdp_t_process17Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsdp_t_process17\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gsdp_t_process17Column] = value;
+                }
+            }
+
+            public bool Isgsdp_t_process17Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gsdp_t_process17Column);
+            }
+
+            public void Setgsdp_t_process17Null() {
+                this[this.tablegh_sample_dyeprocess.gsdp_t_process17Column] = global::System.Convert.DBNull;
+            }
+
+            public string gsdp_t_process18 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gsdp_t_process18Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsdp_t_process18\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gsdp_t_process18Column] = value;
+                }
+            }
+
+            public bool Isgsdp_t_process18Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gsdp_t_process18Column);
+            }
+
+            public void Setgsdp_t_process18Null() {
+                this[this.tablegh_sample_dyeprocess.gsdp_t_process18Column] = global::System.Convert.DBNull;
+            }
+
+            public string gsdp_t_process19 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gsdp_t_process19Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsdp_t_process19\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gsdp_t_process19Column] = value;
+                }
+            }
+
+            public bool Isgsdp_t_process19Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gsdp_t_process19Column);
+            }
+
+            public void Setgsdp_t_process19Null() {
+                this[this.tablegh_sample_dyeprocess.gsdp_t_process19Column] = global::System.Convert.DBNull;
+            }
+
+            public string gpdp_t_process20 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gpdp_t_process20Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpdp_t_process20\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gpdp_t_process20Column] = value;
+                }
+            }
+
+            public bool Isgpdp_t_process20Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gpdp_t_process20Column);
+            }
+
+            public void Setgpdp_t_process20Null() {
+                this[this.tablegh_sample_dyeprocess.gpdp_t_process20Column] = global::System.Convert.DBNull;
+            }
+
+            public string gpdp_t_process21 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gpdp_t_process21Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpdp_t_process21\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gpdp_t_process21Column] = value;
+                }
+            }
+
+            public bool Isgpdp_t_process21Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gpdp_t_process21Column);
+            }
+
+            public void Setgpdp_t_process21Null() {
+                this[this.tablegh_sample_dyeprocess.gpdp_t_process21Column] = global::System.Convert.DBNull;
+            }
+
+            public string gpdp_t_remark {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gpdp_t_remarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpdp_t_remark\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gpdp_t_remarkColumn] = value;
+                }
+            }
+
+            public bool Isgpdp_t_remarkNull() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gpdp_t_remarkColumn);
+            }
+
+            public void Setgpdp_t_remarkNull() {
+                this[this.tablegh_sample_dyeprocess.gpdp_t_remarkColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpdp_t_dyeStantard {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sample_dyeprocess.gpdp_t_dyeStantardColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpdp_t_dyeStantard\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gpdp_t_dyeStantardColumn] = value;
+                }
+            }
+
+            public bool Isgpdp_t_dyeStantardNull() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gpdp_t_dyeStantardColumn);
+            }
+
+            public void Setgpdp_t_dyeStantardNull() {
+                this[this.tablegh_sample_dyeprocess.gpdp_t_dyeStantardColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool gpdp_b_process23 {
+                get {
+                    try {
+                        return ((bool)(this[this.tablegh_sample_dyeprocess.gpdp_b_process23Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpdp_b_process23\' in table \'gh_sample_dyeprocess\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_dyeprocess.gpdp_b_process23Column] = value;
+                }
+            }
+
+            public bool Isgpdp_b_process23Null() {
+                return this.IsNull(this.tablegh_sample_dyeprocess.gpdp_b_process23Column);
+            }
+
+            public void Setgpdp_b_process23Null() {
+                this[this.tablegh_sample_dyeprocess.gpdp_b_process23Column] = global::System.Convert.DBNull;
             }
         }
 
@@ -5608,6 +6004,8 @@ namespace kanban.Sheet.DB {
             private global::System.Data.DataColumn columngfc_i_check_107;
 
             private global::System.Data.DataColumn columngfc_i_check_108;
+
+            private global::System.Data.DataColumn columngpl_n_courseWidth;
 
             public gh_sample_groupDataTable() {
                 this.TableName = "gh_sample_group";
@@ -6885,6 +7283,12 @@ namespace kanban.Sheet.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gpl_n_courseWidthColumn {
+                get {
+                    return this.columngpl_n_courseWidth;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -6908,6 +7312,15 @@ namespace kanban.Sheet.DB {
 
             public void Addgh_sample_groupRow(gh_sample_groupRow row) {
                 this.Rows.Add(row);
+            }
+
+            public gh_sample_groupRow Addgh_sample_groupRow(bool gfc_i_check_31, bool gfc_i_check_32, bool gfc_i_check_33, bool gfc_i_check_34, bool gfc_i_check_35, bool gfc_i_check_36, bool gfc_i_check_37, bool gfc_i_check_38, bool gfc_i_check_39, bool gfc_i_check_40, bool gfc_i_check_41, bool gfc_i_check_42, bool gfc_i_check_43, bool gfc_i_check_44, bool gfc_i_check_45, bool gfc_i_check_46, bool gfc_i_check_47, bool gfc_i_check_48, bool gfc_i_check_49, bool gfc_i_check_50, bool gfc_i_confirm_state_1, bool gfc_i_confirm_state_2, bool gfc_i_confirm_state_3, int gfc_i_confirm_state_4, bool gfc_i_confirm_state_5, bool gfc_i_confirm_state_6, bool gfc_i_confirm_state_7, string gfc_i_confirm_people_1, string gfc_i_confirm_people_2, string gfc_i_confirm_people_3, string gfc_i_confirm_people_4, string gfc_i_confirm_people_5, string gfc_i_confirm_people_6, string gfc_i_confirm_people_7, decimal gfc_n_produceNum, global::System.DateTime gfc_da_produceComplete, string gfc_t_edit, string gfc_t_qc, string gfc_t_principal, decimal gfc_n_badPointNum, decimal gfc_n_badNeedleNum, decimal gfc_n_badOilNum, string gfc_t_badOther, string gfc_t_remark, string gfc_t_input_1, string gfc_t_input_2, string gfc_t_input_3, string gfc_t_input_4, string gfc_t_input_5, string gfc_t_input_6, string gfc_t_input_7, string gpl_t_outsideLineColor, string gpl_t_insideLineColor, byte[] gfc_o_picture, string gfc_t_attention_dj, string gfc_t_attention_dj1, string gfc_t_attention_spjy, string gfc_t_attention_spjy1, string gfc_t_attention_hbjy, bool gfc_i_check_109, bool gfc_i_check_110, bool gfc_i_check_111, bool gfc_i_check_112, bool gfc_i_check_113, bool gfc_i_check_114, bool gfc_i_check_115, bool gfc_i_check_116, bool gfc_i_check_117, bool gfc_i_check_118, bool gfc_i_check_119, bool gfc_i_check_120, bool gfc_i_check_121, bool gfc_i_check_122, bool gfc_i_check_123, bool gfc_i_check_124, bool gfc_i_check_125, string gps_t_feedback, string gps_t_qafeedback, string gps_t_worker, global::System.DateTime gps_da_actdate, string gpl_t_coloName, decimal gpl_n_courseWidth_max1, decimal gpl_n_courseWidth_min1, decimal gfc_n_flowerheight_max1, decimal gfc_n_flowerheight_min1, int gps_a_id, string gsg_t_drawingno, string gsg_t_colorno, decimal gsg_n_plannums, decimal gsg_n_actnums, string gpl_t_code, decimal gsg_n_pices, decimal gsg_n_length, string gul_t_length_demand, byte[] gps_o_picture, decimal gpl_n_width, decimal gpl_n_courseWidth1, decimal gpl_n_courseWidth_max, decimal gpl_n_courseWidth_min, decimal gfc_n_flowerheight, decimal gfc_n_flowerheight_max, decimal gfc_n_flowerheight_min, string gfc_t_frontyarn_tight, string gfc_t_backyarn_tight, decimal gpl_n_coursePiece1, string gpl_t_pattern, string gpl_t_needleNo1, string gpl_t_needleDistance1, decimal gpl_n_needlePiece1, decimal gpl_n_length, decimal gpl_n_courseLength, decimal gpl_n_flowerDistance, string gpl_t_waterPaper, string gpl_t_flowerType, string gpl_t_technique, decimal gfc_n_clothweight1, decimal gfc_n_clothweight2, bool gfc_i_check_1, bool gfc_i_check_2, bool gfc_i_check_3, bool gfc_i_check_4, bool gfc_i_check_5, bool gfc_i_check_6, bool gfc_i_check_7, bool gfc_i_check_8, bool gfc_i_check_9, bool gfc_i_check_10, bool gfc_i_check_11, bool gfc_i_check_12, bool gfc_i_check_13, bool gfc_i_check_14, bool gfc_i_check_15, bool gfc_i_check_16, bool gfc_i_check_17, bool gfc_i_check_18, bool gfc_i_check_19, bool gfc_i_check_20, bool gfc_i_check_21, bool gfc_i_check_22, bool gfc_i_check_23, bool gfc_i_check_24, bool gfc_i_check_25, bool gfc_i_check_26, bool gfc_i_check_27, bool gfc_i_check_28, bool gfc_i_check_29, bool gfc_i_check_30, string gfc_t_attention_hbjy1, bool gfc_i_check_51, bool gfc_i_check_52, bool gfc_i_check_53, bool gfc_i_check_54, bool gfc_i_check_55, bool gfc_i_check_56, bool gfc_i_check_57, bool gfc_i_check_58, bool gfc_i_check_59, bool gfc_i_check_60, bool gfc_i_check_61, bool gfc_i_check_62, bool gfc_i_check_63, bool gfc_i_check_64, bool gfc_i_check_65, bool gfc_i_check_66, bool gfc_i_check_67, bool gfc_i_check_68, bool gfc_i_check_69, bool gfc_i_check_70, bool gfc_i_check_71, bool gfc_i_check_72, bool gfc_i_check_73, bool gfc_i_check_74, bool gfc_i_check_75, bool gfc_i_check_76, bool gfc_i_check_77, bool gfc_i_check_78, bool gfc_i_check_79, bool gfc_i_check_80, bool gfc_i_check_81, bool gfc_i_check_82, bool gfc_i_check_83, bool gfc_i_check_84, bool gfc_i_check_85, bool gfc_i_check_86, bool gfc_i_check_87, bool gfc_i_check_88, bool gfc_i_check_89, bool gfc_i_check_90, bool gfc_i_check_91, bool gfc_i_check_92, bool gfc_i_check_93, bool gfc_i_check_94, bool gfc_i_check_95, bool gfc_i_check_96, bool gfc_i_check_97, bool gfc_i_check_98, bool gfc_i_check_99, bool gfc_i_check_100, string gfc_t_remark1, string gfc_t_remark2, bool gfc_i_check_101, bool gfc_i_check_102, bool gfc_i_check_103, bool gfc_i_check_104, bool gfc_i_check_105, bool gfc_i_check_106, bool gfc_i_check_107, bool gfc_i_check_108, decimal gpl_n_courseWidth) {
+                gh_sample_groupRow rowgh_sample_groupRow = ((gh_sample_groupRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gfc_i_check_31, gfc_i_check_32, gfc_i_check_33, gfc_i_check_34, gfc_i_check_35, gfc_i_check_36, gfc_i_check_37, gfc_i_check_38, gfc_i_check_39, gfc_i_check_40, gfc_i_check_41, gfc_i_check_42, gfc_i_check_43, gfc_i_check_44, gfc_i_check_45, gfc_i_check_46, gfc_i_check_47, gfc_i_check_48, gfc_i_check_49, gfc_i_check_50, gfc_i_confirm_state_1, gfc_i_confirm_state_2, gfc_i_confirm_state_3, gfc_i_confirm_state_4, gfc_i_confirm_state_5, gfc_i_confirm_state_6, gfc_i_confirm_state_7, gfc_i_confirm_people_1, gfc_i_confirm_people_2, gfc_i_confirm_people_3, gfc_i_confirm_people_4, gfc_i_confirm_people_5, gfc_i_confirm_people_6, gfc_i_confirm_people_7, gfc_n_produceNum, gfc_da_produceComplete, gfc_t_edit, gfc_t_qc, gfc_t_principal, gfc_n_badPointNum, gfc_n_badNeedleNum, gfc_n_badOilNum, gfc_t_badOther, gfc_t_remark, gfc_t_input_1, gfc_t_input_2, gfc_t_input_3, gfc_t_input_4, gfc_t_input_5, gfc_t_input_6, gfc_t_input_7, gpl_t_outsideLineColor, gpl_t_insideLineColor, gfc_o_picture, gfc_t_attention_dj, gfc_t_attention_dj1, gfc_t_attention_spjy, gfc_t_attention_spjy1, gfc_t_attention_hbjy, gfc_i_check_109, gfc_i_check_110, gfc_i_check_111, gfc_i_check_112, gfc_i_check_113, gfc_i_check_114, gfc_i_check_115, gfc_i_check_116, gfc_i_check_117, gfc_i_check_118, gfc_i_check_119, gfc_i_check_120, gfc_i_check_121, gfc_i_check_122, gfc_i_check_123, gfc_i_check_124, gfc_i_check_125, gps_t_feedback, gps_t_qafeedback, gps_t_worker, gps_da_actdate, gpl_t_coloName, gpl_n_courseWidth_max1, gpl_n_courseWidth_min1, gfc_n_flowerheight_max1, gfc_n_flowerheight_min1, null, gps_a_id, gsg_t_drawingno, gsg_t_colorno, gsg_n_plannums, gsg_n_actnums, gpl_t_code, gsg_n_pices, gsg_n_length, gul_t_length_demand, gps_o_picture, gpl_n_width, gpl_n_courseWidth1, gpl_n_courseWidth_max, gpl_n_courseWidth_min, gfc_n_flowerheight, gfc_n_flowerheight_max, gfc_n_flowerheight_min, gfc_t_frontyarn_tight, gfc_t_backyarn_tight, gpl_n_coursePiece1, gpl_t_pattern, gpl_t_needleNo1, gpl_t_needleDistance1, gpl_n_needlePiece1, gpl_n_length, gpl_n_courseLength, gpl_n_flowerDistance, gpl_t_waterPaper, gpl_t_flowerType, gpl_t_technique, gfc_n_clothweight1, gfc_n_clothweight2, gfc_i_check_1, gfc_i_check_2, gfc_i_check_3, gfc_i_check_4, gfc_i_check_5, gfc_i_check_6, gfc_i_check_7, gfc_i_check_8, gfc_i_check_9, gfc_i_check_10, gfc_i_check_11, gfc_i_check_12, gfc_i_check_13, gfc_i_check_14, gfc_i_check_15, gfc_i_check_16, gfc_i_check_17, gfc_i_check_18, gfc_i_check_19, gfc_i_check_20, gfc_i_check_21, gfc_i_check_22, gfc_i_check_23, gfc_i_check_24, gfc_i_check_25, gfc_i_check_26, gfc_i_check_27, gfc_i_check_28, gfc_i_check_29, gfc_i_check_30, gfc_t_attention_hbjy1, gfc_i_check_51, gfc_i_check_52, gfc_i_check_53, gfc_i_check_54, gfc_i_check_55, gfc_i_check_56, gfc_i_check_57, gfc_i_check_58, gfc_i_check_59, gfc_i_check_60, gfc_i_check_61, gfc_i_check_62, gfc_i_check_63, gfc_i_check_64, gfc_i_check_65, gfc_i_check_66, gfc_i_check_67, gfc_i_check_68, gfc_i_check_69, gfc_i_check_70, gfc_i_check_71, gfc_i_check_72, gfc_i_check_73, gfc_i_check_74, gfc_i_check_75, gfc_i_check_76, gfc_i_check_77, gfc_i_check_78, gfc_i_check_79, gfc_i_check_80, gfc_i_check_81, gfc_i_check_82, gfc_i_check_83, gfc_i_check_84, gfc_i_check_85, gfc_i_check_86, gfc_i_check_87, gfc_i_check_88, gfc_i_check_89, gfc_i_check_90, gfc_i_check_91, gfc_i_check_92, gfc_i_check_93, gfc_i_check_94, gfc_i_check_95, gfc_i_check_96, gfc_i_check_97, gfc_i_check_98, gfc_i_check_99, gfc_i_check_100, gfc_t_remark1, gfc_t_remark2, gfc_i_check_101, gfc_i_check_102, gfc_i_check_103, gfc_i_check_104, gfc_i_check_105, gfc_i_check_106, gfc_i_check_107, gfc_i_check_108, gpl_n_courseWidth};
+                rowgh_sample_groupRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_sample_groupRow);
+                return rowgh_sample_groupRow;
             }
 
             internal void InitVars() {
@@ -7120,6 +7533,7 @@ namespace kanban.Sheet.DB {
                 this.columngfc_i_check_106 = base.Columns["gfc_i_check_106"];
                 this.columngfc_i_check_107 = base.Columns["gfc_i_check_107"];
                 this.columngfc_i_check_108 = base.Columns["gfc_i_check_108"];
+                this.columngpl_n_courseWidth = base.Columns["gpl_n_courseWidth"];
             }
 
             public gh_sample_groupRow Newgh_sample_groupRow() {
@@ -7164,6 +7578,31 @@ namespace kanban.Sheet.DB {
 
             public void Removegh_sample_groupRow(gh_sample_groupRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+
+        public partial class gh_sample_groupRow : global::System.Data.DataRow {
+
+            public decimal gpl_n_courseWidth {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_sample_group.gpl_n_courseWidthColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_n_courseWidth\' in table \'gh_sample_group\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sample_group.gpl_n_courseWidthColumn] = value;
+                }
+            }
+
+            public bool Isgpl_n_courseWidthNull() {
+                return this.IsNull(this.tablegh_sample_group.gpl_n_courseWidthColumn);
+            }
+
+            public void Setgpl_n_courseWidthNull() {
+                this[this.tablegh_sample_group.gpl_n_courseWidthColumn] = global::System.Convert.DBNull;
             }
         }
 

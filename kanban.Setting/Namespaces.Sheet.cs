@@ -1,0 +1,6 @@
+// Namespaces that 010_kanbanSheet's using directives name and that hold nothing the code uses.
+namespace kanban.Common.Base { }
+namespace kanban.Common.Report { }
+namespace kanban.Common.Util { }
+namespace kanban.Common.Interface { }
+namespace kanban.Sheet.Report { }
