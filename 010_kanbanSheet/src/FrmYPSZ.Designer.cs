@@ -110,20 +110,31 @@ namespace kanban.Sheet
             this.gh_product_samplingqueryTableAdapter = new kanban.Sheet.DB.ds_YPSZTableAdapters.gh_product_samplingqueryTableAdapter();
             this.gh_product_sampling_seqBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.gh_product_sampling_seqTableAdapter = new kanban.Sheet.DB.ds_YPSZTableAdapters.gh_product_sampling_seqTableAdapter();
+            this.tableAdapterManager = new DB.ds_YPSZTableAdapters.TableAdapterManager();
+            this.gh_product_listTableAdapter = new DB.ds_YPSZTableAdapters.gh_product_listTableAdapter();
             this.gh_product_listBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gh_emp_infoTableAdapter = new DB.ds_YPSZTableAdapters.gh_emp_infoTableAdapter();
             this.gh_emp_infoBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gh_customer_listTableAdapter = new DB.ds_YPSZTableAdapters.gh_customer_listTableAdapter();
             this.ghcustomerlistBindingSource1 = new System.Windows.Forms.BindingSource(this.components);
+            this.gh_unit_listTableAdapter = new DB.ds_YPSZTableAdapters.gh_unit_listTableAdapter();
             this.ghunitlistBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.gps_t_outtype_lookUpEdit = new LookUpEdit();
             this.layoutControlItem12 = new DevExpress.XtraLayout.LayoutControlItem();
             this.sampleouttypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sample_outtypeTableAdapter = new DB.ds_YPSZTableAdapters.sample_outtypeTableAdapter();
             this.gds_a_idlookUpEdit = new LookUpEdit();
             this.ghdesignsheetBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gh_design_sheetTableAdapter = new DB.ds_YPSZTableAdapters.gh_design_sheetTableAdapter();
             this.repositoryItemCheckEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemCheckEdit();
             this.materialtradeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.material_tradeTableAdapter = new DB.ds_YPSZTableAdapters.material_tradeTableAdapter();
             this.materialtextureBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.material_textureTableAdapter = new DB.ds_YPSZTableAdapters.material_textureTableAdapter();
             this.materialspecBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.material_specTableAdapter = new DB.ds_YPSZTableAdapters.material_specTableAdapter();
             this.ghmaterialtypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gh_material_typeTableAdapter = new DB.ds_YPSZTableAdapters.gh_material_typeTableAdapter();
             this.gpl_t_code_buttonEdit = new DevExpress.XtraEditors.ButtonEdit();
             this.layoutControlItem14 = new DevExpress.XtraLayout.LayoutControlItem();
             this.panel2 = new System.Windows.Forms.Panel();
@@ -216,13 +227,19 @@ namespace kanban.Sheet
             this.gps_t_flower_size_textEdit = new TextEdit();
             this.layoutControlItem22 = new DevExpress.XtraLayout.LayoutControlItem();
             this.samplingtypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sampling_typeTableAdapter = new DB.ds_YPSZTableAdapters.sampling_typeTableAdapter();
             this.lacetypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.lace_typeTableAdapter = new DB.ds_YPSZTableAdapters.lace_typeTableAdapter();
             this.rltypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.rl_typeTableAdapter = new DB.ds_YPSZTableAdapters.rl_typeTableAdapter();
             this.productiondtypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.production_dtypeTableAdapter = new DB.ds_YPSZTableAdapters.production_dtypeTableAdapter();
             this.unittypeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.unit_typeTableAdapter = new DB.ds_YPSZTableAdapters.unit_typeTableAdapter();
             this.gpl_t_needlechange_lookUpEdit = new LookUpEdit();
             this.layoutControlItem27 = new DevExpress.XtraLayout.LayoutControlItem();
             this.needlechangeBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.needle_changeTableAdapter = new DB.ds_YPSZTableAdapters.needle_changeTableAdapter();
             this.gpl_t_needleDistance_comboBoxEdit = new ComboBoxEdit();
             this.layoutControlItem28 = new DevExpress.XtraLayout.LayoutControlItem();
             this.gps_t_principal_Edit = new DevExpress.XtraEditors.ButtonEdit();
@@ -251,11 +268,13 @@ namespace kanban.Sheet
             this.gpl_t_samplefrom_lookUpEdit = new LookUpEdit();
             this.layoutControlItem24 = new DevExpress.XtraLayout.LayoutControlItem();
             this.samplefromBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.sample_fromTableAdapter = new DB.ds_YPSZTableAdapters.sample_fromTableAdapter();
             this.gcc_a_id_lookUpEdit = new LookUpEdit();
             this.layoutControlItem5 = new DevExpress.XtraLayout.LayoutControlItem();
             this.gpl_n_netwidth_textEdit = new TextEdit();
             this.layoutControlItem29 = new DevExpress.XtraLayout.LayoutControlItem();
             this.ghcoloringcatalogueBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.gh_coloring_catalogueTableAdapter = new DB.ds_YPSZTableAdapters.gh_coloring_catalogueTableAdapter();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
             this.gridControl2 = new GridControl();
             this.gridView3 = new GridView();
@@ -293,6 +312,7 @@ namespace kanban.Sheet
             this.rowgpdp_t_dyeStantard = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
             this.gpdp_t_dyeStantard_LookUpEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.dicdyeStandardBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.dic_dyeStandardTableAdapter = new DB.ds_YPSZTableAdapters.dic_dyeStandardTableAdapter();
             this.gps_t_plateremark_memoEdit = new MemoEdit();
             this.gps_da_platedate1_dateEdit = new DateEdit();
             this.layoutControlItem37 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -314,6 +334,7 @@ namespace kanban.Sheet
             this.gps_t_sampling_type1_lookUpEdit = new LookUpEdit();
             this.layoutControlItem36 = new DevExpress.XtraLayout.LayoutControlItem();
             this.dicsampletype1BindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.dic_sample_type1TableAdapter = new DB.ds_YPSZTableAdapters.dic_sample_type1TableAdapter();
             this.deliverydate1dateEdit = new DateEdit();
             this.layoutControlItem45 = new DevExpress.XtraLayout.LayoutControlItem();
             this.rowgpdp_b_process23 = new DevExpress.XtraVerticalGrid.Rows.EditorRow();
@@ -816,9 +837,89 @@ namespace kanban.Sheet
             // 
             this.gh_product_sampling_seqTableAdapter.ClearBeforeFill = true;
             // 
+            // gh_product_listTableAdapter
+            // 
+            this.gh_product_listTableAdapter.ClearBeforeFill = true;
+            // 
+            // gh_emp_infoTableAdapter
+            // 
+            this.gh_emp_infoTableAdapter.ClearBeforeFill = true;
+            // 
+            // gh_customer_listTableAdapter
+            // 
+            this.gh_customer_listTableAdapter.ClearBeforeFill = true;
+            // 
+            // gh_unit_listTableAdapter
+            // 
+            this.gh_unit_listTableAdapter.ClearBeforeFill = true;
+            // 
+            // sample_outtypeTableAdapter
+            // 
+            this.sample_outtypeTableAdapter.ClearBeforeFill = true;
+            // 
+            // gh_design_sheetTableAdapter
+            // 
+            this.gh_design_sheetTableAdapter.ClearBeforeFill = true;
+            // 
+            // material_tradeTableAdapter
+            // 
+            this.material_tradeTableAdapter.ClearBeforeFill = true;
+            // 
+            // material_textureTableAdapter
+            // 
+            this.material_textureTableAdapter.ClearBeforeFill = true;
+            // 
+            // material_specTableAdapter
+            // 
+            this.material_specTableAdapter.ClearBeforeFill = true;
+            // 
+            // gh_material_typeTableAdapter
+            // 
+            this.gh_material_typeTableAdapter.ClearBeforeFill = true;
+            // 
+            // sampling_typeTableAdapter
+            // 
+            this.sampling_typeTableAdapter.ClearBeforeFill = true;
+            // 
+            // lace_typeTableAdapter
+            // 
+            this.lace_typeTableAdapter.ClearBeforeFill = true;
+            // 
+            // rl_typeTableAdapter
+            // 
+            this.rl_typeTableAdapter.ClearBeforeFill = true;
+            // 
+            // production_dtypeTableAdapter
+            // 
+            this.production_dtypeTableAdapter.ClearBeforeFill = true;
+            // 
+            // unit_typeTableAdapter
+            // 
+            this.unit_typeTableAdapter.ClearBeforeFill = true;
+            // 
+            // needle_changeTableAdapter
+            // 
+            this.needle_changeTableAdapter.ClearBeforeFill = true;
+            // 
             // tpx_colorTableAdapter
             // 
             this.tpx_colorTableAdapter.ClearBeforeFill = true;
+            // 
+            // sample_fromTableAdapter
+            // 
+            this.sample_fromTableAdapter.ClearBeforeFill = true;
+            // 
+            // gh_coloring_catalogueTableAdapter
+            // 
+            this.gh_coloring_catalogueTableAdapter.ClearBeforeFill = true;
+            // 
+            // dic_dyeStandardTableAdapter
+            // 
+            this.dic_dyeStandardTableAdapter.ClearBeforeFill = true;
+            // 
+            // dic_sample_type1TableAdapter
+            // 
+            this.dic_sample_type1TableAdapter.ClearBeforeFill = true;
             // 
             // repositoryItemLookUpEdit1
             // 
@@ -2401,7 +2502,7 @@ namespace kanban.Sheet
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.gcl_a_id_lookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("gcl_t_name", "gcl_t_name", 100)});
-            this.gcl_a_id_lookUpEdit.Properties.DataSource = this.ghcustomerlistBindingSource;
+            this.gcl_a_id_lookUpEdit.Properties.DataSource = this.comcustomerlistBindingSource;
             this.gcl_a_id_lookUpEdit.Properties.DisplayMember = "gcl_t_name";
             this.gcl_a_id_lookUpEdit.Properties.NullText = "";
             this.gcl_a_id_lookUpEdit.Properties.ShowHeader = false;
@@ -3251,7 +3352,7 @@ namespace kanban.Sheet
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.gul_a_id_lookUpEdit.Properties.Columns.AddRange(new DevExpress.XtraEditors.Controls.LookUpColumnInfo[] {
             new DevExpress.XtraEditors.Controls.LookUpColumnInfo("gul_t_name", "gul_t_name", 100)});
-            this.gul_a_id_lookUpEdit.Properties.DataSource = this.ghunitlistBindingSource;
+            this.gul_a_id_lookUpEdit.Properties.DataSource = this.comunitlistBindingSource;
             this.gul_a_id_lookUpEdit.Properties.DisplayMember = "gul_t_name";
             this.gul_a_id_lookUpEdit.Properties.NullText = "";
             this.gul_a_id_lookUpEdit.Properties.ShowHeader = false;

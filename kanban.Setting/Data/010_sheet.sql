@@ -124,7 +124,7 @@ CREATE TABLE gh_product_sampling (
     gps_a_id int PRIMARY KEY,
     gps_t_code nvarchar(200),
     gps_da_date datetime,
-    gcl_a_id nvarchar(200),
+    gcl_a_id int,
     gps_t_principal nvarchar(200),
     gps_t_minister nvarchar(200),
     gps_t_productofficer nvarchar(200),

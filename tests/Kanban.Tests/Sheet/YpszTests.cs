@@ -39,7 +39,7 @@ namespace Kanban.Tests.Sheet
                 erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_person, gcl_i_state) values ('C1', '客户一', '张三', 0)");
                 Form screen = erp.Open("nav_0102");
                 Click(erp, screen, "com_btn_new");
-                Enter(erp, screen, "gcl_a_id_lookUpEdit", "1");
+                Enter(erp, screen, "gcl_a_id_lookUpEdit", 1);
                 Click(erp, screen, "com_btn_save");
                 Assert.Contains(erp.Messages, m => m.EndsWith("样品来源不能为空"));
                 Assert.Equal(0, erp.Query("select gps_a_id from gh_product_sampling").Rows.Count);
