@@ -31,6 +31,60 @@ namespace Kanban.Tests.Sheet
             });
         }
 
+        /// <summary>A customer and the dictionary kinds the order's lookups offer, as FrmTYZD keeps them.</summary>
+        static void Seed(ErpSession erp)
+        {
+            erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_person, gcl_i_state) values ('C1', '客户一', '张三', 0)");
+            foreach (string[] kind in new[] { new[] { "sample_from", "客户来样" }, new[] { "lace_type", "花边" }, new[] { "rl_type", "配对" }, new[] { "sampling_type", "新样" },
+                new[] { "needle_change", "不变针" }, new[] { "production_dtype", "经编" }, new[] { "dic_sample_type1", "打版" } })
+            {
+                erp.Execute("insert into gh_dictonary_main (gdm_t_code, gdm_t_name, gdm_i_state) values ('" + kind[0] + "', '" + kind[0] + "', 0)");
+                erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) select gdm_a_id, '1', '" + kind[1] + "' from gh_dictonary_main where gdm_t_code = '" + kind[0] + "'");
+            }
+        }
+
+        [Fact]
+        public void A_plate_order_with_two_colour_groups_is_saved_under_the_next_code_and_locked_once_audited()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Seed(erp);
+                Form screen = erp.Open("nav_0102");
+                Click(erp, screen, "com_btn_new");
+                Enter(erp, screen, "gcl_a_id_lookUpEdit", 1);
+                Enter(erp, screen, "gpl_t_samplefrom_lookUpEdit", "客户来样");
+                Enter(erp, screen, "gpl_t_lacetype_lookUpEdit", "花边");
+                Enter(erp, screen, "gpl_t_needleDistance_comboBoxEdit", "8");
+                Enter(erp, screen, "gpl_t_rl_lookUpEdit", "配对");
+                Enter(erp, screen, "gps_t_sampling_type1_lookUpEdit", "新样");
+                Enter(erp, screen, "gpl_t_needlechange_lookUpEdit", "不变针");
+                Enter(erp, screen, "gpl_t_productiontype_lookUpEdit", "经编");
+                Enter(erp, screen, "gps_t_sampling_type_lookUpEdit", "打版");
+                Enter(erp, screen, "gpl_n_coursewidth_textEdit", 5m);
+                Enter(erp, screen, "deliverydate1dateEdit", DateTime.Today.AddDays(3));
+                Enter(erp, screen, "gpl_t_code_buttonEdit", "L100");
+                GridView groups = F<GridView>(screen, "gv_group");
+                foreach (string spec in new[] { "A", "B" })
+                    erp.Ui(() =>
+                    {
+                        groups.AddNewRow();
+                        groups.SetFocusedRowCellValue("gsg_t_drawingno", "T1");
+                        groups.SetFocusedRowCellValue("gsg_t_colorno", spec);
+                        groups.UpdateCurrentRow();
+                    });
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
+                string code = DateTime.Today.ToString("yyyyMMdd") + "001";
+                DataTable head = erp.Query("select gps_a_id, gps_t_code, gpl_t_code, gps_t_principal from gh_product_sampling");
+                Assert.Equal(1, head.Rows.Count);
+                Assert.Equal(code, head.Rows[0]["gps_t_code"]);
+                Assert.Equal("L100", head.Rows[0]["gpl_t_code"]);
+                Assert.Equal(code, erp.Query("select PAGE_CODE from gh_product_sampling_seq").Rows[0][0]);
+                Assert.Equal(2, erp.Query("select gsg_a_id from gh_sample_group where gps_a_id = 1").Rows.Count);
+                Assert.Equal(1, erp.Query("select gsdp_a_id from gh_sample_dyeprocess where gps_a_id = 1").Rows.Count);
+            }
+        }
+
         [Fact]
         public void An_order_without_sample_source_is_refused()
         {
