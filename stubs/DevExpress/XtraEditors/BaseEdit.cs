@@ -181,7 +181,7 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
             // A user's change reaches the bound row before EditValueChanged, as the row's EndEdit
             // in a handler takes the editors' values.
-            if (byUser || SetByProgram()) WriteBindings();
+            if (byUser) WriteBindings(); else if (SetByProgram()) WriteChangedBindings(value);
             OnEditValueChanged();
             if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
@@ -193,6 +193,24 @@ namespace DevExpress.XtraEditors
                 if (b.PropertyName == "EditValue" && b.BindingManagerBase != null)
                 {
                     try { b.WriteValue(); }
+                    catch (Exception) { }
+                }
+        }
+
+        /// <summary>Writes a value set in code to the bound row where it differs from the row's.</summary>
+        void WriteChangedBindings(object value)
+        {
+            foreach (Binding b in DataBindings)
+                if (b.PropertyName == "EditValue" && b.BindingManagerBase != null && b.BindingManagerBase.Count > 0)
+                {
+                    try
+                    {
+                        System.ComponentModel.PropertyDescriptor pd = b.BindingManagerBase.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
+                        object cur = pd == null ? null : pd.GetValue(b.BindingManagerBase.Current);
+                        bool curEmpty = cur == null || cur is DBNull, newEmpty = value == null || value is DBNull;
+                        if ((curEmpty && newEmpty) || (!curEmpty && !newEmpty && Equals(cur.ToString(), value.ToString()))) continue;
+                        b.WriteValue();
+                    }
                     catch (Exception) { }
                 }
         }

@@ -34,7 +34,7 @@ namespace Kanban.Tests.Sheet
         /// <summary>A customer and the dictionary kinds the order's lookups offer, as FrmTYZD keeps them.</summary>
         static void Seed(ErpSession erp)
         {
-            erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_person, gcl_i_state) values ('C1', '客户一', '张三', 0)");
+            erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_person, gcl_t_handler, gcl_i_state) values ('C1', '客户一', '张三', 'Admin', 0)");
             foreach (string[] kind in new[] { new[] { "sample_from", "客户来样" }, new[] { "lace_type", "花边" }, new[] { "rl_type", "配对" }, new[] { "sampling_type", "新样" },
                 new[] { "needle_change", "不变针" }, new[] { "production_dtype", "经编" }, new[] { "dic_sample_type1", "打版" } })
             {
@@ -82,6 +82,26 @@ namespace Kanban.Tests.Sheet
                 Assert.Equal(code, erp.Query("select PAGE_CODE from gh_product_sampling_seq").Rows[0][0]);
                 Assert.Equal(2, erp.Query("select gsg_a_id from gh_sample_group where gps_a_id = 1").Rows.Count);
                 Assert.Equal(1, erp.Query("select gsdp_a_id from gh_sample_dyeprocess where gps_a_id = 1").Rows.Count);
+
+                // 打样审核 clicked (not imported into the product master): audited by the user, then refused for deletion
+                erp.Answers.Enqueue(DialogResult.No);
+                erp.Ui(() =>
+                {
+                    Control box = F<CheckEdit>(screen, "gps_b_auditflag_checkEdit").Controls[0];
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+                });
+                DataTable audited = erp.Query("select gps_b_auditflag, gps_t_minister from gh_product_sampling");
+                Assert.Equal(1, Convert.ToInt32(audited.Rows[0]["gps_b_auditflag"]));
+                Assert.Equal("Admin", audited.Rows[0]["gps_t_minister"]);
+                Assert.Equal(0, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
+                erp.Ui(() =>
+                {
+                    F<TabControl>(screen, "com_tabControl").SelectedTab = F<TabPage>(screen, "com_listTabPage");
+                    F<SimpleButton>(screen, "com_btn_query").PerformClick();
+                });
+                Click(erp, screen, "com_btn_delete");
+                Assert.Contains(erp.Messages, m => m.EndsWith("已审核，不能删除"));
+                Assert.Equal(1, erp.Query("select gps_a_id from gh_product_sampling").Rows.Count);
             }
         }
 
