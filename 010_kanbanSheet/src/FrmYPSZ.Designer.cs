@@ -2467,11 +2467,11 @@ namespace kanban.Sheet
             this.layoutControl1.Controls.Add(this.gpl_t_needleDistance_comboBoxEdit);
             this.layoutControl1.Controls.Add(this.gpl_t_rl_lookUpEdit);
             this.layoutControl1.Controls.Add(this.gps_t_sampling_type1_lookUpEdit);
-            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Top;
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(994, 190);
+            this.layoutControl1.Size = new System.Drawing.Size(994, 100);
             this.layoutControl1.TabIndex = 0;
             this.layoutControl1.Text = "layoutControl1";
             // 
@@ -2657,7 +2657,7 @@ namespace kanban.Sheet
             this.layoutControlItem14});
             this.layoutControlGroup1.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup1.Name = "layoutControlGroup1";
-            this.layoutControlGroup1.Size = new System.Drawing.Size(994, 190);
+            this.layoutControlGroup1.Size = new System.Drawing.Size(994, 100);
             this.layoutControlGroup1.Text = "layoutControlGroup1";
             this.layoutControlGroup1.TextVisible = false;
             // 
@@ -2794,11 +2794,11 @@ namespace kanban.Sheet
             this.layoutControl2.Controls.Add(this.gps_n_needleNums_textEdit);
             this.layoutControl2.Controls.Add(this.gps_t_needleNo_textEdit);
             this.layoutControl2.Controls.Add(this.gps_b_lineCut_checkEdit);
-            this.layoutControl2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl2.Dock = System.Windows.Forms.DockStyle.Top;
             this.layoutControl2.Location = new System.Drawing.Point(0, 0);
             this.layoutControl2.Name = "layoutControl2";
             this.layoutControl2.Root = this.layoutControlGroup2;
-            this.layoutControl2.Size = new System.Drawing.Size(994, 190);
+            this.layoutControl2.Size = new System.Drawing.Size(994, 185);
             this.layoutControl2.TabIndex = 0;
             this.layoutControl2.Text = "layoutControl2";
             // 
@@ -3058,7 +3058,7 @@ namespace kanban.Sheet
             this.layoutControlItem30});
             this.layoutControlGroup2.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup2.Name = "layoutControlGroup2";
-            this.layoutControlGroup2.Size = new System.Drawing.Size(994, 190);
+            this.layoutControlGroup2.Size = new System.Drawing.Size(994, 185);
             this.layoutControlGroup2.Text = "layoutControlGroup2";
             this.layoutControlGroup2.TextVisible = false;
             // 
@@ -3290,11 +3290,11 @@ namespace kanban.Sheet
             this.layoutControl3.Controls.Add(this.gps_b_auditflag_checkEdit);
             this.layoutControl3.Controls.Add(this.gps_i_plate_checked_checkEdit);
             this.layoutControl3.Controls.Add(this.gds_a_id_lookUpEdit);
-            this.layoutControl3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl3.Dock = System.Windows.Forms.DockStyle.Top;
             this.layoutControl3.Location = new System.Drawing.Point(0, 0);
             this.layoutControl3.Name = "layoutControl3";
             this.layoutControl3.Root = this.layoutControlGroup3;
-            this.layoutControl3.Size = new System.Drawing.Size(994, 190);
+            this.layoutControl3.Size = new System.Drawing.Size(994, 125);
             this.layoutControl3.TabIndex = 0;
             this.layoutControl3.Text = "layoutControl3";
             // 
@@ -3510,7 +3510,7 @@ namespace kanban.Sheet
             this.layoutControlItem48});
             this.layoutControlGroup3.Location = new System.Drawing.Point(0, 0);
             this.layoutControlGroup3.Name = "layoutControlGroup3";
-            this.layoutControlGroup3.Size = new System.Drawing.Size(994, 190);
+            this.layoutControlGroup3.Size = new System.Drawing.Size(994, 125);
             this.layoutControlGroup3.Text = "layoutControlGroup3";
             this.layoutControlGroup3.TextVisible = false;
             // 
@@ -4686,31 +4686,38 @@ namespace kanban.Sheet
             this.splitContainer1.Panel1.Controls.Add(this.grd_group);
             this.splitContainer1.Panel2.Controls.Add(this.grd_material);
             this.panel1.Controls.Add(this.splitContainer1);
+            this.splitContainer4.Panel1.Controls.Add(this.panel3);
+            this.splitContainer4.Panel2.Controls.Add(this.panel4);
+            this.panel3.Controls.Add(this.groupBox2);
+            this.panel4.Controls.Add(this.groupBox3);
             this.xtraTabPage1.Controls.Add(this.panel1);
+            this.xtraTabPage1.Controls.Add(this.splitContainer4);
+            this.xtraTabPage2.Controls.Add(this.gridControl2);
+            this.xtraTabPage2.Controls.Add(this.groupBox4);
+            this.xtraTabPage2.Controls.Add(this.groupBox5);
             this.panel2.Controls.Add(this.vGridControl1);
+            this.panel6.Controls.Add(this.gps_o_picture_pictureEdit);
             this.splitContainer2.Panel1.Controls.Add(this.panel2);
+            this.splitContainer2.Panel2.Controls.Add(this.panel6);
             this.splitContainer2.Panel2.Controls.Add(this.groupBox1);
             this.xtraTabPage3.Controls.Add(this.splitContainer2);
-            this.xtraTabPage2.Controls.Add(this.gridControl2);
             this.splitContainer3.Panel1.Controls.Add(this.vGridControl2);
             this.splitContainer3.Panel2.Controls.Add(this.vGridControl3);
             this.panel5.Controls.Add(this.splitContainer3);
             this.xtraTabPage4.Controls.Add(this.panel5);
-            this.panel3.Controls.Add(this.groupBox2);
-            this.panel4.Controls.Add(this.groupBox3);
-            this.panel6.Controls.Add(this.gps_o_picture_pictureEdit);
-            this.splitContainer4.Panel1.Controls.Add(this.panel3);
-            this.splitContainer4.Panel2.Controls.Add(this.panel4);
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.splitContainer4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer4.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.splitContainer4.Size = new System.Drawing.Size(990, 110);
+            this.groupBox1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox1.Size = new System.Drawing.Size(400, 110);
             this.xtraTabPage1.Text = "配色组";
             this.xtraTabPage1.Name = "xtraTabPage1";
             this.xtraTabPage2.Text = "用料汇总";
@@ -4729,21 +4736,17 @@ namespace kanban.Sheet
             this.xtraTabControl1.SelectedTabPage = this.xtraTabPage1;
             this.xtraTabControl1.SelectedPageChanged += new DevExpress.XtraTab.TabPageChangedEventHandler(this.xtraTabControl1_SelectedPageChanged);
             this.groupBox4.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.groupBox4.Size = new System.Drawing.Size(990, 80);
             this.groupBox5.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.layoutControl2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.layoutControl3.Dock = System.Windows.Forms.DockStyle.Top;
+            this.groupBox5.Size = new System.Drawing.Size(990, 80);
             this.com_panel2.Controls.Add(this.gridControl1);
+            this.com_panel3.Controls.Add(this.layoutControl3);
             this.com_panel3.Controls.Add(this.layoutControl2);
             this.com_panel3.Controls.Add(this.layoutControl1);
-            this.com_panel3.Size = new System.Drawing.Size(994, 240);
+            this.com_panel3.Size = new System.Drawing.Size(994, 410);
             this.com_panel4.Controls.Add(this.xtraTabControl1);
-            this.com_panel4.Location = new System.Drawing.Point(3, 243);
-            this.com_panel4.Size = new System.Drawing.Size(994, 300);
-            this.com_panel5.Controls.Add(this.splitContainer4);
-            this.com_relationTabPage.Controls.Add(this.layoutControl3);
-            this.com_relationTabPage.Controls.Add(this.groupBox4);
-            this.com_relationTabPage.Controls.Add(this.groupBox5);
-            this.com_relationTabPage.Controls.Add(this.panel6);
+            this.com_panel4.Location = new System.Drawing.Point(3, 413);
+            this.com_panel4.Size = new System.Drawing.Size(994, 330);
             this.tableAdapterManager.BackupDataSetBeforeUpdate = false;
             this.compositeLink1.PrintingSystem = this.printingSystem1;
             this.compositeLink1.CreateReportHeaderArea += new DevExpress.XtraPrinting.CreateAreaEventHandler(this.compositeLink1_CreateReportHeaderArea);
