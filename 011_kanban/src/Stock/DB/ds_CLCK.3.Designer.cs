@@ -14,7 +14,6 @@ namespace kanban.Stock.DB {
         /// <summary>
         ///表示“gh_material_outcomedetail”表中一个单独的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_material_outcomedetailRow : global::System.Data.DataRow {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void Setgmc_a_idNull() {
@@ -416,7 +415,7 @@ namespace kanban.Stock.DB {
         ///表示“gh_material_outcome_seq”表中一个单独的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_outcome_seqRow : global::System.Data.DataRow {
+        public partial class gh_material_outcome_seqRow : global::System.Data.DataRow {
             
             private gh_material_outcome_seqDataTable tablegh_material_outcome_seq;
             
@@ -491,7 +490,7 @@ namespace kanban.Stock.DB {
         ///表示“v_tyzd_department”表中一个单独的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_tyzd_departmentRow : global::System.Data.DataRow {
+        public partial class v_tyzd_departmentRow : global::System.Data.DataRow {
             
             private v_tyzd_departmentDataTable tablev_tyzd_department;
             
@@ -556,7 +555,7 @@ namespace kanban.Stock.DB {
         ///表示“material_outcomeType”表中一个单独的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class material_outcomeTypeRow : global::System.Data.DataRow {
+        public partial class material_outcomeTypeRow : global::System.Data.DataRow {
             
             private material_outcomeTypeDataTable tablematerial_outcomeType;
             

@@ -392,7 +392,7 @@ namespace kanban.Stock.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_income_seqRow : global::System.Data.DataRow {
+        public partial class gh_material_income_seqRow : global::System.Data.DataRow {
             
             private gh_material_income_seqDataTable tablegh_material_income_seq;
             

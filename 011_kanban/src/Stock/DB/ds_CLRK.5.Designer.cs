@@ -571,7 +571,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_income_queryRowChangeEvent : global::System.EventArgs {
+        public partial class gh_material_income_queryRowChangeEvent : global::System.EventArgs {
             
             private gh_material_income_queryRow eventRow;
             
@@ -599,7 +599,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_incomeRowChangeEvent : global::System.EventArgs {
+        public partial class gh_material_incomeRowChangeEvent : global::System.EventArgs {
             
             private gh_material_incomeRow eventRow;
             
@@ -627,7 +627,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_incomedetailRowChangeEvent : global::System.EventArgs {
+        public partial class gh_material_incomedetailRowChangeEvent : global::System.EventArgs {
             
             private gh_material_incomedetailRow eventRow;
             
@@ -655,7 +655,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_income_seqRowChangeEvent : global::System.EventArgs {
+        public partial class gh_material_income_seqRowChangeEvent : global::System.EventArgs {
             
             private gh_material_income_seqRow eventRow;
             
@@ -683,7 +683,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_income1RowChangeEvent : global::System.EventArgs {
+        public partial class gh_material_income1RowChangeEvent : global::System.EventArgs {
             
             private gh_material_income1Row eventRow;
             
@@ -711,7 +711,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_material_incomedetail1RowChangeEvent : global::System.EventArgs {
+        public partial class gh_material_incomedetail1RowChangeEvent : global::System.EventArgs {
             
             private gh_material_incomedetail1Row eventRow;
             
@@ -739,7 +739,7 @@ namespace kanban.Stock.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class material_incomeTypeRowChangeEvent : global::System.EventArgs {
+        public partial class material_incomeTypeRowChangeEvent : global::System.EventArgs {
             
             private material_incomeTypeRow eventRow;
             

@@ -14,7 +14,7 @@ namespace kanban.Stock.DB {
         ///表示类型化 DataSet 的强类型 DataRow。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_outcome_seqRow : System.Data.DataRow {
+        public partial class gh_product_outcome_seqRow : System.Data.DataRow {
             
             private gh_product_outcome_seqDataTable tablegh_product_outcome_seq;
             

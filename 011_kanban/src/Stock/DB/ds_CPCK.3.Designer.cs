@@ -32,7 +32,7 @@ namespace kanban.Stock.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class MPRow : global::System.Data.DataRow {
+        public partial class MPRow : global::System.Data.DataRow {
             
             private MPDataTable tableMP;
             
@@ -97,7 +97,7 @@ namespace kanban.Stock.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_product_outcome1Row : global::System.Data.DataRow {
+        public partial class gh_product_outcome1Row : global::System.Data.DataRow {
             
             private gh_product_outcome1DataTable tablegh_product_outcome1;
             

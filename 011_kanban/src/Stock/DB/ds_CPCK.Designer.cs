@@ -205,10 +205,8 @@ namespace kanban.Stock.DB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_product_outcome_queryRow : global::System.Data.DataRow {
             
-            private gh_product_outcome_queryDataTable tablegh_product_outcome_query;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal gh_product_outcome_queryRow(global::System.Data.DataRowBuilder rb) : 

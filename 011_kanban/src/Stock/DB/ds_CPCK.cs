@@ -1,11 +1,4 @@
 namespace kanban.Stock.DB {
-	[global::System.Serializable()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[global::System.Xml.Serialization.XmlRootAttribute("ds_CPCK")]
-	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 	public partial class ds_CPCK : global::System.Data.DataSet {
 		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class gh_product_outcomedetailRow : global::System.Data.DataRow {

@@ -20,7 +20,7 @@ namespace kanban.Stock.Properties {
 
             System.Xml.XmlElement ele = node as System.Xml.XmlElement;
             string val = ele.GetAttribute ("connectionString");
-            this ["connectionString"] = val;
+            this ["ConnectionString"] = val;
         }
         
         private void SettingChangingEventHandler(object sender, global::System.Configuration.SettingChangingEventArgs e) {

@@ -1,0 +1,221 @@
+#pragma warning disable 1591
+
+namespace kanban.Stock.DB.ds_CPCKTableAdapters {
+    
+    
+    ///<summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class gh_customer_listTableAdapter : global::System.ComponentModel.Component {
+
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+
+        private global::System.Data.OleDb.OleDbConnection _connection;
+
+        private global::System.Data.OleDb.OleDbTransaction _transaction;
+
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public gh_customer_listTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected internal global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.OleDb.OleDbCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.OleDb.OleDbTransaction Transaction {
+            get {
+                return this._transaction;
+            }
+            set {
+                this._transaction = value;
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    this.CommandCollection[i].Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.DeleteCommand != null))) {
+                    this.Adapter.DeleteCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.InsertCommand != null))) {
+                    this.Adapter.InsertCommand.Transaction = this._transaction;
+                }
+                if (((this.Adapter != null) 
+                            && (this.Adapter.UpdateCommand != null))) {
+                    this.Adapter.UpdateCommand.Transaction = this._transaction;
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "gh_customer_list";
+            tableMapping.ColumnMappings.Add("gcl_a_id", "gcl_a_id");
+            tableMapping.ColumnMappings.Add("gcl_t_code", "gcl_t_code");
+            tableMapping.ColumnMappings.Add("gcl_t_name", "gcl_t_name");
+            tableMapping.ColumnMappings.Add("gcl_t_fullname", "gcl_t_fullname");
+            tableMapping.ColumnMappings.Add("gcl_t_corporation", "gcl_t_corporation");
+            tableMapping.ColumnMappings.Add("gcl_t_person", "gcl_t_person");
+            tableMapping.ColumnMappings.Add("gcl_t_address", "gcl_t_address");
+            tableMapping.ColumnMappings.Add("gcl_t_phone", "gcl_t_phone");
+            tableMapping.ColumnMappings.Add("gcl_t_fax", "gcl_t_fax");
+            tableMapping.ColumnMappings.Add("gcl_t_mobilephone", "gcl_t_mobilephone");
+            tableMapping.ColumnMappings.Add("gcl_t_email", "gcl_t_email");
+            tableMapping.ColumnMappings.Add("gcl_t_msn", "gcl_t_msn");
+            tableMapping.ColumnMappings.Add("gcl_t_skype", "gcl_t_skype");
+            tableMapping.ColumnMappings.Add("gcl_t_official", "gcl_t_official");
+            tableMapping.ColumnMappings.Add("gcl_t_qq", "gcl_t_qq");
+            tableMapping.ColumnMappings.Add("gcl_t_remark", "gcl_t_remark");
+            tableMapping.ColumnMappings.Add("gcl_i_state", "gcl_i_state");
+            tableMapping.ColumnMappings.Add("gcl_n_badPointMeter", "gcl_n_badPointMeter");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
+            tableMapping.ColumnMappings.Add("gcl_t_type", "gcl_t_type");
+            tableMapping.ColumnMappings.Add("gcl_t_bank", "gcl_t_bank");
+            tableMapping.ColumnMappings.Add("gcl_t_account", "gcl_t_account");
+            tableMapping.ColumnMappings.Add("gcl_b_export_flag", "gcl_b_export_flag");
+            tableMapping.ColumnMappings.Add("gcl_t_handler", "gcl_t_handler");
+            tableMapping.ColumnMappings.Add("gcl_n_credit_limit", "gcl_n_credit_limit");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::kanban.Stock.Properties.Settings.Default.ConnectionString;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT * FROM gh_customer_list WHERE gcl_i_state = 0 ORDER BY gcl_t_code";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(ds_CPCK.gh_customer_listDataTable dataTable) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ds_CPCK.gh_customer_listDataTable GetData() {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+
+            ds_CPCK.gh_customer_listDataTable dataTable = new ds_CPCK.gh_customer_listDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(ds_CPCK.gh_customer_listDataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(ds_CPCK dataSet) {
+            return this.Adapter.Update(dataSet, "gh_customer_list");
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(global::System.Data.DataRow dataRow) {
+            return this.Adapter.Update(new global::System.Data.DataRow[] {
+                        dataRow});
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(global::System.Data.DataRow[] dataRows) {
+            return this.Adapter.Update(dataRows);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(global::System.Data.DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+    }
+}
+
+#pragma warning restore 1591
