@@ -145,7 +145,7 @@ namespace kanban
             switch (state)
             {
 
-                case ComButtonState.Browse:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -162,7 +162,7 @@ namespace kanban
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Edit:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -180,7 +180,7 @@ namespace kanban
                     com_btn_copydetail.Visible = true;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Audit:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

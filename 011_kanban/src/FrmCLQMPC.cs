@@ -2041,7 +2041,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.AddNew:
+                case ComButtonState.List:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -2056,7 +2056,7 @@ namespace kanban
                         com_btn_changedetailfill.Visible = false;
                         break;
                     }
-                case ComButtonState.ListPage:
+                case ComButtonState.Detail:
                     {
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
@@ -2070,7 +2070,7 @@ namespace kanban
                         com_btn_changedetailfill.Visible = false;
                         break;
                     }
-                case ComButtonState.RelationPage:
+                case ComButtonState.Trace:
                     {
                         com_btn_new.Visible = false;
                         com_btn_delete.Visible = false;

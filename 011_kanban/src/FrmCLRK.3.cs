@@ -384,7 +384,7 @@ namespace kanban
             // as it was.
             switch (state)
             {
-                case ComButtonState.Add://添加状态
+                case ComButtonState.List://添加状态
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -397,7 +397,7 @@ namespace kanban
                     this.com_btn_deleteDetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Current://当前状态
+                case ComButtonState.Detail://当前状态
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -409,7 +409,7 @@ namespace kanban
                     this.com_btn_deleteDetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.Verified://已审核状态
+                case ComButtonState.Trace://已审核状态
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -283,10 +283,10 @@ namespace kanban
         private DevExpress.XtraGrid.Columns.GridColumn colgpod_a_id;
 
         /// <summary>
-        /// The only adapter here taken from ds_ProductDetail rather than ds_CPCK; it is declared
+        /// A second adapter for the issue lines of ds_CPCK; it is declared
         /// separately from gh_product_outcomedetailTableAdapter.
         /// </summary>
-        private Stock.DB.ds_ProductDetailTableAdapters.gh_product_outcomedetailTableAdapter gh_product_outcomedetailTableAdapter1;
+        private Stock.DB.ds_CPCKTableAdapters.gh_product_outcomedetailTableAdapter gh_product_outcomedetailTableAdapter1;
         private DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit goi_t_code_ButtonEdit;
         private DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit repositoryItemLookUpEdit2;
         private DevExpress.XtraGrid.Columns.GridColumn colgpod_t_badmeter1;

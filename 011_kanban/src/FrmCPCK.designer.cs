@@ -397,7 +397,7 @@ namespace kanban
         {
             switch (state)
             {
-                case ComButtonState.UnLocked:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -414,7 +414,7 @@ namespace kanban
                     this.com_btn_product.Visible = false;
                     break;
 
-                case ComButtonState.Ordinary:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -443,7 +443,7 @@ namespace kanban
                     }
 
                     break;
-                case ComButtonState.RelationPage:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -284,7 +284,7 @@ namespace kanban
 		{
 			switch(state)
 			{
-				case ComButtonState.Edit:
+				case ComButtonState.List:
 					this.com_btn_new.Visible = true;
 					this.com_btn_delete.Visible = true;
 					this.com_btn_save.Visible = true;
@@ -302,7 +302,7 @@ namespace kanban
 					this.com_btn_product.Visible = false;
 					this.com_btn_quanlity.Visible = false;
 					break;
-				case ComButtonState.New:
+				case ComButtonState.Detail:
 					this.com_btn_new.Visible = true;
 					this.com_btn_delete.Visible = true;
 					this.com_btn_save.Visible = true;
@@ -320,7 +320,7 @@ namespace kanban
 					this.com_btn_copydetail.Visible = true;
 					this.com_btn_product.Visible = true;
 					break;
-				case ComButtonState.Query:
+				case ComButtonState.Trace:
 					this.com_btn_new.Visible = false;
 					this.com_btn_delete.Visible = false;
 					this.com_btn_save.Visible = false;

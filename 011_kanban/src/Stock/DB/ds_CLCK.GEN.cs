@@ -1234,6 +1234,14 @@ namespace kanban.Stock.DB {
 
             private global::System.Data.DataColumn columngmo_t_code_original;
 
+            private global::System.Data.DataColumn columngpc_a_id;
+
+            private global::System.Data.DataColumn columngpc_t_linkman;
+
+            private global::System.Data.DataColumn columngpc_t_phone;
+
+            private global::System.Data.DataColumn columngpc_t_fax;
+
             public gh_material_outcomeDataTable() {
                 this.TableName = "gh_material_outcome";
                 this.BeginInit();
@@ -1412,6 +1420,30 @@ namespace kanban.Stock.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gpc_a_idColumn {
+                get {
+                    return this.columngpc_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gpc_t_linkmanColumn {
+                get {
+                    return this.columngpc_t_linkman;
+                }
+            }
+
+            public global::System.Data.DataColumn gpc_t_phoneColumn {
+                get {
+                    return this.columngpc_t_phone;
+                }
+            }
+
+            public global::System.Data.DataColumn gpc_t_faxColumn {
+                get {
+                    return this.columngpc_t_fax;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1437,10 +1469,10 @@ namespace kanban.Stock.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_material_outcomeRow Addgh_material_outcomeRow(string gmo_t_minister, int gmo_i_verify_state, string gmo_t_remark, int gcl_a_id, int gcc_a_id, string gmo_t_outcomeType, string gpc_t_address, string gpc_t_name, string gmo_t_auditor1, string gmo_t_auditor2, bool gmo_b_audit1, bool gmo_b_audit2, string gmo_a_sourceId, string gmo_t_handler, int gsi_a_id, int gsl_a_id, string gmo_t_principal, global::System.DateTime gmo_da_outcome, string gmo_t_code, string gmo_t_customer_do, string gmo_t_customer_confirm, string gmo_t_charge, string gmo_t_accounts, string gmo_t_storager, string gmo_t_code_original) {
+            public gh_material_outcomeRow Addgh_material_outcomeRow(string gmo_t_minister, int gmo_i_verify_state, string gmo_t_remark, int gcl_a_id, int gcc_a_id, string gmo_t_outcomeType, string gpc_t_address, string gpc_t_name, string gmo_t_auditor1, string gmo_t_auditor2, bool gmo_b_audit1, bool gmo_b_audit2, string gmo_a_sourceId, string gmo_t_handler, int gsi_a_id, int gsl_a_id, string gmo_t_principal, global::System.DateTime gmo_da_outcome, string gmo_t_code, string gmo_t_customer_do, string gmo_t_customer_confirm, string gmo_t_charge, string gmo_t_accounts, string gmo_t_storager, string gmo_t_code_original, int gpc_a_id, string gpc_t_linkman, string gpc_t_phone, string gpc_t_fax) {
                 gh_material_outcomeRow rowgh_material_outcomeRow = ((gh_material_outcomeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        gmo_t_minister, gmo_i_verify_state, gmo_t_remark, gcl_a_id, gcc_a_id, gmo_t_outcomeType, gpc_t_address, gpc_t_name, gmo_t_auditor1, gmo_t_auditor2, gmo_b_audit1, gmo_b_audit2, gmo_a_sourceId, null, gmo_t_handler, gsi_a_id, gsl_a_id, gmo_t_principal, gmo_da_outcome, gmo_t_code, gmo_t_customer_do, gmo_t_customer_confirm, gmo_t_charge, gmo_t_accounts, gmo_t_storager, gmo_t_code_original};
+                        gmo_t_minister, gmo_i_verify_state, gmo_t_remark, gcl_a_id, gcc_a_id, gmo_t_outcomeType, gpc_t_address, gpc_t_name, gmo_t_auditor1, gmo_t_auditor2, gmo_b_audit1, gmo_b_audit2, gmo_a_sourceId, null, gmo_t_handler, gsi_a_id, gsl_a_id, gmo_t_principal, gmo_da_outcome, gmo_t_code, gmo_t_customer_do, gmo_t_customer_confirm, gmo_t_charge, gmo_t_accounts, gmo_t_storager, gmo_t_code_original, gpc_a_id, gpc_t_linkman, gpc_t_phone, gpc_t_fax};
                 rowgh_material_outcomeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_material_outcomeRow);
                 return rowgh_material_outcomeRow;
@@ -1492,6 +1524,10 @@ namespace kanban.Stock.DB {
                 this.columngmo_t_accounts = base.Columns["gmo_t_accounts"];
                 this.columngmo_t_storager = base.Columns["gmo_t_storager"];
                 this.columngmo_t_code_original = base.Columns["gmo_t_code_original"];
+                this.columngpc_a_id = base.Columns["gpc_a_id"];
+                this.columngpc_t_linkman = base.Columns["gpc_t_linkman"];
+                this.columngpc_t_phone = base.Columns["gpc_t_phone"];
+                this.columngpc_t_fax = base.Columns["gpc_t_fax"];
             }
 
             private void InitClass() {
@@ -1547,6 +1583,14 @@ namespace kanban.Stock.DB {
                 base.Columns.Add(this.columngmo_t_storager);
                 this.columngmo_t_code_original = new global::System.Data.DataColumn("gmo_t_code_original", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmo_t_code_original);
+                this.columngpc_a_id = new global::System.Data.DataColumn("gpc_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_a_id);
+                this.columngpc_t_linkman = new global::System.Data.DataColumn("gpc_t_linkman", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_t_linkman);
+                this.columngpc_t_phone = new global::System.Data.DataColumn("gpc_t_phone", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_t_phone);
+                this.columngpc_t_fax = new global::System.Data.DataColumn("gpc_t_fax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_t_fax);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columngmo_a_id}, true));
                 this.columngmo_a_id.AllowDBNull = false;
@@ -2060,6 +2104,94 @@ namespace kanban.Stock.DB {
 
             public void Setgmo_t_code_originalNull() {
                 this[this.tablegh_material_outcome.gmo_t_code_originalColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gpc_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_material_outcome.gpc_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpc_a_id\' in table \'gh_material_outcome\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_material_outcome.gpc_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgpc_a_idNull() {
+                return this.IsNull(this.tablegh_material_outcome.gpc_a_idColumn);
+            }
+
+            public void Setgpc_a_idNull() {
+                this[this.tablegh_material_outcome.gpc_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpc_t_linkman {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_material_outcome.gpc_t_linkmanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpc_t_linkman\' in table \'gh_material_outcome\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_material_outcome.gpc_t_linkmanColumn] = value;
+                }
+            }
+
+            public bool Isgpc_t_linkmanNull() {
+                return this.IsNull(this.tablegh_material_outcome.gpc_t_linkmanColumn);
+            }
+
+            public void Setgpc_t_linkmanNull() {
+                this[this.tablegh_material_outcome.gpc_t_linkmanColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpc_t_phone {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_material_outcome.gpc_t_phoneColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpc_t_phone\' in table \'gh_material_outcome\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_material_outcome.gpc_t_phoneColumn] = value;
+                }
+            }
+
+            public bool Isgpc_t_phoneNull() {
+                return this.IsNull(this.tablegh_material_outcome.gpc_t_phoneColumn);
+            }
+
+            public void Setgpc_t_phoneNull() {
+                this[this.tablegh_material_outcome.gpc_t_phoneColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpc_t_fax {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_material_outcome.gpc_t_faxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpc_t_fax\' in table \'gh_material_outcome\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_material_outcome.gpc_t_faxColumn] = value;
+                }
+            }
+
+            public bool Isgpc_t_faxNull() {
+                return this.IsNull(this.tablegh_material_outcome.gpc_t_faxColumn);
+            }
+
+            public void Setgpc_t_faxNull() {
+                this[this.tablegh_material_outcome.gpc_t_faxColumn] = global::System.Convert.DBNull;
             }
         }
 
