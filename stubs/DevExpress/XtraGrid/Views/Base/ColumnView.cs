@@ -43,6 +43,8 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             columns = CreateColumnCollection();
             sortInfo = new GridColumnSortInfoCollection(this);
+            optionsBehavior.Changed += delegate { OnColumnsChanged(); };
+            optionsSelection.Changed += delegate { OnColumnsChanged(); };
         }
 
         public GridColumnCollection Columns { get { return columns; } }
@@ -96,7 +98,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (columns.Count == 0) PopulateColumns();
             }
             HookTable(table, true);
-            optionsSignature = OptionsSignature();
             BuildTable();
             RebuildRows();
             RaiseDataSourceChanged();
@@ -378,7 +379,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         bool layoutPending;
-        string optionsSignature;
 
         /// <summary>Lays the table out again once the current batch of column/option changes is done.</summary>
         internal void ScheduleLayout()
@@ -395,24 +395,18 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Relayout()
         {
-            optionsSignature = OptionsSignature();
             int focus = focusedRowHandle;
             GridColumn col = focusedColumn;
             BuildTable();
             RebuildRows();
-            if (col != null && IsValidRowHandle(focus)) { focusedColumn = null; FocusedColumn = col; }
-        }
-
-        /// <summary>The options the table's layout depends on; when they change the table is laid out again.</summary>
-        internal virtual string OptionsSignature()
-        {
-            return Editable + "|" + optionsSelection.MultiSelect + "|" + optionsSelection.EnableAppearanceFocusedCell;
-        }
-
-        void OnIdle(object sender, EventArgs e)
-        {
-            if (shownTable == null || shownTable.IsDisposed || !attached) { Application.Idle -= OnIdle; return; }
-            if (!IsInitializing && OptionsSignature() != optionsSignature) ScheduleLayout();
+            int ci = col == null ? -1 : shownGridColumns.IndexOf(col);
+            if (ci >= 0 && IsValidRowHandle(focusedRowHandle) && focusedRowHandle < shownTable.RowCount)
+            {
+                filling = true;
+                try { shownTable.CurrentCell = shownTable.Rows[focusedRowHandle].Cells[ci]; }
+                catch (InvalidOperationException) { }
+                finally { filling = false; }
+            }
         }
 
         #endregion
@@ -654,7 +648,8 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (value == focusedRowHandle) return;
-                if (value != GridControl.InvalidRowHandle && !IsValidRowHandle(value))
+                if (value == GridControl.AutoFilterRowHandle) { FocusAutoFilterRow(); return; }
+                if (value != GridControl.InvalidRowHandle && !(value == GridControl.NewItemRowHandle && ShowsNewItemRow) && !IsValidRowHandle(value))
                 {
                     if (value >= RowCount && RowCount > 0) value = RowCount - 1;
                     else if (value < 0 || RowCount == 0) return;
@@ -701,6 +696,8 @@ namespace DevExpress.XtraGrid.Views.Base
             OnFocusedRowSet(value);
             if (prev != value && FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, value));
         }
+
+        internal virtual bool FocusAutoFilterRow() { return false; }
 
         /// <summary>Lets a master view show the focused row's details.</summary>
         internal virtual void OnFocusedRowSet(int rowHandle) { }
@@ -814,6 +811,8 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             try { cm.AddNew(); }
             finally { building = false; }
+            // The new row takes the focus (not the row focused before, whatever list events came meanwhile).
+            focusedRowHandle = GridControl.InvalidRowHandle;
             RebuildRows();
             int handle = GetRowHandle(cm.Position);
             SetFocusedRowCore(handle, true);
@@ -1022,8 +1021,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void HookTable(DataGridView t, bool on)
         {
-            Application.Idle -= OnIdle;
-            if (on) Application.Idle += OnIdle;
             if (on)
             {
                 t.CellValueNeeded += Table_CellValueNeeded;
@@ -1039,6 +1036,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.RowValidating += Table_RowValidating;
                 t.EditingControlShowing += Table_EditingControlShowing;
                 t.CellMouseClick += Table_CellMouseClick;
+                t.CellPainting += Table_CellPainting;
             }
             else
             {
@@ -1055,6 +1053,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.RowValidating -= Table_RowValidating;
                 t.EditingControlShowing -= Table_EditingControlShowing;
                 t.CellMouseClick -= Table_CellMouseClick;
+                t.CellPainting -= Table_CellPainting;
             }
         }
 
@@ -1094,6 +1093,16 @@ namespace DevExpress.XtraGrid.Views.Base
                     shownColumns.Add(dc);
                     shownGridColumns.Add(c);
                     t.Columns.Add(dc);
+                }
+                t.RowTemplate.Height = t.Font.Height + 9;
+                t.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+                t.RowHeadersVisible = true;
+                t.ColumnHeadersVisible = true;
+                GridControl grid = GridControl;
+                if (grid != null && t == grid.Table)
+                {
+                    grid.Footer.Visible = false;
+                    if (grid.LevelTree.Nodes.Count == 0 || !(this is GridView)) grid.ShowDetailTable(false);
                 }
                 ApplyTableOptions(t);
             }
@@ -1244,7 +1253,7 @@ namespace DevExpress.XtraGrid.Views.Base
             object current = GetRowCellValue(rowHandle, column);
             BaseEdit editor = ShowListPopup(shownTable, columnIndex, rowHandle, item, current,
                 delegate(object v) { SetRowCellValueCore(rowHandle, column, v, true); },
-                delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; });
+                delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; e.Dispose(); });
             activeEditor = editor;
         }
 
@@ -1354,6 +1363,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             if (HiddenEditor != null) HiddenEditor(this, EventArgs.Empty);
+            if (activeEditor != null) activeEditor.Dispose();
             activeEditor = null;
             UpdateFooter();
         }
@@ -1401,10 +1411,62 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        const int CellButtonWidth = 18;
+
+        static bool IsPlainButtonEditor(RepositoryItem item)
+        {
+            return item is RepositoryItemButtonEdit && !(item is RepositoryItemLookUpEditBase) && !(item is RepositoryItemComboBox) && !(item is RepositoryItemPopupBase);
+        }
+
+        /// <summary>Cells of a button editor column show the editor's button at their right.</summary>
+        void Table_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !IsValidRowHandle(e.RowIndex)) return;
+            GridColumn c = TableColumn(e.ColumnIndex);
+            if (c == null || !IsPlainButtonEditor(c.ColumnEdit)) return;
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.All);
+            Rectangle b = new Rectangle(e.CellBounds.Right - CellButtonWidth - 1, e.CellBounds.Top + 1, CellButtonWidth, e.CellBounds.Height - 3);
+            ButtonRenderer.DrawButton(e.Graphics, b, "...", SystemFonts.DefaultFont, false, System.Windows.Forms.VisualStyles.PushButtonState.Normal);
+            e.Handled = true;
+        }
+
+        /// <summary>Presses a button editor's (first) button for a cell: its ButtonClick handlers get the editor as sender; a value they
+        /// put in the editor goes to the row.</summary>
+        void PressCellButton(int rowHandle, GridColumn c)
+        {
+            RepositoryItemButtonEdit item = (RepositoryItemButtonEdit)c.ColumnEdit;
+            ButtonEdit editor = item.CreateEditor() as ButtonEdit;
+            if (editor == null) return;
+            object current = GetRowCellValue(rowHandle, c);
+            editor.EditValue = current;
+            activeEditor = editor;
+            try
+            {
+                editor.PerformClick(item.Buttons.Count > 0 ? item.Buttons[0] : new DevExpress.XtraEditors.Controls.EditorButton());
+                if (!SameValue(editor.EditValue, current) && IsValidRowHandle(rowHandle) && !SameValue(editor.EditValue, GetRowCellValue(rowHandle, c)))
+                    SetRowCellValueCore(rowHandle, c, editor.EditValue, true);
+            }
+            finally
+            {
+                if (activeEditor == editor) activeEditor = null;
+                editor.Dispose();
+            }
+        }
+
         /// <summary>A left click on an editable cell opens its editor, as the grid's editors open on click.</summary>
         void Table_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             DataGridView t = (DataGridView)sender;
+            if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0 && IsValidRowHandle(e.RowIndex) && !t.IsCurrentCellInEditMode)
+            {
+                GridColumn bc = TableColumn(e.ColumnIndex);
+                Rectangle cellRect = t.GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false);
+                if (bc != null && IsPlainButtonEditor(bc.ColumnEdit) && e.X >= cellRect.Width - CellButtonWidth - 2 && Editable && bc.OptionsColumn.AllowEdit)
+                {
+                    PressCellButton(e.RowIndex, bc);
+                    return;
+                }
+            }
             if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0 || t.IsCurrentCellInEditMode) return;
             if (t.CurrentCell == null || t.CurrentCell.RowIndex != e.RowIndex || t.CurrentCell.ColumnIndex != e.ColumnIndex) return;
             if (t.CurrentCell is DataGridViewCheckBoxCell || t.CurrentCell.ReadOnly) return;
