@@ -19,7 +19,7 @@ namespace Kanban.Tests.Stock
                 Form screen = erp.Open(navId);
                 Assert.NotNull(screen);
                 Assert.Equal(name, erp.Ui(() => screen.Name));
-                Assert.Equal("", string.Join(" / ", erp.Messages));
+                Assert.True(erp.Messages.Count == 0, string.Join(" / ", erp.Messages));
             }
         }
     }
