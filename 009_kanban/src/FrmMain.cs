@@ -33,12 +33,12 @@ namespace kanban
             // { "nav_0108", new NavScreen("FrmWXYW", typeof(FrmWXYW)) },    // 外销报关管理
 
             // 011_kanban
-            // { "nav_0201", new NavScreen("FrmCLRK", typeof(FrmCLRK)) },    // 商品入库单
-            // { "nav_0202", new NavScreen("FrmCLCK", typeof(FrmCLCK)) },    // 商品出库单
-            // { "nav_0203", new NavScreen("FrmCLQMPC", typeof(FrmCLQMPC)) },    // 商品期末盘存
+            { "nav_0201", new NavScreen("FrmCLRK", typeof(FrmCLRK)) },    // 商品入库单
+            { "nav_0202", new NavScreen("FrmCLCK", typeof(FrmCLCK)) },    // 商品出库单
+            { "nav_0203", new NavScreen("FrmCLQMPC", typeof(FrmCLQMPC)) },    // 商品期末盘存
             // { "nav_0204", new NavScreen("FrmCPRK", typeof(FrmCPRK)) },    // 成品入库
             // { "nav_0205", new NavScreen("FrmCPCK", typeof(FrmCPCK)) },    // 成品出库
-            // { "nav_0206", new NavScreen("FrmCPQMPC", typeof(FrmCPQMPC)) },    // 成品期末盘存
+            { "nav_0206", new NavScreen("FrmCPQMPC", typeof(FrmCPQMPC)) },    // 成品期末盘存
 
             // 004_Business
             // { "nav_0401", new NavScreen("FrmGYSFPHX", typeof(FrmGYSFPHX)) },    // 采购发票对账
@@ -64,10 +64,10 @@ namespace kanban
             { "nav_0708", new NavScreen("FrmTYZD", typeof(FrmTYZD)) },    // 通用字典
 
             // 009_kanban
-            // { "nav_0801", new NavScreen("FrmZZJG", typeof(FrmZZJG)) },    // 组织结构
-            // { "nav_0802", new NavScreen("FrmQXSZ", typeof(FrmQXSZ)) },    // 权限设置
-            // { "nav_0803", new NavScreen("FrmXGKL", typeof(FrmXGKL)) },    // 修改口令
-            // { "nav_0301", new NavScreen("kanban.Setting.FrmCZLS", typeof(kanban.Setting.FrmCZLS)) },    // 操作历史
+            { "nav_0801", new NavScreen("FrmZZJG", typeof(FrmZZJG)) },    // 组织结构
+            { "nav_0802", new NavScreen("FrmQXSZ", typeof(FrmQXSZ)) },    // 权限设置
+            { "nav_0803", new NavScreen("FrmXGKL", typeof(FrmXGKL)) },    // 修改口令
+            { "nav_0301", new NavScreen("kanban.Setting.FrmCZLS", typeof(kanban.Setting.FrmCZLS)) },    // 操作历史
         };
 
         /// <summary>
