@@ -1,0 +1,49 @@
+using System.Data;
+using System.Windows.Forms;
+using Kanban.Tests.Erp;
+using Xunit;
+
+namespace Kanban.Tests.Common
+{
+    /// <summary>The rules ComInputForm gives every document screen, through 商品入库单 (FrmCLRK, nav_0201).</summary>
+    public class ComInputFormTests
+    {
+        static string PageCode(ErpSession erp)
+        {
+            object v = erp.Query("select PAGE_CODE from gh_material_income_seq").Rows[0][0];
+            return v == System.DBNull.Value ? "" : (string)v;
+        }
+
+        static void Click(ErpSession erp, Form screen, string button)
+        {
+            erp.Ui(() => ErpSession.Field<ToolStripButton>(screen, button).PerformClick());
+        }
+
+        [Fact]
+        public void A_discarded_new_bill_gives_its_code_back_and_a_kept_one_keeps_it()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = erp.Open("nav_0201");
+                Click(erp, screen, "com_btn_new");
+                string first = PageCode(erp);
+                Assert.Equal(11, first.Length);
+                Assert.EndsWith("001", first);
+
+                // the unsaved new bill counts as a change: No keeps it and its code
+                erp.Answers.Enqueue(DialogResult.No);
+                Click(erp, screen, "com_btn_new");
+                Assert.Contains(erp.Messages, m => m.EndsWith("记录已改变，确定放弃？"));
+                Assert.Equal(first, PageCode(erp));
+
+                // Yes discards it: its code is rolled back before the next bill takes one, so the next bill gets it again
+                erp.Messages.Clear();
+                erp.Answers.Enqueue(DialogResult.Yes);
+                Click(erp, screen, "com_btn_new");
+                Assert.Contains(erp.Messages, m => m.EndsWith("记录已改变，确定放弃？"));
+                Assert.Equal(first, PageCode(erp));
+                Assert.Equal(0, erp.Query("select gmi_a_id from gh_material_income").Rows.Count);
+            }
+        }
+    }
+}
