@@ -45,5 +45,22 @@ namespace Kanban.Tests.Common
                 Assert.Equal(0, erp.Query("select gmi_a_id from gh_material_income").Rows.Count);
             }
         }
+    
+        [Fact]
+        public void An_audited_bill_is_not_deleted()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                string today = System.DateTime.Today.ToString("yyyy-MM-dd");
+                erp.Execute("insert into gh_material_income (gmi_a_id, gmi_t_code, gmi_da_income, gmi_i_verify_state, gmi_t_principal) values (1, '" + System.DateTime.Today.ToString("yyyyMMdd") + "001', '" + today + "', 1, 'Admin')");
+                Form screen = erp.Open("nav_0201");
+                DevExpress.XtraGrid.Views.Grid.GridView list = ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1");
+                erp.Ui(() => list.FocusedRowHandle = 0);
+                Assert.Equal(1, erp.Ui(() => list.RowCount));
+                Click(erp, screen, "com_btn_delete");
+                Assert.Contains(erp.Messages, m => m.EndsWith("已审核，不能删除"));
+                Assert.Equal(1, erp.Query("select gmi_a_id from gh_material_income").Rows.Count);
+            }
+        }
     }
 }
