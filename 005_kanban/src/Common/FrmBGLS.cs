@@ -56,7 +56,7 @@ namespace kanban.Common
 
         protected override void SetBasicInfoDefaultValue()
         {
-            SetGridDefaultValue(gridView1, "gci_i_state", 0);
+            SetGridDefaultValue(gridView1, "gsc_i_state", 0);
         }
 
         protected override void SaveBasicTable()

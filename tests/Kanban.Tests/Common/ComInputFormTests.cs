@@ -62,5 +62,32 @@ namespace Kanban.Tests.Common
                 Assert.Equal(1, erp.Query("select gmi_a_id from gh_material_income").Rows.Count);
             }
         }
+    
+        [Fact]
+        public void The_change_history_of_a_bill_opens_from_its_screen_and_keeps_a_remark()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                string code = System.DateTime.Today.ToString("yyyyMMdd") + "001";
+                erp.Execute("insert into gh_system_changeMsg (gsc_t_func, gsc_t_billCode, gsc_t_fieldCaption, gsc_t_oldValue, gsc_t_newValue, gsc_t_person, gsc_i_state) values ('FrmCLRK', '" + code + "', '仓库', 'A', 'B', 'Admin', 0)");
+                erp.Execute("insert into gh_system_changeMsg (gsc_t_func, gsc_t_billCode, gsc_t_fieldCaption, gsc_t_oldValue, gsc_t_newValue, gsc_t_person, gsc_i_state) values ('FrmCLRK', 'other', '仓库', 'A', 'B', 'Admin', 0)");
+                Form screen = erp.Open("nav_0201");
+                Click(erp, screen, "com_btn_new");
+                screen.BeginInvoke(new System.Action(() => ErpSession.Field<ToolStripButton>(screen, "com_btn_bgls").PerformClick()));
+                Form bgls = erp.WaitForForm("FrmBGLS");
+                erp.Ui(() =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView rows = ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(bgls, "gridView1");
+                    Assert.Equal(1, rows.RowCount);
+                    ErpSession.Field<ToolStripButton>(bgls, "com_btn_modi").PerformClick();
+                    rows.FocusedRowHandle = 0;
+                    rows.SetFocusedRowCellValue("gsc_t_remark", "客户要求");
+                    rows.UpdateCurrentRow();
+                    ErpSession.Field<ToolStripButton>(bgls, "com_bt_cal").PerformClick();
+                    bgls.Close();
+                });
+                Assert.Equal("客户要求", erp.Query("select gsc_t_remark from gh_system_changeMsg where gsc_t_billCode = '" + code + "'").Rows[0][0]);
+            }
+        }
     }
 }
