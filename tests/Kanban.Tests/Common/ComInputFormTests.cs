@@ -86,6 +86,7 @@ namespace Kanban.Tests.Common
                     ErpSession.Field<ToolStripButton>(bgls, "com_bt_cal").PerformClick();
                     bgls.Close();
                 });
+                erp.WaitFor(() => bgls.Visible ? null : bgls, "FrmBGLS closed");
                 Assert.Equal("客户要求", erp.Query("select gsc_t_remark from gh_system_changeMsg where gsc_t_billCode = '" + code + "'").Rows[0][0]);
             }
         }

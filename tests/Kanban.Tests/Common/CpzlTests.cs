@@ -194,6 +194,7 @@ namespace Kanban.Tests.Common
                 Assert.Equal("[品号]待审核", t.Rows[0]["gas_t_templet"]);
                 Assert.Equal(1, System.Convert.ToInt32(t.Rows[0]["gas_t_first_days"]));
                 erp.Ui(() => txsz.Close());
+                erp.WaitFor(() => txsz.Visible ? null : txsz, "FrmTXSZ closed");
             }
         }
     }
