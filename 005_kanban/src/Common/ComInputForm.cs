@@ -3056,8 +3056,7 @@ namespace kanban.Common
                     billCodeName = tbefs.Contains(billCodeName) ? billCodeName : string.Empty;
                 }
             }
-            // Row handle 0 is not accepted, so the first list row leaves bill_code empty.
-            if (billCodeName.Length > 0 && gridViewListData.FocusedRowHandle > 0)
+            if (billCodeName.Length > 0 && gridViewListData.FocusedRowHandle >= 0)
                 bill_code = gridViewListData.GetFocusedRowCellDisplayText(billCodeName);
         }
 
