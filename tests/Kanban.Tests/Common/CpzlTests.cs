@@ -197,5 +197,28 @@ namespace Kanban.Tests.Common
                 erp.WaitFor(() => txsz.Visible ? null : txsz, "FrmTXSZ closed");
             }
         }
+    
+        [Fact]
+        public void The_colour_card_returns_the_chosen_colour_to_the_consumption_row()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                string r = kanban.Common.EncryptionHelper.Encrypt("200"), g = kanban.Common.EncryptionHelper.Encrypt("30"), b = kanban.Common.EncryptionHelper.Encrypt("40");
+                erp.Execute("insert into tpx_color (NO, Name, MR, MG, MB) values ('18-1664', 'Fiery Red', '" + r + "', '" + g + "', '" + b + "')");
+                Form screen = NewProduct(erp, "L500", "19.8");
+                DevExpress.XtraGrid.Views.Grid.GridView used = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                erp.Ui(() => used.AddNewRow());
+                Post(screen, () => typeof(FrmCPZL).GetMethod("gmc_t_dyeColor_ButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+                Form card = erp.WaitForForm("FrmSelectColor");
+                erp.Ui(() =>
+                {
+                    F<DevExpress.XtraGrid.Views.Grid.GridView>(card, "gridView1").FocusedRowHandle = 0;
+                    F<SimpleButton>(card, "com_btn_confirm").PerformClick();
+                });
+                erp.WaitFor(() => card.Visible ? null : card, "colour card closed");
+                Assert.Equal("18-1664", erp.Ui(() => used.GetFocusedRowCellValue("gmc_t_dyeColor")));
+            }
+        }
     }
 }
