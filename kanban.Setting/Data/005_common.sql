@@ -489,3 +489,49 @@ CREATE TABLE gh_salary_month_seq (
 GO
 INSERT INTO gh_salary_month_seq (ID, PAGE_CODE) VALUES (0, 'gh_salary_month')
 GO
+
+-- Lines of sales orders with their products, for the order-product picker (FrmSelectOrderProduct; tables of 003/007)
+CREATE VIEW v_gh_order_product AS
+SELECT o.gcl_a_id, c.gcl_t_name, o.goi_a_id, o.goi_t_code, o.goi_da_order, o.goi_i_verify_state, o.goi_i_close_state, o.goi_t_principal,
+       d.god_a_id, d.gmt_a_id, d.gtm_a_id, t.gtm_t_name, d.god_d_piece, d.god_d_num, d.god_da_delivery, d.gci_a_id, d.god_d_price, d.god_n_producemeter,
+       p.gpl_a_id, p.gpl_t_series, p.gpl_t_code, p.gpl_t_name, p.gpl_t_colorNo, p.gut_a_id, p.gpl_t_unit, p.gpl_n_coursePiece, p.gpl_t_pattern, p.gpl_t_needleNo, p.gpl_t_needleDistance, p.gpl_n_needlePiece, p.gpl_n_width, p.gpl_n_courseWidth, p.gpl_n_length, p.gpl_n_courseLength, p.gpl_n_flowerDistance, p.gpl_t_waterPaper, p.gpl_t_paperStrength, p.gpl_t_outsideLineStrength, p.gpl_t_shuttleStrength, p.gpl_t_flowerType, p.gpl_d_produceDate, p.gpl_t_technique, p.gpl_t_designer, p.gpl_t_maker, p.gpl_i_state, p.gpl_t_net_type, p.gpl_n_resolvefee, p.gpl_t_coloName, u.gut_t_name,
+       dp.gpdp_b_process4, dp.gpdp_b_process5, dp.gpdp_b_process6, dp.gpdp_b_process7, dp.gpdp_b_process8
+FROM gh_order_detail d
+     INNER JOIN gh_order_info o ON d.goi_a_id = o.goi_a_id
+     INNER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id
+     LEFT OUTER JOIN gh_customer_list c ON o.gcl_a_id = c.gcl_a_id
+     LEFT OUTER JOIN gh_unit_type u ON p.gut_a_id = u.gut_a_id
+     LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
+     LEFT OUTER JOIN gh_product_dyeProcess dp ON dp.gpl_a_id = p.gpl_a_id
+GO
+
+-- Delivery destinations of a customer's orders, for the address picker (FrmSelectAddr)
+CREATE VIEW v_order_destination AS
+SELECT o.goi_t_code, o.goi_da_order, dp.gcl_a_id, dp.godp_t_destination, c.gcl_t_code, c.gcl_t_name, c.gcl_t_fullname, c.gcl_t_address,
+       dp.godp_t_contact, dp.godp_t_phone, dp.godp_t_fax
+FROM gh_order_deliveryplan dp
+     INNER JOIN gh_order_info o ON dp.goi_a_id = o.goi_a_id
+     LEFT OUTER JOIN gh_customer_list c ON dp.gcl_a_id = c.gcl_a_id
+GO
+
+-- Lines of purchase contracts with their materials, for the purchased-material picker (FrmSelectStockMaterial)
+CREATE VIEW v_gh_stock_material AS
+SELECT i.gsi_a_id, i.gpc_a_id, pc.gpc_t_name, i.gsi_t_code, i.gsi_da_purchase, i.gsi_i_verify_state, i.gsi_i_close_state, i.gsi_i_dyeorder,
+       d.gmc_a_id, mt.gmt_t_name, m.gmc_t_code, d.gmc_t_name, d.gmc_t_texture, d.gmc_t_spec, d.gmc_t_colorNo, d.gmc_t_color, d.gmc_t_unit, d.gmc_t_type,
+       m.gmc_i_cycle, m.gmc_i_batch, m.gmc_i_stocks, m.gmc_i_state, d.gtm_a_id, t.gtm_t_name, d.gsd_d_num, d.gsd_da_todate, d.gci_a_id, d.gsd_d_price,
+       d.gmc_t_unit_factor, d.gmc_t_unit_b, d.gsd_d_yardnum
+FROM gh_stock_detail d
+     INNER JOIN gh_stock_input i ON d.gsi_a_id = i.gsi_a_id
+     LEFT OUTER JOIN gh_material_catalogue m ON d.gmc_a_id = m.gmc_a_id
+     LEFT OUTER JOIN gh_material_type mt ON m.gmt_a_id = mt.gmt_a_id
+     LEFT OUTER JOIN gh_provide_catalogue pc ON i.gpc_a_id = pc.gpc_a_id
+     LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
+GO
+
+-- Customer-product relations with names
+CREATE VIEW v_gh_cuspro_relation AS
+SELECT r.gcr_a_id, r.gcl_a_id, r.gpl_a_id, c.gcl_t_name, p.gpl_t_code, p.gpl_t_name, p.gpl_t_colorNo, r.gcr_i_state
+FROM gh_cuspro_relation r
+     LEFT OUTER JOIN gh_customer_list c ON r.gcl_a_id = c.gcl_a_id
+     LEFT OUTER JOIN gh_product_list p ON r.gpl_a_id = p.gpl_a_id
+GO
