@@ -52,7 +52,7 @@ namespace kanban
             this.inputDateEdit = this.gsi_da_purchase_dateEdit;
             this.verifyStateCheckEdit = this.gsi_i_verify_state_checkEdit;
             this.closeStateCheckEdit = this.gsi_i_close_state_checkEdit;
-            SetButtonState(ComButtonState.QueryState);
+            SetButtonState(ComButtonState.List);
             GetTable(ds_CGDD.gh_stock_input, ds_CGDD.gh_stock_detail,ds_CGDD.gh_stock_input_seq);
             // Tag -2 marks the tax-inclusive price column as the one that stays editable on an
             // approved order. FreshRelationPageData checks this tag.

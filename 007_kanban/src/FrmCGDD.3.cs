@@ -344,7 +344,7 @@ namespace kanban
             {
                 switch (state)
                 {
-                    case ComButtonState.edit:
+                    case ComButtonState.List:
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = true;
                         com_btn_save.Visible = true;
@@ -362,7 +362,7 @@ namespace kanban
                         com_btn_refreshstatistics.Visible = false;
                         com_btn_bgls.Visible = false;
                         break;
-                    case ComButtonState.view:
+                    case ComButtonState.Detail:
                         com_btn_new.Visible = true;
                         com_btn_delete.Visible = false;
                         com_btn_save.Visible = true;
@@ -373,7 +373,7 @@ namespace kanban
                         com_btn_deleteDetail.Visible = false;
                         com_btn_bgls.Visible = true;
                         break;
-                    case ComButtonState.unedit:
+                    case ComButtonState.Trace:
                         com_btn_new.Visible = false;
                         com_btn_delete.Visible = false;
                         com_btn_save.Visible = false;
@@ -398,7 +398,7 @@ namespace kanban
                 com_btn_save.Enabled = false;
             }
             //需求功能更改 流转
-            if (GlobalManager.IsAdRole2 && state == ComButtonState.view)
+            if (GlobalManager.IsAdRole2 && state == ComButtonState.Detail)
             {
                 com_btn_save.Visible = true;
                 com_btn_save.Enabled = true;

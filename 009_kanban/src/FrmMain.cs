@@ -29,7 +29,7 @@ namespace kanban
             // 007_kanban
             // { "nav_0105", new NavScreen("FrmXSDD", typeof(FrmXSDD)) },    // 销售订单
             { "nav_0106", new NavScreen("FrmCGXJ", typeof(kanban.Management.FrmCGXJ)) },    // 商品询价
-            // { "nav_0107", new NavScreen("FrmCGDD", typeof(FrmCGDD)) },    // 采购订单
+            { "nav_0107", new NavScreen("FrmCGDD", typeof(FrmCGDD)) },    // 采购订单
             { "nav_0108", new NavScreen("FrmWXYW", typeof(kanban.Management.FrmWXYW)) },    // 外销报关管理
 
             // 011_kanban

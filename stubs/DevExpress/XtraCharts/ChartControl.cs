@@ -23,10 +23,18 @@ namespace DevExpress.XtraCharts
 
         public ChartControl()
         {
-            chart = new DV.Chart { Dock = DockStyle.Fill };
-            chart.ChartAreas.Add(new DV.ChartArea("Default"));
-            chart.Legends.Add(new DV.Legend("Default"));
-            Controls.Add(chart);
+            try
+            {
+                chart = new DV.Chart { Dock = DockStyle.Fill };
+                chart.ChartAreas.Add(new DV.ChartArea("Default"));
+                chart.Legends.Add(new DV.Legend("Default"));
+                Controls.Add(chart);
+            }
+            catch (NotImplementedException)
+            {
+                // Mono's DataVisualization has no chart areas: the control stays empty (RefreshData skips a null chart).
+                chart = null;
+            }
             Series = new SeriesCollection(this);
         }
 
