@@ -181,9 +181,34 @@ namespace DevExpress.XtraEditors
             // A user's change reaches the bound row before EditValueChanged, as the row's EndEdit
             // in a handler takes the editors' values.
             if (byUser) WriteBindings();
+            else WriteChangedBindings();
             OnEditValueChanged();
             if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
+        }
+
+        /// <summary>
+        /// A value set by code reaches the bound row when it differs from the row's: .NET's CurrencyManager.EndCurrentEdit
+        /// (BindingSource.EndEdit) pulls every bound control's value into the row, Mono's pulls none.
+        /// </summary>
+        void WriteChangedBindings()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                if (b.PropertyName != "EditValue" || b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) continue;
+                try
+                {
+                    object item = b.BindingManagerBase.Current;
+                    PropertyDescriptor pd = TypeDescriptor.GetProperties(item).Find(b.BindingMemberInfo.BindingField, true);
+                    if (pd == null) continue;
+                    object current = pd.GetValue(item);
+                    object value = editValue ?? DBNull.Value;
+                    if ((current == null || current is DBNull) && value is DBNull) continue;
+                    if (current != null && Equals(current.ToString(), Convert.ToString(value))) continue;
+                    b.WriteValue();
+                }
+                catch (Exception) { }
+            }
         }
 
         void WriteBindings()

@@ -1,0 +1,84 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Kanban.Tests.Erp;
+
+namespace Kanban.Tests.Orders
+{
+    /// <summary>What the 007 screens' tests do as a user does it (toolbar buttons, editors, pickers).</summary>
+    static class OrderScreen
+    {
+        public static T F<T>(object screen, string name)
+        {
+            return ErpSession.Field<T>(screen, name);
+        }
+
+        public static void Click(ErpSession erp, Form screen, string button)
+        {
+            erp.Ui(() => F<ToolStripButton>(screen, button).PerformClick());
+        }
+
+        /// <summary>A value entered into an editor and the editor left (its binding takes the value).</summary>
+        public static void Enter(ErpSession erp, Form screen, string editor, object value)
+        {
+            erp.Ui(() =>
+            {
+                BaseEdit e = F<BaseEdit>(screen, editor);
+                e.EditValue = value;
+                e.DoValidate();
+            });
+        }
+
+        /// <summary>A check box clicked as a user clicks it.</summary>
+        public static void ClickCheck(ErpSession erp, Form screen, string editor)
+        {
+            erp.Ui(() =>
+            {
+                Control box = F<CheckEdit>(screen, editor).Controls[0];
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { System.EventArgs.Empty });
+            });
+        }
+
+        /// <summary>
+        /// A new line in the grid, its picker button pressed (the screen's handler opens the modal picker), the
+        /// picker's row at index chosen and confirmed.
+        /// </summary>
+        public static void PickLine(ErpSession erp, Form screen, string view, string handler, string picker, int index)
+        {
+            GridView grid = F<GridView>(screen, view);
+            erp.Ui(() => grid.AddNewRow());
+            screen.BeginInvoke((System.Action)(() => screen.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null })));
+            Form dlg = erp.WaitForForm(picker);
+            erp.Ui(() =>
+            {
+                GridView rows = F<GridView>(dlg, "gridViewSelect");
+                rows.FocusedRowHandle = index;
+                F<SimpleButton>(dlg, "com_btn_confirm").PerformClick();
+            });
+            erp.WaitFor(() => dlg.Visible ? null : dlg, picker + " closed");
+        }
+
+        /// <summary>Cells of the grid's focused row set as a user types them, the row then posted.</summary>
+        public static void SetCells(ErpSession erp, Form screen, string view, params object[] fieldValues)
+        {
+            GridView grid = F<GridView>(screen, view);
+            erp.Ui(() =>
+            {
+                for (int i = 0; i < fieldValues.Length; i += 2)
+                {
+                    grid.SetFocusedRowCellValue((string)fieldValues[i], fieldValues[i + 1]);
+                }
+                grid.UpdateCurrentRow();
+            });
+        }
+
+        /// <summary>Two materials (type 纱线) and a supplier, as the basic-data screens keep them.</summary>
+        public static void Materials(ErpSession erp)
+        {
+            erp.Execute("insert into gh_material_type (gmt_t_code, gmt_t_name, gmt_i_state) values ('S', '纱线', 0)");
+            erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_i_state, gmc_i_batch, gmc_i_cycle) values (1, 'M1', '涤纶丝', '纱线', '涤纶', '150D', '公斤', 0, 50, 7)");
+            erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_i_state, gmc_i_batch, gmc_i_cycle) values (1, 'M2', '锦纶丝', '纱线', '锦纶', '70D', '公斤', 0, 20, 5)");
+            erp.Execute("insert into gh_provide_catalogue (gpc_t_code, gpc_t_name, gpc_t_linkman, gpc_t_phone, gpc_t_fax, gpc_t_address, gpc_i_state) values ('G1', '一号纱厂', '王工', '0571-1', '0571-2', '杭州', 0)");
+        }
+    }
+}
