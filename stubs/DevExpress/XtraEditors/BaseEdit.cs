@@ -26,6 +26,14 @@ namespace DevExpress.XtraEditors
         {
             SetProperties(CreateRepositoryItem(), true);
             Size = new Size(100, 20);
+            // The designer binds editors with new Binding(property, source, member, true); Mono's Binding drops that
+            // formattingEnabled argument, so an exception while a value is pushed into the editor escapes the data
+            // source's change instead of going to BindingComplete as in .NET.
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding b = e.Element as Binding;
+                if (e.Action == CollectionChangeAction.Add && b != null) b.FormattingEnabled = true;
+            };
         }
 
         public event EventHandler EditValueChanged;

@@ -72,12 +72,15 @@ namespace Kanban.Tests.Orders
             });
         }
 
-        /// <summary>Two materials (type 纱线) and a supplier, as the basic-data screens keep them.</summary>
+        /// <summary>Materials (type 纱线; M3 bought in yards, kept in metres), a supplier, a currency and a trade mode, as the basic-data screens keep them.</summary>
         public static void Materials(ErpSession erp)
         {
             erp.Execute("insert into gh_material_type (gmt_t_code, gmt_t_name, gmt_i_state) values ('S', '纱线', 0)");
             erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_i_state, gmc_i_batch, gmc_i_cycle) values (1, 'M1', '涤纶丝', '纱线', '涤纶', '150D', '公斤', 0, 50, 7)");
             erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_i_state, gmc_i_batch, gmc_i_cycle) values (1, 'M2', '锦纶丝', '纱线', '锦纶', '70D', '公斤', 0, 20, 5)");
+            erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_t_unit_b, gmc_i_state) values (1, 'M3', '涤纶带', '纱线', '涤纶', '10mm', '米', '码', 0)");
+            erp.Execute("insert into gh_currency_info (gci_t_code, gci_t_name, gci_i_state) values ('RMB', '人民币', 0)");
+            erp.Execute("insert into gh_trade_mode (gtm_t_code, gtm_t_name, gtm_i_state) values ('YB', '一般贸易', 0)");
             erp.Execute("insert into gh_provide_catalogue (gpc_t_code, gpc_t_name, gpc_t_linkman, gpc_t_phone, gpc_t_fax, gpc_t_address, gpc_i_state) values ('G1', '一号纱厂', '王工', '0571-1', '0571-2', '杭州', 0)");
         }
     }

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraPrinting;
+using Kanban.Tests.Erp;
+using Xunit;
+using static Kanban.Tests.Orders.OrderScreen;
+
+namespace Kanban.Tests.Orders
+{
+    /// <summary>FrmCGDD 采购订单 (nav_0107): a purchase order of materials picked through the picker.</summary>
+    public class FrmCGDDTests
+    {
+        /// <summary>New order for supplier G1 in 人民币 at 17% tax: M3 (100 码 at 11.7 tax-inclusive) and M1 (20 公斤 at 23.4).</summary>
+        static Form NewOrder(ErpSession erp)
+        {
+            Materials(erp);
+            Form screen = erp.Open("nav_0107");
+            Click(erp, screen, "com_btn_new");
+            Enter(erp, screen, "gsi_da_purchase_dateEdit", DateTime.Today);
+            Enter(erp, screen, "gpc_a_id_lookUpEdit", 1);
+            Enter(erp, screen, "gci_a_id_lookUpEdit", "人民币");
+            Enter(erp, screen, "gsi_d_taxRate_textEdit", 0.17m);
+            PickLine(erp, screen, "gridView2", "colgmc_t_name1_ButtonEdit_ButtonClick", "FrmSelectActiveMaterial", 2);
+            SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "gsd_da_todate", DateTime.Today.AddDays(10), "gsd_d_yardnum", 100m, "gsd_d_priceInTax", 11.7m);
+            PickLine(erp, screen, "gridView2", "colgmc_t_name1_ButtonEdit_ButtonClick", "FrmSelectActiveMaterial", 0);
+            SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "gsd_da_todate", DateTime.Today.AddDays(10), "gsd_d_yardnum", 20m, "gsd_d_priceInTax", 23.4m);
+            return screen;
+        }
+
+        [Fact]
+        public void An_order_is_saved_with_converted_quantities_and_amounts_then_audited_and_printed()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
+                DataTable lines = erp.Query("select gmc_t_name, gsd_d_yardnum, gsd_d_num, gsd_d_price, gsd_d_sum, gsd_d_tax, gsd_d_sumInTax from gh_stock_detail order by gsd_a_id");
+                Assert.Equal(2, lines.Rows.Count);
+                // 100 码 in 米 through the unit converter; 11.7 with 17% tax is 10 before tax
+                Assert.Equal("涤纶带", lines.Rows[0]["gmc_t_name"]);
+                Assert.Equal(91.44m, Convert.ToDecimal(lines.Rows[0]["gsd_d_num"]));
+                Assert.Equal(10m, Convert.ToDecimal(lines.Rows[0]["gsd_d_price"]));
+                Assert.Equal(1000m, Convert.ToDecimal(lines.Rows[0]["gsd_d_sum"]));
+                Assert.Equal(170m, Convert.ToDecimal(lines.Rows[0]["gsd_d_tax"]));
+                Assert.Equal(1170m, Convert.ToDecimal(lines.Rows[0]["gsd_d_sumInTax"]));
+                // a material without a purchase unit keeps its quantity
+                Assert.Equal(20m, Convert.ToDecimal(lines.Rows[1]["gsd_d_num"]));
+                Assert.Equal(468m, Convert.ToDecimal(lines.Rows[1]["gsd_d_sumInTax"]));
+                Assert.Equal(1, erp.Query("select gmr_a_id from gh_material_relation where gmc_a_id = 3 and gtm_a_id = 1").Rows.Count);
+
+                // not audited: no print
+                Click(erp, screen, "com_btn_export_excel");
+                Assert.Contains(erp.Messages, m => m.EndsWith("未经审核确认,系统不能导出报表!"));
+
+                ClickCheck(erp, screen, "gsi_i_verify_state_checkEdit");
+                DataTable head = erp.Query("select gsi_i_verify_state, gsi_t_minister from gh_stock_input");
+                Assert.Equal(1, Convert.ToInt32(head.Rows[0]["gsi_i_verify_state"]));
+                Assert.Equal("Admin", head.Rows[0]["gsi_t_minister"]);
+                Assert.False(erp.Ui(() => F<ToolStripButton>(screen, "com_btn_save").Enabled));   // audited orders are locked
+
+                List<string> printed = new List<string>();
+                EventHandler<PreviewShownEventArgs> shown = (s, e) =>
+                {
+                    foreach (List<Brick> page in (List<List<Brick>>)typeof(PrintingSystem).GetMethod("BuildPages", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, null))
+                        foreach (Brick b in page)
+                            if (b is TextBrick) printed.Add(((TextBrick)b).Text);
+                };
+                PrintingSystem.PreviewShowing += shown;
+                try
+                {
+                    Click(erp, screen, "com_btn_export_excel");   // asks whether to print prices: answered Yes
+                }
+                finally
+                {
+                    PrintingSystem.PreviewShowing -= shown;
+                }
+                Assert.Contains("采购订单", printed);
+                Assert.Contains((string)erp.Query("select gsi_t_code from gh_stock_input").Rows[0][0], printed);
+                Assert.Contains("10mm", printed);        // the lines: spec, tax-inclusive price, amount
+                Assert.Contains("11.70", printed);
+                Assert.Contains("1,170.00", printed);
+                Assert.Contains("468.00", printed);
+            }
+        }
+
+        [Fact]
+        public void An_order_without_currency_is_refused()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Enter(erp, screen, "gci_a_id_lookUpEdit", null);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("币种不能为空"));
+                Assert.Equal(0, erp.Query("select gsi_a_id from gh_stock_input").Rows.Count);
+            }
+        }
+    }
+}
