@@ -651,71 +651,79 @@ BEGIN
 END
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (201, '01', N'采购商品入库')
+CREATE TABLE gh_stock_type (
+    gst_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gst_i_kind int,
+    gst_t_code nvarchar(20),
+    gst_t_value nvarchar(50)
+)
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (201, '02', N'外协商品入库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (201, '01', N'采购商品入库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (201, '03', N'客供商品入库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (201, '02', N'外协商品入库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (201, '04', N'仓库货位调整')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (201, '03', N'客供商品入库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (201, '05', N'商品初始导入')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (201, '04', N'仓库货位调整')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (202, '01', N'销售出库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (201, '05', N'商品初始导入')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (202, '02', N'委外发出')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (202, '01', N'销售出库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (202, '03', N'车间领用')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (202, '02', N'委外发出')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (202, '04', N'客供商品退回')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (202, '03', N'车间领用')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (203, '01', N'生产部')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (202, '04', N'客供商品退回')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (203, '02', N'业务部')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (203, '01', N'生产部')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (203, '03', N'仓储部')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (203, '02', N'业务部')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (204, '01', N'生产完工入库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (203, '03', N'仓储部')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (204, '02', N'外协产品入库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (204, '01', N'生产完工入库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (204, '03', N'半成品转移入库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (204, '02', N'外协产品入库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (204, '04', N'产品转移入库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (204, '03', N'半成品转移入库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (204, '05', N'仓库货位调整')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (204, '04', N'产品转移入库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (205, '01', N'产品销售出库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (204, '05', N'仓库货位调整')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (205, '02', N'半成品转移出库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (205, '01', N'产品销售出库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (205, '03', N'产品转移出库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (205, '02', N'半成品转移出库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (205, '04', N'样品出库')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (205, '03', N'产品转移出库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (206, '01', N'国内')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (205, '04', N'样品出库')
 GO
 
-INSERT INTO gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) VALUES (206, '02', N'国外')
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (206, '01', N'国内')
+GO
+
+INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (206, '02', N'国外')
 GO

@@ -181,6 +181,8 @@ namespace DevExpress.XtraEditors
             // A user's change reaches the bound row before EditValueChanged, as the row's EndEdit
             // in a handler takes the editors' values.
             if (byUser) WriteBindings();
+            // A value set in code on an editor the user is not in reaches its bound field at once.
+            else if (!ContainsFocus) WriteChangedBindings();
             OnEditValueChanged();
             if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
@@ -194,6 +196,21 @@ namespace DevExpress.XtraEditors
                     try { b.WriteValue(); }
                     catch (Exception) { }
                 }
+        }
+
+        void WriteChangedBindings()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                if (b.PropertyName != "EditValue" || b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) continue;
+                System.Data.DataRowView row = b.BindingManagerBase.Current as System.Data.DataRowView;
+                if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) continue;
+                object bound = row[b.BindingMemberInfo.BindingField];
+                object shown = editValue ?? DBNull.Value;
+                if (Equals(bound, shown) || (bound != DBNull.Value && shown != DBNull.Value && bound.ToString() == shown.ToString())) continue;
+                try { b.WriteValue(); }
+                catch (Exception) { }
+            }
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)

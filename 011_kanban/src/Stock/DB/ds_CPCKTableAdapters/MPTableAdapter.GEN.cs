@@ -134,7 +134,7 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gdd_a_id AS MP_ID, gdd_t_value AS MP_NM FROM gh_dictionary_detail WHERE gdm_a_id = 207";
+            this._commandCollection[0].CommandText = "SELECT gst_a_id AS MP_ID, gst_t_value AS MP_NM FROM gh_stock_type WHERE gst_i_kind = 207";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

@@ -135,7 +135,7 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail WHERE gdm_a_id = 206 ORDER BY gdd_t_code";
+            this._commandCollection[0].CommandText = "SELECT gst_a_id AS gdd_a_id, gst_t_code AS gdd_t_code, gst_t_value AS gdd_t_value FROM gh_stock_type WHERE gst_i_kind = 206 ORDER BY gst_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

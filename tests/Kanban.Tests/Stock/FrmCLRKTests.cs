@@ -1,0 +1,39 @@
+using System;
+using System.Data;
+using System.Linq;
+using Kanban.Tests.BasicData;
+using Kanban.Tests.Erp;
+using Xunit;
+
+namespace Kanban.Tests.Stock
+{
+    /// <summary>FrmCLRK 商品入库单 (nav_0201): receive materials, audit the note, the stock shows them.</summary>
+    public class FrmCLRKTests
+    {
+        [Fact]
+        public void Receives_two_materials_and_the_audited_note_is_in_stock()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.Seed(erp);
+                int gpc = StockData.Id(erp, "SELECT gpc_a_id FROM gh_provide_catalogue WHERE gpc_t_code = 'S01'");
+                int gtm = StockData.Id(erp, "SELECT gtm_a_id FROM gh_trade_mode WHERE gtm_t_code = '01'");
+                int m1 = StockData.Id(erp, "SELECT gmc_a_id FROM gh_material_catalogue WHERE gmc_t_code = 'M01'");
+                int m2 = StockData.Id(erp, "SELECT gmc_a_id FROM gh_material_catalogue WHERE gmc_t_code = 'M02'");
+                BasicScreen s = new BasicScreen(erp, "nav_0201");
+                StockData.NewNote(s, "gmi_t_incomeType_lookUpEdit", "采购商品入库", "gpc_a_id_lookUpEdit", gpc, "gmi_t_handler_textEdit", "张三", "gmi_da_income_dateEdit", DateTime.Today);
+                s.AddRow("gridControl2", "gmc_a_id", m1, "gmc_t_name", "涤纶丝", "gtm_a_id", gtm, "gmid_t_lotNumber", "L1", "gmid_d_num", 100m);
+                s.AddRow("gridControl2", "gmc_a_id", m2, "gmc_t_name", "锦纶丝", "gtm_a_id", gtm, "gmid_t_lotNumber", "L2", "gmid_d_num", 40m);
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Count == 1, string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "涤纶丝:100", "锦纶丝:40" }, s.Values("SELECT gmc_t_name, CAST(gmid_d_num AS int) FROM gh_material_incomedetail ORDER BY gmid_d_num DESC"));
+                Assert.Empty(s.Values("SELECT * FROM v_gh_material_inout"));
+
+                StockData.Audit(s, "gmi_i_verify_state_checkEdit");
+                Assert.True(erp.Messages.Last() == "系统信息|审核成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "1" }, s.Values("SELECT gmi_i_verify_state FROM gh_material_income"));
+                Assert.Equal(new[] { "L1:100", "L2:40" }, s.Values("SELECT lotnumber, CAST(SUM(num) AS int) FROM v_gh_material_inout GROUP BY lotnumber ORDER BY lotnumber"));
+            }
+        }
+    }
+}
