@@ -35,6 +35,26 @@ namespace Kanban.Tests.Stock
             for (int i = 0; i < editorsAndValues.Length; i += 2) Set(s, (string)editorsAndValues[i], editorsAndValues[i + 1]);
         }
 
+        /// <summary>
+        /// Through FrmCLRK: receives 100 of M01 (lot L1) and 40 of M02 (lot L2) into the first warehouse and audits the
+        /// note. Returns the ids of the trade mode and of the two materials.
+        /// </summary>
+        public static int[] ReceiveAudited(ErpSession erp)
+        {
+            Seed(erp);
+            int gpc = Id(erp, "SELECT gpc_a_id FROM gh_provide_catalogue WHERE gpc_t_code = 'S01'");
+            int gtm = Id(erp, "SELECT gtm_a_id FROM gh_trade_mode WHERE gtm_t_code = '01'");
+            int m1 = Id(erp, "SELECT gmc_a_id FROM gh_material_catalogue WHERE gmc_t_code = 'M01'");
+            int m2 = Id(erp, "SELECT gmc_a_id FROM gh_material_catalogue WHERE gmc_t_code = 'M02'");
+            BasicScreen s = new BasicScreen(erp, "nav_0201");
+            NewNote(s, "gmi_t_incomeType_lookUpEdit", "采购商品入库", "gpc_a_id_lookUpEdit", gpc, "gmi_t_handler_textEdit", "张三", "gmi_da_income_dateEdit", DateTime.Today);
+            s.AddRow("gridControl2", "gmc_a_id", m1, "gmc_t_name", "涤纶丝", "gtm_a_id", gtm, "gmid_t_lotNumber", "L1", "gsu_t_code", "A-01", "gmid_d_num", 100m);
+            s.AddRow("gridControl2", "gmc_a_id", m2, "gmc_t_name", "锦纶丝", "gtm_a_id", gtm, "gmid_t_lotNumber", "L2", "gsu_t_code", "A-02", "gmid_d_num", 40m);
+            s.Press("com_btn_save");
+            Audit(s, "gmi_i_verify_state_checkEdit");
+            return new[] { gtm, m1, m2 };
+        }
+
         /// <summary>Clicks the note's audit box (审核) as the user does.</summary>
         public static void Audit(BasicScreen s, string checkEdit)
         {

@@ -1,0 +1,46 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Kanban.Tests.BasicData;
+using Kanban.Tests.Erp;
+using Xunit;
+
+namespace Kanban.Tests.Stock
+{
+    /// <summary>FrmCLCK 商品出库单 (nav_0202): issue part of a received lot; after approval and sign-off the stock shows the rest.</summary>
+    public class FrmCLCKTests
+    {
+        [Fact]
+        public void Issues_part_of_a_lot_and_the_position_picker_shows_what_is_left()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = StockData.ReceiveAudited(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0202");
+                StockData.NewNote(s, "gmo_t_outcomeType_lookUpEdit", "车间领用", "gmo_t_handler_textEdit", "王五", "gmo_da_outcome_dateEdit", DateTime.Today);
+                s.AddRow("gridControl2", "gmc_a_id", ids[1], "gmc_t_name", "涤纶丝", "gtm_a_id", ids[0], "gmod_t_lotNumber", "L1", "gsu_t_code", "A-01", "gmod_d_requestnum", 30m, "gmod_d_num", 30m);
+                s.Press("com_btn_save");
+                Assert.Equal("系统信息|保存成功", erp.Messages.Last());
+                Assert.Equal(new[] { "车间领用:1:30" }, s.Values("SELECT h.gmo_t_outcomeType, h.gsl_a_id, CAST(d.gmod_d_num AS int) FROM gh_material_outcome h JOIN gh_material_outcomedetail d ON h.gmo_a_id = d.gmo_a_id"));
+
+                StockData.Audit(s, "gmo_b_audit1_checkEdit");
+                StockData.Audit(s, "gmo_i_verify_state_checkEdit");
+                Assert.Equal(new[] { "True:1" }, s.Values("SELECT gmo_b_audit1, gmo_i_verify_state FROM gh_material_outcome"));
+
+                // the position picker of the issue line lists the lot's stock in the warehouse
+                s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelectMaterialPos");
+                object[] shown = erp.Ui(() =>
+                {
+                    GridView v = (GridView)ErpSession.Field<GridControl>(picker, "gridControl2").MainView;
+                    return Enumerable.Range(0, v.DataRowCount).Select(i => (object)(v.GetRowCellValue(i, "lotnumber") + ":" + Convert.ToInt32(v.GetRowCellValue(i, "instocknum")))).ToArray();
+                });
+                erp.Ui(() => picker.Close());
+                Assert.Equal(new object[] { "L1:70" }, shown);
+            }
+        }
+    }
+}
