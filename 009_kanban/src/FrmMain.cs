@@ -27,7 +27,7 @@ namespace kanban
             // { "nav_0104", new NavScreen("FrmYPBJ", typeof(FrmYPBJ)) },    // 样品报价
 
             // 007_kanban
-            // { "nav_0105", new NavScreen("FrmXSDD", typeof(FrmXSDD)) },    // 销售订单
+            { "nav_0105", new NavScreen("FrmXSDD", typeof(FrmXSDD)) },    // 销售订单
             { "nav_0106", new NavScreen("FrmCGXJ", typeof(kanban.Management.FrmCGXJ)) },    // 商品询价
             { "nav_0107", new NavScreen("FrmCGDD", typeof(FrmCGDD)) },    // 采购订单
             { "nav_0108", new NavScreen("FrmWXYW", typeof(kanban.Management.FrmWXYW)) },    // 外销报关管理

@@ -45,6 +45,8 @@ namespace kanban.Management.DB {
 
         private global::System.Data.DataRelation relationgh_order_info1_gh_order_detail1;
 
+        private global::System.Data.DataRelation relationgh_order_detail_gh_order_deliveryplan;
+
         public ds_XSDD() {
             this.BeginInit();
             this.InitClass();
@@ -425,6 +427,7 @@ namespace kanban.Management.DB {
                 }
             }
             this.relationgh_order_info1_gh_order_detail1 = this.Relations["gh_order_info1_gh_order_detail1"];
+            this.relationgh_order_detail_gh_order_deliveryplan = this.Relations["gh_order_detail_gh_order_deliveryplan"];
         }
 
         private void InitClass() {
@@ -475,6 +478,10 @@ namespace kanban.Management.DB {
                         this.tablegh_order_info1.goi_a_idColumn}, new global::System.Data.DataColumn[] {
                         this.tablegh_order_detail1.goi_a_idColumn}, false);
             this.Relations.Add(this.relationgh_order_info1_gh_order_detail1);
+            this.relationgh_order_detail_gh_order_deliveryplan = new global::System.Data.DataRelation("gh_order_detail_gh_order_deliveryplan", new global::System.Data.DataColumn[] {
+                        this.tablegh_order_detail.god_a_idColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_order_deliveryplan.god_a_idColumn}, false);
+            this.Relations.Add(this.relationgh_order_detail_gh_order_deliveryplan);
         }
 
         private bool ShouldSerializegh_order_info_query() {

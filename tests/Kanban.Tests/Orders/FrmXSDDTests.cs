@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraPrinting;
+using Kanban.Tests.Erp;
+using Xunit;
+using static Kanban.Tests.Orders.OrderScreen;
+
+namespace Kanban.Tests.Orders
+{
+    /// <summary>FrmXSDD 销售订单 (nav_0105): a sales order of products picked through the picker.</summary>
+    public class FrmXSDDTests
+    {
+        /// <summary>Customer ACME in 人民币: L1 100 米 at 2.5, L2 50 米 at 4.</summary>
+        static Form NewOrder(ErpSession erp)
+        {
+            Materials(erp);
+            erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_phone, gcl_t_fax, gcl_i_state) values ('C1', 'ACME', '021-1', '021-2', 0)");
+            erp.Execute("insert into gh_product_list (gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_i_state) values (1, 'L1', '01', '米', 0)");
+            erp.Execute("insert into gh_product_list (gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_i_state) values (2, 'L2', '02', '米', 0)");
+            Form screen = erp.Open("nav_0105");
+            Click(erp, screen, "com_btn_new");
+            Enter(erp, screen, "gcl_a_id_lookUpEdit", 1);
+            Enter(erp, screen, "gci_a_id_lookUpEdit", 1);
+            PickLine(erp, screen, "gridView2", "colgpl_t_code1_ButtonEdit_ButtonClick", "FrmSelectActiveProduct", 0);
+            SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "god_da_delivery", DateTime.Today.AddDays(30), "god_d_piece", 100m, "god_d_price", 2.5m);
+            PickLine(erp, screen, "gridView2", "colgpl_t_code1_ButtonEdit_ButtonClick", "FrmSelectActiveProduct", 1);
+            SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "god_da_delivery", DateTime.Today.AddDays(30), "god_d_piece", 50m, "god_d_price", 4m);
+            return screen;
+        }
+
+        [Fact]
+        public void An_order_of_two_picked_products_is_saved_with_amounts_then_audited_and_printed()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
+                DataTable lines = erp.Query("select gpl_t_code, god_d_piece, god_d_num, god_d_sum, gci_a_id from gh_order_detail order by gpl_t_code");
+                Assert.Equal(2, lines.Rows.Count);
+                Assert.Equal(100m, Convert.ToDecimal(lines.Rows[0]["god_d_num"]));
+                Assert.Equal(250m, Convert.ToDecimal(lines.Rows[0]["god_d_sum"]));
+                Assert.Equal(50m, Convert.ToDecimal(lines.Rows[1]["god_d_num"]));
+                Assert.Equal(200m, Convert.ToDecimal(lines.Rows[1]["god_d_sum"]));
+                Assert.Equal(1, Convert.ToInt32(lines.Rows[1]["gci_a_id"]));            // the order's currency
+                DataTable head = erp.Query("select gcl_t_phone, goi_t_principal from gh_order_info");
+                Assert.Equal("021-1", head.Rows[0]["gcl_t_phone"]);
+                Assert.Equal("Admin", head.Rows[0]["goi_t_principal"]);
+
+                ClickCheck(erp, screen, "goi_i_verify_state_checkEdit");
+                Assert.Equal(1, Convert.ToInt32(erp.Query("select goi_i_verify_state from gh_order_info").Rows[0][0]));
+                Assert.False(erp.Ui(() => F<ToolStripButton>(screen, "com_btn_save").Enabled));   // audited orders are locked
+
+                int pages = 0;
+                EventHandler<PreviewShownEventArgs> shown = (s, e) => pages = e.PageCount;
+                PrintingSystem.PreviewShowing += shown;
+                try
+                {
+                    Click(erp, screen, "com_btn_export_excel");
+                }
+                finally
+                {
+                    PrintingSystem.PreviewShowing -= shown;
+                }
+                Assert.True(pages > 0);
+            }
+        }
+
+        [Fact]
+        public void An_order_without_customer_is_refused()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Enter(erp, screen, "gcl_a_id_lookUpEdit", null);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("客户不能为空"));
+                Assert.Equal(0, erp.Query("select goi_a_id from gh_order_info").Rows.Count);
+            }
+        }
+    }
+}
