@@ -88,6 +88,38 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void A_line_is_deleted_an_audited_order_is_kept_and_after_un_audit_deleted()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Click(erp, screen, "com_btn_save");
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_deleteDetail");                 // asks to confirm: Yes
+                Click(erp, screen, "com_btn_save");
+                DataTable lines = erp.Query("select gmc_t_name from gh_stock_detail");
+                Assert.Equal(1, lines.Rows.Count);
+                Assert.Equal("涤纶丝", lines.Rows[0]["gmc_t_name"]);
+
+                ClickCheck(erp, screen, "gsi_i_verify_state_checkEdit");
+                ListTab(erp, screen);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_delete");
+                Assert.Contains(erp.Messages, m => m.EndsWith("已审核，不能删除"));
+                Assert.Equal(1, erp.Query("select gsi_a_id from gh_stock_input").Rows.Count);
+
+                ClickCheck(erp, screen, "gsi_i_verify_state_checkEdit");    // un-audit by the auditor
+                Assert.Equal(0, Convert.ToInt32(erp.Query("select gsi_i_verify_state from gh_stock_input").Rows[0][0]));
+
+                ListTab(erp, screen);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_delete");                       // asks to confirm: Yes
+                Assert.Equal(0, erp.Query("select gsi_a_id from gh_stock_input").Rows.Count);
+                Assert.Equal(0, erp.Query("select gsd_a_id from gh_stock_detail").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void An_order_without_currency_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())

@@ -15,7 +15,23 @@ namespace Kanban.Tests.Orders
 
         public static void Click(ErpSession erp, Form screen, string button)
         {
-            erp.Ui(() => F<ToolStripButton>(screen, button).PerformClick());
+            erp.Ui(() =>
+            {
+                object b = F<object>(screen, button);
+                if (b is ToolStripItem) ((ToolStripItem)b).PerformClick();
+                else ((IButtonControl)b).PerformClick();
+            });
+        }
+
+        /// <summary>The list tab chosen and its query button pressed, as a user looks the documents up.</summary>
+        public static void ListTab(ErpSession erp, Form screen)
+        {
+            erp.Ui(() =>
+            {
+                TabControl tabs = F<TabControl>(screen, "com_tabControl");
+                tabs.SelectedTab = F<TabPage>(screen, "com_listTabPage");
+            });
+            Click(erp, screen, "com_btn_query");
         }
 
         /// <summary>A value entered into an editor and the editor left (its binding takes the value).</summary>
