@@ -46,12 +46,37 @@ namespace DevExpress.XtraPrinting
                 for (int i = 0; i < cols.Count; i++)
                 {
                     DataGridViewCell cell = row.Cells[cols[i].Index];
-                    values[i] = cell.Value;
                     texts[i] = CellText(cell);
+                    values[i] = Native(cell.Value, texts[i]);
                 }
                 part.Values.Add(values);
                 part.Texts.Add(texts);
             }
+        }
+
+        /// <summary>The cell's value where the grid shows that value (a number, a date), else the text shown (a lookup's display text).</summary>
+        static object Native(object v, string text)
+        {
+            if (v == null || v is DBNull || v is string) return text;
+            if (v is bool) return v;
+            if (v is DateTime)
+            {
+                DateTime d;
+                return DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out d) ? v : text;
+            }
+            decimal shown;
+            string plain = text.Replace("%", "").Trim();
+            if (decimal.TryParse(plain, NumberStyles.Any, CultureInfo.CurrentCulture, out shown))
+            {
+                try
+                {
+                    decimal real = Convert.ToDecimal(v, CultureInfo.InvariantCulture);
+                    if (text.Contains("%")) real *= 100m;
+                    if (Math.Abs(real - shown) < 0.5m || Math.Round(real, 2) == Math.Round(shown, 2)) return text.Contains("%") ? (object)text : v;
+                }
+                catch (Exception) { }
+            }
+            return text;
         }
 
         static string CellText(DataGridViewCell cell)
