@@ -309,7 +309,7 @@ namespace kanban
             // 
             this.com_panel3.Controls.Add(this.layoutControl1);
             this.com_panel3.Controls.Add(this.gsi_a_id_textEdit);
-            this.com_panel3.Size = new System.Drawing.Size(778, 170);
+            this.com_panel3.Size = new System.Drawing.Size(778, 291);
             // 
             // com_panel4
             // 
@@ -1900,7 +1900,7 @@ namespace kanban
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(778, 170);
+            this.layoutControl1.Size = new System.Drawing.Size(778, 291);
             this.layoutControl1.TabIndex = 0;
             // 
             // gsi_t_code_textEdit
