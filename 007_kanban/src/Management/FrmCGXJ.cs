@@ -347,6 +347,7 @@ namespace kanban.Management
             //遍历行
             foreach (ds_CGXJ.gh_stock_enquerydetailRow row in this.ds_CGXJ.gh_stock_enquerydetail.Rows)
             {
+                if (row.RowState == DataRowState.Deleted) continue;
                 // Every detail row needs a quote and a minimum order greater than zero. The zero
                 // defaults set by the material picker must therefore be edited before saving.
                 if (row.Isgsed_i_quoteNull() || row.gsed_i_quote <= 0)
@@ -629,11 +630,10 @@ namespace kanban.Management
 
             if (null != com_dateEdit_end.EditValue)
             {
-                // Unlike FreshListPageData, this uses the end date as picked, without the extra
-                // day.
                 endTime = com_dateEdit_end.DateTime;
             }
-            this.gh_stock_enquiryqueryTableAdapter.Fill(this.ds_CGXJ.gh_stock_enquiryquery, startTime, endTime);
+            // As FreshListPageData: the end day itself is included.
+            this.gh_stock_enquiryqueryTableAdapter.Fill(this.ds_CGXJ.gh_stock_enquiryquery, startTime, endTime.AddDays(1));
         }
 
         private void repositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)

@@ -42,6 +42,37 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void A_line_is_deleted_an_audited_inquiry_is_kept_and_after_un_audit_deleted()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewInquiry(erp);
+                Click(erp, screen, "com_btn_save");
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_deleteDetail");                 // asks to confirm: Yes
+                Click(erp, screen, "com_btn_save");
+                DataTable lines = erp.Query("select gmc_t_name from gh_stock_enquerydetail");
+                Assert.Equal(1, lines.Rows.Count);
+                Assert.Equal("锦纶丝", lines.Rows[0]["gmc_t_name"]);
+
+                ClickCheck(erp, screen, "gse_b_verify_checkEdit");
+                ListTab(erp, screen);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_delete");
+                Assert.Contains(erp.Messages, m => m.EndsWith("已审核，不能删除"));
+                Assert.Equal(1, erp.Query("select gse_a_id from gh_stock_enquiry").Rows.Count);
+
+                ClickCheck(erp, screen, "gse_b_verify_checkEdit");          // un-audit by the auditor
+                Assert.Equal(0, System.Convert.ToInt32(erp.Query("select gse_b_verify from gh_stock_enquiry").Rows[0][0]));
+                ListTab(erp, screen);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_delete");                       // asks to confirm: Yes
+                Assert.Equal(0, erp.Query("select gse_a_id from gh_stock_enquiry").Rows.Count);
+                Assert.Equal(0, erp.Query("select gsed_a_id from gh_stock_enquerydetail").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void A_line_without_price_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
