@@ -70,6 +70,37 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void A_line_is_deleted_an_audited_order_is_kept_and_after_un_audit_deleted()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Click(erp, screen, "com_btn_save");
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_deleteDetail");                 // asks to confirm: Yes
+                Click(erp, screen, "com_btn_save");
+                DataTable lines = erp.Query("select gpl_t_code from gh_order_detail");
+                Assert.Equal(1, lines.Rows.Count);
+                Assert.Equal("L2", lines.Rows[0]["gpl_t_code"]);
+
+                ClickCheck(erp, screen, "goi_i_verify_state_checkEdit");
+                ListTab(erp, screen);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_delete");
+                Assert.Contains(erp.Messages, m => m.EndsWith("已审核，不能删除"));
+                Assert.Equal(1, erp.Query("select goi_a_id from gh_order_info").Rows.Count);
+
+                ClickCheck(erp, screen, "goi_i_verify_state_checkEdit");    // un-audit by the auditor
+                Assert.Equal(0, Convert.ToInt32(erp.Query("select goi_i_verify_state from gh_order_info").Rows[0][0]));
+                ListTab(erp, screen);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_delete");                       // asks to confirm: Yes
+                Assert.Equal(0, erp.Query("select goi_a_id from gh_order_info").Rows.Count);
+                Assert.Equal(0, erp.Query("select god_a_id from gh_order_detail").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void An_order_without_customer_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
