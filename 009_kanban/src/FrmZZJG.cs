@@ -117,6 +117,9 @@ namespace kanban
             // Column 1 is branchID, bound to gbi_a_id, so nodeId is the department key as text. It
             // must parse as an int for the Fill calls below.
             nodeId = e.Node.GetDisplayText(1);
+            // Mono's DataGridView puts its current cell on the new-row line and adds an empty row when the
+            // list fills from empty; the new-row line is switched off while the employees are filled.
+            dgv_Emp.AllowUserToAddRows = false;
             //如果是职员调动操作
             if (boolMove)
             {
@@ -162,6 +165,7 @@ namespace kanban
                 //取部门职员
                 this.gh_branemp_viewTableAdapter.Fill(this.ds_ZZJG.gh_branemp_view, int.Parse(nodeId));
             }
+            dgv_Emp.AllowUserToAddRows = true;
             //调动标志
             boolMove = false;
             //光标
@@ -443,7 +447,9 @@ namespace kanban
                     //执行更新数据集的方法
                     this.gh_branemp_viewTableAdapter.Update(this.ds_ZZJG.gh_branemp_view);
                     //重新加载职员信息
+                    dgv_Emp.AllowUserToAddRows = false;
                     this.gh_branemp_viewTableAdapter.Fill(this.ds_ZZJG.gh_branemp_view, int.Parse(nownode.GetDisplayText(1)));
+                    dgv_Emp.AllowUserToAddRows = true;
 
                     //定位光标
                     if(dgv_Emp.RowCount>1) dgv_Emp.Rows[row].Selected = true;

@@ -15,7 +15,7 @@ namespace Kanban.Tests.BasicData
                 s.AddEditFreezeActivate("gridControl1", "gdm_a_id", "gdm_t_code",
                     new object[] { "gdm_t_code", "dw", "gdm_t_name", "单位" },
                     new object[] { "gdm_t_code", "YS", "gdm_t_name", "颜色" },
-                    "gdm_t_name", "计量单位", "gh_dictonary_main gdm_i_state");
+                    "gdm_t_name", "长度单位", "gh_dictonary_main gdm_i_state");
 
                 s.Focus("gridControl1", "gdm_t_code", "DW");
                 s.OpenDetail();
