@@ -618,7 +618,7 @@ BEGIN
            MAX(s.gmc_t_colorNo) AS gmc_t_colorNo, MAX(s.gmc_t_color) AS gmc_t_color, MAX(s.gmc_t_unit) AS gmc_t_unit, MAX(s.gtm_t_name) AS gtm_t_name,
            SUM(CASE WHEN s.da < @start THEN s.num ELSE 0 END) AS startTimeInStock,
            SUM(CASE WHEN s.da >= @start AND s.inout = 1 THEN s.num ELSE 0 END) AS incomenum,
-           -SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN s.num ELSE 0 END) AS outcomenum,
+           SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN 0 - s.num ELSE 0 END) AS outcomenum,
            SUM(s.num) AS endTimeInStock, MAX(s.gmc_i_state) AS gmc_i_state, 0 AS gmr_i_state
     FROM v_gh_material_inout s
     WHERE s.gsl_a_id = @stock AND s.da < DATEADD(day, 1, @end)
@@ -632,7 +632,7 @@ BEGIN
            MAX(s.gpl_t_unitType) AS gpl_t_unitType, MAX(s.gpl_t_unit) AS gpl_t_unit, MAX(s.gtm_t_name) AS gtm_t_name,
            SUM(CASE WHEN s.da < @start THEN s.num ELSE 0 END) AS startTimeInStock,
            SUM(CASE WHEN s.da >= @start AND s.inout = 1 THEN s.num ELSE 0 END) AS incomenum,
-           -SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN s.num ELSE 0 END) AS outcomenum,
+           SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN 0 - s.num ELSE 0 END) AS outcomenum,
            SUM(s.num) AS endTimeInStock, MAX(s.gpl_i_state) AS gpl_i_state, 0 AS gcr_i_state
     FROM v_gh_product_inout s
     WHERE s.gsl_a_id = @stock AND s.da < DATEADD(day, 1, @end)

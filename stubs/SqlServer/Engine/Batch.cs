@@ -341,6 +341,8 @@ namespace SqlServerStandIn
         {
             List<Token> q = new List<Token> { new Token(TokenKind.Word, "SELECT", false) };
             q.AddRange(expr);
+            // an argument written without a space before it (EXEC p 'a',1) still stands apart from SELECT
+            if (q.Count > 1) q[1] = new Token(q[1].Kind, q[1].Text, true);
             ResultSet rs = Query(q);
             return rs != null && rs.Rows.Count > 0 ? rs.Rows[0][0] : DBNull.Value;
         }
