@@ -28,13 +28,13 @@ namespace Kanban.Tests.Stock
                 BasicScreen s = new BasicScreen(erp, "nav_0203");
                 erp.Ui(() => s.Form.BeginInvoke((MethodInvoker)(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick())));
                 Form period = erp.WaitForForm("FrmSelectQMPCDate");
-                erp.Ui(() => ErpSession.Field<LookUpEdit>(period, "lookUpEdit1").EditValue = 1);
-                erp.Ui(() => ErpSession.Field<DateEdit>(period, "com_dateEdit_end").EditValue = DateTime.Today);
-                System.Console.WriteLine("STEP1 " + erp.Ui(() => "" + ErpSession.Field<DateEdit>(period, "com_dateEdit_start").EditValue));
-                erp.Ui(() => period.BeginInvoke((MethodInvoker)(() => ErpSession.Field<SimpleButton>(period, "com_btn_confirm").PerformClick())));
-                System.Threading.Thread.Sleep(3000);
-                System.Console.WriteLine("STEP2 " + string.Join(" / ", erp.Messages));
-                erp.WaitFor(() => erp.Ui(() => period.Visible ? null : "closed"), "the period chooser to close");
+                erp.Ui(() =>
+                {
+                    ErpSession.Field<LookUpEdit>(period, "lookUpEdit1").EditValue = 1;
+                    ErpSession.Field<DateEdit>(period, "com_dateEdit_end").EditValue = DateTime.Today;
+                    ErpSession.Field<SimpleButton>(period, "com_btn_confirm").PerformClick();
+                });
+                erp.WaitFor(() => period.Visible ? null : "closed", "the period chooser to close");
                 s.Press("com_btn_save");
                 Assert.Equal("系统信息|保存成功", erp.Messages.Last());
                 Assert.Equal(new[] { "涤纶丝:100:0:30:70", "锦纶丝:40:0:0:40" }.OrderBy(x => x),
