@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using Kanban.Tests.BasicData;
 using Kanban.Tests.Erp;
 using Xunit;
@@ -34,6 +35,55 @@ namespace Kanban.Tests.Stock
                 Assert.Equal(new[] { "1" }, s.Values("SELECT gmi_i_verify_state FROM gh_material_income"));
                 Assert.Equal(new[] { "L1:100", "L2:40" }, s.Values("SELECT lotnumber, CAST(SUM(num) AS int) FROM v_gh_material_inout GROUP BY lotnumber ORDER BY lotnumber"));
             }
+        }
+
+        [Fact]
+        public void A_note_without_supplier_is_refused_with_the_screens_message()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.Seed(erp);
+                int gtm = StockData.Id(erp, "SELECT gtm_a_id FROM gh_trade_mode");
+                int m1 = StockData.Id(erp, "SELECT gmc_a_id FROM gh_material_catalogue WHERE gmc_t_code = 'M01'");
+                BasicScreen s = new BasicScreen(erp, "nav_0201");
+                StockData.NewNote(s, "gmi_t_incomeType_lookUpEdit", "采购商品入库", "gmi_t_handler_textEdit", "张三", "gmi_da_income_dateEdit", DateTime.Today);
+                s.AddRow("gridControl2", "gmc_a_id", m1, "gtm_a_id", gtm, "gmid_d_num", 5m);
+                s.Press("com_btn_save");
+                Assert.Equal("系统警告|供应商不能为空", erp.Messages.Last());
+                Assert.Empty(s.Values("SELECT * FROM gh_material_income"));
+            }
+        }
+
+        [Fact]
+        public void A_quantity_in_yards_is_received_in_the_materials_unit()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                BasicScreen s = new BasicScreen(erp, "nav_0201");
+                StockData.NewNote(s, "gmi_t_incomeType_lookUpEdit", "采购商品入库");
+                s.AddRow("gridControl2", "gmc_t_unit", "米", "gmc_t_unit_b", "码", "gmid_d_yardnum", 100m);
+                DevExpress.XtraGrid.Views.Grid.GridView lines = s.View("gridControl2");
+                object num = erp.Ui(() => lines.GetRowCellValue(0, "gmid_d_num"));
+                Assert.Equal(91.44m, Convert.ToDecimal(num));
+            }
+        }
+
+        [Fact]
+        public void An_audited_note_is_locked()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.ReceiveAudited(erp);
+                Form screen = erp.WaitForForm("FrmCLRK");
+                Assert.False(erp.Ui(() => ErpSession.Field<ToolStripButton>(screen, "com_btn_save").Enabled));
+                Assert.False(erp.Ui(() => ErpSession.Field<DevExpress.XtraEditors.BaseEdit>(screen, "gpc_a_id_lookUpEdit").Enabled));
+                Assert.False(erp.Ui(() => LineEditable(screen)));
+            }
+        }
+
+        static bool LineEditable(Form screen)
+        {
+            return ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").Columns["gmid_d_num"].OptionsColumn.AllowFocus;
         }
     }
 }
