@@ -81,6 +81,31 @@ namespace Kanban.Tests.Stock
             }
         }
 
+        [Fact]
+        public void Prints_the_audited_receipt_to_the_preview()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.ReceiveAudited(erp);
+                System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+                Form preview = null;
+                EventHandler<DevExpress.XtraPrinting.PreviewShownEventArgs> shown = (o, e) => { texts.AddRange(((DevExpress.XtraPrinting.PrintingSystem)o).GetPageTexts()); preview = e.Dialog; };
+                DevExpress.XtraPrinting.PrintingSystem.PreviewShowing += shown;
+                try
+                {
+                    Form screen = erp.WaitForForm("FrmCLRK");
+                    erp.Ui(() => ErpSession.Field<ToolStripButton>(screen, "com_btn_export_excel").PerformClick());
+                }
+                finally { DevExpress.XtraPrinting.PrintingSystem.PreviewShowing -= shown; }
+                Assert.NotNull(preview);
+                erp.Ui(() => preview.Close());
+                Assert.Contains("进货单", texts);
+                Assert.Contains("L1", texts);
+                Assert.Contains("L2", texts);
+                Assert.Contains("100.00", texts);
+            }
+        }
+
         static bool LineEditable(Form screen)
         {
             return ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").Columns["gmid_d_num"].OptionsColumn.AllowFocus;

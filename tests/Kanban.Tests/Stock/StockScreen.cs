@@ -48,8 +48,8 @@ namespace Kanban.Tests.Stock
             int m2 = Id(erp, "SELECT gmc_a_id FROM gh_material_catalogue WHERE gmc_t_code = 'M02'");
             BasicScreen s = new BasicScreen(erp, "nav_0201");
             NewNote(s, "gmi_t_incomeType_lookUpEdit", "采购商品入库", "gpc_a_id_lookUpEdit", gpc, "gmi_t_handler_textEdit", "张三", "gmi_da_income_dateEdit", DateTime.Today);
-            s.AddRow("gridControl2", "gmc_a_id", m1, "gmc_t_name", "涤纶丝", "gtm_a_id", gtm, "gmid_t_lotNumber", "L1", "gsu_t_code", "A-01", "gmid_d_num", 100m);
-            s.AddRow("gridControl2", "gmc_a_id", m2, "gmc_t_name", "锦纶丝", "gtm_a_id", gtm, "gmid_t_lotNumber", "L2", "gsu_t_code", "A-02", "gmid_d_num", 40m);
+            s.AddRow("gridControl2", "gmc_a_id", m1, "gmc_t_name", "涤纶丝", "gtm_a_id", gtm, "gmid_t_lotNumber", "L1", "gsu_t_code", "A-01", "gmc_t_unit", "公斤", "gmid_d_yardnum", 100m);
+            s.AddRow("gridControl2", "gmc_a_id", m2, "gmc_t_name", "锦纶丝", "gtm_a_id", gtm, "gmid_t_lotNumber", "L2", "gsu_t_code", "A-02", "gmc_t_unit", "公斤", "gmid_d_yardnum", 40m);
             s.Press("com_btn_save");
             Audit(s, "gmi_i_verify_state_checkEdit");
             return new[] { gtm, m1, m2 };

@@ -19,6 +19,8 @@ namespace kanban.Stock.DB {
 
         private v_tyzd_departmentDataTable tablev_tyzd_department;
 
+        private global::System.Data.DataRelation relationgh_material_outcome_gh_material_outcomedetail;
+
         public ds_CLCK() {
             this.BeginInit();
             this.InitClass();
@@ -194,6 +196,7 @@ namespace kanban.Stock.DB {
                     this.tablev_tyzd_department.InitVars();
                 }
             }
+            this.relationgh_material_outcome_gh_material_outcomedetail = this.Relations["gh_material_outcome_gh_material_outcomedetail"];
         }
 
         private void InitClass() {
@@ -216,6 +219,10 @@ namespace kanban.Stock.DB {
             base.Tables.Add(this.tablev_gh_saleorder_material);
             this.tablev_tyzd_department = new v_tyzd_departmentDataTable();
             base.Tables.Add(this.tablev_tyzd_department);
+            this.relationgh_material_outcome_gh_material_outcomedetail = new global::System.Data.DataRelation("gh_material_outcome_gh_material_outcomedetail", new global::System.Data.DataColumn[] {
+                        this.tablegh_material_outcome.gmo_a_idColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_material_outcomedetail.gmo_a_idColumn}, false);
+            this.Relations.Add(this.relationgh_material_outcome_gh_material_outcomedetail);
         }
 
         private bool ShouldSerializegh_material_outcome_query() {

@@ -19,6 +19,10 @@ namespace kanban.Stock.DB {
 
         private material_incomeTypeDataTable tablematerial_incomeType;
 
+        private global::System.Data.DataRelation relationgh_material_income_gh_material_incomedetail;
+
+        private global::System.Data.DataRelation relationgh_material_income1_gh_material_incomedetail1;
+
         public ds_CLRK() {
             this.BeginInit();
             this.InitClass();
@@ -194,6 +198,8 @@ namespace kanban.Stock.DB {
                     this.tablematerial_incomeType.InitVars();
                 }
             }
+            this.relationgh_material_income_gh_material_incomedetail = this.Relations["gh_material_income_gh_material_incomedetail"];
+            this.relationgh_material_income1_gh_material_incomedetail1 = this.Relations["gh_material_income1_gh_material_incomedetail1"];
         }
 
         private void InitClass() {
@@ -216,6 +222,14 @@ namespace kanban.Stock.DB {
             base.Tables.Add(this.tablegh_material_incomedetail1);
             this.tablematerial_incomeType = new material_incomeTypeDataTable();
             base.Tables.Add(this.tablematerial_incomeType);
+            this.relationgh_material_income_gh_material_incomedetail = new global::System.Data.DataRelation("gh_material_income_gh_material_incomedetail", new global::System.Data.DataColumn[] {
+                        this.tablegh_material_income.gmi_a_idColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_material_incomedetail.gmi_a_idColumn}, false);
+            this.Relations.Add(this.relationgh_material_income_gh_material_incomedetail);
+            this.relationgh_material_income1_gh_material_incomedetail1 = new global::System.Data.DataRelation("gh_material_income1_gh_material_incomedetail1", new global::System.Data.DataColumn[] {
+                        this.tablegh_material_income1.gmi_a_idColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_material_incomedetail1.gmi_a_idColumn}, false);
+            this.Relations.Add(this.relationgh_material_income1_gh_material_incomedetail1);
         }
 
         private bool ShouldSerializegh_material_income_query() {

@@ -39,6 +39,10 @@ namespace kanban.Stock.DB {
 
         private v_gh_product_pack_detailDataTable tablev_gh_product_pack_detail;
 
+        private global::System.Data.DataRelation relationgh_product_outcome1_gh_product_outcomedetail1;
+
+        private global::System.Data.DataRelation relationgh_product_outcomedetail_gh_product_outcome_pack;
+
         public ds_CPCK() {
             this.BeginInit();
             this.InitClass();
@@ -384,6 +388,8 @@ namespace kanban.Stock.DB {
                     this.tablev_gh_product_pack_detail.InitVars();
                 }
             }
+            this.relationgh_product_outcome1_gh_product_outcomedetail1 = this.Relations["gh_product_outcome1_gh_product_outcomedetail1"];
+            this.relationgh_product_outcomedetail_gh_product_outcome_pack = this.Relations["gh_product_outcomedetail_gh_product_outcome_pack"];
         }
 
         private void InitClass() {
@@ -426,6 +432,14 @@ namespace kanban.Stock.DB {
             base.Tables.Add(this.tablev_gh_product_pack_select);
             this.tablev_gh_product_pack_detail = new v_gh_product_pack_detailDataTable();
             base.Tables.Add(this.tablev_gh_product_pack_detail);
+            this.relationgh_product_outcome1_gh_product_outcomedetail1 = new global::System.Data.DataRelation("gh_product_outcome1_gh_product_outcomedetail1", new global::System.Data.DataColumn[] {
+                        this.tablegh_product_outcome1.gpo_a_idColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_product_outcomedetail1.gpo_a_idColumn}, false);
+            this.Relations.Add(this.relationgh_product_outcome1_gh_product_outcomedetail1);
+            this.relationgh_product_outcomedetail_gh_product_outcome_pack = new global::System.Data.DataRelation("gh_product_outcomedetail_gh_product_outcome_pack", new global::System.Data.DataColumn[] {
+                        this.tablegh_product_outcomedetail.gpod_a_idColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_product_outcome_pack.gpod_a_idColumn}, false);
+            this.Relations.Add(this.relationgh_product_outcomedetail_gh_product_outcome_pack);
         }
 
         private bool ShouldSerializegh_customer_list() {
