@@ -28,7 +28,7 @@ namespace Kanban.Tests.Stock
 
                 StockData.Audit(s, "gmo_b_audit1_checkEdit");
                 StockData.Audit(s, "gmo_i_verify_state_checkEdit");
-                Assert.Equal(new[] { "True:1" }, s.Values("SELECT gmo_b_audit1, gmo_i_verify_state FROM gh_material_outcome"));
+                Assert.Equal(new[] { "1:1" }, s.Values("SELECT gmo_b_audit1, gmo_i_verify_state FROM gh_material_outcome"));
 
                 // the position picker of the issue line lists the lot's stock in the warehouse
                 s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
@@ -40,6 +40,34 @@ namespace Kanban.Tests.Stock
                 });
                 erp.Ui(() => picker.Close());
                 Assert.Equal(new object[] { "L1:70" }, shown);
+            }
+        }
+
+        [Fact]
+        public void Prints_the_approved_issue_note_to_the_preview()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = StockData.ReceiveAudited(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0202");
+                StockData.NewNote(s, "gmo_t_outcomeType_lookUpEdit", "客供商品退回", "gmo_t_handler_textEdit", "王五", "gmo_da_outcome_dateEdit", DateTime.Today);
+                s.AddRow("gridControl2", "gmc_a_id", ids[2], "gmc_t_name", "锦纶丝", "gtm_a_id", ids[0], "gmod_t_lotNumber", "L2", "gmod_d_num", 15m);
+                s.Press("com_btn_save");
+                s.Press("com_btn_export_excel");
+                Assert.Equal("系统警告|提示:未经审核确认,系统不能导出报表!", erp.Messages.Last());
+
+                StockData.Audit(s, "gmo_b_audit1_checkEdit");
+                StockData.Audit(s, "gmo_b_audit2_checkEdit");
+                System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+                Form preview = null;
+                EventHandler<DevExpress.XtraPrinting.PreviewShownEventArgs> shown = (o, e) => { texts.AddRange(((DevExpress.XtraPrinting.PrintingSystem)o).GetPageTexts()); preview = e.Dialog; };
+                DevExpress.XtraPrinting.PrintingSystem.PreviewShowing += shown;
+                try { s.Press("com_btn_export_excel"); }
+                finally { DevExpress.XtraPrinting.PrintingSystem.PreviewShowing -= shown; }
+                Assert.NotNull(preview);
+                erp.Ui(() => preview.Close());
+                Assert.Contains("商品出库单", texts);
+                Assert.Contains("15.00", texts);
             }
         }
     }

@@ -2334,7 +2334,7 @@ namespace kanban.Stock.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_material_outcomeRow Addgh_material_outcomeRow(string gmo_t_minister, int gmo_i_verify_state, string gmo_t_remark, int gcl_a_id, int gcc_a_id, string gmo_t_outcomeType, string gpc_t_address, string gpc_t_name, string gmo_t_auditor1, string gmo_t_auditor2, bool gmo_b_audit1, bool gmo_b_audit2, string gmo_a_sourceId, string gmo_t_handler, int gsi_a_id, int gsl_a_id, string gmo_t_principal, global::System.DateTime gmo_da_outcome, string gmo_t_code, string gmo_t_customer_do, string gmo_t_customer_confirm, string gmo_t_charge, string gmo_t_accounts, string gmo_t_storager, string gmo_t_code_original, int gpc_a_id, string gpc_t_linkman, string gpc_t_phone, string gpc_t_fax) {
+            public gh_material_outcomeRow Addgh_material_outcomeRow(string gmo_t_minister, int gmo_i_verify_state, string gmo_t_remark, int gcl_a_id, int gcc_a_id, string gmo_t_outcomeType, string gpc_t_address, string gpc_t_name, string gmo_t_auditor1, string gmo_t_auditor2, int gmo_b_audit1, int gmo_b_audit2, string gmo_a_sourceId, string gmo_t_handler, int gsi_a_id, int gsl_a_id, string gmo_t_principal, global::System.DateTime gmo_da_outcome, string gmo_t_code, string gmo_t_customer_do, string gmo_t_customer_confirm, string gmo_t_charge, string gmo_t_accounts, string gmo_t_storager, string gmo_t_code_original, int gpc_a_id, string gpc_t_linkman, string gpc_t_phone, string gpc_t_fax) {
                 gh_material_outcomeRow rowgh_material_outcomeRow = ((gh_material_outcomeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         gmo_t_minister, gmo_i_verify_state, gmo_t_remark, gcl_a_id, gcc_a_id, gmo_t_outcomeType, gpc_t_address, gpc_t_name, gmo_t_auditor1, gmo_t_auditor2, gmo_b_audit1, gmo_b_audit2, gmo_a_sourceId, null, gmo_t_handler, gsi_a_id, gsl_a_id, gmo_t_principal, gmo_da_outcome, gmo_t_code, gmo_t_customer_do, gmo_t_customer_confirm, gmo_t_charge, gmo_t_accounts, gmo_t_storager, gmo_t_code_original, gpc_a_id, gpc_t_linkman, gpc_t_phone, gpc_t_fax};
@@ -2416,9 +2416,9 @@ namespace kanban.Stock.DB {
                 base.Columns.Add(this.columngmo_t_auditor1);
                 this.columngmo_t_auditor2 = new global::System.Data.DataColumn("gmo_t_auditor2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmo_t_auditor2);
-                this.columngmo_b_audit1 = new global::System.Data.DataColumn("gmo_b_audit1", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columngmo_b_audit1 = new global::System.Data.DataColumn("gmo_b_audit1", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmo_b_audit1);
-                this.columngmo_b_audit2 = new global::System.Data.DataColumn("gmo_b_audit2", typeof(bool), null, global::System.Data.MappingType.Element);
+                this.columngmo_b_audit2 = new global::System.Data.DataColumn("gmo_b_audit2", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmo_b_audit2);
                 this.columngmo_a_sourceId = new global::System.Data.DataColumn("gmo_a_sourceId", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngmo_a_sourceId);
@@ -2656,10 +2656,10 @@ namespace kanban.Stock.DB {
                 }
             }
 
-            public bool gmo_b_audit1 {
+            public int gmo_b_audit1 {
                 get {
                     try {
-                        return ((bool)(this[this.tablegh_material_outcome.gmo_b_audit1Column]));
+                        return ((int)(this[this.tablegh_material_outcome.gmo_b_audit1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'gmo_b_audit1\' in table \'gh_material_outcome\' is DBNull.", e);
@@ -2670,10 +2670,10 @@ namespace kanban.Stock.DB {
                 }
             }
 
-            public bool gmo_b_audit2 {
+            public int gmo_b_audit2 {
                 get {
                     try {
-                        return ((bool)(this[this.tablegh_material_outcome.gmo_b_audit2Column]));
+                        return ((int)(this[this.tablegh_material_outcome.gmo_b_audit2Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'gmo_b_audit2\' in table \'gh_material_outcome\' is DBNull.", e);
