@@ -562,6 +562,15 @@ FROM gh_product_outcomedetail d INNER JOIN gh_product_outcome h ON d.gpo_a_id = 
 LEFT OUTER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON d.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
 WHERE h.gpo_i_verify_state = 1
 GO
+-- the materials sold on audited sales orders: an order line with a material type (gmt_a_id) names a material
+CREATE VIEW v_gh_saleorder_material AS
+SELECT m.gmc_a_id, m.gmc_t_code, m.gmc_t_name, m.gmc_t_texture, m.gmc_t_spec, m.gmc_t_colorNo, m.gmc_t_unit, m.gmc_t_type, d.gmt_a_id, d.god_d_price, d.god_d_num,
+       o.goi_da_order, o.goi_t_code, o.gcl_a_id, o.goi_a_id, d.gtm_a_id, mt.gmt_t_name, t.gtm_t_name, m.gmc_t_unit_factor, m.gmc_t_unit_b AS gmc_t_unit2, d.god_d_piece
+FROM gh_order_detail d INNER JOIN gh_order_info o ON d.goi_a_id = o.goi_a_id
+INNER JOIN gh_material_catalogue m ON d.gpl_a_id = m.gmc_a_id
+LEFT OUTER JOIN gh_material_type mt ON d.gmt_a_id = mt.gmt_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
+WHERE d.gmt_a_id IS NOT NULL AND o.goi_i_verify_state = 1
+GO
 CREATE VIEW v_gh_material_income_difference AS
 SELECT d.gsi_a_id, d.gmc_a_id, MAX(m.gmc_t_name) AS gmc_t_name, MAX(m.gmc_t_type) AS gmc_t_type, MAX(m.gmc_t_texture) AS gmc_t_texture, MAX(m.gmc_t_spec) AS gmc_t_spec, MAX(m.gmc_t_colorNo) AS gmc_t_colorNo, MAX(m.gmc_t_unit) AS gmc_t_unit,
        MAX(d.gsi_t_code) AS gsi_t_code, SUM(d.gmid_d_num) AS gmid_d_num, MAX(d.gsd_d_num) AS gsd_d_num_max, SUM(d.gmid_d_num) - MAX(d.gsd_d_num) AS income_difference
