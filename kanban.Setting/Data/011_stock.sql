@@ -103,8 +103,8 @@ CREATE TABLE gh_material_outcome (
     gpc_t_name nvarchar(200),
     gmo_t_auditor1 nvarchar(200),
     gmo_t_auditor2 nvarchar(200),
-    gmo_b_audit1 bit DEFAULT 0,
-    gmo_b_audit2 bit DEFAULT 0,
+    gmo_b_audit1 int DEFAULT 0,
+    gmo_b_audit2 int DEFAULT 0,
     gmo_a_sourceId nvarchar(200),
     gmo_a_id int PRIMARY KEY,
     gmo_t_handler nvarchar(200),
@@ -562,6 +562,15 @@ FROM gh_product_outcomedetail d INNER JOIN gh_product_outcome h ON d.gpo_a_id = 
 LEFT OUTER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON d.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
 WHERE h.gpo_i_verify_state = 1
 GO
+-- the materials sold on audited sales orders: an order line with a material type (gmt_a_id) names a material
+CREATE VIEW v_gh_saleorder_material AS
+SELECT m.gmc_a_id, m.gmc_t_code, m.gmc_t_name, m.gmc_t_texture, m.gmc_t_spec, m.gmc_t_colorNo, m.gmc_t_unit, m.gmc_t_type, d.gmt_a_id, d.god_d_price, d.god_d_num,
+       o.goi_da_order, o.goi_t_code, o.gcl_a_id, o.goi_a_id, d.gtm_a_id, mt.gmt_t_name, t.gtm_t_name, m.gmc_t_unit_factor, m.gmc_t_unit_b AS gmc_t_unit2, d.god_d_piece
+FROM gh_order_detail d INNER JOIN gh_order_info o ON d.goi_a_id = o.goi_a_id
+INNER JOIN gh_material_catalogue m ON d.gpl_a_id = m.gmc_a_id
+LEFT OUTER JOIN gh_material_type mt ON d.gmt_a_id = mt.gmt_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
+WHERE d.gmt_a_id IS NOT NULL AND o.goi_i_verify_state = 1
+GO
 CREATE VIEW v_gh_material_income_difference AS
 SELECT d.gsi_a_id, d.gmc_a_id, MAX(m.gmc_t_name) AS gmc_t_name, MAX(m.gmc_t_type) AS gmc_t_type, MAX(m.gmc_t_texture) AS gmc_t_texture, MAX(m.gmc_t_spec) AS gmc_t_spec, MAX(m.gmc_t_colorNo) AS gmc_t_colorNo, MAX(m.gmc_t_unit) AS gmc_t_unit,
        MAX(d.gsi_t_code) AS gsi_t_code, SUM(d.gmid_d_num) AS gmid_d_num, MAX(d.gsd_d_num) AS gsd_d_num_max, SUM(d.gmid_d_num) - MAX(d.gsd_d_num) AS income_difference
@@ -618,7 +627,7 @@ BEGIN
            MAX(s.gmc_t_colorNo) AS gmc_t_colorNo, MAX(s.gmc_t_color) AS gmc_t_color, MAX(s.gmc_t_unit) AS gmc_t_unit, MAX(s.gtm_t_name) AS gtm_t_name,
            SUM(CASE WHEN s.da < @start THEN s.num ELSE 0 END) AS startTimeInStock,
            SUM(CASE WHEN s.da >= @start AND s.inout = 1 THEN s.num ELSE 0 END) AS incomenum,
-           -SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN s.num ELSE 0 END) AS outcomenum,
+           SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN 0 - s.num ELSE 0 END) AS outcomenum,
            SUM(s.num) AS endTimeInStock, MAX(s.gmc_i_state) AS gmc_i_state, 0 AS gmr_i_state
     FROM v_gh_material_inout s
     WHERE s.gsl_a_id = @stock AND s.da < DATEADD(day, 1, @end)
@@ -632,7 +641,7 @@ BEGIN
            MAX(s.gpl_t_unitType) AS gpl_t_unitType, MAX(s.gpl_t_unit) AS gpl_t_unit, MAX(s.gtm_t_name) AS gtm_t_name,
            SUM(CASE WHEN s.da < @start THEN s.num ELSE 0 END) AS startTimeInStock,
            SUM(CASE WHEN s.da >= @start AND s.inout = 1 THEN s.num ELSE 0 END) AS incomenum,
-           -SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN s.num ELSE 0 END) AS outcomenum,
+           SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN 0 - s.num ELSE 0 END) AS outcomenum,
            SUM(s.num) AS endTimeInStock, MAX(s.gpl_i_state) AS gpl_i_state, 0 AS gcr_i_state
     FROM v_gh_product_inout s
     WHERE s.gsl_a_id = @stock AND s.da < DATEADD(day, 1, @end)
