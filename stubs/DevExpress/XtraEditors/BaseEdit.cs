@@ -26,6 +26,14 @@ namespace DevExpress.XtraEditors
         {
             SetProperties(CreateRepositoryItem(), true);
             Size = new Size(100, 20);
+            // The designer binds editors with new Binding(property, source, member, true); Mono's Binding drops that
+            // formattingEnabled argument, so an exception while a value is pushed into the editor escapes the data
+            // source's change instead of going to BindingComplete as in .NET.
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding b = e.Element as Binding;
+                if (e.Action == CollectionChangeAction.Add && b != null) b.FormattingEnabled = true;
+            };
         }
 
         public event EventHandler EditValueChanged;
@@ -181,7 +189,9 @@ namespace DevExpress.XtraEditors
             UpdateDisplay();
             // A user's change reaches the bound row before EditValueChanged, as the row's EndEdit
             // in a handler takes the editors' values.
-            if (byUser) WriteBindings(); else if (SetByProgram()) WriteChangedBindings(value);
+            if (byUser) WriteBindings();
+            // A value set in code on an editor the user is not in reaches its bound field at once.
+            else if (!ContainsFocus) WriteChangedBindings();
             OnEditValueChanged();
             if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
@@ -197,37 +207,19 @@ namespace DevExpress.XtraEditors
                 }
         }
 
-        /// <summary>Writes a value set in code to the bound row where it differs from the row's.</summary>
-        void WriteChangedBindings(object value)
+        void WriteChangedBindings()
         {
             foreach (Binding b in DataBindings)
-                if (b.PropertyName == "EditValue" && b.BindingManagerBase != null && b.BindingManagerBase.Count > 0)
-                {
-                    try
-                    {
-                        System.ComponentModel.PropertyDescriptor pd = b.BindingManagerBase.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
-                        object cur = pd == null ? null : pd.GetValue(b.BindingManagerBase.Current);
-                        bool curEmpty = cur == null || cur is DBNull, newEmpty = value == null || value is DBNull;
-                        if ((curEmpty && newEmpty) || (!curEmpty && !newEmpty && Equals(cur.ToString(), value.ToString()))) continue;
-                        b.WriteValue();
-                    }
-                    catch (Exception) { }
-                }
-        }
-
-        /// <summary>Set in the program's own code (not by a binding or the stand-in itself): .NET's EndCurrentEdit
-        /// pulls such a changed control value into the bound row, so it is written there.</summary>
-        static bool SetByProgram()
-        {
-            foreach (System.Diagnostics.StackFrame f in new System.Diagnostics.StackTrace(1, false).GetFrames())
             {
-                System.Reflection.MethodBase m = f.GetMethod();
-                string ns = m == null || m.DeclaringType == null ? null : m.DeclaringType.Namespace;
-                if (ns == null || typeof(BaseEdit).IsAssignableFrom(m.DeclaringType)) continue;
-                if (ns.StartsWith("DevExpress") || ns.StartsWith("System")) { if (ns.StartsWith("System.Windows.Forms") || ns.StartsWith("DevExpress")) return false; continue; }
-                return true;
+                if (b.PropertyName != "EditValue" || b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) continue;
+                System.Data.DataRowView row = b.BindingManagerBase.Current as System.Data.DataRowView;
+                if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) continue;
+                object bound = row[b.BindingMemberInfo.BindingField];
+                object shown = editValue ?? DBNull.Value;
+                if (Equals(bound, shown) || (bound != DBNull.Value && shown != DBNull.Value && bound.ToString() == shown.ToString())) continue;
+                try { b.WriteValue(); }
+                catch (Exception) { }
             }
-            return false;
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)
