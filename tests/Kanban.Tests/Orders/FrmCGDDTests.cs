@@ -84,6 +84,7 @@ namespace Kanban.Tests.Orders
                 Assert.Contains("11.70", printed);
                 Assert.Contains("1,170.00", printed);
                 Assert.Contains("468.00", printed);
+                Assert.Contains("1,638.00", printed);    // the page footer's total of the lines
             }
         }
 

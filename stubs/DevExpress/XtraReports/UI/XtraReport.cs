@@ -123,12 +123,14 @@ namespace DevExpress.XtraReports.UI
                 public int Index;
                 public Ctx Outer;
                 public List<object> GroupRows = new List<object>();
+                public Dictionary<XtraReportBase, List<object>> InnerGroupRows = new Dictionary<XtraReportBase, List<object>>();
             }
 
             readonly XtraReport report;
             readonly List<List<Brick>> pages = new List<List<Brick>>();
             readonly List<KeyValuePair<TextBrick, XRPageInfo>> pageInfos = new List<KeyValuePair<TextBrick, XRPageInfo>>();
             readonly Dictionary<XtraReportBase, List<object>> pageRows = new Dictionary<XtraReportBase, List<object>>();
+            readonly Dictionary<XtraReportBase, List<object>> reportRows = new Dictionary<XtraReportBase, List<object>>();
             readonly Dictionary<Band, float> firstTop = new Dictionary<Band, float>();
             readonly Dictionary<Band, float> lastTop = new Dictionary<Band, float>();
             List<Brick> page;
@@ -250,6 +252,7 @@ namespace DevExpress.XtraReports.UI
                 Ctx ctx = rb == report ? topCtx : new Ctx { Base = rb, Member = rb.DataMember ?? "", Outer = outer };
                 ctx.Rows = rows;
                 if (!pageRows.ContainsKey(rb)) pageRows[rb] = new List<object>();
+                if (!reportRows.ContainsKey(rb)) reportRows[rb] = new List<object>();
                 int count = rows == null ? 1 : rows.Count;
                 ctx.Index = 0;
                 ctx.Row = rows != null && rows.Count > 0 ? rows[0] : null;
@@ -283,6 +286,7 @@ namespace DevExpress.XtraReports.UI
                             ctx.Index = i; ctx.Row = rows[i];
                         }
                         ctx.GroupRows = new List<object>();
+                        ctx.InnerGroupRows.Clear();
                         foreach (GroupHeaderBand gh in groups) Emit(gh, ctx, true);
                         lastKey = key;
                     }
@@ -290,6 +294,12 @@ namespace DevExpress.XtraReports.UI
                     {
                         ctx.GroupRows.Add(ctx.Row);
                         pageRows[rb].Add(ctx.Row);
+                        reportRows[rb].Add(ctx.Row);
+                        for (Ctx o = ctx.Outer; o != null; o = o.Outer)
+                        {
+                            if (!o.InnerGroupRows.ContainsKey(rb)) o.InnerGroupRows[rb] = new List<object>();
+                            o.InnerGroupRows[rb].Add(ctx.Row);
+                        }
                     }
                     Emit(detail, ctx, true);
                     foreach (DetailReportBand dr in details)
@@ -352,10 +362,19 @@ namespace DevExpress.XtraReports.UI
             {
                 Ctx level;
                 Resolve(b, ctx, out level);
-                if (level == null) level = ctx;
-                string rest = level.Member.Length == 0 ? b.DataMember : b.DataMember.Substring(Math.Min(b.DataMember.Length, level.Member.Length + 1));
+                XtraReportBase inner = level == null ? InnerBase(b.DataMember ?? "") : null;
+                if (level == null && inner == null) level = ctx;
+                string member = inner != null ? inner.DataMember : level.Member;
+                string rest = member.Length == 0 ? b.DataMember : b.DataMember.Substring(Math.Min(b.DataMember.Length, member.Length + 1));
                 List<object> scope = new List<object>();
-                switch (label.Summary.Running)
+                if (inner != null)
+                {
+                    // a footer summing the rows of a detail report it encloses: that report's rows in the range
+                    List<object> rows;
+                    Dictionary<XtraReportBase, List<object>> from = label.Summary.Running == SummaryRunning.Group ? ctx.InnerGroupRows : label.Summary.Running == SummaryRunning.Page ? pageRows : reportRows;
+                    if (from.TryGetValue(inner, out rows)) scope.AddRange(rows);
+                }
+                else switch (label.Summary.Running)
                 {
                     case SummaryRunning.Group:
                         scope.AddRange(level.GroupRows);
@@ -375,7 +394,7 @@ namespace DevExpress.XtraReports.UI
                 object result;
                 SummaryFunc func = label.Summary.Func;
                 if (func == SummaryFunc.RecordNumber)
-                    result = inDetail && label.Summary.Running != SummaryRunning.Group && label.Summary.Running != SummaryRunning.Page ? level.Index + 1 : scope.Count;
+                    result = inDetail && inner == null && label.Summary.Running != SummaryRunning.Group && label.Summary.Running != SummaryRunning.Page ? level.Index + 1 : scope.Count;
                 else
                 {
                     List<decimal> nums = new List<decimal>();
@@ -402,6 +421,17 @@ namespace DevExpress.XtraReports.UI
                 }
                 string fmt = !string.IsNullOrEmpty(label.Summary.FormatString) ? label.Summary.FormatString : b.FormatString;
                 return Format(result, fmt);
+            }
+
+            /// <summary>The detail report whose rows a binding path names ("member.column"), if one was rendered.</summary>
+            XtraReportBase InnerBase(string path)
+            {
+                foreach (XtraReportBase rb in reportRows.Keys)
+                {
+                    string m = rb.DataMember ?? "";
+                    if (m.Length > 0 && path.StartsWith(m + ".", StringComparison.OrdinalIgnoreCase) && path.IndexOf('.', m.Length + 1) < 0) return rb;
+                }
+                return null;
             }
 
             static decimal Sum(List<decimal> nums)
@@ -537,8 +567,10 @@ namespace DevExpress.XtraReports.UI
                 float bottom = pageHeight - footerHeight;
                 if (breakable && page.Count > 0 && y + height > bottom && y > 0)
                 {
+                    bool carry = inDetail && ctx.Row != null && pageRows.ContainsKey(ctx.Base) && pageRows[ctx.Base].Remove(ctx.Row);
                     FinishPage();
                     NewPage(true);
+                    if (carry) pageRows[ctx.Base].Add(ctx.Row);   // the row prints on the new page
                 }
                 if (!firstTop.ContainsKey(band)) firstTop[band] = y;
                 lastTop[band] = y;
