@@ -1,4 +1,4 @@
-// Stands in for DevExpress.XtraEditors.GridLookUpEdit.
+// Stands in for DevExpress.XtraEditors.GridLookUpEdit: a lookup editor over its Properties' data source.
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors

@@ -1,14 +1,17 @@
-// Stands in for DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit.
+// Stands in for DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit: a lookup whose drop-down is a grid view.
+using System.Drawing;
 using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    /// <summary>A lookup whose drop-down is a grid view; here its list drops like a lookup's, over the same data source.</summary>
     public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
     {
         public override string EditorTypeName { get { return "GridLookUpEdit"; } }
 
-        public GridView View { get; set; }
+        /// <summary>The view whose columns the drop-down lists.</summary>
+        public GridView View { get; set; } = new GridView();
+
+        public Size PopupFormMinSize { get; set; }
 
         protected override BaseEdit CreateEditorCore() { return new GridLookUpEdit(); }
 
@@ -16,7 +19,9 @@ namespace DevExpress.XtraEditors.Repository
         {
             base.Assign(item);
             RepositoryItemGridLookUpEdit g = item as RepositoryItemGridLookUpEdit;
-            if (g != null) View = g.View;
+            if (g == null) return;
+            View = g.View;
+            PopupFormMinSize = g.PopupFormMinSize;
         }
     }
 }
