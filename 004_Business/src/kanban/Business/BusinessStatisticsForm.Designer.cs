@@ -52,7 +52,7 @@ namespace kanban.Business
             DevExpress.XtraCharts.Series series11 = new DevExpress.XtraCharts.Series();
             DevExpress.XtraCharts.Series series12 = new DevExpress.XtraCharts.Series();
             this.vghsalendsumbytype1BindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.dS_YYTJ = new kanban.Business.DB.SalesStatisticsDataSet();
+            this.dS_YYTJ = new kanban.Business.DB.DS_YYTJ();
             this.vghsalendsum1BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.vghsalendsumny1BindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.vghsalendsumnyBindingSource = new System.Windows.Forms.BindingSource(this.components);

@@ -84,7 +84,7 @@ namespace kanban.Business
         private System.Windows.Forms.ToolStripLabel toolStripLabel3;
         private System.Windows.Forms.ToolStripComboBox bz_ComboBox;
         private System.Windows.Forms.BindingSource vghsalendsumbytype1BindingSource;
-        private SalesStatisticsDataSet dS_YYTJ ;
+        private DS_YYTJ dS_YYTJ ;
         private GridColumn colorder_nd;
         private GridColumn colgci_a_id;
         private GridColumn colgcl_t_type;
@@ -162,7 +162,7 @@ namespace kanban.Business
         private DB.DS_YYTJTableAdapters.v_gh_product_costTableAdapter v_gh_product_costTableAdapter;
         private BindingSource vghproductcostBindingSource;
         kanban.Business.DB.DS_YYTJTableAdapters.gh_currency_infoTableAdapter currada = new DB.DS_YYTJTableAdapters.gh_currency_infoTableAdapter();
-        SalesStatisticsDataSet.gh_currency_infoDataTable currTable = new SalesStatisticsDataSet.gh_currency_infoDataTable();
+        DS_YYTJ.gh_currency_infoDataTable currTable = new DS_YYTJ.gh_currency_infoDataTable();
         private System.Windows.Forms.ToolStripButton tsBtn_excel;
         private System.Windows.Forms.SaveFileDialog oSaveDialog;
         private DevExpress.XtraGrid.Columns.GridColumn colgcl_t_handler;

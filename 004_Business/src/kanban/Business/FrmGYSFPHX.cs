@@ -193,7 +193,7 @@ namespace kanban.Business
             }
             else
             {
-                InvoiceDataSet2.gh_provide_invoiceRow row = ds_GYSFPHX.gh_provide_invoice.Newgh_provide_invoiceRow();
+                ds_GYSFPHX.gh_provide_invoiceRow row = ds_GYSFPHX.gh_provide_invoice.Newgh_provide_invoiceRow();
                 row["gpi_a_id"] = keyCode;
                 row["gpi_i_audit_flag"] = 0;
                 row["gpi_t_code"] = newPageCode;
@@ -466,7 +466,7 @@ namespace kanban.Business
                     FormResults.Clear();
                     FormResults = f.FormResults;
                     if (gridView2.FocusedRowHandle < 0 && !gridView2.FocusedRowModified) gridView2.AddNewRow();
-                    InvoiceDataSet2.gh_provide_invoice_detailRow oNewRow = (InvoiceDataSet2.gh_provide_invoice_detailRow)gridView2.GetDataRow(gridView2.FocusedRowHandle);
+                    ds_GYSFPHX.gh_provide_invoice_detailRow oNewRow = (ds_GYSFPHX.gh_provide_invoice_detailRow)gridView2.GetDataRow(gridView2.FocusedRowHandle);
 
                     oNewRow.InvoiceId = int.Parse(gpi_a_id_textEdit.EditValue.ToString());
                     oNewRow.MaterialId = int.Parse(FormResults["gmi_a_id"].ToString());
@@ -586,7 +586,7 @@ namespace kanban.Business
                         // already present, so importing twice adds the same receipts twice.
                         foreach (DataRow dr in oDatatable.Rows)
                         {
-                            InvoiceDataSet2.gh_provide_invoice_detailRow row = ds_GYSFPHX.gh_provide_invoice_detail.Newgh_provide_invoice_detailRow();
+                            ds_GYSFPHX.gh_provide_invoice_detailRow row = ds_GYSFPHX.gh_provide_invoice_detail.Newgh_provide_invoice_detailRow();
                             row.InvoiceId = int.Parse(((object)gpi_a_id_textEdit.EditValue).ToString());
                             row.MaterialId = int.Parse(dr["gmi_a_id"].ToString());
                             row.gmi_t_code = dr["gmi_t_code"].ToString();
@@ -788,7 +788,7 @@ namespace kanban.Business
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmGYSFPHX));
             this.currency_ItemLookUpEdit = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.ghprovideinvoiceBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.ds_GYSFPHX = new kanban.Business.DB.InvoiceDataSet2();
+            this.ds_GYSFPHX = new kanban.Business.DB.ds_GYSFPHX();
             this.gh_provide_invoiceTableAdapter = new kanban.Business.DB.ds_GYSFPHXTableAdapters.gh_provide_invoiceTableAdapter();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.gpi_da_lastdate_dateEdit = new DevExpress.XtraEditors.DateEdit();
@@ -2522,7 +2522,7 @@ namespace kanban.Business
 
         #endregion
 
-        private InvoiceDataSet2 ds_GYSFPHX;
+        private ds_GYSFPHX ds_GYSFPHX;
         private System.Windows.Forms.BindingSource ghprovideinvoiceBindingSource;
         private DB.ds_GYSFPHXTableAdapters.gh_provide_invoiceTableAdapter gh_provide_invoiceTableAdapter;
         private DevExpress.XtraLayout.LayoutControl layoutControl1;

@@ -22,7 +22,7 @@ namespace kanban.Business
         private DateEdit com_dateEdit_start;
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private InvoiceDataSet2 ds_GYSFPHX;
+        private ds_GYSFPHX ds_GYSFPHX;
         private BindingSource ghselectinforBindingSource;
         private ds_GYSFPHXTableAdapters.gh_select_inforTableAdapter gh_select_inforTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colgpo_t_code;
@@ -199,7 +199,7 @@ namespace kanban.Business
             this.repositoryItemLookUpEdit1 = new DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit();
             this.colgci_t_name = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ghselectinforBindingSource = new System.Windows.Forms.BindingSource(this.components);
-            this.ds_GYSFPHX = new kanban.Business.DB.InvoiceDataSet2();
+            this.ds_GYSFPHX = new kanban.Business.DB.ds_GYSFPHX();
             this.gh_select_inforTableAdapter = new kanban.Business.DB.ds_GYSFPHXTableAdapters.gh_select_inforTableAdapter();
             this.com_panel3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.comproductlistBindingSource)).BeginInit();

@@ -20,7 +20,7 @@ namespace kanban.Business
             base.Dispose(disposing);
         }
 
-        private kanban.Business.DB.PaymentDataSet ds_GYSFKHX;
+        private kanban.Business.DB.PaymentDataSet paymentDataSet;
         private System.Windows.Forms.BindingSource ghprovidepaymentBindingSource;
         private kanban.Business.DB.ds_GYSFKHXTableAdapters.gh_provide_paymentTableAdapter gh_provide_paymentTableAdapter;
         private System.Windows.Forms.BindingSource ghprovidepaymentdetailBindingSource;

@@ -13,7 +13,6 @@ namespace kanban.Business
 {
     public partial class PrepaymentReconciliationForm : ComInputForm
     {
-        private System.ComponentModel.IContainer components = null;
         private v_gh_provide_prepaidTableAdapter prepaid_Adapter = new v_gh_provide_prepaidTableAdapter();
         private PaymentDataSet.v_gh_provide_prepaidDataTable prepaid_table = new PaymentDataSet.v_gh_provide_prepaidDataTable();
 

@@ -502,7 +502,7 @@ namespace kanban.Business.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_sale_receipt_detailRow : DataRow {
+        public partial class gh_sale_receipt_detailRow : DataRow {
 
             private SaleReceiptDataSet.gh_sale_receipt_detailDataTable tablegh_sale_receipt_detail;
 

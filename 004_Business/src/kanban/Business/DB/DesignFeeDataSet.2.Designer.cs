@@ -220,7 +220,7 @@ namespace kanban.Business.DB {
         ///Represents the strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class agent_priceRow : global::System.Data.DataRow {
+        public partial class agent_priceRow : global::System.Data.DataRow {
             
             private agent_priceDataTable tableagent_price;
             

@@ -230,7 +230,7 @@ namespace kanban.Business.DB {
         }
         
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_outside_invoice_queryRow : global::System.Data.DataRow {
+        public partial class gh_outside_invoice_queryRow : global::System.Data.DataRow {
             
             private gh_outside_invoice_queryDataTable tablegh_outside_invoice_query;
             

@@ -157,7 +157,7 @@ namespace kanban.Business.DB {
         /// Represents strongly named DataRow class.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_outside_invoice_detailRow : global::System.Data.DataRow {
+        public partial class gh_outside_invoice_detailRow : global::System.Data.DataRow {
             
             private gh_outside_invoice_detailDataTable tablegh_outside_invoice_detail;
             

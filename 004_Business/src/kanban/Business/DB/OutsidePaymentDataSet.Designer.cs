@@ -54,7 +54,7 @@ namespace kanban.Business.DB {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_outside_paymentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+        public partial class gh_outside_paymentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columngop_t_payment_style;
             

@@ -103,7 +103,7 @@ namespace kanban.Business.DB {
         ///代表 gh_provide_payment_query 表的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_provide_payment_queryRow : global::System.Data.DataRow {
+        public partial class gh_provide_payment_queryRow : global::System.Data.DataRow {
             
             private gh_provide_payment_queryDataTable tablegh_provide_payment_query;
             

@@ -224,7 +224,7 @@ namespace kanban.Business.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class invoice_paymentRow : global::System.Data.DataRow {
+        public partial class invoice_paymentRow : global::System.Data.DataRow {
             
             private invoice_paymentDataTable tableinvoice_payment;
             
@@ -464,7 +464,7 @@ namespace kanban.Business.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_gh_provide_payment_selectRow : global::System.Data.DataRow {
+        public partial class v_gh_provide_payment_selectRow : global::System.Data.DataRow {
             
             private v_gh_provide_payment_selectDataTable tablev_gh_provide_payment_select;
             

@@ -20,7 +20,6 @@ namespace kanban.Business.DB {
         ///</summary>
         public partial class gh_sale_receipt_seqRow : global::System.Data.DataRow {
             
-            private gh_sale_receipt_seqDataTable tablegh_sale_receipt_seq;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int ID {
@@ -102,7 +101,7 @@ namespace kanban.Business.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_select_xsskhxinforRow : global::System.Data.DataRow {
+        public partial class gh_select_xsskhxinforRow : global::System.Data.DataRow {
             
             private gh_select_xsskhxinforDataTable tablegh_select_xsskhxinfor;
             
@@ -317,7 +316,7 @@ namespace kanban.Business.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_sale_receipt_queryRow : global::System.Data.DataRow {
+        public partial class gh_sale_receipt_queryRow : global::System.Data.DataRow {
             
             private gh_sale_receipt_queryDataTable tablegh_sale_receipt_query;
             

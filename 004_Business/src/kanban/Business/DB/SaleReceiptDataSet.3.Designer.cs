@@ -82,7 +82,7 @@ namespace kanban.Business.DB {
         ///表示“invoice_payment”表中行的强类型行。
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class invoice_paymentRow : global::System.Data.DataRow
+        public partial class invoice_paymentRow : global::System.Data.DataRow
         {
             private invoice_paymentDataTable tableinvoice_payment;
 

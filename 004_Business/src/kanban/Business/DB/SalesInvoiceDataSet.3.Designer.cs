@@ -200,7 +200,7 @@ namespace kanban.Business.DB {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class v_gh_sale_invoice_selectRow : global::System.Data.DataRow
+        public partial class v_gh_sale_invoice_selectRow : global::System.Data.DataRow
         {
             private global::kanban.Business.DB.SalesInvoiceDataSet.v_gh_sale_invoice_selectDataTable tablev_gh_sale_invoice_select;
             
