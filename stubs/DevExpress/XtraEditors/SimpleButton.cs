@@ -1,23 +1,16 @@
 // Stands in for DevExpress.XtraEditors.SimpleButton.
 using System.Windows.Forms;
+using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors
 {
     public class SimpleButton : Button
     {
-        private readonly AppearanceObject appearance = new AppearanceObject();
-
-        public SimpleButton()
-        {
-            appearance.Changed += (s, e) => { if (appearance.Options.UseFont && appearance.Font != null) Font = appearance.Font; };
-        }
-
-        public AppearanceObject Appearance
-        {
-            get { return appearance; }
-        }
-
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public IStyleController StyleController { get; set; }
+        public bool AllowFocus { get; set; } = true;
+        public string ToolTip { get; set; }
     }
 }

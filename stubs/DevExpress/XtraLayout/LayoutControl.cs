@@ -19,6 +19,7 @@ namespace DevExpress.XtraLayout
     {
         LayoutControlGroup root;
         int initLock;
+        readonly HashSet<Control> hiddenByLayout = new HashSet<Control>();
 
         public LayoutControl()
         {
@@ -41,12 +42,11 @@ namespace DevExpress.XtraLayout
 
         public HiddenItemsCollection HiddenItems { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        /// <summary>The style controller whose appearance the layout's editors share.</summary>
-        public IStyleController StyleController { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
         public bool AllowCustomizationMenu { get; set; } = true;
         public object OptionsView { get; } = new object();
         public object MenuManager { get; set; }
+        public IStyleController StyleController { get; set; }
 
         /// <summary>Every item: Root, each group's items (depth first), then the hidden items.</summary>
         public ReadOnlyItemCollection Items
@@ -165,8 +165,13 @@ namespace DevExpress.XtraLayout
                 Control c = ci.Control;
                 bool show = !ci.IsHidden && ci.ContentVisible;
                 if (c.Parent != this && show) Controls.Add(c);
-                c.Visible = show;
-                if (!show) continue;
+                if (!show)
+                {
+                    hiddenByLayout.Add(c);
+                    c.Visible = false;
+                    continue;
+                }
+                if (hiddenByLayout.Remove(c)) c.Visible = true;
                 Rectangle r;
                 if (flow)
                 {

@@ -5,11 +5,7 @@ namespace DevExpress.XtraPrinting
 {
     public class CreateAreaEventArgs : EventArgs
     {
-        public CreateAreaEventArgs(BrickGraphics graph)
-        {
-            Graph = graph;
-        }
-
+        public CreateAreaEventArgs(BrickGraphics graph) { Graph = graph; }
         public BrickGraphics Graph { get; private set; }
     }
 }

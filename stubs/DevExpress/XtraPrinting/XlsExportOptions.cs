@@ -3,7 +3,7 @@ namespace DevExpress.XtraPrinting
 {
     public class XlsExportOptions
     {
-        public XlsExportOptions() : this(true, true) { }
+        public XlsExportOptions() : this(true, false) { }
 
         public XlsExportOptions(bool showGridLines, bool useNativeFormat)
         {
@@ -11,7 +11,14 @@ namespace DevExpress.XtraPrinting
             UseNativeFormat = useNativeFormat;
         }
 
+        public XlsExportOptions(TextExportMode textExportMode) : this(true, textExportMode == TextExportMode.Value) { }
+
+        /// <summary>Grid lines shown in the sheet.</summary>
         public bool ShowGridLines { get; set; }
+
+        /// <summary>Numbers and dates go into the sheet as values (else as the text shown).</summary>
         public bool UseNativeFormat { get; set; }
+
+        public string SheetName { get; set; } = "Sheet";
     }
 }

@@ -75,29 +75,45 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridControl grid = GridControl;
             if (grid == null || IsInitializing || grid.IsInitializing || grid.MainView != this) return;
+            AttachCore(grid.Table, grid.DataSource, grid.DataMember);
+        }
+
+        /// <summary>Shows the view in a table, bound to a list (a detail view gets its master row's child rows).</summary>
+        internal void AttachCore(DataGridView table, object source, string member)
+        {
+            if (shownTable != null) HookTable(shownTable, false);
             DetachData();
             attached = true;
-            if (grid.DataSource != null)
+            shownTable = table;
+            if (source != null)
             {
-                cm = (CurrencyManager)grid.GridBindingContext[grid.DataSource, grid.DataMember];
+                BindingContext bc = GridControl != null ? GridControl.GridBindingContext : (ownContext ?? (ownContext = new BindingContext()));
+                cm = (CurrencyManager)bc[source, member ?? ""];
                 cm.ListChanged += OnListChanged;
                 cm.PositionChanged += OnPositionChanged;
                 list = cm.List;
                 props = cm.GetItemProperties();
                 if (columns.Count == 0) PopulateColumns();
             }
-            HookTable(grid.Table, true);
+            HookTable(table, true);
+            optionsSignature = OptionsSignature();
             BuildTable();
             RebuildRows();
             RaiseDataSourceChanged();
         }
 
+        BindingContext ownContext;
+        DataGridView shownTable;
+
+        /// <summary>The table the view is shown in (the grid's, or its detail table for a detail view).</summary>
+        internal DataGridView ShownTable { get { return shownTable; } }
+
         internal override void Detach()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) HookTable(grid.Table, false);
+            if (shownTable != null && attached) HookTable(shownTable, false);
             DetachData();
             attached = false;
+            shownTable = null;
         }
 
         void DetachData()
@@ -186,8 +202,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void RefreshRow(int rowHandle)
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached && rowHandle >= 0 && rowHandle < grid.Table.RowCount) grid.Table.InvalidateRow(rowHandle);
+            if (shownTable != null && attached && rowHandle >= 0 && rowHandle < shownTable.RowCount) shownTable.InvalidateRow(rowHandle);
         }
 
         /// <summary>Works out the row handles: the bound list's rows that pass the filter, in the sort order.</summary>
@@ -230,9 +245,9 @@ namespace DevExpress.XtraGrid.Views.Base
             filling = true;
             try
             {
-                if (grid != null && attached)
+                if (shownTable != null && attached)
                 {
-                    DataGridView t = grid.Table;
+                    DataGridView t = shownTable;
                     if (t.IsCurrentCellInEditMode) t.CancelEdit();
                     int n = RowCount + (ShowsNewItemRow ? 1 : 0);
                     if (t.RowCount != n)
@@ -359,7 +374,45 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void OnColumnsChanged()
         {
-            if (attached && !IsInitializing && !building) { BuildTable(); GridControl.Table.Invalidate(); }
+            if (attached && !IsInitializing && !building) ScheduleLayout();
+        }
+
+        bool layoutPending;
+        string optionsSignature;
+
+        /// <summary>Lays the table out again once the current batch of column/option changes is done.</summary>
+        internal void ScheduleLayout()
+        {
+            if (layoutPending || shownTable == null) return;
+            if (!shownTable.IsHandleCreated) { Relayout(); return; }
+            layoutPending = true;
+            shownTable.BeginInvoke((MethodInvoker)delegate
+            {
+                layoutPending = false;
+                if (attached && shownTable != null && !shownTable.IsDisposed) Relayout();
+            });
+        }
+
+        void Relayout()
+        {
+            optionsSignature = OptionsSignature();
+            int focus = focusedRowHandle;
+            GridColumn col = focusedColumn;
+            BuildTable();
+            RebuildRows();
+            if (col != null && IsValidRowHandle(focus)) { focusedColumn = null; FocusedColumn = col; }
+        }
+
+        /// <summary>The options the table's layout depends on; when they change the table is laid out again.</summary>
+        internal virtual string OptionsSignature()
+        {
+            return Editable + "|" + optionsSelection.MultiSelect + "|" + optionsSelection.EnableAppearanceFocusedCell;
+        }
+
+        void OnIdle(object sender, EventArgs e)
+        {
+            if (shownTable == null || shownTable.IsDisposed || !attached) { Application.Idle -= OnIdle; return; }
+            if (!IsInitializing && OptionsSignature() != optionsSignature) ScheduleLayout();
         }
 
         #endregion
@@ -519,6 +572,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (edit != null) text = edit.GetDisplayText(column.DisplayFormat, value);
             else if (value == null || value is DBNull) text = "";
             else if (value is bool) text = (bool)value ? "True" : "False";
+            else if (value is DateTime && column.DisplayFormat.IsEmpty) text = ((DateTime)value).ToString("d", CultureInfo.CurrentCulture);
             else text = column.DisplayFormat.GetDisplayText(value);
             if (CustomColumnDisplayText != null)
             {
@@ -617,10 +671,9 @@ namespace DevExpress.XtraGrid.Views.Base
             inFocusChange = true;
             try
             {
-                GridControl grid = GridControl;
-                if (grid != null && attached && !inPositionSync)
+                if (shownTable != null && attached && !inPositionSync)
                 {
-                    DataGridView t = grid.Table;
+                    DataGridView t = shownTable;
                     if (IsValidRowHandle(value) && value < t.RowCount)
                     {
                         int col = CurrentTableColumn(t);
@@ -645,8 +698,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 }
             }
             finally { inFocusChange = false; }
+            OnFocusedRowSet(value);
             if (prev != value && FocusedRowChanged != null) FocusedRowChanged(this, new FocusedRowChangedEventArgs(prev, value));
         }
+
+        /// <summary>Lets a master view show the focused row's details.</summary>
+        internal virtual void OnFocusedRowSet(int rowHandle) { }
 
         int CurrentTableColumn(DataGridView t)
         {
@@ -724,14 +781,13 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (focusedColumn == value) return;
                 GridColumn prev = focusedColumn;
                 focusedColumn = value;
-                GridControl grid = GridControl;
-                if (grid != null && attached && value != null && IsValidRowHandle(focusedRowHandle))
+                if (shownTable != null && attached && value != null && IsValidRowHandle(focusedRowHandle))
                 {
                     int ci = shownGridColumns.IndexOf(value);
-                    if (ci >= 0 && focusedRowHandle < grid.Table.RowCount)
+                    if (ci >= 0 && focusedRowHandle < shownTable.RowCount)
                     {
                         filling = true;
-                        try { grid.Table.CurrentCell = grid.Table.Rows[focusedRowHandle].Cells[ci]; }
+                        try { shownTable.CurrentCell = shownTable.Rows[focusedRowHandle].Cells[ci]; }
                         catch (InvalidOperationException) { }
                         finally { filling = false; }
                     }
@@ -754,7 +810,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (cm == null) return;
             if (!CommitRow(focusedRowHandle)) return;
-            if (GridControl.Table.IsCurrentCellInEditMode) GridControl.Table.EndEdit();
+            if (shownTable != null && shownTable.IsCurrentCellInEditMode) shownTable.EndEdit();
             building = true;
             try { cm.AddNew(); }
             finally { building = false; }
@@ -770,7 +826,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int idx = GetListIndex(rowHandle);
             if (idx < 0 || cm == null) return;
             object item = list[idx];
-            GridControl.Table.CancelEdit();
+            if (shownTable != null) shownTable.CancelEdit();
             DataRowView drv = item as DataRowView;
             if (drv != null) drv.Delete();
             else cm.RemoveAt(idx);
@@ -793,9 +849,8 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes the active cell editor's value to the row.</summary>
         public virtual bool PostEditor()
         {
-            GridControl grid = GridControl;
-            if (grid == null || !attached) return true;
-            DataGridView t = grid.Table;
+            if (shownTable == null || !attached) return true;
+            DataGridView t = shownTable;
             if (t.IsCurrentCellInEditMode)
             {
                 if (t.IsCurrentCellDirty) t.CommitEdit(DataGridViewDataErrorContexts.Commit);
@@ -811,17 +866,15 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void HideEditor()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) grid.Table.CancelEdit();
+            if (shownTable != null && attached) shownTable.CancelEdit();
         }
 
         public virtual void ShowEditor()
         {
-            GridControl grid = GridControl;
-            if (grid != null && attached) grid.Table.BeginEdit(true);
+            if (shownTable != null && attached) shownTable.BeginEdit(true);
         }
 
-        public bool IsEditing { get { return GridControl != null && attached && GridControl.Table.IsCurrentCellInEditMode; } }
+        public bool IsEditing { get { return shownTable != null && attached && shownTable.IsCurrentCellInEditMode; } }
 
         public virtual bool UpdateCurrentRow()
         {
@@ -939,27 +992,26 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual int[] GetSelectedRows()
         {
-            GridControl grid = GridControl;
-            if (grid == null || !attached) return IsValidRowHandle(focusedRowHandle) ? new int[] { focusedRowHandle } : new int[0];
+            if (shownTable == null || !attached) return IsValidRowHandle(focusedRowHandle) ? new int[] { focusedRowHandle } : new int[0];
             SortedSet<int> rows = new SortedSet<int>();
-            foreach (DataGridViewRow r in grid.Table.SelectedRows) rows.Add(r.Index);
-            if (rows.Count == 0) foreach (DataGridViewCell c in grid.Table.SelectedCells) rows.Add(c.RowIndex);
+            foreach (DataGridViewRow r in shownTable.SelectedRows) if (IsValidRowHandle(r.Index)) rows.Add(r.Index);
+            if (rows.Count == 0) foreach (DataGridViewCell c in shownTable.SelectedCells) if (IsValidRowHandle(c.RowIndex)) rows.Add(c.RowIndex);
             if (rows.Count == 0 && IsValidRowHandle(focusedRowHandle)) rows.Add(focusedRowHandle);
             return new List<int>(rows).ToArray();
         }
 
         public void SelectRow(int rowHandle)
         {
-            if (GridControl != null && attached && IsValidRowHandle(rowHandle)) GridControl.Table.Rows[rowHandle].Selected = true;
+            if (shownTable != null && attached && IsValidRowHandle(rowHandle)) shownTable.Rows[rowHandle].Selected = true;
         }
 
         public void UnselectRow(int rowHandle)
         {
-            if (GridControl != null && attached && IsValidRowHandle(rowHandle)) GridControl.Table.Rows[rowHandle].Selected = false;
+            if (shownTable != null && attached && IsValidRowHandle(rowHandle)) shownTable.Rows[rowHandle].Selected = false;
         }
 
-        public void ClearSelection() { if (GridControl != null && attached) GridControl.Table.ClearSelection(); }
-        public void SelectAll() { if (GridControl != null && attached) GridControl.Table.SelectAll(); }
+        public void ClearSelection() { if (shownTable != null && attached) shownTable.ClearSelection(); }
+        public void SelectAll() { if (shownTable != null && attached) shownTable.SelectAll(); }
         public bool IsRowSelected(int rowHandle) { return Array.IndexOf(GetSelectedRows(), rowHandle) >= 0; }
 
         #endregion
@@ -970,6 +1022,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void HookTable(DataGridView t, bool on)
         {
+            Application.Idle -= OnIdle;
+            if (on) Application.Idle += OnIdle;
             if (on)
             {
                 t.CellValueNeeded += Table_CellValueNeeded;
@@ -984,6 +1038,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.ColumnHeaderMouseClick += Table_ColumnHeaderMouseClick;
                 t.RowValidating += Table_RowValidating;
                 t.EditingControlShowing += Table_EditingControlShowing;
+                t.CellMouseClick += Table_CellMouseClick;
             }
             else
             {
@@ -999,15 +1054,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 t.ColumnHeaderMouseClick -= Table_ColumnHeaderMouseClick;
                 t.RowValidating -= Table_RowValidating;
                 t.EditingControlShowing -= Table_EditingControlShowing;
+                t.CellMouseClick -= Table_CellMouseClick;
             }
         }
 
         /// <summary>Lays the visible columns (by VisibleIndex) out as the table's columns.</summary>
         internal virtual void BuildTable()
         {
-            GridControl grid = GridControl;
-            if (grid == null) return;
-            DataGridView t = grid.Table;
+            DataGridView t = shownTable;
+            if (t == null) return;
+            if (t.IsCurrentCellInEditMode) t.EndEdit();
             building = true;
             try
             {
@@ -1185,7 +1241,17 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Drops a list of the editor's items (lookup rows or combo items) under the cell; a pick writes its value to the row.</summary>
         void ShowListPopup(int rowHandle, int columnIndex, GridColumn column, RepositoryItem item)
         {
-            DataGridView t = GridControl.Table;
+            object current = GetRowCellValue(rowHandle, column);
+            BaseEdit editor = ShowListPopup(shownTable, columnIndex, rowHandle, item, current,
+                delegate(object v) { SetRowCellValueCore(rowHandle, column, v, true); },
+                delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; });
+            activeEditor = editor;
+        }
+
+        /// <summary>Drops the items of a lookup or combo box editor under a table cell; a pick (or a key handler changing the
+        /// editor's value) hands the value on. Returns the editor the key handlers see as sender.</summary>
+        internal static BaseEdit ShowListPopup(DataGridView t, int columnIndex, int rowIndex, RepositoryItem item, object current, Action<object> picked, Action<BaseEdit> closed)
+        {
             List<object> values = new List<object>();
             ListBox box = new ListBox();
             box.IntegralHeight = false;
@@ -1194,11 +1260,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 for (int i = 0; i < lookup.RowCount; i++) { values.Add(lookup.GetKeyValue(i)); box.Items.Add(lookup.GetRowDisplayText(i)); }
             else
                 foreach (object o in ((RepositoryItemComboBox)item).Items) { values.Add(o); box.Items.Add(Convert.ToString(o, CultureInfo.CurrentCulture)); }
-            object current = GetRowCellValue(rowHandle, column);
             for (int i = 0; i < values.Count; i++)
                 if (object.Equals(Convert.ToString(values[i], CultureInfo.InvariantCulture), Convert.ToString(current, CultureInfo.InvariantCulture))) { box.SelectedIndex = i; break; }
-            Rectangle cell = t.GetCellDisplayRectangle(columnIndex, rowHandle, false);
-            box.Size = new Size(Math.Max(cell.Width, 120), Math.Min(200, Math.Max(1, box.Items.Count) * box.ItemHeight + 6));
+            Rectangle cell = t.GetCellDisplayRectangle(columnIndex, rowIndex, false);
+            box.Font = t.Font;
+            int lineHeight = Math.Max(box.ItemHeight, TextRenderer.MeasureText("Ag", t.Font).Height) + 2;
+            box.Size = new Size(Math.Max(cell.Width, 120), Math.Min(240, Math.Max(3, box.Items.Count) * lineHeight + 8));
             ToolStripControlHost host = new ToolStripControlHost(box);
             host.Padding = Padding.Empty;
             host.Margin = Padding.Empty;
@@ -1207,34 +1274,32 @@ namespace DevExpress.XtraGrid.Views.Base
             ToolStripDropDown drop = new ToolStripDropDown();
             drop.Padding = Padding.Empty;
             drop.Items.Add(host);
-            EventHandler pick = null;
-            pick = delegate
+            EventHandler pick = delegate
             {
                 int i = box.SelectedIndex;
                 drop.Close();
-                if (i >= 0 && i < values.Count) SetRowCellValueCore(rowHandle, column, values[i], true);
+                if (i >= 0 && i < values.Count) picked(values[i]);
             };
             box.Click += pick;
             BaseEdit editor = item.CreateEditor();
             editor.EditValue = current;
-            activeEditor = editor;
             box.KeyDown += delegate(object s2, KeyEventArgs ke)
             {
                 item.RaiseKeyDown(editor, ke);
                 if (!SameValue(editor.EditValue, current))
                 {
                     drop.Close();
-                    SetRowCellValueCore(rowHandle, column, editor.EditValue, true);
+                    picked(editor.EditValue);
                     return;
                 }
                 if (ke.Handled) return;
                 if (ke.KeyCode == Keys.Enter) pick(box, EventArgs.Empty);
                 else if (ke.KeyCode == Keys.Escape) drop.Close();
             };
-            drop.Closed += delegate { if (activeEditor == editor) activeEditor = null; };
-            drop.Closed += delegate { drop.Dispose(); };
+            drop.Closed += delegate { closed(editor); drop.Dispose(); };
             drop.Show(t, new Point(cell.Left, cell.Bottom));
             box.Focus();
+            return editor;
         }
 
         /// <summary>The text an editor shows while a cell is edited (the value without display format).</summary>
@@ -1295,8 +1360,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Table_CellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            GridControl grid = GridControl;
-            if (filling || building || grid == null || !grid.Table.IsCurrentCellInEditMode) return;
+            if (filling || building || shownTable == null || !shownTable.IsCurrentCellInEditMode) return;
             GridColumn c = TableColumn(e.ColumnIndex);
             if (c == null) return;
             try { ParseEditValue(c, e.FormattedValue); }
@@ -1323,8 +1387,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void Table_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            GridControl grid = GridControl;
-            DataGridViewCell cell = grid.Table.CurrentCell;
+            DataGridViewCell cell = shownTable.CurrentCell;
             if (cell == null) return;
             GridColumn c = TableColumn(cell.ColumnIndex);
             TextBox tb = e.Control as TextBox;
@@ -1338,14 +1401,23 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
+        /// <summary>A left click on an editable cell opens its editor, as the grid's editors open on click.</summary>
+        void Table_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            DataGridView t = (DataGridView)sender;
+            if (e.Button != MouseButtons.Left || e.RowIndex < 0 || e.ColumnIndex < 0 || t.IsCurrentCellInEditMode) return;
+            if (t.CurrentCell == null || t.CurrentCell.RowIndex != e.RowIndex || t.CurrentCell.ColumnIndex != e.ColumnIndex) return;
+            if (t.CurrentCell is DataGridViewCheckBoxCell || t.CurrentCell.ReadOnly) return;
+            t.BeginEdit(true);
+        }
+
         Control editingControl;
 
         /// <summary>Keys typed in a cell's editor reach the column editor's KeyDown handlers (with the editor as sender).</summary>
         void EditingControl_KeyDown(object sender, KeyEventArgs e)
         {
-            GridControl grid = GridControl;
-            if (grid == null || grid.Table.CurrentCell == null) return;
-            GridColumn c = TableColumn(grid.Table.CurrentCell.ColumnIndex);
+            if (shownTable == null || shownTable.CurrentCell == null) return;
+            GridColumn c = TableColumn(shownTable.CurrentCell.ColumnIndex);
             if (c != null && c.ColumnEdit != null && activeEditor != null) c.ColumnEdit.RaiseKeyDown(activeEditor, e);
         }
 
@@ -1456,8 +1528,42 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region export
 
-        /// <summary>Writes the shown columns and rows as a tab-separated table (the format Excel opens).</summary>
-        public override void ExportToXls(string path) { WriteTable(path, "\t"); }
+        /// <summary>Writes the shown columns (captions) and rows to an .xls workbook: numbers, dates and flags as such, the rest as shown.</summary>
+        public override void ExportToXls(string path)
+        {
+            NPOI.HSSF.UserModel.HSSFWorkbook wb = new NPOI.HSSF.UserModel.HSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = wb.CreateSheet(string.IsNullOrEmpty(ViewCaption) ? "Sheet" : ViewCaption);
+            NPOI.SS.UserModel.ICellStyle bold = wb.CreateCellStyle();
+            NPOI.SS.UserModel.IFont font = wb.CreateFont();
+            font.Boldweight = (short)NPOI.SS.UserModel.FontBoldWeight.Bold;
+            bold.SetFont(font);
+            NPOI.SS.UserModel.ICellStyle date = wb.CreateCellStyle();
+            date.DataFormat = wb.CreateDataFormat().GetFormat("yyyy-mm-dd");
+            List<GridColumn> cols = ExportColumns();
+            NPOI.SS.UserModel.IRow head = sheet.CreateRow(0);
+            for (int i = 0; i < cols.Count; i++)
+            {
+                NPOI.SS.UserModel.ICell cell = head.CreateCell(i);
+                cell.SetCellValue(cols[i].GetCaption());
+                cell.CellStyle = bold;
+                sheet.SetColumnWidth(i, Math.Min(255 * 256, Math.Max(8, cols[i].Width / 7) * 256));
+            }
+            for (int h = 0; h < RowCount; h++)
+            {
+                NPOI.SS.UserModel.IRow row = sheet.CreateRow(h + 1);
+                for (int i = 0; i < cols.Count; i++)
+                {
+                    NPOI.SS.UserModel.ICell cell = row.CreateCell(i);
+                    object v = GetRowCellValue(h, cols[i]);
+                    if (cols[i].ColumnEdit == null && (v is int || v is long || v is short || v is decimal || v is double || v is float || v is byte))
+                        cell.SetCellValue(Convert.ToDouble(v, CultureInfo.InvariantCulture));
+                    else if (cols[i].ColumnEdit == null && v is DateTime) { cell.SetCellValue((DateTime)v); cell.CellStyle = date; }
+                    else if (v is bool) cell.SetCellValue((bool)v);
+                    else cell.SetCellValue(GetDisplayText(h, cols[i], v));
+                }
+            }
+            using (FileStream fs = File.Create(path)) wb.Write(fs);
+        }
         public override void ExportToText(string path) { WriteTable(path, "\t"); }
 
         public override void ExportToHtml(string path)
@@ -1496,13 +1602,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void ShowPrintPreview()
         {
-            GridControl grid = GridControl;
-            if (grid == null) return;
             using (System.Drawing.Printing.PrintDocument doc = CreatePrintDocument())
             using (PrintPreviewDialog dlg = new PrintPreviewDialog())
             {
                 dlg.Document = doc;
-                dlg.ShowDialog(grid.FindForm());
+                dlg.ShowDialog(shownTable == null ? null : shownTable.FindForm());
             }
         }
 
