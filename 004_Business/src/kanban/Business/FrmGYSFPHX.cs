@@ -504,7 +504,7 @@ namespace kanban.Business
         {
             switch (state)
             {
-                case ComButtonState.TraceState:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -518,7 +518,7 @@ namespace kanban.Business
                     com_btn_copydetail.Visible = false;
                     com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.RelationInfoState://详细       
+                case ComButtonState.Detail://详细       
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -534,7 +534,7 @@ namespace kanban.Business
                     break;
 
                 // The approved state hides new, delete and save, and leaves only export available.
-                case ComButtonState.RelationInfoStateOK:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -14,7 +14,7 @@ namespace kanban.Business
     {
         private BindingSource ghselectxskfpinforBindingSource;
         private SalesInvoiceDataSet ds_XSKFP;
-        private ds_XSKFPTableAdapters.gh_select_xskfpinforTableAdapter gh_select_xskfpinforTableAdapter;
+        private DB.ds_XSKFPTableAdapters.gh_select_xskfpinforTableAdapter gh_select_xskfpinforTableAdapter;
         private SimpleButton simpleButton1;
         private LabelControl labelControl2;
         private LabelControl labelControl1;
@@ -24,7 +24,7 @@ namespace kanban.Business
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private ds_GYSFPHX ds_GYSFPHX;
         private BindingSource ghselectinforBindingSource;
-        private ds_GYSFPHXTableAdapters.gh_select_inforTableAdapter gh_select_inforTableAdapter;
+        private DB.ds_GYSFPHXTableAdapters.gh_select_inforTableAdapter gh_select_inforTableAdapter;
         private DevExpress.XtraGrid.Columns.GridColumn colgpo_t_code;
         private DevExpress.XtraGrid.Columns.GridColumn colgpl_a_id;
         private DevExpress.XtraGrid.Columns.GridColumn colgpl_t_code;

@@ -618,7 +618,7 @@ namespace kanban.Business
                     //品号/材料名称
                     drNew.gpl_a_id = int.Parse(FormResults["gpl_a_id"].ToString());
                     drNew.gmc_t_type = FormResults["gmc_t_type"].ToString();
-                    drNew.gpl_t_code = FormResults["gpl_t_code "].ToString();
+                    drNew.gpl_t_code = FormResults["gpl_t_code"].ToString();
                     drNew.gpl_t_name = FormResults["gpl_t_name"].ToString();
                     //配色
                     drNew.gpl_t_colorNo = FormResults["gpl_t_colorNo"].ToString();
@@ -658,7 +658,7 @@ namespace kanban.Business
 
             switch (state)
             {
-                case ComButtonState.AddNew:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -675,7 +675,7 @@ namespace kanban.Business
 
 
                     break;
-                case ComButtonState.Edit:
+                case ComButtonState.Detail:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -691,7 +691,7 @@ namespace kanban.Business
 
                     break;
 
-                case ComButtonState.Browse:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

@@ -165,7 +165,7 @@ namespace kanban.Business
         protected override void SetButtonState(ComButtonState state)
         {
             // 浏览状态下面按钮  
-            if (state == ComButtonState.Browse)
+            if (state == ComButtonState.List)
             {
                 // Browse mode allows new and delete but keeps save disabled and export hidden.
                 // Insert mode disables delete. Edit mode hides new, delete and save and leaves
@@ -184,7 +184,7 @@ namespace kanban.Business
                 this.com_btn_copydetail.Visible = false;
                 this.com_btn_changedetailfill.Visible = false;
             }
-            else if (state == ComButtonState.Insert)
+            else if (state == ComButtonState.Detail)
             {
                 this.com_btn_new.Visible = true;
                 this.com_btn_delete.Visible = true;
@@ -202,7 +202,7 @@ namespace kanban.Business
                 this.com_btn_copydetail.Visible = false;
                 this.com_btn_changedetailfill.Visible = false;
             }
-            else if (state == ComButtonState.Edit)
+            else if (state == ComButtonState.Trace)
             {
                 this.com_btn_new.Visible = false;
                 this.com_btn_delete.Visible = false;

@@ -499,7 +499,7 @@ namespace kanban.Business {
 
         protected override void SetButtonState(ComButtonState state) {
             switch (state) {
-                case ComButtonState.Browse:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -512,7 +512,7 @@ namespace kanban.Business {
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.New:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -526,7 +526,7 @@ namespace kanban.Business {
                     this.com_btn_changedetailfill.Visible = false;
                     break;
 
-                case ComButtonState.Verify:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

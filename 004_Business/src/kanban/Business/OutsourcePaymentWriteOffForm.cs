@@ -609,8 +609,8 @@ namespace kanban.Business
                     newRow.PaymentId = int.Parse(gop_a_id_textEdit.EditValue.ToString());
 
                     newRow.goii_t_invoice = FormResults["goii_t_invoice"].ToString();
-                    newRow.goii_da_invoice_date = DateTime.Parse(FormResults["opii_da_invoice_date"].ToString());
-                    newRow.Tax = decimal.Parse(FormResults["gpii_t_tax"].ToString());
+                    newRow.goii_da_invoice_date = DateTime.Parse(FormResults["goii_da_invoice_date"].ToString());
+                    newRow.Tax = decimal.Parse(FormResults["goii_t_tax"].ToString());
                     newRow.goii_n_invoice_amount = decimal.Parse(FormResults["goii_n_invoice_amount"].ToString());
                     newRow.gopd_n_nonverify_amount = decimal.Parse(FormResults["gopd_n_nonverify_amount"].ToString());
 
@@ -639,7 +639,7 @@ namespace kanban.Business
             switch (state)
             {
                
-                case ComButtonState.QueryState:
+                case ComButtonState.List:
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
                     this.com_btn_save.Visible = true;
@@ -652,7 +652,7 @@ namespace kanban.Business
                     this.com_btn_copydetail.Visible = false;
                     this.com_btn_changedetailfill.Visible = false;
                     break;
-                case ComButtonState.NewState:
+                case ComButtonState.Detail:
                
                     this.com_btn_new.Visible = true;
                     this.com_btn_delete.Visible = true;
@@ -666,7 +666,7 @@ namespace kanban.Business
                     this.com_btn_changedetailfill.Visible = false;
                                     
                     break;
-                case ComButtonState.EditingState:
+                case ComButtonState.Trace:
                     this.com_btn_new.Visible = false;
                     this.com_btn_delete.Visible = false;
                     this.com_btn_save.Visible = false;

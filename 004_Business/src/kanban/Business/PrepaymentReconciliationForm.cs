@@ -677,7 +677,7 @@ namespace kanban.Business
         {
             switch (state)
             {
-                case ComButtonState.NoProcess:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -694,7 +694,7 @@ namespace kanban.Business
                     com_btn_changedetailfill.Visible = false;//变更明细
                     #endregion
                     break;
-                case ComButtonState.InputState:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -711,7 +711,7 @@ namespace kanban.Business
                     com_btn_changedetailfill.Visible = false;//变更明细
                     #endregion
                     break;
-                case ComButtonState.ProcessEnd:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;

@@ -13,7 +13,7 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowEdit { get { return allowEdit; } set { allowEdit = value; OnChanged(); } }
         public bool ReadOnly { get { return readOnly; } set { readOnly = value; OnChanged(); } }
         public bool AllowFocus { get { return allowFocus; } set { allowFocus = value; OnChanged(); } }
-        public bool AllowSort { get; set; } = true;
+        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
         public bool AllowMove { get; set; } = true;
         public bool AllowSize { get; set; } = true;
         public bool AllowGroup { get; set; } = true;

@@ -617,7 +617,7 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_outside_invoice_detailRow Addgh_outside_invoice_detailRow(decimal goid_n_amount, decimal goid_n_dock_QTY, decimal goid_n_dock_amount, decimal goid_n_disconter_amount, decimal goid_n_invoice_amount, string goid_t_remark, int gcc_a_id, string gdo_a_code, string gpi_t_code, int gpl_a_id, string gpl_a_code, string gpl_t_code, string gpl_t_colorNo, decimal goid_n_nonverify_QTY, decimal goid_n_nonverify_amount, string gmc_t_type, string gpl_t_name, int goid_i_invoice_QTY, decimal gad_n_price, decimal goid_n_remain_QTY, decimal goid_n_remain_amount, decimal goid_n_elsefee, int goi_a_id, string entrust_id, global::System.DateTime goid_da_income_date, decimal goid_n_QTY) {
+            public gh_outside_invoice_detailRow Addgh_outside_invoice_detailRow(decimal goid_n_amount, decimal goid_n_dock_QTY, decimal goid_n_dock_amount, decimal goid_n_disconter_amount, decimal goid_n_invoice_amount, string goid_t_remark, int gcc_a_id, string gdo_a_code, string gpi_t_code, int gpl_a_id, string gpl_a_code, string gpl_t_code, string gpl_t_colorNo, decimal goid_n_nonverify_QTY, decimal goid_n_nonverify_amount, string gmc_t_type, string gpl_t_name, decimal goid_i_invoice_QTY, decimal gad_n_price, decimal goid_n_remain_QTY, decimal goid_n_remain_amount, decimal goid_n_elsefee, int goi_a_id, string entrust_id, global::System.DateTime goid_da_income_date, decimal goid_n_QTY) {
                 gh_outside_invoice_detailRow rowgh_outside_invoice_detailRow = ((gh_outside_invoice_detailRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         goid_n_amount, goid_n_dock_QTY, goid_n_dock_amount, goid_n_disconter_amount, goid_n_invoice_amount, goid_t_remark, gcc_a_id, gdo_a_code, gpi_t_code, gpl_a_id, gpl_a_code, gpl_t_code, gpl_t_colorNo, goid_n_nonverify_QTY, goid_n_nonverify_amount, gmc_t_type, gpl_t_name, goid_i_invoice_QTY, gad_n_price, goid_n_remain_QTY, goid_n_remain_amount, goid_n_elsefee, goi_a_id, null, entrust_id, goid_da_income_date, goid_n_QTY};
@@ -710,7 +710,7 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngmc_t_type);
                 this.columngpl_t_name = new global::System.Data.DataColumn("gpl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_t_name);
-                this.columngoid_i_invoice_QTY = new global::System.Data.DataColumn("goid_i_invoice_QTY", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columngoid_i_invoice_QTY = new global::System.Data.DataColumn("goid_i_invoice_QTY", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngoid_i_invoice_QTY);
                 this.columngad_n_price = new global::System.Data.DataColumn("gad_n_price", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngad_n_price);
@@ -1031,10 +1031,10 @@ namespace kanban.Business.DB {
                 }
             }
 
-            public int goid_i_invoice_QTY {
+            public decimal goid_i_invoice_QTY {
                 get {
                     try {
-                        return ((int)(this[this.tablegh_outside_invoice_detail.goid_i_invoice_QTYColumn]));
+                        return ((decimal)(this[this.tablegh_outside_invoice_detail.goid_i_invoice_QTYColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'goid_i_invoice_QTY\' in table \'gh_outside_invoice_detail\' is DBNull.", e);

@@ -27,11 +27,11 @@ namespace kanban.Business.DB {
 
         private gh_outside_payment_sumDataTable tablegh_outside_payment_sum;
 
+        private gh_select_wwfkinforDataTable tablegh_select_wwfkinfor;
+
         private v_gh_outside_ndsumDataTable tablev_gh_outside_ndsum;
 
         private v_gh_outside_prepaidDataTable tablev_gh_outside_prepaid;
-
-        private gh_select_wwfkinforDataTable tablegh_select_wwfkinfor;
 
         private global::System.Data.DataRelation relationgh_outside_sumbyyear_1_v_gh_outside_ndsum;
 
@@ -134,6 +134,14 @@ namespace kanban.Business.DB {
 
         [global::System.ComponentModel.Browsable(false)]
         [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public gh_select_wwfkinforDataTable gh_select_wwfkinfor {
+            get {
+                return this.tablegh_select_wwfkinfor;
+            }
+        }
+
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
         public v_gh_outside_ndsumDataTable v_gh_outside_ndsum {
             get {
                 return this.tablev_gh_outside_ndsum;
@@ -145,14 +153,6 @@ namespace kanban.Business.DB {
         public v_gh_outside_prepaidDataTable v_gh_outside_prepaid {
             get {
                 return this.tablev_gh_outside_prepaid;
-            }
-        }
-
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public gh_select_wwfkinforDataTable gh_select_wwfkinfor {
-            get {
-                return this.tablegh_select_wwfkinfor;
             }
         }
 
@@ -209,14 +209,14 @@ namespace kanban.Business.DB {
                 if ((ds.Tables["gh_outside_payment_sum"] != null)) {
                     base.Tables.Add(new gh_outside_payment_sumDataTable(ds.Tables["gh_outside_payment_sum"]));
                 }
+                if ((ds.Tables["gh_select_wwfkinfor"] != null)) {
+                    base.Tables.Add(new gh_select_wwfkinforDataTable(ds.Tables["gh_select_wwfkinfor"]));
+                }
                 if ((ds.Tables["v_gh_outside_ndsum"] != null)) {
                     base.Tables.Add(new v_gh_outside_ndsumDataTable(ds.Tables["v_gh_outside_ndsum"]));
                 }
                 if ((ds.Tables["v_gh_outside_prepaid"] != null)) {
                     base.Tables.Add(new v_gh_outside_prepaidDataTable(ds.Tables["v_gh_outside_prepaid"]));
-                }
-                if ((ds.Tables["gh_select_wwfkinfor"] != null)) {
-                    base.Tables.Add(new gh_select_wwfkinforDataTable(ds.Tables["gh_select_wwfkinfor"]));
                 }
                 this.DataSetName = ds.DataSetName;
                 this.Prefix = ds.Prefix;
@@ -311,6 +311,12 @@ namespace kanban.Business.DB {
                     this.tablegh_outside_payment_sum.InitVars();
                 }
             }
+            this.tablegh_select_wwfkinfor = ((gh_select_wwfkinforDataTable)(base.Tables["gh_select_wwfkinfor"]));
+            if ((initTable == true)) {
+                if ((this.tablegh_select_wwfkinfor != null)) {
+                    this.tablegh_select_wwfkinfor.InitVars();
+                }
+            }
             this.tablev_gh_outside_ndsum = ((v_gh_outside_ndsumDataTable)(base.Tables["v_gh_outside_ndsum"]));
             if ((initTable == true)) {
                 if ((this.tablev_gh_outside_ndsum != null)) {
@@ -321,12 +327,6 @@ namespace kanban.Business.DB {
             if ((initTable == true)) {
                 if ((this.tablev_gh_outside_prepaid != null)) {
                     this.tablev_gh_outside_prepaid.InitVars();
-                }
-            }
-            this.tablegh_select_wwfkinfor = ((gh_select_wwfkinforDataTable)(base.Tables["gh_select_wwfkinfor"]));
-            if ((initTable == true)) {
-                if ((this.tablegh_select_wwfkinfor != null)) {
-                    this.tablegh_select_wwfkinfor.InitVars();
                 }
             }
             this.relationgh_outside_sumbyyear_1_v_gh_outside_ndsum = this.Relations["gh_outside_sumbyyear;1_v_gh_outside_ndsum"];
@@ -360,12 +360,12 @@ namespace kanban.Business.DB {
             base.Tables.Add(this.tablegh_outside_payment_seq);
             this.tablegh_outside_payment_sum = new gh_outside_payment_sumDataTable();
             base.Tables.Add(this.tablegh_outside_payment_sum);
+            this.tablegh_select_wwfkinfor = new gh_select_wwfkinforDataTable();
+            base.Tables.Add(this.tablegh_select_wwfkinfor);
             this.tablev_gh_outside_ndsum = new v_gh_outside_ndsumDataTable();
             base.Tables.Add(this.tablev_gh_outside_ndsum);
             this.tablev_gh_outside_prepaid = new v_gh_outside_prepaidDataTable();
             base.Tables.Add(this.tablev_gh_outside_prepaid);
-            this.tablegh_select_wwfkinfor = new gh_select_wwfkinforDataTable();
-            base.Tables.Add(this.tablegh_select_wwfkinfor);
             this.relationgh_outside_sumbyyear_1_v_gh_outside_ndsum = new global::System.Data.DataRelation("gh_outside_sumbyyear;1_v_gh_outside_ndsum", new global::System.Data.DataColumn[] {
                         this.table_gh_outside_sumbyyear_1.gcc_a_idColumn}, new global::System.Data.DataColumn[] {
                         this.tablev_gh_outside_ndsum.gcc_a_idColumn}, false);
@@ -416,15 +416,15 @@ namespace kanban.Business.DB {
             return false;
         }
 
+        private bool ShouldSerializegh_select_wwfkinfor() {
+            return false;
+        }
+
         private bool ShouldSerializev_gh_outside_ndsum() {
             return false;
         }
 
         private bool ShouldSerializev_gh_outside_prepaid() {
-            return false;
-        }
-
-        private bool ShouldSerializegh_select_wwfkinfor() {
             return false;
         }
 
@@ -456,11 +456,11 @@ namespace kanban.Business.DB {
 
         public delegate void gh_outside_payment_sumRowChangeEventHandler(object sender, gh_outside_payment_sumRowChangeEvent e);
 
+        public delegate void gh_select_wwfkinforRowChangeEventHandler(object sender, gh_select_wwfkinforRowChangeEvent e);
+
         public delegate void v_gh_outside_ndsumRowChangeEventHandler(object sender, v_gh_outside_ndsumRowChangeEvent e);
 
         public delegate void v_gh_outside_prepaidRowChangeEventHandler(object sender, v_gh_outside_prepaidRowChangeEvent e);
-
-        public delegate void gh_select_wwfkinforRowChangeEventHandler(object sender, gh_select_wwfkinforRowChangeEvent e);
 
         public partial class gh_outside_paymentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
@@ -4840,7 +4840,529 @@ namespace kanban.Business.DB {
         ///</summary>
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_select_wwfkinforDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columngoi_a_id;
+
+            private global::System.Data.DataColumn columngoi_t_code;
+
+            private global::System.Data.DataColumn columngoii_t_invoice;
+
+            private global::System.Data.DataColumn columngoii_t_invoice_type;
+
+            private global::System.Data.DataColumn columngoii_da_invoice_date;
+
+            private global::System.Data.DataColumn columngoii_t_tax;
+
+            private global::System.Data.DataColumn columngoii_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngopd_n_nonverify_amount;
+
+            private global::System.Data.DataColumn columngcc_a_id;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            public gh_select_wwfkinforDataTable() {
+                this.TableName = "gh_select_wwfkinfor";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            internal gh_select_wwfkinforDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn goi_a_idColumn {
+                get {
+                    return this.columngoi_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn goi_t_codeColumn {
+                get {
+                    return this.columngoi_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn goii_t_invoiceColumn {
+                get {
+                    return this.columngoii_t_invoice;
+                }
+            }
+
+            public global::System.Data.DataColumn goii_t_invoice_typeColumn {
+                get {
+                    return this.columngoii_t_invoice_type;
+                }
+            }
+
+            public global::System.Data.DataColumn goii_da_invoice_dateColumn {
+                get {
+                    return this.columngoii_da_invoice_date;
+                }
+            }
+
+            public global::System.Data.DataColumn goii_t_taxColumn {
+                get {
+                    return this.columngoii_t_tax;
+                }
+            }
+
+            public global::System.Data.DataColumn goii_n_invoice_amountColumn {
+                get {
+                    return this.columngoii_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gopd_n_nonverify_amountColumn {
+                get {
+                    return this.columngopd_n_nonverify_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gcc_a_idColumn {
+                get {
+                    return this.columngcc_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            public gh_select_wwfkinforRow this[int index] {
+                get {
+                    return ((gh_select_wwfkinforRow)(this.Rows[index]));
+                }
+            }
+
+            public event gh_select_wwfkinforRowChangeEventHandler gh_select_wwfkinforRowChanging;
+
+            public event gh_select_wwfkinforRowChangeEventHandler gh_select_wwfkinforRowChanged;
+
+            public event gh_select_wwfkinforRowChangeEventHandler gh_select_wwfkinforRowDeleting;
+
+            public event gh_select_wwfkinforRowChangeEventHandler gh_select_wwfkinforRowDeleted;
+
+            public void Addgh_select_wwfkinforRow(gh_select_wwfkinforRow row) {
+                this.Rows.Add(row);
+            }
+
+            public gh_select_wwfkinforRow Addgh_select_wwfkinforRow(int goi_a_id, string goi_t_code, string goii_t_invoice, string goii_t_invoice_type, global::System.DateTime goii_da_invoice_date, decimal goii_t_tax, decimal goii_n_invoice_amount, decimal gopd_n_nonverify_amount, int gcc_a_id, int gci_a_id) {
+                gh_select_wwfkinforRow rowgh_select_wwfkinforRow = ((gh_select_wwfkinforRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        goi_a_id, goi_t_code, goii_t_invoice, goii_t_invoice_type, goii_da_invoice_date, goii_t_tax, goii_n_invoice_amount, gopd_n_nonverify_amount, gcc_a_id, gci_a_id};
+                rowgh_select_wwfkinforRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowgh_select_wwfkinforRow);
+                return rowgh_select_wwfkinforRow;
+            }
+
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public override global::System.Data.DataTable Clone() {
+                gh_select_wwfkinforDataTable cln = ((gh_select_wwfkinforDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new gh_select_wwfkinforDataTable();
+            }
+
+            internal void InitVars() {
+                this.columngoi_a_id = base.Columns["goi_a_id"];
+                this.columngoi_t_code = base.Columns["goi_t_code"];
+                this.columngoii_t_invoice = base.Columns["goii_t_invoice"];
+                this.columngoii_t_invoice_type = base.Columns["goii_t_invoice_type"];
+                this.columngoii_da_invoice_date = base.Columns["goii_da_invoice_date"];
+                this.columngoii_t_tax = base.Columns["goii_t_tax"];
+                this.columngoii_n_invoice_amount = base.Columns["goii_n_invoice_amount"];
+                this.columngopd_n_nonverify_amount = base.Columns["gopd_n_nonverify_amount"];
+                this.columngcc_a_id = base.Columns["gcc_a_id"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+            }
+
+            private void InitClass() {
+                this.columngoi_a_id = new global::System.Data.DataColumn("goi_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_a_id);
+                this.columngoi_t_code = new global::System.Data.DataColumn("goi_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_t_code);
+                this.columngoii_t_invoice = new global::System.Data.DataColumn("goii_t_invoice", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoii_t_invoice);
+                this.columngoii_t_invoice_type = new global::System.Data.DataColumn("goii_t_invoice_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoii_t_invoice_type);
+                this.columngoii_da_invoice_date = new global::System.Data.DataColumn("goii_da_invoice_date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoii_da_invoice_date);
+                this.columngoii_t_tax = new global::System.Data.DataColumn("goii_t_tax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoii_t_tax);
+                this.columngoii_n_invoice_amount = new global::System.Data.DataColumn("goii_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoii_n_invoice_amount);
+                this.columngopd_n_nonverify_amount = new global::System.Data.DataColumn("gopd_n_nonverify_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngopd_n_nonverify_amount);
+                this.columngcc_a_id = new global::System.Data.DataColumn("gcc_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_a_id);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+            }
+
+            public gh_select_wwfkinforRow Newgh_select_wwfkinforRow() {
+                return ((gh_select_wwfkinforRow)(this.NewRow()));
+            }
+
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new gh_select_wwfkinforRow(builder);
+            }
+
+            protected override global::System.Type GetRowType() {
+                return typeof(gh_select_wwfkinforRow);
+            }
+
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.gh_select_wwfkinforRowChanged != null)) {
+                    this.gh_select_wwfkinforRowChanged(this, new gh_select_wwfkinforRowChangeEvent(((gh_select_wwfkinforRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.gh_select_wwfkinforRowChanging != null)) {
+                    this.gh_select_wwfkinforRowChanging(this, new gh_select_wwfkinforRowChangeEvent(((gh_select_wwfkinforRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.gh_select_wwfkinforRowDeleted != null)) {
+                    this.gh_select_wwfkinforRowDeleted(this, new gh_select_wwfkinforRowChangeEvent(((gh_select_wwfkinforRow)(e.Row)), e.Action));
+                }
+            }
+
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.gh_select_wwfkinforRowDeleting != null)) {
+                    this.gh_select_wwfkinforRowDeleting(this, new gh_select_wwfkinforRowChangeEvent(((gh_select_wwfkinforRow)(e.Row)), e.Action));
+                }
+            }
+
+            public void Removegh_select_wwfkinforRow(gh_select_wwfkinforRow row) {
+                this.Rows.Remove(row);
+            }
+        }
+
+        ///<summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class gh_select_wwfkinforRow : global::System.Data.DataRow {
+
+            private gh_select_wwfkinforDataTable tablegh_select_wwfkinfor;
+
+            internal gh_select_wwfkinforRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablegh_select_wwfkinfor = ((gh_select_wwfkinforDataTable)(this.Table));
+            }
+
+            public int goi_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_select_wwfkinfor.goi_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goi_a_id\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.goi_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgoi_a_idNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.goi_a_idColumn);
+            }
+
+            public void Setgoi_a_idNull() {
+                this[this.tablegh_select_wwfkinfor.goi_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string goi_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_select_wwfkinfor.goi_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goi_t_code\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.goi_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgoi_t_codeNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.goi_t_codeColumn);
+            }
+
+            public void Setgoi_t_codeNull() {
+                this[this.tablegh_select_wwfkinfor.goi_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string goii_t_invoice {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_select_wwfkinfor.goii_t_invoiceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goii_t_invoice\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.goii_t_invoiceColumn] = value;
+                }
+            }
+
+            public bool Isgoii_t_invoiceNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.goii_t_invoiceColumn);
+            }
+
+            public void Setgoii_t_invoiceNull() {
+                this[this.tablegh_select_wwfkinfor.goii_t_invoiceColumn] = global::System.Convert.DBNull;
+            }
+
+            public string goii_t_invoice_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_select_wwfkinfor.goii_t_invoice_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goii_t_invoice_type\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.goii_t_invoice_typeColumn] = value;
+                }
+            }
+
+            public bool Isgoii_t_invoice_typeNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.goii_t_invoice_typeColumn);
+            }
+
+            public void Setgoii_t_invoice_typeNull() {
+                this[this.tablegh_select_wwfkinfor.goii_t_invoice_typeColumn] = global::System.Convert.DBNull;
+            }
+
+            public global::System.DateTime goii_da_invoice_date {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_select_wwfkinfor.goii_da_invoice_dateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goii_da_invoice_date\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.goii_da_invoice_dateColumn] = value;
+                }
+            }
+
+            public bool Isgoii_da_invoice_dateNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.goii_da_invoice_dateColumn);
+            }
+
+            public void Setgoii_da_invoice_dateNull() {
+                this[this.tablegh_select_wwfkinfor.goii_da_invoice_dateColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal goii_t_tax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_select_wwfkinfor.goii_t_taxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goii_t_tax\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.goii_t_taxColumn] = value;
+                }
+            }
+
+            public bool Isgoii_t_taxNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.goii_t_taxColumn);
+            }
+
+            public void Setgoii_t_taxNull() {
+                this[this.tablegh_select_wwfkinfor.goii_t_taxColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal goii_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_select_wwfkinfor.goii_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goii_n_invoice_amount\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.goii_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgoii_n_invoice_amountNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.goii_n_invoice_amountColumn);
+            }
+
+            public void Setgoii_n_invoice_amountNull() {
+                this[this.tablegh_select_wwfkinfor.goii_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gopd_n_nonverify_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_select_wwfkinfor.gopd_n_nonverify_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gopd_n_nonverify_amount\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.gopd_n_nonverify_amountColumn] = value;
+                }
+            }
+
+            public bool Isgopd_n_nonverify_amountNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.gopd_n_nonverify_amountColumn);
+            }
+
+            public void Setgopd_n_nonverify_amountNull() {
+                this[this.tablegh_select_wwfkinfor.gopd_n_nonverify_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gcc_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_select_wwfkinfor.gcc_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcc_a_id\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.gcc_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgcc_a_idNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.gcc_a_idColumn);
+            }
+
+            public void Setgcc_a_idNull() {
+                this[this.tablegh_select_wwfkinfor.gcc_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_select_wwfkinfor.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'gh_select_wwfkinfor\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_select_wwfkinfor.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablegh_select_wwfkinfor.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablegh_select_wwfkinfor.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+        }
+
+        ///<summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class gh_select_wwfkinforRowChangeEvent : global::System.EventArgs {
+
+            private gh_select_wwfkinforRow eventRow;
+
+            private global::System.Data.DataRowAction eventAction;
+
+            public gh_select_wwfkinforRowChangeEvent(gh_select_wwfkinforRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            public gh_select_wwfkinforRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+
+        ///<summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_outside_ndsumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            private global::System.Data.DataColumn columnorder_amount;
+
+            private global::System.Data.DataColumn columngoid_n_amount;
+
+            private global::System.Data.DataColumn columngoid_n_dock_amount;
+
+            private global::System.Data.DataColumn columngoid_n_disconter_amount;
+
+            private global::System.Data.DataColumn columngoid_n_invoice_amount;
+
+            private global::System.Data.DataColumn columnpayment_amount;
+
+            private global::System.Data.DataColumn columnpayable_sum;
+
+            private global::System.Data.DataColumn columnnon_invoice_sum;
+
+            private global::System.Data.DataColumn columnorder_yd;
+
+            private global::System.Data.DataColumn columnorder_nd;
+
+            private global::System.Data.DataColumn columngcc_a_id;
 
             public v_gh_outside_ndsumDataTable() {
                 this.TableName = "v_gh_outside_ndsum";
@@ -4862,6 +5384,72 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn order_amountColumn {
+                get {
+                    return this.columnorder_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn goid_n_amountColumn {
+                get {
+                    return this.columngoid_n_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn goid_n_dock_amountColumn {
+                get {
+                    return this.columngoid_n_dock_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn goid_n_disconter_amountColumn {
+                get {
+                    return this.columngoid_n_disconter_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn goid_n_invoice_amountColumn {
+                get {
+                    return this.columngoid_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn payment_amountColumn {
+                get {
+                    return this.columnpayment_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn payable_sumColumn {
+                get {
+                    return this.columnpayable_sum;
+                }
+            }
+
+            public global::System.Data.DataColumn non_invoice_sumColumn {
+                get {
+                    return this.columnnon_invoice_sum;
+                }
+            }
+
+            public global::System.Data.DataColumn order_ydColumn {
+                get {
+                    return this.columnorder_yd;
+                }
+            }
+
+            public global::System.Data.DataColumn order_ndColumn {
+                get {
+                    return this.columnorder_nd;
+                }
+            }
+
+            public global::System.Data.DataColumn gcc_a_idColumn {
+                get {
+                    return this.columngcc_a_id;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -4889,10 +5477,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_outside_ndsumRow Addv_gh_outside_ndsumRow() {
+            public v_gh_outside_ndsumRow Addv_gh_outside_ndsumRow(string order_amount, decimal goid_n_amount, decimal goid_n_dock_amount, decimal goid_n_disconter_amount, decimal goid_n_invoice_amount, string payment_amount, string payable_sum, string non_invoice_sum, string order_yd, string order_nd, int gcc_a_id) {
                 v_gh_outside_ndsumRow rowv_gh_outside_ndsumRow = ((v_gh_outside_ndsumRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        order_amount, goid_n_amount, goid_n_dock_amount, goid_n_disconter_amount, goid_n_invoice_amount, payment_amount, payable_sum, non_invoice_sum, order_yd, order_nd, gcc_a_id};
                 rowv_gh_outside_ndsumRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_outside_ndsumRow);
                 return rowv_gh_outside_ndsumRow;
@@ -4913,9 +5501,42 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columnorder_amount = base.Columns["order_amount"];
+                this.columngoid_n_amount = base.Columns["goid_n_amount"];
+                this.columngoid_n_dock_amount = base.Columns["goid_n_dock_amount"];
+                this.columngoid_n_disconter_amount = base.Columns["goid_n_disconter_amount"];
+                this.columngoid_n_invoice_amount = base.Columns["goid_n_invoice_amount"];
+                this.columnpayment_amount = base.Columns["payment_amount"];
+                this.columnpayable_sum = base.Columns["payable_sum"];
+                this.columnnon_invoice_sum = base.Columns["non_invoice_sum"];
+                this.columnorder_yd = base.Columns["order_yd"];
+                this.columnorder_nd = base.Columns["order_nd"];
+                this.columngcc_a_id = base.Columns["gcc_a_id"];
             }
 
             private void InitClass() {
+                this.columnorder_amount = new global::System.Data.DataColumn("order_amount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_amount);
+                this.columngoid_n_amount = new global::System.Data.DataColumn("goid_n_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoid_n_amount);
+                this.columngoid_n_dock_amount = new global::System.Data.DataColumn("goid_n_dock_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoid_n_dock_amount);
+                this.columngoid_n_disconter_amount = new global::System.Data.DataColumn("goid_n_disconter_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoid_n_disconter_amount);
+                this.columngoid_n_invoice_amount = new global::System.Data.DataColumn("goid_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoid_n_invoice_amount);
+                this.columnpayment_amount = new global::System.Data.DataColumn("payment_amount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpayment_amount);
+                this.columnpayable_sum = new global::System.Data.DataColumn("payable_sum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpayable_sum);
+                this.columnnon_invoice_sum = new global::System.Data.DataColumn("non_invoice_sum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnon_invoice_sum);
+                this.columnorder_yd = new global::System.Data.DataColumn("order_yd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_yd);
+                this.columnorder_nd = new global::System.Data.DataColumn("order_nd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_nd);
+                this.columngcc_a_id = new global::System.Data.DataColumn("gcc_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_a_id);
             }
 
             public v_gh_outside_ndsumRow Newv_gh_outside_ndsumRow() {
@@ -4974,6 +5595,248 @@ namespace kanban.Business.DB {
             internal v_gh_outside_ndsumRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablev_gh_outside_ndsum = ((v_gh_outside_ndsumDataTable)(this.Table));
+            }
+
+            public string order_amount {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_outside_ndsum.order_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'order_amount\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.order_amountColumn] = value;
+                }
+            }
+
+            public bool Isorder_amountNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.order_amountColumn);
+            }
+
+            public void Setorder_amountNull() {
+                this[this.tablev_gh_outside_ndsum.order_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal goid_n_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_outside_ndsum.goid_n_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goid_n_amount\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.goid_n_amountColumn] = value;
+                }
+            }
+
+            public bool Isgoid_n_amountNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.goid_n_amountColumn);
+            }
+
+            public void Setgoid_n_amountNull() {
+                this[this.tablev_gh_outside_ndsum.goid_n_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal goid_n_dock_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_outside_ndsum.goid_n_dock_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goid_n_dock_amount\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.goid_n_dock_amountColumn] = value;
+                }
+            }
+
+            public bool Isgoid_n_dock_amountNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.goid_n_dock_amountColumn);
+            }
+
+            public void Setgoid_n_dock_amountNull() {
+                this[this.tablev_gh_outside_ndsum.goid_n_dock_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal goid_n_disconter_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_outside_ndsum.goid_n_disconter_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goid_n_disconter_amount\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.goid_n_disconter_amountColumn] = value;
+                }
+            }
+
+            public bool Isgoid_n_disconter_amountNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.goid_n_disconter_amountColumn);
+            }
+
+            public void Setgoid_n_disconter_amountNull() {
+                this[this.tablev_gh_outside_ndsum.goid_n_disconter_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal goid_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_outside_ndsum.goid_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goid_n_invoice_amount\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.goid_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgoid_n_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.goid_n_invoice_amountColumn);
+            }
+
+            public void Setgoid_n_invoice_amountNull() {
+                this[this.tablev_gh_outside_ndsum.goid_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string payment_amount {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_outside_ndsum.payment_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'payment_amount\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.payment_amountColumn] = value;
+                }
+            }
+
+            public bool Ispayment_amountNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.payment_amountColumn);
+            }
+
+            public void Setpayment_amountNull() {
+                this[this.tablev_gh_outside_ndsum.payment_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string payable_sum {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_outside_ndsum.payable_sumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'payable_sum\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.payable_sumColumn] = value;
+                }
+            }
+
+            public bool Ispayable_sumNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.payable_sumColumn);
+            }
+
+            public void Setpayable_sumNull() {
+                this[this.tablev_gh_outside_ndsum.payable_sumColumn] = global::System.Convert.DBNull;
+            }
+
+            public string non_invoice_sum {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_outside_ndsum.non_invoice_sumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'non_invoice_sum\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.non_invoice_sumColumn] = value;
+                }
+            }
+
+            public bool Isnon_invoice_sumNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.non_invoice_sumColumn);
+            }
+
+            public void Setnon_invoice_sumNull() {
+                this[this.tablev_gh_outside_ndsum.non_invoice_sumColumn] = global::System.Convert.DBNull;
+            }
+
+            public string order_yd {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_outside_ndsum.order_ydColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'order_yd\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.order_ydColumn] = value;
+                }
+            }
+
+            public bool Isorder_ydNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.order_ydColumn);
+            }
+
+            public void Setorder_ydNull() {
+                this[this.tablev_gh_outside_ndsum.order_ydColumn] = global::System.Convert.DBNull;
+            }
+
+            public string order_nd {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_outside_ndsum.order_ndColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'order_nd\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.order_ndColumn] = value;
+                }
+            }
+
+            public bool Isorder_ndNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.order_ndColumn);
+            }
+
+            public void Setorder_ndNull() {
+                this[this.tablev_gh_outside_ndsum.order_ndColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gcc_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_outside_ndsum.gcc_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcc_a_id\' in table \'v_gh_outside_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_ndsum.gcc_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgcc_a_idNull() {
+                return this.IsNull(this.tablev_gh_outside_ndsum.gcc_a_idColumn);
+            }
+
+            public void Setgcc_a_idNull() {
+                this[this.tablev_gh_outside_ndsum.gcc_a_idColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -5163,176 +6026,6 @@ namespace kanban.Business.DB {
             }
 
             public v_gh_outside_prepaidRow Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
-        }
-
-        ///<summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class gh_select_wwfkinforDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-
-            public gh_select_wwfkinforDataTable() {
-                this.TableName = "gh_select_wwfkinfor";
-                this.BeginInit();
-                this.InitClass();
-                this.EndInit();
-            }
-
-            internal gh_select_wwfkinforDataTable(global::System.Data.DataTable table) {
-                this.TableName = table.TableName;
-                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
-                    this.CaseSensitive = table.CaseSensitive;
-                }
-                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
-                    this.Locale = table.Locale;
-                }
-                if ((table.Namespace != table.DataSet.Namespace)) {
-                    this.Namespace = table.Namespace;
-                }
-                this.Prefix = table.Prefix;
-                this.MinimumCapacity = table.MinimumCapacity;
-            }
-
-            [global::System.ComponentModel.Browsable(false)]
-            public int Count {
-                get {
-                    return this.Rows.Count;
-                }
-            }
-
-            public gh_select_wwfkinforRow this[int index] {
-                get {
-                    return ((gh_select_wwfkinforRow)(this.Rows[index]));
-                }
-            }
-
-            public event gh_select_wwfkinforRowChangeEventHandler gh_select_wwfkinforRowChanging;
-
-            public event gh_select_wwfkinforRowChangeEventHandler gh_select_wwfkinforRowChanged;
-
-            public event gh_select_wwfkinforRowChangeEventHandler gh_select_wwfkinforRowDeleting;
-
-            public event gh_select_wwfkinforRowChangeEventHandler gh_select_wwfkinforRowDeleted;
-
-            public void Addgh_select_wwfkinforRow(gh_select_wwfkinforRow row) {
-                this.Rows.Add(row);
-            }
-
-            public gh_select_wwfkinforRow Addgh_select_wwfkinforRow() {
-                gh_select_wwfkinforRow rowgh_select_wwfkinforRow = ((gh_select_wwfkinforRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        };
-                rowgh_select_wwfkinforRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowgh_select_wwfkinforRow);
-                return rowgh_select_wwfkinforRow;
-            }
-
-            public virtual global::System.Collections.IEnumerator GetEnumerator() {
-                return this.Rows.GetEnumerator();
-            }
-
-            public override global::System.Data.DataTable Clone() {
-                gh_select_wwfkinforDataTable cln = ((gh_select_wwfkinforDataTable)(base.Clone()));
-                cln.InitVars();
-                return cln;
-            }
-
-            protected override global::System.Data.DataTable CreateInstance() {
-                return new gh_select_wwfkinforDataTable();
-            }
-
-            internal void InitVars() {
-            }
-
-            private void InitClass() {
-            }
-
-            public gh_select_wwfkinforRow Newgh_select_wwfkinforRow() {
-                return ((gh_select_wwfkinforRow)(this.NewRow()));
-            }
-
-            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
-                return new gh_select_wwfkinforRow(builder);
-            }
-
-            protected override global::System.Type GetRowType() {
-                return typeof(gh_select_wwfkinforRow);
-            }
-
-            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanged(e);
-                if ((this.gh_select_wwfkinforRowChanged != null)) {
-                    this.gh_select_wwfkinforRowChanged(this, new gh_select_wwfkinforRowChangeEvent(((gh_select_wwfkinforRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowChanging(e);
-                if ((this.gh_select_wwfkinforRowChanging != null)) {
-                    this.gh_select_wwfkinforRowChanging(this, new gh_select_wwfkinforRowChangeEvent(((gh_select_wwfkinforRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleted(e);
-                if ((this.gh_select_wwfkinforRowDeleted != null)) {
-                    this.gh_select_wwfkinforRowDeleted(this, new gh_select_wwfkinforRowChangeEvent(((gh_select_wwfkinforRow)(e.Row)), e.Action));
-                }
-            }
-
-            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
-                base.OnRowDeleting(e);
-                if ((this.gh_select_wwfkinforRowDeleting != null)) {
-                    this.gh_select_wwfkinforRowDeleting(this, new gh_select_wwfkinforRowChangeEvent(((gh_select_wwfkinforRow)(e.Row)), e.Action));
-                }
-            }
-
-            public void Removegh_select_wwfkinforRow(gh_select_wwfkinforRow row) {
-                this.Rows.Remove(row);
-            }
-        }
-
-        ///<summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public partial class gh_select_wwfkinforRow : global::System.Data.DataRow {
-
-            private gh_select_wwfkinforDataTable tablegh_select_wwfkinfor;
-
-            internal gh_select_wwfkinforRow(global::System.Data.DataRowBuilder rb) : 
-                    base(rb) {
-                this.tablegh_select_wwfkinfor = ((gh_select_wwfkinforDataTable)(this.Table));
-            }
-        }
-
-        ///<summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class gh_select_wwfkinforRowChangeEvent : global::System.EventArgs {
-
-            private gh_select_wwfkinforRow eventRow;
-
-            private global::System.Data.DataRowAction eventAction;
-
-            public gh_select_wwfkinforRowChangeEvent(gh_select_wwfkinforRow row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-
-            public gh_select_wwfkinforRow Row {
                 get {
                     return this.eventRow;
                 }

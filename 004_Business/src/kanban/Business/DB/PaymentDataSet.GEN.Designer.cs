@@ -5255,7 +5255,7 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_provide_payment_detailRow Addgh_provide_payment_detailRow(decimal gppd_n_invoice_amount, decimal gppd_n_payment_amount, string gppd_t_remark, int gpp_a_id, int gpc_a_id, int gpii_a_id, int gpi_a_id, string gpii_t_invoice, global::System.DateTime gpii_da_invoice_date, string gpii_t_invoice_type, string gpii_t_tax, decimal gppd_n_nonverify_amount) {
+            public gh_provide_payment_detailRow Addgh_provide_payment_detailRow(decimal gppd_n_invoice_amount, decimal gppd_n_payment_amount, string gppd_t_remark, int gpp_a_id, int gpc_a_id, int gpii_a_id, int gpi_a_id, string gpii_t_invoice, global::System.DateTime gpii_da_invoice_date, string gpii_t_invoice_type, decimal gpii_t_tax, decimal gppd_n_nonverify_amount) {
                 gh_provide_payment_detailRow rowgh_provide_payment_detailRow = ((gh_provide_payment_detailRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         gppd_n_invoice_amount, gppd_n_payment_amount, gppd_t_remark, gpp_a_id, null, gpc_a_id, gpii_a_id, gpi_a_id, gpii_t_invoice, gpii_da_invoice_date, gpii_t_invoice_type, gpii_t_tax, gppd_n_nonverify_amount};
@@ -5322,7 +5322,7 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngpii_da_invoice_date);
                 this.columngpii_t_invoice_type = new global::System.Data.DataColumn("gpii_t_invoice_type", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpii_t_invoice_type);
-                this.columngpii_t_tax = new global::System.Data.DataColumn("gpii_t_tax", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngpii_t_tax = new global::System.Data.DataColumn("gpii_t_tax", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpii_t_tax);
                 this.columngppd_n_nonverify_amount = new global::System.Data.DataColumn("gppd_n_nonverify_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngppd_n_nonverify_amount);
@@ -5622,10 +5622,10 @@ namespace kanban.Business.DB {
                 this[this.tablegh_provide_payment_detail.gpii_t_invoice_typeColumn] = global::System.Convert.DBNull;
             }
 
-            public string gpii_t_tax {
+            public decimal gpii_t_tax {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_provide_payment_detail.gpii_t_taxColumn]));
+                        return ((decimal)(this[this.tablegh_provide_payment_detail.gpii_t_taxColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'gpii_t_tax\' in table \'gh_provide_payment_detail\' is DBNull.", e);
@@ -6141,6 +6141,32 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_provide_ndsumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columngsd_d_sumInTax;
+
+            private global::System.Data.DataColumn columngpid_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngmid_n_amount;
+
+            private global::System.Data.DataColumn columngpid_n_dock_amount;
+
+            private global::System.Data.DataColumn columngppd_n_payment_amount;
+
+            private global::System.Data.DataColumn columngpid_n_disconter_amount;
+
+            private global::System.Data.DataColumn columnpayable_sum;
+
+            private global::System.Data.DataColumn columnnon_invoice_sum;
+
+            private global::System.Data.DataColumn columnpo_nd;
+
+            private global::System.Data.DataColumn columnpo_yd;
+
+            private global::System.Data.DataColumn columngpc_a_id;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columngci_t_name;
+
             public v_gh_provide_ndsumDataTable() {
                 this.TableName = "v_gh_provide_ndsum";
                 this.BeginInit();
@@ -6161,6 +6187,84 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gsd_d_sumInTaxColumn {
+                get {
+                    return this.columngsd_d_sumInTax;
+                }
+            }
+
+            public global::System.Data.DataColumn gpid_n_invoice_amountColumn {
+                get {
+                    return this.columngpid_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gmid_n_amountColumn {
+                get {
+                    return this.columngmid_n_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gpid_n_dock_amountColumn {
+                get {
+                    return this.columngpid_n_dock_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gppd_n_payment_amountColumn {
+                get {
+                    return this.columngppd_n_payment_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gpid_n_disconter_amountColumn {
+                get {
+                    return this.columngpid_n_disconter_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn payable_sumColumn {
+                get {
+                    return this.columnpayable_sum;
+                }
+            }
+
+            public global::System.Data.DataColumn non_invoice_sumColumn {
+                get {
+                    return this.columnnon_invoice_sum;
+                }
+            }
+
+            public global::System.Data.DataColumn po_ndColumn {
+                get {
+                    return this.columnpo_nd;
+                }
+            }
+
+            public global::System.Data.DataColumn po_ydColumn {
+                get {
+                    return this.columnpo_yd;
+                }
+            }
+
+            public global::System.Data.DataColumn gpc_a_idColumn {
+                get {
+                    return this.columngpc_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_nameColumn {
+                get {
+                    return this.columngci_t_name;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -6188,10 +6292,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_provide_ndsumRow Addv_gh_provide_ndsumRow() {
+            public v_gh_provide_ndsumRow Addv_gh_provide_ndsumRow(decimal gsd_d_sumInTax, decimal gpid_n_invoice_amount, decimal gmid_n_amount, decimal gpid_n_dock_amount, decimal gppd_n_payment_amount, decimal gpid_n_disconter_amount, string payable_sum, string non_invoice_sum, string po_nd, string po_yd, int gpc_a_id, int gci_a_id, string gci_t_name) {
                 v_gh_provide_ndsumRow rowv_gh_provide_ndsumRow = ((v_gh_provide_ndsumRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        gsd_d_sumInTax, gpid_n_invoice_amount, gmid_n_amount, gpid_n_dock_amount, gppd_n_payment_amount, gpid_n_disconter_amount, payable_sum, non_invoice_sum, po_nd, po_yd, gpc_a_id, gci_a_id, gci_t_name};
                 rowv_gh_provide_ndsumRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_provide_ndsumRow);
                 return rowv_gh_provide_ndsumRow;
@@ -6212,9 +6316,48 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columngsd_d_sumInTax = base.Columns["gsd_d_sumInTax"];
+                this.columngpid_n_invoice_amount = base.Columns["gpid_n_invoice_amount"];
+                this.columngmid_n_amount = base.Columns["gmid_n_amount"];
+                this.columngpid_n_dock_amount = base.Columns["gpid_n_dock_amount"];
+                this.columngppd_n_payment_amount = base.Columns["gppd_n_payment_amount"];
+                this.columngpid_n_disconter_amount = base.Columns["gpid_n_disconter_amount"];
+                this.columnpayable_sum = base.Columns["payable_sum"];
+                this.columnnon_invoice_sum = base.Columns["non_invoice_sum"];
+                this.columnpo_nd = base.Columns["po_nd"];
+                this.columnpo_yd = base.Columns["po_yd"];
+                this.columngpc_a_id = base.Columns["gpc_a_id"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columngci_t_name = base.Columns["gci_t_name"];
             }
 
             private void InitClass() {
+                this.columngsd_d_sumInTax = new global::System.Data.DataColumn("gsd_d_sumInTax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsd_d_sumInTax);
+                this.columngpid_n_invoice_amount = new global::System.Data.DataColumn("gpid_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpid_n_invoice_amount);
+                this.columngmid_n_amount = new global::System.Data.DataColumn("gmid_n_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmid_n_amount);
+                this.columngpid_n_dock_amount = new global::System.Data.DataColumn("gpid_n_dock_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpid_n_dock_amount);
+                this.columngppd_n_payment_amount = new global::System.Data.DataColumn("gppd_n_payment_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngppd_n_payment_amount);
+                this.columngpid_n_disconter_amount = new global::System.Data.DataColumn("gpid_n_disconter_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpid_n_disconter_amount);
+                this.columnpayable_sum = new global::System.Data.DataColumn("payable_sum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpayable_sum);
+                this.columnnon_invoice_sum = new global::System.Data.DataColumn("non_invoice_sum", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnon_invoice_sum);
+                this.columnpo_nd = new global::System.Data.DataColumn("po_nd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpo_nd);
+                this.columnpo_yd = new global::System.Data.DataColumn("po_yd", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnpo_yd);
+                this.columngpc_a_id = new global::System.Data.DataColumn("gpc_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_a_id);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columngci_t_name = new global::System.Data.DataColumn("gci_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_name);
             }
 
             public v_gh_provide_ndsumRow Newv_gh_provide_ndsumRow() {
@@ -6273,6 +6416,292 @@ namespace kanban.Business.DB {
             internal v_gh_provide_ndsumRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablev_gh_provide_ndsum = ((v_gh_provide_ndsumDataTable)(this.Table));
+            }
+
+            public decimal gsd_d_sumInTax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_provide_ndsum.gsd_d_sumInTaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsd_d_sumInTax\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gsd_d_sumInTaxColumn] = value;
+                }
+            }
+
+            public bool Isgsd_d_sumInTaxNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gsd_d_sumInTaxColumn);
+            }
+
+            public void Setgsd_d_sumInTaxNull() {
+                this[this.tablev_gh_provide_ndsum.gsd_d_sumInTaxColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpid_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_provide_ndsum.gpid_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpid_n_invoice_amount\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gpid_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgpid_n_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gpid_n_invoice_amountColumn);
+            }
+
+            public void Setgpid_n_invoice_amountNull() {
+                this[this.tablev_gh_provide_ndsum.gpid_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gmid_n_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_provide_ndsum.gmid_n_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gmid_n_amount\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gmid_n_amountColumn] = value;
+                }
+            }
+
+            public bool Isgmid_n_amountNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gmid_n_amountColumn);
+            }
+
+            public void Setgmid_n_amountNull() {
+                this[this.tablev_gh_provide_ndsum.gmid_n_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpid_n_dock_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_provide_ndsum.gpid_n_dock_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpid_n_dock_amount\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gpid_n_dock_amountColumn] = value;
+                }
+            }
+
+            public bool Isgpid_n_dock_amountNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gpid_n_dock_amountColumn);
+            }
+
+            public void Setgpid_n_dock_amountNull() {
+                this[this.tablev_gh_provide_ndsum.gpid_n_dock_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gppd_n_payment_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_provide_ndsum.gppd_n_payment_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gppd_n_payment_amount\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gppd_n_payment_amountColumn] = value;
+                }
+            }
+
+            public bool Isgppd_n_payment_amountNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gppd_n_payment_amountColumn);
+            }
+
+            public void Setgppd_n_payment_amountNull() {
+                this[this.tablev_gh_provide_ndsum.gppd_n_payment_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpid_n_disconter_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_provide_ndsum.gpid_n_disconter_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpid_n_disconter_amount\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gpid_n_disconter_amountColumn] = value;
+                }
+            }
+
+            public bool Isgpid_n_disconter_amountNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gpid_n_disconter_amountColumn);
+            }
+
+            public void Setgpid_n_disconter_amountNull() {
+                this[this.tablev_gh_provide_ndsum.gpid_n_disconter_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string payable_sum {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_provide_ndsum.payable_sumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'payable_sum\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.payable_sumColumn] = value;
+                }
+            }
+
+            public bool Ispayable_sumNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.payable_sumColumn);
+            }
+
+            public void Setpayable_sumNull() {
+                this[this.tablev_gh_provide_ndsum.payable_sumColumn] = global::System.Convert.DBNull;
+            }
+
+            public string non_invoice_sum {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_provide_ndsum.non_invoice_sumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'non_invoice_sum\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.non_invoice_sumColumn] = value;
+                }
+            }
+
+            public bool Isnon_invoice_sumNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.non_invoice_sumColumn);
+            }
+
+            public void Setnon_invoice_sumNull() {
+                this[this.tablev_gh_provide_ndsum.non_invoice_sumColumn] = global::System.Convert.DBNull;
+            }
+
+            public string po_nd {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_provide_ndsum.po_ndColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'po_nd\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.po_ndColumn] = value;
+                }
+            }
+
+            public bool Ispo_ndNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.po_ndColumn);
+            }
+
+            public void Setpo_ndNull() {
+                this[this.tablev_gh_provide_ndsum.po_ndColumn] = global::System.Convert.DBNull;
+            }
+
+            public string po_yd {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_provide_ndsum.po_ydColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'po_yd\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.po_ydColumn] = value;
+                }
+            }
+
+            public bool Ispo_ydNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.po_ydColumn);
+            }
+
+            public void Setpo_ydNull() {
+                this[this.tablev_gh_provide_ndsum.po_ydColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gpc_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_provide_ndsum.gpc_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpc_a_id\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gpc_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgpc_a_idNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gpc_a_idColumn);
+            }
+
+            public void Setgpc_a_idNull() {
+                this[this.tablev_gh_provide_ndsum.gpc_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_provide_ndsum.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablev_gh_provide_ndsum.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_provide_ndsum.gci_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_name\' in table \'v_gh_provide_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_ndsum.gci_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_nameNull() {
+                return this.IsNull(this.tablev_gh_provide_ndsum.gci_t_nameColumn);
+            }
+
+            public void Setgci_t_nameNull() {
+                this[this.tablev_gh_provide_ndsum.gci_t_nameColumn] = global::System.Convert.DBNull;
             }
         }
 

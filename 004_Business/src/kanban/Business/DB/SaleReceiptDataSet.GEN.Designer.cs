@@ -3326,6 +3326,22 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngsid_n_discount_amount;
 
+            private global::System.Data.DataColumn columngsii_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngsr_n_receive_amount;
+
+            private global::System.Data.DataColumn columnnon_receive_amount;
+
+            private global::System.Data.DataColumn columnnon_invoice_amount;
+
+            private global::System.Data.DataColumn columngcl_t_code;
+
+            private global::System.Data.DataColumn columngcl_t_name;
+
+            private global::System.Data.DataColumn columngcl_t_type;
+
+            private global::System.Data.DataColumn columngci_t_name;
+
             public v_gh_sale_ndsumDataTable() {
                 this.TableName = "v_gh_sale_ndsum";
                 this.BeginInit();
@@ -3414,6 +3430,54 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gsii_n_invoice_amountColumn {
+                get {
+                    return this.columngsii_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsr_n_receive_amountColumn {
+                get {
+                    return this.columngsr_n_receive_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn non_receive_amountColumn {
+                get {
+                    return this.columnnon_receive_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn non_invoice_amountColumn {
+                get {
+                    return this.columnnon_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_codeColumn {
+                get {
+                    return this.columngcl_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_nameColumn {
+                get {
+                    return this.columngcl_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_typeColumn {
+                get {
+                    return this.columngcl_t_type;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_nameColumn {
+                get {
+                    return this.columngci_t_name;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3439,10 +3503,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_sale_ndsumRow Addv_gh_sale_ndsumRow(int order_nd, int order_yd, int gcl_a_id, int gci_a_id, decimal god_d_sum, decimal god_d_sum_BWB, decimal gpod_n_goods_amount, decimal gsid_n_dock_amount, decimal gpod_n_goods_amount_BWB, decimal gsid_n_dock_amount_BWB, decimal gsid_n_discount_amount) {
+            public v_gh_sale_ndsumRow Addv_gh_sale_ndsumRow(int order_nd, int order_yd, int gcl_a_id, int gci_a_id, decimal god_d_sum, decimal god_d_sum_BWB, decimal gpod_n_goods_amount, decimal gsid_n_dock_amount, decimal gpod_n_goods_amount_BWB, decimal gsid_n_dock_amount_BWB, decimal gsid_n_discount_amount, decimal gsii_n_invoice_amount, decimal gsr_n_receive_amount, string non_receive_amount, string non_invoice_amount, string gcl_t_code, string gcl_t_name, string gcl_t_type, string gci_t_name) {
                 v_gh_sale_ndsumRow rowv_gh_sale_ndsumRow = ((v_gh_sale_ndsumRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        order_nd, order_yd, gcl_a_id, gci_a_id, god_d_sum, god_d_sum_BWB, gpod_n_goods_amount, gsid_n_dock_amount, gpod_n_goods_amount_BWB, gsid_n_dock_amount_BWB, gsid_n_discount_amount};
+                        order_nd, order_yd, gcl_a_id, gci_a_id, god_d_sum, god_d_sum_BWB, gpod_n_goods_amount, gsid_n_dock_amount, gpod_n_goods_amount_BWB, gsid_n_dock_amount_BWB, gsid_n_discount_amount, gsii_n_invoice_amount, gsr_n_receive_amount, non_receive_amount, non_invoice_amount, gcl_t_code, gcl_t_name, gcl_t_type, gci_t_name};
                 rowv_gh_sale_ndsumRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_sale_ndsumRow);
                 return rowv_gh_sale_ndsumRow;
@@ -3474,6 +3538,14 @@ namespace kanban.Business.DB {
                 this.columngpod_n_goods_amount_BWB = base.Columns["gpod_n_goods_amount_BWB"];
                 this.columngsid_n_dock_amount_BWB = base.Columns["gsid_n_dock_amount_BWB"];
                 this.columngsid_n_discount_amount = base.Columns["gsid_n_discount_amount"];
+                this.columngsii_n_invoice_amount = base.Columns["gsii_n_invoice_amount"];
+                this.columngsr_n_receive_amount = base.Columns["gsr_n_receive_amount"];
+                this.columnnon_receive_amount = base.Columns["non_receive_amount"];
+                this.columnnon_invoice_amount = base.Columns["non_invoice_amount"];
+                this.columngcl_t_code = base.Columns["gcl_t_code"];
+                this.columngcl_t_name = base.Columns["gcl_t_name"];
+                this.columngcl_t_type = base.Columns["gcl_t_type"];
+                this.columngci_t_name = base.Columns["gci_t_name"];
             }
 
             private void InitClass() {
@@ -3499,6 +3571,22 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngsid_n_dock_amount_BWB);
                 this.columngsid_n_discount_amount = new global::System.Data.DataColumn("gsid_n_discount_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsid_n_discount_amount);
+                this.columngsii_n_invoice_amount = new global::System.Data.DataColumn("gsii_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_n_invoice_amount);
+                this.columngsr_n_receive_amount = new global::System.Data.DataColumn("gsr_n_receive_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsr_n_receive_amount);
+                this.columnnon_receive_amount = new global::System.Data.DataColumn("non_receive_amount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnon_receive_amount);
+                this.columnnon_invoice_amount = new global::System.Data.DataColumn("non_invoice_amount", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnon_invoice_amount);
+                this.columngcl_t_code = new global::System.Data.DataColumn("gcl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_code);
+                this.columngcl_t_name = new global::System.Data.DataColumn("gcl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_name);
+                this.columngcl_t_type = new global::System.Data.DataColumn("gcl_t_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_type);
+                this.columngci_t_name = new global::System.Data.DataColumn("gci_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_name);
             }
 
             public v_gh_sale_ndsumRow Newv_gh_sale_ndsumRow() {
@@ -3634,6 +3722,182 @@ namespace kanban.Business.DB {
 
             public void Setgsid_n_discount_amountNull() {
                 this[this.tablev_gh_sale_ndsum.gsid_n_discount_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsii_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum.gsii_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_n_invoice_amount\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gsii_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsii_n_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gsii_n_invoice_amountColumn);
+            }
+
+            public void Setgsii_n_invoice_amountNull() {
+                this[this.tablev_gh_sale_ndsum.gsii_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsr_n_receive_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum.gsr_n_receive_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsr_n_receive_amount\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gsr_n_receive_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsr_n_receive_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gsr_n_receive_amountColumn);
+            }
+
+            public void Setgsr_n_receive_amountNull() {
+                this[this.tablev_gh_sale_ndsum.gsr_n_receive_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string non_receive_amount {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.non_receive_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'non_receive_amount\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.non_receive_amountColumn] = value;
+                }
+            }
+
+            public bool Isnon_receive_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.non_receive_amountColumn);
+            }
+
+            public void Setnon_receive_amountNull() {
+                this[this.tablev_gh_sale_ndsum.non_receive_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string non_invoice_amount {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.non_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'non_invoice_amount\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.non_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isnon_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.non_invoice_amountColumn);
+            }
+
+            public void Setnon_invoice_amountNull() {
+                this[this.tablev_gh_sale_ndsum.non_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gcl_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_code\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gcl_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gcl_t_codeColumn);
+            }
+
+            public void Setgcl_t_codeNull() {
+                this[this.tablev_gh_sale_ndsum.gcl_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gcl_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_name\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gcl_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gcl_t_nameColumn);
+            }
+
+            public void Setgcl_t_nameNull() {
+                this[this.tablev_gh_sale_ndsum.gcl_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gcl_t_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_type\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gcl_t_typeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_typeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gcl_t_typeColumn);
+            }
+
+            public void Setgcl_t_typeNull() {
+                this[this.tablev_gh_sale_ndsum.gcl_t_typeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gci_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_name\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gci_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gci_t_nameColumn);
+            }
+
+            public void Setgci_t_nameNull() {
+                this[this.tablev_gh_sale_ndsum.gci_t_nameColumn] = global::System.Convert.DBNull;
             }
         }
 

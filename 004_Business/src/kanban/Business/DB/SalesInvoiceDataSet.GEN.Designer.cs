@@ -1417,6 +1417,16 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngpl_a_id;
 
+            private global::System.Data.DataColumn columngsid_a_id;
+
+            private global::System.Data.DataColumn columngoi_t_code;
+
+            private global::System.Data.DataColumn columngpo_t_code;
+
+            private global::System.Data.DataColumn columngpo_da_outcome;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
             public gh_sale_invoice_sumDataTable() {
                 this.TableName = "gh_sale_invoice_sum";
                 this.BeginInit();
@@ -1535,6 +1545,36 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gsid_a_idColumn {
+                get {
+                    return this.columngsid_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn goi_t_codeColumn {
+                get {
+                    return this.columngoi_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gpo_t_codeColumn {
+                get {
+                    return this.columngpo_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gpo_da_outcomeColumn {
+                get {
+                    return this.columngpo_da_outcome;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -1560,10 +1600,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_sale_invoice_sumRow Addgh_sale_invoice_sumRow(int gsi_a_id, decimal gsid_n_nonverify_amount, decimal gpod_n_QTY, decimal gpod_n_goods_amount, decimal gsid_n_dock_QTY, decimal gsid_n_dock_amount, decimal gsid_n_discount_amount, decimal gsid_n_invoice_QTY, decimal gsid_n_invoice_amount, decimal gpl_n_platefee, string gpl_t_code, string gpl_t_colorNo, decimal gsid_n_nonverify_QTY, string gmc_t_type, string gpl_t_name, int gpl_a_id) {
+            public gh_sale_invoice_sumRow Addgh_sale_invoice_sumRow(int gsi_a_id, decimal gsid_n_nonverify_amount, decimal gpod_n_QTY, decimal gpod_n_goods_amount, decimal gsid_n_dock_QTY, decimal gsid_n_dock_amount, decimal gsid_n_discount_amount, decimal gsid_n_invoice_QTY, decimal gsid_n_invoice_amount, decimal gpl_n_platefee, string gpl_t_code, string gpl_t_colorNo, decimal gsid_n_nonverify_QTY, string gmc_t_type, string gpl_t_name, int gpl_a_id, int gsid_a_id, string goi_t_code, string gpo_t_code, global::System.DateTime gpo_da_outcome, int gci_a_id) {
                 gh_sale_invoice_sumRow rowgh_sale_invoice_sumRow = ((gh_sale_invoice_sumRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        gsi_a_id, gsid_n_nonverify_amount, gpod_n_QTY, gpod_n_goods_amount, gsid_n_dock_QTY, gsid_n_dock_amount, gsid_n_discount_amount, gsid_n_invoice_QTY, gsid_n_invoice_amount, gpl_n_platefee, gpl_t_code, gpl_t_colorNo, gsid_n_nonverify_QTY, gmc_t_type, gpl_t_name, gpl_a_id};
+                        gsi_a_id, gsid_n_nonverify_amount, gpod_n_QTY, gpod_n_goods_amount, gsid_n_dock_QTY, gsid_n_dock_amount, gsid_n_discount_amount, gsid_n_invoice_QTY, gsid_n_invoice_amount, gpl_n_platefee, gpl_t_code, gpl_t_colorNo, gsid_n_nonverify_QTY, gmc_t_type, gpl_t_name, gpl_a_id, gsid_a_id, goi_t_code, gpo_t_code, gpo_da_outcome, gci_a_id};
                 rowgh_sale_invoice_sumRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_sale_invoice_sumRow);
                 return rowgh_sale_invoice_sumRow;
@@ -1600,6 +1640,11 @@ namespace kanban.Business.DB {
                 this.columngmc_t_type = base.Columns["gmc_t_type"];
                 this.columngpl_t_name = base.Columns["gpl_t_name"];
                 this.columngpl_a_id = base.Columns["gpl_a_id"];
+                this.columngsid_a_id = base.Columns["gsid_a_id"];
+                this.columngoi_t_code = base.Columns["goi_t_code"];
+                this.columngpo_t_code = base.Columns["gpo_t_code"];
+                this.columngpo_da_outcome = base.Columns["gpo_da_outcome"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
             }
 
             private void InitClass() {
@@ -1635,6 +1680,16 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngpl_t_name);
                 this.columngpl_a_id = new global::System.Data.DataColumn("gpl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpl_a_id);
+                this.columngsid_a_id = new global::System.Data.DataColumn("gsid_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_a_id);
+                this.columngoi_t_code = new global::System.Data.DataColumn("goi_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_t_code);
+                this.columngpo_t_code = new global::System.Data.DataColumn("gpo_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpo_t_code);
+                this.columngpo_da_outcome = new global::System.Data.DataColumn("gpo_da_outcome", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpo_da_outcome);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
             }
 
             public gh_sale_invoice_sumRow Newgh_sale_invoice_sumRow() {
@@ -1885,6 +1940,116 @@ namespace kanban.Business.DB {
                 set {
                     this[this.tablegh_sale_invoice_sum.gpl_a_idColumn] = value;
                 }
+            }
+
+            public int gsid_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_sale_invoice_sum.gsid_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_a_id\' in table \'gh_sale_invoice_sum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_sum.gsid_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgsid_a_idNull() {
+                return this.IsNull(this.tablegh_sale_invoice_sum.gsid_a_idColumn);
+            }
+
+            public void Setgsid_a_idNull() {
+                this[this.tablegh_sale_invoice_sum.gsid_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string goi_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_sum.goi_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goi_t_code\' in table \'gh_sale_invoice_sum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_sum.goi_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgoi_t_codeNull() {
+                return this.IsNull(this.tablegh_sale_invoice_sum.goi_t_codeColumn);
+            }
+
+            public void Setgoi_t_codeNull() {
+                this[this.tablegh_sale_invoice_sum.goi_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpo_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_sum.gpo_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpo_t_code\' in table \'gh_sale_invoice_sum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_sum.gpo_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgpo_t_codeNull() {
+                return this.IsNull(this.tablegh_sale_invoice_sum.gpo_t_codeColumn);
+            }
+
+            public void Setgpo_t_codeNull() {
+                this[this.tablegh_sale_invoice_sum.gpo_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public global::System.DateTime gpo_da_outcome {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_sale_invoice_sum.gpo_da_outcomeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpo_da_outcome\' in table \'gh_sale_invoice_sum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_sum.gpo_da_outcomeColumn] = value;
+                }
+            }
+
+            public bool Isgpo_da_outcomeNull() {
+                return this.IsNull(this.tablegh_sale_invoice_sum.gpo_da_outcomeColumn);
+            }
+
+            public void Setgpo_da_outcomeNull() {
+                this[this.tablegh_sale_invoice_sum.gpo_da_outcomeColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_sale_invoice_sum.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'gh_sale_invoice_sum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_sum.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablegh_sale_invoice_sum.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablegh_sale_invoice_sum.gci_a_idColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -2302,6 +2467,34 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngsi_t_invoice;
 
+            private global::System.Data.DataColumn columngsi_a_id;
+
+            private global::System.Data.DataColumn columngsi_t_code;
+
+            private global::System.Data.DataColumn columngsi_da_invoice_date;
+
+            private global::System.Data.DataColumn columngsi_t_invoice_type;
+
+            private global::System.Data.DataColumn columngsi_t_tax;
+
+            private global::System.Data.DataColumn columngsi_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngsid_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngsii_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngsi_t_apply_person;
+
+            private global::System.Data.DataColumn columngsi_t_auditor;
+
+            private global::System.Data.DataColumn columngsi_t_open_invoice;
+
+            private global::System.Data.DataColumn columngsi_i_audit_flag;
+
+            private global::System.Data.DataColumn columngsi_i_invoice_flag;
+
+            private global::System.Data.DataColumn columngsi_da_lastdate;
+
             public gh_sale_invoice_queryDataTable() {
                 this.TableName = "gh_sale_invoice_query";
                 this.BeginInit();
@@ -2366,6 +2559,90 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gsi_a_idColumn {
+                get {
+                    return this.columngsi_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_t_codeColumn {
+                get {
+                    return this.columngsi_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_da_invoice_dateColumn {
+                get {
+                    return this.columngsi_da_invoice_date;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_t_invoice_typeColumn {
+                get {
+                    return this.columngsi_t_invoice_type;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_t_taxColumn {
+                get {
+                    return this.columngsi_t_tax;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_n_invoice_amountColumn {
+                get {
+                    return this.columngsi_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_invoice_amountColumn {
+                get {
+                    return this.columngsid_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_n_invoice_amountColumn {
+                get {
+                    return this.columngsii_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_t_apply_personColumn {
+                get {
+                    return this.columngsi_t_apply_person;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_t_auditorColumn {
+                get {
+                    return this.columngsi_t_auditor;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_t_open_invoiceColumn {
+                get {
+                    return this.columngsi_t_open_invoice;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_i_audit_flagColumn {
+                get {
+                    return this.columngsi_i_audit_flag;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_i_invoice_flagColumn {
+                get {
+                    return this.columngsi_i_invoice_flag;
+                }
+            }
+
+            public global::System.Data.DataColumn gsi_da_lastdateColumn {
+                get {
+                    return this.columngsi_da_lastdate;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -2391,10 +2668,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_sale_invoice_queryRow Addgh_sale_invoice_queryRow(global::System.DateTime gsi_da_apply_date, int gcl_a_id, string gcl_t_name, string gcl_t_address, string gcl_t_phone, string gcl_t_corporation, string gsi_t_invoice) {
+            public gh_sale_invoice_queryRow Addgh_sale_invoice_queryRow(global::System.DateTime gsi_da_apply_date, int gcl_a_id, string gcl_t_name, string gcl_t_address, string gcl_t_phone, string gcl_t_corporation, string gsi_t_invoice, int gsi_a_id, string gsi_t_code, global::System.DateTime gsi_da_invoice_date, string gsi_t_invoice_type, string gsi_t_tax, decimal gsi_n_invoice_amount, decimal gsid_n_invoice_amount, decimal gsii_n_invoice_amount, string gsi_t_apply_person, string gsi_t_auditor, string gsi_t_open_invoice, int gsi_i_audit_flag, int gsi_i_invoice_flag, global::System.DateTime gsi_da_lastdate) {
                 gh_sale_invoice_queryRow rowgh_sale_invoice_queryRow = ((gh_sale_invoice_queryRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        gsi_da_apply_date, gcl_a_id, gcl_t_name, gcl_t_address, gcl_t_phone, gcl_t_corporation, gsi_t_invoice};
+                        gsi_da_apply_date, gcl_a_id, gcl_t_name, gcl_t_address, gcl_t_phone, gcl_t_corporation, gsi_t_invoice, gsi_a_id, gsi_t_code, gsi_da_invoice_date, gsi_t_invoice_type, gsi_t_tax, gsi_n_invoice_amount, gsid_n_invoice_amount, gsii_n_invoice_amount, gsi_t_apply_person, gsi_t_auditor, gsi_t_open_invoice, gsi_i_audit_flag, gsi_i_invoice_flag, gsi_da_lastdate};
                 rowgh_sale_invoice_queryRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_sale_invoice_queryRow);
                 return rowgh_sale_invoice_queryRow;
@@ -2422,6 +2699,20 @@ namespace kanban.Business.DB {
                 this.columngcl_t_phone = base.Columns["gcl_t_phone"];
                 this.columngcl_t_corporation = base.Columns["gcl_t_corporation"];
                 this.columngsi_t_invoice = base.Columns["gsi_t_invoice"];
+                this.columngsi_a_id = base.Columns["gsi_a_id"];
+                this.columngsi_t_code = base.Columns["gsi_t_code"];
+                this.columngsi_da_invoice_date = base.Columns["gsi_da_invoice_date"];
+                this.columngsi_t_invoice_type = base.Columns["gsi_t_invoice_type"];
+                this.columngsi_t_tax = base.Columns["gsi_t_tax"];
+                this.columngsi_n_invoice_amount = base.Columns["gsi_n_invoice_amount"];
+                this.columngsid_n_invoice_amount = base.Columns["gsid_n_invoice_amount"];
+                this.columngsii_n_invoice_amount = base.Columns["gsii_n_invoice_amount"];
+                this.columngsi_t_apply_person = base.Columns["gsi_t_apply_person"];
+                this.columngsi_t_auditor = base.Columns["gsi_t_auditor"];
+                this.columngsi_t_open_invoice = base.Columns["gsi_t_open_invoice"];
+                this.columngsi_i_audit_flag = base.Columns["gsi_i_audit_flag"];
+                this.columngsi_i_invoice_flag = base.Columns["gsi_i_invoice_flag"];
+                this.columngsi_da_lastdate = base.Columns["gsi_da_lastdate"];
             }
 
             private void InitClass() {
@@ -2439,6 +2730,34 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngcl_t_corporation);
                 this.columngsi_t_invoice = new global::System.Data.DataColumn("gsi_t_invoice", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsi_t_invoice);
+                this.columngsi_a_id = new global::System.Data.DataColumn("gsi_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_a_id);
+                this.columngsi_t_code = new global::System.Data.DataColumn("gsi_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_t_code);
+                this.columngsi_da_invoice_date = new global::System.Data.DataColumn("gsi_da_invoice_date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_da_invoice_date);
+                this.columngsi_t_invoice_type = new global::System.Data.DataColumn("gsi_t_invoice_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_t_invoice_type);
+                this.columngsi_t_tax = new global::System.Data.DataColumn("gsi_t_tax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_t_tax);
+                this.columngsi_n_invoice_amount = new global::System.Data.DataColumn("gsi_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_n_invoice_amount);
+                this.columngsid_n_invoice_amount = new global::System.Data.DataColumn("gsid_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_invoice_amount);
+                this.columngsii_n_invoice_amount = new global::System.Data.DataColumn("gsii_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_n_invoice_amount);
+                this.columngsi_t_apply_person = new global::System.Data.DataColumn("gsi_t_apply_person", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_t_apply_person);
+                this.columngsi_t_auditor = new global::System.Data.DataColumn("gsi_t_auditor", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_t_auditor);
+                this.columngsi_t_open_invoice = new global::System.Data.DataColumn("gsi_t_open_invoice", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_t_open_invoice);
+                this.columngsi_i_audit_flag = new global::System.Data.DataColumn("gsi_i_audit_flag", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_i_audit_flag);
+                this.columngsi_i_invoice_flag = new global::System.Data.DataColumn("gsi_i_invoice_flag", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_i_invoice_flag);
+                this.columngsi_da_lastdate = new global::System.Data.DataColumn("gsi_da_lastdate", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_da_lastdate);
             }
 
             public gh_sale_invoice_queryRow Newgh_sale_invoice_queryRow() {
@@ -2542,6 +2861,314 @@ namespace kanban.Business.DB {
 
             public void Setgsi_t_invoiceNull() {
                 this[this.tablegh_sale_invoice_query.gsi_t_invoiceColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gsi_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_sale_invoice_query.gsi_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_a_id\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgsi_a_idNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_a_idColumn);
+            }
+
+            public void Setgsi_a_idNull() {
+                this[this.tablegh_sale_invoice_query.gsi_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsi_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_query.gsi_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_t_code\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgsi_t_codeNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_t_codeColumn);
+            }
+
+            public void Setgsi_t_codeNull() {
+                this[this.tablegh_sale_invoice_query.gsi_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public global::System.DateTime gsi_da_invoice_date {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_sale_invoice_query.gsi_da_invoice_dateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_da_invoice_date\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_da_invoice_dateColumn] = value;
+                }
+            }
+
+            public bool Isgsi_da_invoice_dateNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_da_invoice_dateColumn);
+            }
+
+            public void Setgsi_da_invoice_dateNull() {
+                this[this.tablegh_sale_invoice_query.gsi_da_invoice_dateColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsi_t_invoice_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_query.gsi_t_invoice_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_t_invoice_type\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_t_invoice_typeColumn] = value;
+                }
+            }
+
+            public bool Isgsi_t_invoice_typeNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_t_invoice_typeColumn);
+            }
+
+            public void Setgsi_t_invoice_typeNull() {
+                this[this.tablegh_sale_invoice_query.gsi_t_invoice_typeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsi_t_tax {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_query.gsi_t_taxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_t_tax\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_t_taxColumn] = value;
+                }
+            }
+
+            public bool Isgsi_t_taxNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_t_taxColumn);
+            }
+
+            public void Setgsi_t_taxNull() {
+                this[this.tablegh_sale_invoice_query.gsi_t_taxColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsi_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_sale_invoice_query.gsi_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_n_invoice_amount\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsi_n_invoice_amountNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_n_invoice_amountColumn);
+            }
+
+            public void Setgsi_n_invoice_amountNull() {
+                this[this.tablegh_sale_invoice_query.gsi_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsid_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_sale_invoice_query.gsid_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_n_invoice_amount\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsid_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsid_n_invoice_amountNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsid_n_invoice_amountColumn);
+            }
+
+            public void Setgsid_n_invoice_amountNull() {
+                this[this.tablegh_sale_invoice_query.gsid_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsii_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_sale_invoice_query.gsii_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_n_invoice_amount\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsii_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsii_n_invoice_amountNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsii_n_invoice_amountColumn);
+            }
+
+            public void Setgsii_n_invoice_amountNull() {
+                this[this.tablegh_sale_invoice_query.gsii_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsi_t_apply_person {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_query.gsi_t_apply_personColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_t_apply_person\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_t_apply_personColumn] = value;
+                }
+            }
+
+            public bool Isgsi_t_apply_personNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_t_apply_personColumn);
+            }
+
+            public void Setgsi_t_apply_personNull() {
+                this[this.tablegh_sale_invoice_query.gsi_t_apply_personColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsi_t_auditor {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_query.gsi_t_auditorColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_t_auditor\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_t_auditorColumn] = value;
+                }
+            }
+
+            public bool Isgsi_t_auditorNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_t_auditorColumn);
+            }
+
+            public void Setgsi_t_auditorNull() {
+                this[this.tablegh_sale_invoice_query.gsi_t_auditorColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsi_t_open_invoice {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_query.gsi_t_open_invoiceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_t_open_invoice\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_t_open_invoiceColumn] = value;
+                }
+            }
+
+            public bool Isgsi_t_open_invoiceNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_t_open_invoiceColumn);
+            }
+
+            public void Setgsi_t_open_invoiceNull() {
+                this[this.tablegh_sale_invoice_query.gsi_t_open_invoiceColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gsi_i_audit_flag {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_sale_invoice_query.gsi_i_audit_flagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_i_audit_flag\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_i_audit_flagColumn] = value;
+                }
+            }
+
+            public bool Isgsi_i_audit_flagNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_i_audit_flagColumn);
+            }
+
+            public void Setgsi_i_audit_flagNull() {
+                this[this.tablegh_sale_invoice_query.gsi_i_audit_flagColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gsi_i_invoice_flag {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_sale_invoice_query.gsi_i_invoice_flagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_i_invoice_flag\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_i_invoice_flagColumn] = value;
+                }
+            }
+
+            public bool Isgsi_i_invoice_flagNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_i_invoice_flagColumn);
+            }
+
+            public void Setgsi_i_invoice_flagNull() {
+                this[this.tablegh_sale_invoice_query.gsi_i_invoice_flagColumn] = global::System.Convert.DBNull;
+            }
+
+            public global::System.DateTime gsi_da_lastdate {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_sale_invoice_query.gsi_da_lastdateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_da_lastdate\' in table \'gh_sale_invoice_query\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_query.gsi_da_lastdateColumn] = value;
+                }
+            }
+
+            public bool Isgsi_da_lastdateNull() {
+                return this.IsNull(this.tablegh_sale_invoice_query.gsi_da_lastdateColumn);
+            }
+
+            public void Setgsi_da_lastdateNull() {
+                this[this.tablegh_sale_invoice_query.gsi_da_lastdateColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -3325,6 +3952,24 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngsii_a_id;
 
+            private global::System.Data.DataColumn columngsi_a_id;
+
+            private global::System.Data.DataColumn columngsii_t_invoice;
+
+            private global::System.Data.DataColumn columngsii_da_invoice_date;
+
+            private global::System.Data.DataColumn columngsii_t_invoice_type;
+
+            private global::System.Data.DataColumn columngsii_t_tax;
+
+            private global::System.Data.DataColumn columngsii_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngcl_a_id_invoicer;
+
+            private global::System.Data.DataColumn columngsii_t_remark;
+
+            private global::System.Data.DataColumn column增值税发票;
+
             public gh_sale_invoice_invoiceDataTable() {
                 this.TableName = "gh_sale_invoice_invoice";
                 this.BeginInit();
@@ -3353,6 +3998,60 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gsi_a_idColumn {
+                get {
+                    return this.columngsi_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_t_invoiceColumn {
+                get {
+                    return this.columngsii_t_invoice;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_da_invoice_dateColumn {
+                get {
+                    return this.columngsii_da_invoice_date;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_t_invoice_typeColumn {
+                get {
+                    return this.columngsii_t_invoice_type;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_t_taxColumn {
+                get {
+                    return this.columngsii_t_tax;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_n_invoice_amountColumn {
+                get {
+                    return this.columngsii_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_a_id_invoicerColumn {
+                get {
+                    return this.columngcl_a_id_invoicer;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_t_remarkColumn {
+                get {
+                    return this.columngsii_t_remark;
+                }
+            }
+
+            public global::System.Data.DataColumn 增值税发票Column {
+                get {
+                    return this.column增值税发票;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3378,10 +4077,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_sale_invoice_invoiceRow Addgh_sale_invoice_invoiceRow() {
+            public gh_sale_invoice_invoiceRow Addgh_sale_invoice_invoiceRow(int gsi_a_id, string gsii_t_invoice, global::System.DateTime gsii_da_invoice_date, string gsii_t_invoice_type, string gsii_t_tax, decimal gsii_n_invoice_amount, string gcl_a_id_invoicer, string gsii_t_remark, string 增值税发票) {
                 gh_sale_invoice_invoiceRow rowgh_sale_invoice_invoiceRow = ((gh_sale_invoice_invoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null};
+                        null, gsi_a_id, gsii_t_invoice, gsii_da_invoice_date, gsii_t_invoice_type, gsii_t_tax, gsii_n_invoice_amount, gcl_a_id_invoicer, gsii_t_remark, 增值税发票};
                 rowgh_sale_invoice_invoiceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_sale_invoice_invoiceRow);
                 return rowgh_sale_invoice_invoiceRow;
@@ -3408,11 +4107,38 @@ namespace kanban.Business.DB {
 
             internal void InitVars() {
                 this.columngsii_a_id = base.Columns["gsii_a_id"];
+                this.columngsi_a_id = base.Columns["gsi_a_id"];
+                this.columngsii_t_invoice = base.Columns["gsii_t_invoice"];
+                this.columngsii_da_invoice_date = base.Columns["gsii_da_invoice_date"];
+                this.columngsii_t_invoice_type = base.Columns["gsii_t_invoice_type"];
+                this.columngsii_t_tax = base.Columns["gsii_t_tax"];
+                this.columngsii_n_invoice_amount = base.Columns["gsii_n_invoice_amount"];
+                this.columngcl_a_id_invoicer = base.Columns["gcl_a_id_invoicer"];
+                this.columngsii_t_remark = base.Columns["gsii_t_remark"];
+                this.column增值税发票 = base.Columns["增值税发票"];
             }
 
             private void InitClass() {
                 this.columngsii_a_id = new global::System.Data.DataColumn("gsii_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngsii_a_id);
+                this.columngsi_a_id = new global::System.Data.DataColumn("gsi_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsi_a_id);
+                this.columngsii_t_invoice = new global::System.Data.DataColumn("gsii_t_invoice", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_t_invoice);
+                this.columngsii_da_invoice_date = new global::System.Data.DataColumn("gsii_da_invoice_date", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_da_invoice_date);
+                this.columngsii_t_invoice_type = new global::System.Data.DataColumn("gsii_t_invoice_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_t_invoice_type);
+                this.columngsii_t_tax = new global::System.Data.DataColumn("gsii_t_tax", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_t_tax);
+                this.columngsii_n_invoice_amount = new global::System.Data.DataColumn("gsii_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_n_invoice_amount);
+                this.columngcl_a_id_invoicer = new global::System.Data.DataColumn("gcl_a_id_invoicer", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id_invoicer);
+                this.columngsii_t_remark = new global::System.Data.DataColumn("gsii_t_remark", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_t_remark);
+                this.column增值税发票 = new global::System.Data.DataColumn("增值税发票", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.column增值税发票);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columngsii_a_id}, true));
                 this.columngsii_a_id.AutoIncrement = true;
@@ -3487,6 +4213,204 @@ namespace kanban.Business.DB {
                 set {
                     this[this.tablegh_sale_invoice_invoice.gsii_a_idColumn] = value;
                 }
+            }
+
+            public int gsi_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_sale_invoice_invoice.gsi_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsi_a_id\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gsi_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgsi_a_idNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gsi_a_idColumn);
+            }
+
+            public void Setgsi_a_idNull() {
+                this[this.tablegh_sale_invoice_invoice.gsi_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsii_t_invoice {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_invoice.gsii_t_invoiceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_t_invoice\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gsii_t_invoiceColumn] = value;
+                }
+            }
+
+            public bool Isgsii_t_invoiceNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gsii_t_invoiceColumn);
+            }
+
+            public void Setgsii_t_invoiceNull() {
+                this[this.tablegh_sale_invoice_invoice.gsii_t_invoiceColumn] = global::System.Convert.DBNull;
+            }
+
+            public global::System.DateTime gsii_da_invoice_date {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablegh_sale_invoice_invoice.gsii_da_invoice_dateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_da_invoice_date\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gsii_da_invoice_dateColumn] = value;
+                }
+            }
+
+            public bool Isgsii_da_invoice_dateNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gsii_da_invoice_dateColumn);
+            }
+
+            public void Setgsii_da_invoice_dateNull() {
+                this[this.tablegh_sale_invoice_invoice.gsii_da_invoice_dateColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsii_t_invoice_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_invoice.gsii_t_invoice_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_t_invoice_type\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gsii_t_invoice_typeColumn] = value;
+                }
+            }
+
+            public bool Isgsii_t_invoice_typeNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gsii_t_invoice_typeColumn);
+            }
+
+            public void Setgsii_t_invoice_typeNull() {
+                this[this.tablegh_sale_invoice_invoice.gsii_t_invoice_typeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsii_t_tax {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_invoice.gsii_t_taxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_t_tax\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gsii_t_taxColumn] = value;
+                }
+            }
+
+            public bool Isgsii_t_taxNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gsii_t_taxColumn);
+            }
+
+            public void Setgsii_t_taxNull() {
+                this[this.tablegh_sale_invoice_invoice.gsii_t_taxColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsii_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_sale_invoice_invoice.gsii_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_n_invoice_amount\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gsii_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsii_n_invoice_amountNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gsii_n_invoice_amountColumn);
+            }
+
+            public void Setgsii_n_invoice_amountNull() {
+                this[this.tablegh_sale_invoice_invoice.gsii_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_a_id_invoicer {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_invoice.gcl_a_id_invoicerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_a_id_invoicer\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gcl_a_id_invoicerColumn] = value;
+                }
+            }
+
+            public bool Isgcl_a_id_invoicerNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gcl_a_id_invoicerColumn);
+            }
+
+            public void Setgcl_a_id_invoicerNull() {
+                this[this.tablegh_sale_invoice_invoice.gcl_a_id_invoicerColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gsii_t_remark {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_invoice.gsii_t_remarkColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_t_remark\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gsii_t_remarkColumn] = value;
+                }
+            }
+
+            public bool Isgsii_t_remarkNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gsii_t_remarkColumn);
+            }
+
+            public void Setgsii_t_remarkNull() {
+                this[this.tablegh_sale_invoice_invoice.gsii_t_remarkColumn] = global::System.Convert.DBNull;
+            }
+
+            public string 增值税发票 {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_sale_invoice_invoice.增值税发票Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'增值税发票\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.增值税发票Column] = value;
+                }
+            }
+
+            public bool Is增值税发票Null() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.增值税发票Column);
+            }
+
+            public void Set增值税发票Null() {
+                this[this.tablegh_sale_invoice_invoice.增值税发票Column] = global::System.Convert.DBNull;
             }
         }
 
@@ -3794,6 +4718,8 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class invoice_typeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columngdd_t_value;
+
             public invoice_typeDataTable() {
                 this.TableName = "invoice_type";
                 this.BeginInit();
@@ -3814,6 +4740,12 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -3841,15 +4773,6 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public invoice_typeRow Addinvoice_typeRow() {
-                invoice_typeRow rowinvoice_typeRow = ((invoice_typeRow)(this.NewRow()));
-                object[] columnValuesArray = new object[] {
-                        };
-                rowinvoice_typeRow.ItemArray = columnValuesArray;
-                this.Rows.Add(rowinvoice_typeRow);
-                return rowinvoice_typeRow;
-            }
-
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -3865,9 +4788,12 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
             }
 
             private void InitClass() {
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
             }
 
             public invoice_typeRow Newinvoice_typeRow() {
@@ -3927,6 +4853,28 @@ namespace kanban.Business.DB {
                     base(rb) {
                 this.tableinvoice_type = ((invoice_typeDataTable)(this.Table));
             }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tableinvoice_type.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'invoice_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableinvoice_type.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tableinvoice_type.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tableinvoice_type.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
         }
 
         ///<summary>
@@ -3964,6 +4912,68 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_sale_invoice_detail_DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columngoi_a_id;
+
+            private global::System.Data.DataColumn columngoi_t_code;
+
+            private global::System.Data.DataColumn columngcl_a_id;
+
+            private global::System.Data.DataColumn columngcl_t_code;
+
+            private global::System.Data.DataColumn columngcl_t_name;
+
+            private global::System.Data.DataColumn columngpo_a_id;
+
+            private global::System.Data.DataColumn columngpo_t_code;
+
+            private global::System.Data.DataColumn columngpo_da_outcome;
+
+            private global::System.Data.DataColumn columngpl_a_id;
+
+            private global::System.Data.DataColumn columngmt_a_id;
+
+            private global::System.Data.DataColumn columngmt_t_name;
+
+            private global::System.Data.DataColumn columngpl_t_code;
+
+            private global::System.Data.DataColumn columngpl_t_name;
+
+            private global::System.Data.DataColumn columngpl_t_colorNo;
+
+            private global::System.Data.DataColumn columngpl_t_unit;
+
+            private global::System.Data.DataColumn columngtm_a_id;
+
+            private global::System.Data.DataColumn columngod_d_num;
+
+            private global::System.Data.DataColumn columngod_d_price;
+
+            private global::System.Data.DataColumn columngod_da_delivery;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columngci_t_code;
+
+            private global::System.Data.DataColumn columngci_t_name;
+
+            private global::System.Data.DataColumn columngci_i_exchange_rate;
+
+            private global::System.Data.DataColumn columngpod_n_QTY;
+
+            private global::System.Data.DataColumn columngpod_n_amount;
+
+            private global::System.Data.DataColumn columngpod_n_amount_notax;
+
+            private global::System.Data.DataColumn columngpod_n_backQTY;
+
+            private global::System.Data.DataColumn columngpod_n_backamount;
+
+            private global::System.Data.DataColumn columngpod_n_backamount_notax;
+
+            private global::System.Data.DataColumn columngsid_n_nonverify_QTY;
+
+            private global::System.Data.DataColumn columngsid_n_nonverify_amount;
+
             public v_gh_sale_invoice_detail_DataTable() {
                 this.TableName = "v_gh_sale_invoice_detail_";
                 this.BeginInit();
@@ -3984,6 +4994,192 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn goi_a_idColumn {
+                get {
+                    return this.columngoi_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn goi_t_codeColumn {
+                get {
+                    return this.columngoi_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_a_idColumn {
+                get {
+                    return this.columngcl_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_codeColumn {
+                get {
+                    return this.columngcl_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_nameColumn {
+                get {
+                    return this.columngcl_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gpo_a_idColumn {
+                get {
+                    return this.columngpo_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gpo_t_codeColumn {
+                get {
+                    return this.columngpo_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gpo_da_outcomeColumn {
+                get {
+                    return this.columngpo_da_outcome;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_a_idColumn {
+                get {
+                    return this.columngpl_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gmt_a_idColumn {
+                get {
+                    return this.columngmt_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gmt_t_nameColumn {
+                get {
+                    return this.columngmt_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_t_codeColumn {
+                get {
+                    return this.columngpl_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_t_nameColumn {
+                get {
+                    return this.columngpl_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_t_colorNoColumn {
+                get {
+                    return this.columngpl_t_colorNo;
+                }
+            }
+
+            public global::System.Data.DataColumn gpl_t_unitColumn {
+                get {
+                    return this.columngpl_t_unit;
+                }
+            }
+
+            public global::System.Data.DataColumn gtm_a_idColumn {
+                get {
+                    return this.columngtm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn god_d_numColumn {
+                get {
+                    return this.columngod_d_num;
+                }
+            }
+
+            public global::System.Data.DataColumn god_d_priceColumn {
+                get {
+                    return this.columngod_d_price;
+                }
+            }
+
+            public global::System.Data.DataColumn god_da_deliveryColumn {
+                get {
+                    return this.columngod_da_delivery;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_codeColumn {
+                get {
+                    return this.columngci_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_nameColumn {
+                get {
+                    return this.columngci_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_i_exchange_rateColumn {
+                get {
+                    return this.columngci_i_exchange_rate;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_QTYColumn {
+                get {
+                    return this.columngpod_n_QTY;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_amountColumn {
+                get {
+                    return this.columngpod_n_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_amount_notaxColumn {
+                get {
+                    return this.columngpod_n_amount_notax;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_backQTYColumn {
+                get {
+                    return this.columngpod_n_backQTY;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_backamountColumn {
+                get {
+                    return this.columngpod_n_backamount;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_backamount_notaxColumn {
+                get {
+                    return this.columngpod_n_backamount_notax;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_nonverify_QTYColumn {
+                get {
+                    return this.columngsid_n_nonverify_QTY;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_nonverify_amountColumn {
+                get {
+                    return this.columngsid_n_nonverify_amount;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -4011,10 +5207,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_sale_invoice_detail_Row Addv_gh_sale_invoice_detail_Row() {
+            public v_gh_sale_invoice_detail_Row Addv_gh_sale_invoice_detail_Row(int goi_a_id, string goi_t_code, int gcl_a_id, string gcl_t_code, string gcl_t_name, int gpo_a_id, string gpo_t_code, global::System.DateTime gpo_da_outcome, int gpl_a_id, int gmt_a_id, string gmt_t_name, string gpl_t_code, string gpl_t_name, string gpl_t_colorNo, string gpl_t_unit, int gtm_a_id, decimal god_d_num, decimal god_d_price, global::System.DateTime god_da_delivery, int gci_a_id, string gci_t_code, string gci_t_name, int gci_i_exchange_rate, decimal gpod_n_QTY, decimal gpod_n_amount, decimal gpod_n_amount_notax, decimal gpod_n_backQTY, decimal gpod_n_backamount, decimal gpod_n_backamount_notax, decimal gsid_n_nonverify_QTY, decimal gsid_n_nonverify_amount) {
                 v_gh_sale_invoice_detail_Row rowv_gh_sale_invoice_detail_Row = ((v_gh_sale_invoice_detail_Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        goi_a_id, goi_t_code, gcl_a_id, gcl_t_code, gcl_t_name, gpo_a_id, gpo_t_code, gpo_da_outcome, gpl_a_id, gmt_a_id, gmt_t_name, gpl_t_code, gpl_t_name, gpl_t_colorNo, gpl_t_unit, gtm_a_id, god_d_num, god_d_price, god_da_delivery, gci_a_id, gci_t_code, gci_t_name, gci_i_exchange_rate, gpod_n_QTY, gpod_n_amount, gpod_n_amount_notax, gpod_n_backQTY, gpod_n_backamount, gpod_n_backamount_notax, gsid_n_nonverify_QTY, gsid_n_nonverify_amount};
                 rowv_gh_sale_invoice_detail_Row.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_sale_invoice_detail_Row);
                 return rowv_gh_sale_invoice_detail_Row;
@@ -4035,9 +5231,102 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columngoi_a_id = base.Columns["goi_a_id"];
+                this.columngoi_t_code = base.Columns["goi_t_code"];
+                this.columngcl_a_id = base.Columns["gcl_a_id"];
+                this.columngcl_t_code = base.Columns["gcl_t_code"];
+                this.columngcl_t_name = base.Columns["gcl_t_name"];
+                this.columngpo_a_id = base.Columns["gpo_a_id"];
+                this.columngpo_t_code = base.Columns["gpo_t_code"];
+                this.columngpo_da_outcome = base.Columns["gpo_da_outcome"];
+                this.columngpl_a_id = base.Columns["gpl_a_id"];
+                this.columngmt_a_id = base.Columns["gmt_a_id"];
+                this.columngmt_t_name = base.Columns["gmt_t_name"];
+                this.columngpl_t_code = base.Columns["gpl_t_code"];
+                this.columngpl_t_name = base.Columns["gpl_t_name"];
+                this.columngpl_t_colorNo = base.Columns["gpl_t_colorNo"];
+                this.columngpl_t_unit = base.Columns["gpl_t_unit"];
+                this.columngtm_a_id = base.Columns["gtm_a_id"];
+                this.columngod_d_num = base.Columns["god_d_num"];
+                this.columngod_d_price = base.Columns["god_d_price"];
+                this.columngod_da_delivery = base.Columns["god_da_delivery"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columngci_t_code = base.Columns["gci_t_code"];
+                this.columngci_t_name = base.Columns["gci_t_name"];
+                this.columngci_i_exchange_rate = base.Columns["gci_i_exchange_rate"];
+                this.columngpod_n_QTY = base.Columns["gpod_n_QTY"];
+                this.columngpod_n_amount = base.Columns["gpod_n_amount"];
+                this.columngpod_n_amount_notax = base.Columns["gpod_n_amount_notax"];
+                this.columngpod_n_backQTY = base.Columns["gpod_n_backQTY"];
+                this.columngpod_n_backamount = base.Columns["gpod_n_backamount"];
+                this.columngpod_n_backamount_notax = base.Columns["gpod_n_backamount_notax"];
+                this.columngsid_n_nonverify_QTY = base.Columns["gsid_n_nonverify_QTY"];
+                this.columngsid_n_nonverify_amount = base.Columns["gsid_n_nonverify_amount"];
             }
 
             private void InitClass() {
+                this.columngoi_a_id = new global::System.Data.DataColumn("goi_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_a_id);
+                this.columngoi_t_code = new global::System.Data.DataColumn("goi_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_t_code);
+                this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id);
+                this.columngcl_t_code = new global::System.Data.DataColumn("gcl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_code);
+                this.columngcl_t_name = new global::System.Data.DataColumn("gcl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_name);
+                this.columngpo_a_id = new global::System.Data.DataColumn("gpo_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpo_a_id);
+                this.columngpo_t_code = new global::System.Data.DataColumn("gpo_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpo_t_code);
+                this.columngpo_da_outcome = new global::System.Data.DataColumn("gpo_da_outcome", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpo_da_outcome);
+                this.columngpl_a_id = new global::System.Data.DataColumn("gpl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_a_id);
+                this.columngmt_a_id = new global::System.Data.DataColumn("gmt_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmt_a_id);
+                this.columngmt_t_name = new global::System.Data.DataColumn("gmt_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmt_t_name);
+                this.columngpl_t_code = new global::System.Data.DataColumn("gpl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_code);
+                this.columngpl_t_name = new global::System.Data.DataColumn("gpl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_name);
+                this.columngpl_t_colorNo = new global::System.Data.DataColumn("gpl_t_colorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_colorNo);
+                this.columngpl_t_unit = new global::System.Data.DataColumn("gpl_t_unit", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_unit);
+                this.columngtm_a_id = new global::System.Data.DataColumn("gtm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngtm_a_id);
+                this.columngod_d_num = new global::System.Data.DataColumn("god_d_num", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngod_d_num);
+                this.columngod_d_price = new global::System.Data.DataColumn("god_d_price", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngod_d_price);
+                this.columngod_da_delivery = new global::System.Data.DataColumn("god_da_delivery", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngod_da_delivery);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columngci_t_code = new global::System.Data.DataColumn("gci_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_code);
+                this.columngci_t_name = new global::System.Data.DataColumn("gci_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_name);
+                this.columngci_i_exchange_rate = new global::System.Data.DataColumn("gci_i_exchange_rate", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_i_exchange_rate);
+                this.columngpod_n_QTY = new global::System.Data.DataColumn("gpod_n_QTY", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_QTY);
+                this.columngpod_n_amount = new global::System.Data.DataColumn("gpod_n_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_amount);
+                this.columngpod_n_amount_notax = new global::System.Data.DataColumn("gpod_n_amount_notax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_amount_notax);
+                this.columngpod_n_backQTY = new global::System.Data.DataColumn("gpod_n_backQTY", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_backQTY);
+                this.columngpod_n_backamount = new global::System.Data.DataColumn("gpod_n_backamount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_backamount);
+                this.columngpod_n_backamount_notax = new global::System.Data.DataColumn("gpod_n_backamount_notax", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_backamount_notax);
+                this.columngsid_n_nonverify_QTY = new global::System.Data.DataColumn("gsid_n_nonverify_QTY", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_nonverify_QTY);
+                this.columngsid_n_nonverify_amount = new global::System.Data.DataColumn("gsid_n_nonverify_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_nonverify_amount);
             }
 
             public v_gh_sale_invoice_detail_Row Newv_gh_sale_invoice_detail_Row() {
@@ -4096,6 +5385,688 @@ namespace kanban.Business.DB {
             internal v_gh_sale_invoice_detail_Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablev_gh_sale_invoice_detail_ = ((v_gh_sale_invoice_detail_DataTable)(this.Table));
+            }
+
+            public int goi_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_invoice_detail_.goi_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goi_a_id\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.goi_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgoi_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.goi_a_idColumn);
+            }
+
+            public void Setgoi_a_idNull() {
+                this[this.tablev_gh_sale_invoice_detail_.goi_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string goi_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.goi_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'goi_t_code\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.goi_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgoi_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.goi_t_codeColumn);
+            }
+
+            public void Setgoi_t_codeNull() {
+                this[this.tablev_gh_sale_invoice_detail_.goi_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gcl_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_invoice_detail_.gcl_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_a_id\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gcl_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgcl_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gcl_a_idColumn);
+            }
+
+            public void Setgcl_a_idNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gcl_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gcl_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_code\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gcl_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gcl_t_codeColumn);
+            }
+
+            public void Setgcl_t_codeNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gcl_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gcl_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_name\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gcl_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gcl_t_nameColumn);
+            }
+
+            public void Setgcl_t_nameNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gcl_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gpo_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_invoice_detail_.gpo_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpo_a_id\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpo_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgpo_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpo_a_idColumn);
+            }
+
+            public void Setgpo_a_idNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpo_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpo_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gpo_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpo_t_code\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpo_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgpo_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpo_t_codeColumn);
+            }
+
+            public void Setgpo_t_codeNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpo_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public global::System.DateTime gpo_da_outcome {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablev_gh_sale_invoice_detail_.gpo_da_outcomeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpo_da_outcome\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpo_da_outcomeColumn] = value;
+                }
+            }
+
+            public bool Isgpo_da_outcomeNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpo_da_outcomeColumn);
+            }
+
+            public void Setgpo_da_outcomeNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpo_da_outcomeColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gpl_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_invoice_detail_.gpl_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_a_id\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpl_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgpl_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpl_a_idColumn);
+            }
+
+            public void Setgpl_a_idNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpl_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gmt_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_invoice_detail_.gmt_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gmt_a_id\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gmt_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgmt_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gmt_a_idColumn);
+            }
+
+            public void Setgmt_a_idNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gmt_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gmt_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gmt_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gmt_t_name\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gmt_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgmt_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gmt_t_nameColumn);
+            }
+
+            public void Setgmt_t_nameNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gmt_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpl_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gpl_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_t_code\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpl_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgpl_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpl_t_codeColumn);
+            }
+
+            public void Setgpl_t_codeNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpl_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpl_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gpl_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_t_name\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpl_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgpl_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpl_t_nameColumn);
+            }
+
+            public void Setgpl_t_nameNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpl_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpl_t_colorNo {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gpl_t_colorNoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_t_colorNo\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpl_t_colorNoColumn] = value;
+                }
+            }
+
+            public bool Isgpl_t_colorNoNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpl_t_colorNoColumn);
+            }
+
+            public void Setgpl_t_colorNoNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpl_t_colorNoColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gpl_t_unit {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gpl_t_unitColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpl_t_unit\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpl_t_unitColumn] = value;
+                }
+            }
+
+            public bool Isgpl_t_unitNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpl_t_unitColumn);
+            }
+
+            public void Setgpl_t_unitNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpl_t_unitColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gtm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_invoice_detail_.gtm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gtm_a_id\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gtm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgtm_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gtm_a_idColumn);
+            }
+
+            public void Setgtm_a_idNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gtm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal god_d_num {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.god_d_numColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'god_d_num\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.god_d_numColumn] = value;
+                }
+            }
+
+            public bool Isgod_d_numNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.god_d_numColumn);
+            }
+
+            public void Setgod_d_numNull() {
+                this[this.tablev_gh_sale_invoice_detail_.god_d_numColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal god_d_price {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.god_d_priceColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'god_d_price\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.god_d_priceColumn] = value;
+                }
+            }
+
+            public bool Isgod_d_priceNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.god_d_priceColumn);
+            }
+
+            public void Setgod_d_priceNull() {
+                this[this.tablev_gh_sale_invoice_detail_.god_d_priceColumn] = global::System.Convert.DBNull;
+            }
+
+            public global::System.DateTime god_da_delivery {
+                get {
+                    try {
+                        return ((global::System.DateTime)(this[this.tablev_gh_sale_invoice_detail_.god_da_deliveryColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'god_da_delivery\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.god_da_deliveryColumn] = value;
+                }
+            }
+
+            public bool Isgod_da_deliveryNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.god_da_deliveryColumn);
+            }
+
+            public void Setgod_da_deliveryNull() {
+                this[this.tablev_gh_sale_invoice_detail_.god_da_deliveryColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_invoice_detail_.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gci_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_code\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gci_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gci_t_codeColumn);
+            }
+
+            public void Setgci_t_codeNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gci_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_invoice_detail_.gci_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_name\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gci_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gci_t_nameColumn);
+            }
+
+            public void Setgci_t_nameNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gci_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_i_exchange_rate {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_invoice_detail_.gci_i_exchange_rateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_i_exchange_rate\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gci_i_exchange_rateColumn] = value;
+                }
+            }
+
+            public bool Isgci_i_exchange_rateNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gci_i_exchange_rateColumn);
+            }
+
+            public void Setgci_i_exchange_rateNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gci_i_exchange_rateColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpod_n_QTY {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.gpod_n_QTYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpod_n_QTY\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpod_n_QTYColumn] = value;
+                }
+            }
+
+            public bool Isgpod_n_QTYNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpod_n_QTYColumn);
+            }
+
+            public void Setgpod_n_QTYNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpod_n_QTYColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpod_n_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.gpod_n_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpod_n_amount\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpod_n_amountColumn] = value;
+                }
+            }
+
+            public bool Isgpod_n_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpod_n_amountColumn);
+            }
+
+            public void Setgpod_n_amountNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpod_n_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpod_n_amount_notax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.gpod_n_amount_notaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpod_n_amount_notax\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpod_n_amount_notaxColumn] = value;
+                }
+            }
+
+            public bool Isgpod_n_amount_notaxNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpod_n_amount_notaxColumn);
+            }
+
+            public void Setgpod_n_amount_notaxNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpod_n_amount_notaxColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpod_n_backQTY {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.gpod_n_backQTYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpod_n_backQTY\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpod_n_backQTYColumn] = value;
+                }
+            }
+
+            public bool Isgpod_n_backQTYNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpod_n_backQTYColumn);
+            }
+
+            public void Setgpod_n_backQTYNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpod_n_backQTYColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpod_n_backamount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.gpod_n_backamountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpod_n_backamount\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpod_n_backamountColumn] = value;
+                }
+            }
+
+            public bool Isgpod_n_backamountNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpod_n_backamountColumn);
+            }
+
+            public void Setgpod_n_backamountNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpod_n_backamountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpod_n_backamount_notax {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.gpod_n_backamount_notaxColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpod_n_backamount_notax\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gpod_n_backamount_notaxColumn] = value;
+                }
+            }
+
+            public bool Isgpod_n_backamount_notaxNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gpod_n_backamount_notaxColumn);
+            }
+
+            public void Setgpod_n_backamount_notaxNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gpod_n_backamount_notaxColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsid_n_nonverify_QTY {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.gsid_n_nonverify_QTYColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_n_nonverify_QTY\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gsid_n_nonverify_QTYColumn] = value;
+                }
+            }
+
+            public bool Isgsid_n_nonverify_QTYNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gsid_n_nonverify_QTYColumn);
+            }
+
+            public void Setgsid_n_nonverify_QTYNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gsid_n_nonverify_QTYColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsid_n_nonverify_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_invoice_detail_.gsid_n_nonverify_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_n_nonverify_amount\' in table \'v_gh_sale_invoice_detail_\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_invoice_detail_.gsid_n_nonverify_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsid_n_nonverify_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_invoice_detail_.gsid_n_nonverify_amountColumn);
+            }
+
+            public void Setgsid_n_nonverify_amountNull() {
+                this[this.tablev_gh_sale_invoice_detail_.gsid_n_nonverify_amountColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -2689,6 +2689,17 @@ namespace kanban.Business.DB.ds_WWFKHXTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "v_gh_outside_ndsum";
+            tableMapping.ColumnMappings.Add("order_amount", "order_amount");
+            tableMapping.ColumnMappings.Add("goid_n_amount", "goid_n_amount");
+            tableMapping.ColumnMappings.Add("goid_n_dock_amount", "goid_n_dock_amount");
+            tableMapping.ColumnMappings.Add("goid_n_disconter_amount", "goid_n_disconter_amount");
+            tableMapping.ColumnMappings.Add("goid_n_invoice_amount", "goid_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("payment_amount", "payment_amount");
+            tableMapping.ColumnMappings.Add("payable_sum", "payable_sum");
+            tableMapping.ColumnMappings.Add("non_invoice_sum", "non_invoice_sum");
+            tableMapping.ColumnMappings.Add("order_yd", "order_yd");
+            tableMapping.ColumnMappings.Add("order_nd", "order_nd");
+            tableMapping.ColumnMappings.Add("gcc_a_id", "gcc_a_id");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -3110,6 +3121,16 @@ namespace kanban.Business.DB.ds_WWFKHXTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "gh_select_wwfkinfor";
+            tableMapping.ColumnMappings.Add("goi_a_id", "goi_a_id");
+            tableMapping.ColumnMappings.Add("goi_t_code", "goi_t_code");
+            tableMapping.ColumnMappings.Add("goii_t_invoice", "goii_t_invoice");
+            tableMapping.ColumnMappings.Add("goii_t_invoice_type", "goii_t_invoice_type");
+            tableMapping.ColumnMappings.Add("goii_da_invoice_date", "goii_da_invoice_date");
+            tableMapping.ColumnMappings.Add("goii_t_tax", "goii_t_tax");
+            tableMapping.ColumnMappings.Add("goii_n_invoice_amount", "goii_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gopd_n_nonverify_amount", "gopd_n_nonverify_amount");
+            tableMapping.ColumnMappings.Add("gcc_a_id", "gcc_a_id");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

@@ -816,6 +816,15 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "gh_sale_invoice_invoice";
             tableMapping.ColumnMappings.Add("gsii_a_id", "gsii_a_id");
+            tableMapping.ColumnMappings.Add("gsi_a_id", "gsi_a_id");
+            tableMapping.ColumnMappings.Add("gsii_t_invoice", "gsii_t_invoice");
+            tableMapping.ColumnMappings.Add("gsii_da_invoice_date", "gsii_da_invoice_date");
+            tableMapping.ColumnMappings.Add("gsii_t_invoice_type", "gsii_t_invoice_type");
+            tableMapping.ColumnMappings.Add("gsii_t_tax", "gsii_t_tax");
+            tableMapping.ColumnMappings.Add("gsii_n_invoice_amount", "gsii_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gcl_a_id_invoicer", "gcl_a_id_invoicer");
+            tableMapping.ColumnMappings.Add("gsii_t_remark", "gsii_t_remark");
+            tableMapping.ColumnMappings.Add("增值税发票", "增值税发票");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -824,12 +833,30 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_gsii_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_a_id", global::System.Data.DataRowVersion.Original, false, null));
             this._adapter.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [gh_sale_invoice_invoice] () VALUES ()";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [gh_sale_invoice_invoice] ([gsi_a_id], [gsii_t_invoice], [gsii_da_invoice_date], [gsii_t_invoice_type], [gsii_t_tax], [gsii_n_invoice_amount], [gcl_a_id_invoicer], [gsii_t_remark], [增值税发票]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsi_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_invoice", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_invoice", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_da_invoice_date", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_da_invoice_date", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_invoice_type", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_invoice_type", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_tax", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_tax", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_n_invoice_amount", global::System.Data.OleDb.OleDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_n_invoice_amount", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gcl_a_id_invoicer", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gcl_a_id_invoicer", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_remark", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_remark", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("增值税发票", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "增值税发票", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [gh_sale_invoice_invoice] SET  WHERE ([gsii_a_id] = ?)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [gh_sale_invoice_invoice] SET [gsi_a_id] = ?, [gsii_t_invoice] = ?, [gsii_da_invoice_date] = ?, [gsii_t_invoice_type] = ?, [gsii_t_tax] = ?, [gsii_n_invoice_amount] = ?, [gcl_a_id_invoicer] = ?, [gsii_t_remark] = ?, [增值税发票] = ? WHERE ([gsii_a_id] = ?)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsi_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_invoice", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_invoice", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_da_invoice_date", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_da_invoice_date", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_invoice_type", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_invoice_type", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_tax", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_tax", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_n_invoice_amount", global::System.Data.OleDb.OleDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_n_invoice_amount", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gcl_a_id_invoicer", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gcl_a_id_invoicer", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_remark", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_remark", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("增值税发票", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "增值税发票", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_gsii_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_a_id", global::System.Data.DataRowVersion.Original, false, null));
         }
 
@@ -1073,6 +1100,20 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             tableMapping.ColumnMappings.Add("gcl_t_phone", "gcl_t_phone");
             tableMapping.ColumnMappings.Add("gcl_t_corporation", "gcl_t_corporation");
             tableMapping.ColumnMappings.Add("gsi_t_invoice", "gsi_t_invoice");
+            tableMapping.ColumnMappings.Add("gsi_a_id", "gsi_a_id");
+            tableMapping.ColumnMappings.Add("gsi_t_code", "gsi_t_code");
+            tableMapping.ColumnMappings.Add("gsi_da_invoice_date", "gsi_da_invoice_date");
+            tableMapping.ColumnMappings.Add("gsi_t_invoice_type", "gsi_t_invoice_type");
+            tableMapping.ColumnMappings.Add("gsi_t_tax", "gsi_t_tax");
+            tableMapping.ColumnMappings.Add("gsi_n_invoice_amount", "gsi_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gsid_n_invoice_amount", "gsid_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gsii_n_invoice_amount", "gsii_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gsi_t_apply_person", "gsi_t_apply_person");
+            tableMapping.ColumnMappings.Add("gsi_t_auditor", "gsi_t_auditor");
+            tableMapping.ColumnMappings.Add("gsi_t_open_invoice", "gsi_t_open_invoice");
+            tableMapping.ColumnMappings.Add("gsi_i_audit_flag", "gsi_i_audit_flag");
+            tableMapping.ColumnMappings.Add("gsi_i_invoice_flag", "gsi_i_invoice_flag");
+            tableMapping.ColumnMappings.Add("gsi_da_lastdate", "gsi_da_lastdate");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -1290,6 +1331,37 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "v_gh_sale_invoice_detail_";
+            tableMapping.ColumnMappings.Add("goi_a_id", "goi_a_id");
+            tableMapping.ColumnMappings.Add("goi_t_code", "goi_t_code");
+            tableMapping.ColumnMappings.Add("gcl_a_id", "gcl_a_id");
+            tableMapping.ColumnMappings.Add("gcl_t_code", "gcl_t_code");
+            tableMapping.ColumnMappings.Add("gcl_t_name", "gcl_t_name");
+            tableMapping.ColumnMappings.Add("gpo_a_id", "gpo_a_id");
+            tableMapping.ColumnMappings.Add("gpo_t_code", "gpo_t_code");
+            tableMapping.ColumnMappings.Add("gpo_da_outcome", "gpo_da_outcome");
+            tableMapping.ColumnMappings.Add("gpl_a_id", "gpl_a_id");
+            tableMapping.ColumnMappings.Add("gmt_a_id", "gmt_a_id");
+            tableMapping.ColumnMappings.Add("gmt_t_name", "gmt_t_name");
+            tableMapping.ColumnMappings.Add("gpl_t_code", "gpl_t_code");
+            tableMapping.ColumnMappings.Add("gpl_t_name", "gpl_t_name");
+            tableMapping.ColumnMappings.Add("gpl_t_colorNo", "gpl_t_colorNo");
+            tableMapping.ColumnMappings.Add("gpl_t_unit", "gpl_t_unit");
+            tableMapping.ColumnMappings.Add("gtm_a_id", "gtm_a_id");
+            tableMapping.ColumnMappings.Add("god_d_num", "god_d_num");
+            tableMapping.ColumnMappings.Add("god_d_price", "god_d_price");
+            tableMapping.ColumnMappings.Add("god_da_delivery", "god_da_delivery");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
+            tableMapping.ColumnMappings.Add("gci_t_code", "gci_t_code");
+            tableMapping.ColumnMappings.Add("gci_t_name", "gci_t_name");
+            tableMapping.ColumnMappings.Add("gci_i_exchange_rate", "gci_i_exchange_rate");
+            tableMapping.ColumnMappings.Add("gpod_n_QTY", "gpod_n_QTY");
+            tableMapping.ColumnMappings.Add("gpod_n_amount", "gpod_n_amount");
+            tableMapping.ColumnMappings.Add("gpod_n_amount_notax", "gpod_n_amount_notax");
+            tableMapping.ColumnMappings.Add("gpod_n_backQTY", "gpod_n_backQTY");
+            tableMapping.ColumnMappings.Add("gpod_n_backamount", "gpod_n_backamount");
+            tableMapping.ColumnMappings.Add("gpod_n_backamount_notax", "gpod_n_backamount_notax");
+            tableMapping.ColumnMappings.Add("gsid_n_nonverify_QTY", "gsid_n_nonverify_QTY");
+            tableMapping.ColumnMappings.Add("gsid_n_nonverify_amount", "gsid_n_nonverify_amount");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -1755,6 +1827,11 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             tableMapping.ColumnMappings.Add("gmc_t_type", "gmc_t_type");
             tableMapping.ColumnMappings.Add("gpl_t_name", "gpl_t_name");
             tableMapping.ColumnMappings.Add("gpl_a_id", "gpl_a_id");
+            tableMapping.ColumnMappings.Add("gsid_a_id", "gsid_a_id");
+            tableMapping.ColumnMappings.Add("goi_t_code", "goi_t_code");
+            tableMapping.ColumnMappings.Add("gpo_t_code", "gpo_t_code");
+            tableMapping.ColumnMappings.Add("gpo_da_outcome", "gpo_da_outcome");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -1959,6 +2036,7 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "invoice_type";
+            tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

@@ -1841,6 +1841,14 @@ namespace kanban.Business.DB.ds_XSSKHXTableAdapters {
             tableMapping.ColumnMappings.Add("gpod_n_goods_amount_BWB", "gpod_n_goods_amount_BWB");
             tableMapping.ColumnMappings.Add("gsid_n_dock_amount_BWB", "gsid_n_dock_amount_BWB");
             tableMapping.ColumnMappings.Add("gsid_n_discount_amount", "gsid_n_discount_amount");
+            tableMapping.ColumnMappings.Add("gsii_n_invoice_amount", "gsii_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gsr_n_receive_amount", "gsr_n_receive_amount");
+            tableMapping.ColumnMappings.Add("non_receive_amount", "non_receive_amount");
+            tableMapping.ColumnMappings.Add("non_invoice_amount", "non_invoice_amount");
+            tableMapping.ColumnMappings.Add("gcl_t_code", "gcl_t_code");
+            tableMapping.ColumnMappings.Add("gcl_t_name", "gcl_t_name");
+            tableMapping.ColumnMappings.Add("gcl_t_type", "gcl_t_type");
+            tableMapping.ColumnMappings.Add("gci_t_name", "gci_t_name");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

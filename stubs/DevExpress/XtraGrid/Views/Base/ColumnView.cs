@@ -1513,7 +1513,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             GridColumn c = TableColumn(e.ColumnIndex);
-            if (c == null || e.Button != MouseButtons.Left || !c.OptionsColumn.AllowSort || !AllowSortByUser) return;
+            if (c == null || e.Button != MouseButtons.Left || c.OptionsColumn.AllowSort == DevExpress.Utils.DefaultBoolean.False || !AllowSortByUser) return;
             ColumnSortOrder next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             if ((Control.ModifierKeys & Keys.Shift) == 0)
                 foreach (GridColumn o in columns) if (o != c && o.GroupIndex < 0) o.SortOrderCore = ColumnSortOrder.None;
