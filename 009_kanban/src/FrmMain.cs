@@ -41,17 +41,17 @@ namespace kanban
             // { "nav_0206", new NavScreen("FrmCPQMPC", typeof(FrmCPQMPC)) },    // 成品期末盘存
 
             // 004_Business
-            // { "nav_0401", new NavScreen("FrmGYSFPHX", typeof(FrmGYSFPHX)) },    // 采购发票对账
-            // { "nav_0402", new NavScreen("PrepaymentReconciliationForm", typeof(PrepaymentReconciliationForm)) },    // 采购付款核销单
-            // { "nav_0403", new NavScreen("FrmGYSTJ", typeof(FrmGYSTJ)) },    // 供应商应付统计
-            // { "nav_0404", new NavScreen("FrmWWFPHX", typeof(FrmWWFPHX)) },    // 委外发票对账
-            // { "nav_0405", new NavScreen("OutsourcePaymentWriteOffForm", typeof(OutsourcePaymentWriteOffForm)) },    // 委外付款核销
-            // { "nav_0501", new NavScreen("FrmXSKFP", typeof(FrmXSKFP)) },    // 销售发票对账
-            // { "nav_0502", new NavScreen("SalesReceiptWriteOffForm", typeof(SalesReceiptWriteOffForm)) },    // 销售应收款核销
-            // { "nav_0503", new NavScreen("SalesReceivableForm", typeof(SalesReceivableForm)) },    // 销售应收款统计
-            // { "nav_0504", new NavScreen("OutsourcePayableForm", typeof(OutsourcePayableForm)) },    // 委外应付统计
-            // { "nav_0505", new NavScreen("FrmYJJS", typeof(FrmYJJS)) },    // 佣金计算
-            // { "nav_0601", new NavScreen("BusinessStatisticsForm", typeof(BusinessStatisticsForm)) },    // 营业统计
+            { "nav_0401", new NavScreen("FrmGYSFPHX", typeof(kanban.Business.FrmGYSFPHX)) },    // 采购发票对账
+            { "nav_0402", new NavScreen("PrepaymentReconciliationForm", typeof(kanban.Business.PrepaymentReconciliationForm)) },    // 采购付款核销单
+            { "nav_0403", new NavScreen("FrmGYSTJ", typeof(kanban.Business.FrmGYSTJ)) },    // 供应商应付统计
+            { "nav_0404", new NavScreen("FrmWWFPHX", typeof(kanban.Business.FrmWWFPHX)) },    // 委外发票对账
+            { "nav_0405", new NavScreen("OutsourcePaymentWriteOffForm", typeof(kanban.Business.OutsourcePaymentWriteOffForm)) },    // 委外付款核销
+            { "nav_0501", new NavScreen("FrmXSKFP", typeof(kanban.Business.FrmXSKFP)) },    // 销售发票对账
+            { "nav_0502", new NavScreen("SalesReceiptWriteOffForm", typeof(kanban.Business.SalesReceiptWriteOffForm)) },    // 销售应收款核销
+            { "nav_0503", new NavScreen("SalesReceivableForm", typeof(kanban.Business.SalesReceivableForm)) },    // 销售应收款统计
+            { "nav_0504", new NavScreen("OutsourcePayableForm", typeof(kanban.Business.OutsourcePayableForm)) },    // 委外应付统计
+            { "nav_0505", new NavScreen("FrmYJJS", typeof(kanban.Business.FrmYJJS)) },    // 佣金计算
+            { "nav_0601", new NavScreen("BusinessStatisticsForm", typeof(kanban.Business.BusinessStatisticsForm)) },    // 营业统计
 
             // 003_kanban
             { "nav_0701", new NavScreen("FrmKHML", typeof(FrmKHML)) },    // 客户目录

@@ -1610,6 +1610,14 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_currency_infoDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columngci_t_code;
+
+            private global::System.Data.DataColumn columngci_t_name;
+
+            private global::System.Data.DataColumn columngci_i_exchange_rate;
+
             public gh_currency_infoDataTable() {
                 this.TableName = "gh_currency_info";
                 this.BeginInit();
@@ -1630,6 +1638,30 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_codeColumn {
+                get {
+                    return this.columngci_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_nameColumn {
+                get {
+                    return this.columngci_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_i_exchange_rateColumn {
+                get {
+                    return this.columngci_i_exchange_rate;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -1657,10 +1689,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_currency_infoRow Addgh_currency_infoRow() {
+            public gh_currency_infoRow Addgh_currency_infoRow(int gci_a_id, string gci_t_code, string gci_t_name, decimal gci_i_exchange_rate) {
                 gh_currency_infoRow rowgh_currency_infoRow = ((gh_currency_infoRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        gci_a_id, gci_t_code, gci_t_name, gci_i_exchange_rate};
                 rowgh_currency_infoRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_currency_infoRow);
                 return rowgh_currency_infoRow;
@@ -1681,9 +1713,21 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columngci_t_code = base.Columns["gci_t_code"];
+                this.columngci_t_name = base.Columns["gci_t_name"];
+                this.columngci_i_exchange_rate = base.Columns["gci_i_exchange_rate"];
             }
 
             private void InitClass() {
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columngci_t_code = new global::System.Data.DataColumn("gci_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_code);
+                this.columngci_t_name = new global::System.Data.DataColumn("gci_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_name);
+                this.columngci_i_exchange_rate = new global::System.Data.DataColumn("gci_i_exchange_rate", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_i_exchange_rate);
             }
 
             public gh_currency_infoRow Newgh_currency_infoRow() {
@@ -1742,6 +1786,94 @@ namespace kanban.Business.DB {
             internal gh_currency_infoRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablegh_currency_info = ((gh_currency_infoDataTable)(this.Table));
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_currency_info.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'gh_currency_info\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_currency_info.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablegh_currency_info.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablegh_currency_info.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_currency_info.gci_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_code\' in table \'gh_currency_info\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_currency_info.gci_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_codeNull() {
+                return this.IsNull(this.tablegh_currency_info.gci_t_codeColumn);
+            }
+
+            public void Setgci_t_codeNull() {
+                this[this.tablegh_currency_info.gci_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_currency_info.gci_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_name\' in table \'gh_currency_info\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_currency_info.gci_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_nameNull() {
+                return this.IsNull(this.tablegh_currency_info.gci_t_nameColumn);
+            }
+
+            public void Setgci_t_nameNull() {
+                this[this.tablegh_currency_info.gci_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gci_i_exchange_rate {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablegh_currency_info.gci_i_exchange_rateColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_i_exchange_rate\' in table \'gh_currency_info\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_currency_info.gci_i_exchange_rateColumn] = value;
+                }
+            }
+
+            public bool Isgci_i_exchange_rateNull() {
+                return this.IsNull(this.tablegh_currency_info.gci_i_exchange_rateColumn);
+            }
+
+            public void Setgci_i_exchange_rateNull() {
+                this[this.tablegh_currency_info.gci_i_exchange_rateColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -2445,6 +2577,42 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_sale_ndsumDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnorder_nd;
+
+            private global::System.Data.DataColumn columnorder_yd;
+
+            private global::System.Data.DataColumn columngcl_a_id;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columngod_d_sum;
+
+            private global::System.Data.DataColumn columngpod_n_goods_amount;
+
+            private global::System.Data.DataColumn columngsid_n_dock_amount;
+
+            private global::System.Data.DataColumn columngsid_n_discount_amount;
+
+            private global::System.Data.DataColumn columngsii_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngsr_n_receive_amount;
+
+            private global::System.Data.DataColumn columnnon_invoice_amount;
+
+            private global::System.Data.DataColumn columnnon_receive_amount;
+
+            private global::System.Data.DataColumn columngcl_t_code;
+
+            private global::System.Data.DataColumn columngcl_t_name;
+
+            private global::System.Data.DataColumn columngcl_t_type;
+
+            private global::System.Data.DataColumn columngci_t_code;
+
+            private global::System.Data.DataColumn columngci_t_name;
+
+            private global::System.Data.DataColumn columngcl_t_handler;
+
             public v_gh_sale_ndsumDataTable() {
                 this.TableName = "v_gh_sale_ndsum";
                 this.BeginInit();
@@ -2465,6 +2633,114 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn order_ndColumn {
+                get {
+                    return this.columnorder_nd;
+                }
+            }
+
+            public global::System.Data.DataColumn order_ydColumn {
+                get {
+                    return this.columnorder_yd;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_a_idColumn {
+                get {
+                    return this.columngcl_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn god_d_sumColumn {
+                get {
+                    return this.columngod_d_sum;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_goods_amountColumn {
+                get {
+                    return this.columngpod_n_goods_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_dock_amountColumn {
+                get {
+                    return this.columngsid_n_dock_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_discount_amountColumn {
+                get {
+                    return this.columngsid_n_discount_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_n_invoice_amountColumn {
+                get {
+                    return this.columngsii_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsr_n_receive_amountColumn {
+                get {
+                    return this.columngsr_n_receive_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn non_invoice_amountColumn {
+                get {
+                    return this.columnnon_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn non_receive_amountColumn {
+                get {
+                    return this.columnnon_receive_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_codeColumn {
+                get {
+                    return this.columngcl_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_nameColumn {
+                get {
+                    return this.columngcl_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_typeColumn {
+                get {
+                    return this.columngcl_t_type;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_codeColumn {
+                get {
+                    return this.columngci_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_nameColumn {
+                get {
+                    return this.columngci_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_handlerColumn {
+                get {
+                    return this.columngcl_t_handler;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -2492,10 +2768,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_sale_ndsumRow Addv_gh_sale_ndsumRow() {
+            public v_gh_sale_ndsumRow Addv_gh_sale_ndsumRow(int order_nd, int order_yd, int gcl_a_id, int gci_a_id, decimal god_d_sum, decimal gpod_n_goods_amount, decimal gsid_n_dock_amount, decimal gsid_n_discount_amount, decimal gsii_n_invoice_amount, decimal gsr_n_receive_amount, decimal non_invoice_amount, decimal non_receive_amount, string gcl_t_code, string gcl_t_name, string gcl_t_type, string gci_t_code, string gci_t_name, string gcl_t_handler) {
                 v_gh_sale_ndsumRow rowv_gh_sale_ndsumRow = ((v_gh_sale_ndsumRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        order_nd, order_yd, gcl_a_id, gci_a_id, god_d_sum, gpod_n_goods_amount, gsid_n_dock_amount, gsid_n_discount_amount, gsii_n_invoice_amount, gsr_n_receive_amount, non_invoice_amount, non_receive_amount, gcl_t_code, gcl_t_name, gcl_t_type, gci_t_code, gci_t_name, gcl_t_handler};
                 rowv_gh_sale_ndsumRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_sale_ndsumRow);
                 return rowv_gh_sale_ndsumRow;
@@ -2516,9 +2792,63 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columnorder_nd = base.Columns["order_nd"];
+                this.columnorder_yd = base.Columns["order_yd"];
+                this.columngcl_a_id = base.Columns["gcl_a_id"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columngod_d_sum = base.Columns["god_d_sum"];
+                this.columngpod_n_goods_amount = base.Columns["gpod_n_goods_amount"];
+                this.columngsid_n_dock_amount = base.Columns["gsid_n_dock_amount"];
+                this.columngsid_n_discount_amount = base.Columns["gsid_n_discount_amount"];
+                this.columngsii_n_invoice_amount = base.Columns["gsii_n_invoice_amount"];
+                this.columngsr_n_receive_amount = base.Columns["gsr_n_receive_amount"];
+                this.columnnon_invoice_amount = base.Columns["non_invoice_amount"];
+                this.columnnon_receive_amount = base.Columns["non_receive_amount"];
+                this.columngcl_t_code = base.Columns["gcl_t_code"];
+                this.columngcl_t_name = base.Columns["gcl_t_name"];
+                this.columngcl_t_type = base.Columns["gcl_t_type"];
+                this.columngci_t_code = base.Columns["gci_t_code"];
+                this.columngci_t_name = base.Columns["gci_t_name"];
+                this.columngcl_t_handler = base.Columns["gcl_t_handler"];
             }
 
             private void InitClass() {
+                this.columnorder_nd = new global::System.Data.DataColumn("order_nd", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_nd);
+                this.columnorder_yd = new global::System.Data.DataColumn("order_yd", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_yd);
+                this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columngod_d_sum = new global::System.Data.DataColumn("god_d_sum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngod_d_sum);
+                this.columngpod_n_goods_amount = new global::System.Data.DataColumn("gpod_n_goods_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_goods_amount);
+                this.columngsid_n_dock_amount = new global::System.Data.DataColumn("gsid_n_dock_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_dock_amount);
+                this.columngsid_n_discount_amount = new global::System.Data.DataColumn("gsid_n_discount_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_discount_amount);
+                this.columngsii_n_invoice_amount = new global::System.Data.DataColumn("gsii_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_n_invoice_amount);
+                this.columngsr_n_receive_amount = new global::System.Data.DataColumn("gsr_n_receive_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsr_n_receive_amount);
+                this.columnnon_invoice_amount = new global::System.Data.DataColumn("non_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnon_invoice_amount);
+                this.columnnon_receive_amount = new global::System.Data.DataColumn("non_receive_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnon_receive_amount);
+                this.columngcl_t_code = new global::System.Data.DataColumn("gcl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_code);
+                this.columngcl_t_name = new global::System.Data.DataColumn("gcl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_name);
+                this.columngcl_t_type = new global::System.Data.DataColumn("gcl_t_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_type);
+                this.columngci_t_code = new global::System.Data.DataColumn("gci_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_code);
+                this.columngci_t_name = new global::System.Data.DataColumn("gci_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_name);
+                this.columngcl_t_handler = new global::System.Data.DataColumn("gcl_t_handler", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_handler);
             }
 
             public v_gh_sale_ndsumRow Newv_gh_sale_ndsumRow() {
@@ -2578,6 +2908,290 @@ namespace kanban.Business.DB {
                     base(rb) {
                 this.tablev_gh_sale_ndsum = ((v_gh_sale_ndsumDataTable)(this.Table));
             }
+
+            public bool Isorder_ndNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.order_ndColumn);
+            }
+
+            public void Setorder_ndNull() {
+                this[this.tablev_gh_sale_ndsum.order_ndColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool Isorder_ydNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.order_ydColumn);
+            }
+
+            public void Setorder_ydNull() {
+                this[this.tablev_gh_sale_ndsum.order_ydColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool Isgcl_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gcl_a_idColumn);
+            }
+
+            public void Setgcl_a_idNull() {
+                this[this.tablev_gh_sale_ndsum.gcl_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablev_gh_sale_ndsum.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool Isgod_d_sumNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.god_d_sumColumn);
+            }
+
+            public void Setgod_d_sumNull() {
+                this[this.tablev_gh_sale_ndsum.god_d_sumColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool Isgpod_n_goods_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gpod_n_goods_amountColumn);
+            }
+
+            public void Setgpod_n_goods_amountNull() {
+                this[this.tablev_gh_sale_ndsum.gpod_n_goods_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool Isgsid_n_dock_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gsid_n_dock_amountColumn);
+            }
+
+            public void Setgsid_n_dock_amountNull() {
+                this[this.tablev_gh_sale_ndsum.gsid_n_dock_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public bool Isgsid_n_discount_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gsid_n_discount_amountColumn);
+            }
+
+            public void Setgsid_n_discount_amountNull() {
+                this[this.tablev_gh_sale_ndsum.gsid_n_discount_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsii_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum.gsii_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_n_invoice_amount\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gsii_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsii_n_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gsii_n_invoice_amountColumn);
+            }
+
+            public void Setgsii_n_invoice_amountNull() {
+                this[this.tablev_gh_sale_ndsum.gsii_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsr_n_receive_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum.gsr_n_receive_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsr_n_receive_amount\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gsr_n_receive_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsr_n_receive_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gsr_n_receive_amountColumn);
+            }
+
+            public void Setgsr_n_receive_amountNull() {
+                this[this.tablev_gh_sale_ndsum.gsr_n_receive_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal non_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum.non_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'non_invoice_amount\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.non_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isnon_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.non_invoice_amountColumn);
+            }
+
+            public void Setnon_invoice_amountNull() {
+                this[this.tablev_gh_sale_ndsum.non_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal non_receive_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum.non_receive_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'non_receive_amount\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.non_receive_amountColumn] = value;
+                }
+            }
+
+            public bool Isnon_receive_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.non_receive_amountColumn);
+            }
+
+            public void Setnon_receive_amountNull() {
+                this[this.tablev_gh_sale_ndsum.non_receive_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gcl_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_code\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gcl_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gcl_t_codeColumn);
+            }
+
+            public void Setgcl_t_codeNull() {
+                this[this.tablev_gh_sale_ndsum.gcl_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gcl_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_name\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gcl_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gcl_t_nameColumn);
+            }
+
+            public void Setgcl_t_nameNull() {
+                this[this.tablev_gh_sale_ndsum.gcl_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gcl_t_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_type\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gcl_t_typeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_typeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gcl_t_typeColumn);
+            }
+
+            public void Setgcl_t_typeNull() {
+                this[this.tablev_gh_sale_ndsum.gcl_t_typeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gci_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_code\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gci_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gci_t_codeColumn);
+            }
+
+            public void Setgci_t_codeNull() {
+                this[this.tablev_gh_sale_ndsum.gci_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gci_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_name\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gci_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gci_t_nameColumn);
+            }
+
+            public void Setgci_t_nameNull() {
+                this[this.tablev_gh_sale_ndsum.gci_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_handler {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum.gcl_t_handlerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_handler\' in table \'v_gh_sale_ndsum\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum.gcl_t_handlerColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_handlerNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum.gcl_t_handlerColumn);
+            }
+
+            public void Setgcl_t_handlerNull() {
+                this[this.tablev_gh_sale_ndsum.gcl_t_handlerColumn] = global::System.Convert.DBNull;
+            }
         }
 
         ///<summary>
@@ -2615,6 +3229,42 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_sale_ndsum1DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnorder_nd;
+
+            private global::System.Data.DataColumn columnorder_yd;
+
+            private global::System.Data.DataColumn columngcl_a_id;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columngod_d_sum;
+
+            private global::System.Data.DataColumn columngpod_n_goods_amount;
+
+            private global::System.Data.DataColumn columngsid_n_dock_amount;
+
+            private global::System.Data.DataColumn columngsid_n_discount_amount;
+
+            private global::System.Data.DataColumn columngsii_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngsr_n_receive_amount;
+
+            private global::System.Data.DataColumn columnnon_invoice_amount;
+
+            private global::System.Data.DataColumn columnnon_receive_amount;
+
+            private global::System.Data.DataColumn columngcl_t_code;
+
+            private global::System.Data.DataColumn columngcl_t_name;
+
+            private global::System.Data.DataColumn columngcl_t_type;
+
+            private global::System.Data.DataColumn columngci_t_code;
+
+            private global::System.Data.DataColumn columngci_t_name;
+
+            private global::System.Data.DataColumn columngcl_t_handler;
+
             public v_gh_sale_ndsum1DataTable() {
                 this.TableName = "v_gh_sale_ndsum1";
                 this.BeginInit();
@@ -2635,6 +3285,114 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn order_ndColumn {
+                get {
+                    return this.columnorder_nd;
+                }
+            }
+
+            public global::System.Data.DataColumn order_ydColumn {
+                get {
+                    return this.columnorder_yd;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_a_idColumn {
+                get {
+                    return this.columngcl_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn god_d_sumColumn {
+                get {
+                    return this.columngod_d_sum;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_goods_amountColumn {
+                get {
+                    return this.columngpod_n_goods_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_dock_amountColumn {
+                get {
+                    return this.columngsid_n_dock_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_discount_amountColumn {
+                get {
+                    return this.columngsid_n_discount_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsii_n_invoice_amountColumn {
+                get {
+                    return this.columngsii_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsr_n_receive_amountColumn {
+                get {
+                    return this.columngsr_n_receive_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn non_invoice_amountColumn {
+                get {
+                    return this.columnnon_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn non_receive_amountColumn {
+                get {
+                    return this.columnnon_receive_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_codeColumn {
+                get {
+                    return this.columngcl_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_nameColumn {
+                get {
+                    return this.columngcl_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_typeColumn {
+                get {
+                    return this.columngcl_t_type;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_codeColumn {
+                get {
+                    return this.columngci_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_nameColumn {
+                get {
+                    return this.columngci_t_name;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_handlerColumn {
+                get {
+                    return this.columngcl_t_handler;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -2662,10 +3420,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_sale_ndsum1Row Addv_gh_sale_ndsum1Row() {
+            public v_gh_sale_ndsum1Row Addv_gh_sale_ndsum1Row(int order_nd, int order_yd, int gcl_a_id, int gci_a_id, decimal god_d_sum, decimal gpod_n_goods_amount, decimal gsid_n_dock_amount, decimal gsid_n_discount_amount, decimal gsii_n_invoice_amount, decimal gsr_n_receive_amount, decimal non_invoice_amount, decimal non_receive_amount, string gcl_t_code, string gcl_t_name, string gcl_t_type, string gci_t_code, string gci_t_name, string gcl_t_handler) {
                 v_gh_sale_ndsum1Row rowv_gh_sale_ndsum1Row = ((v_gh_sale_ndsum1Row)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        order_nd, order_yd, gcl_a_id, gci_a_id, god_d_sum, gpod_n_goods_amount, gsid_n_dock_amount, gsid_n_discount_amount, gsii_n_invoice_amount, gsr_n_receive_amount, non_invoice_amount, non_receive_amount, gcl_t_code, gcl_t_name, gcl_t_type, gci_t_code, gci_t_name, gcl_t_handler};
                 rowv_gh_sale_ndsum1Row.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_sale_ndsum1Row);
                 return rowv_gh_sale_ndsum1Row;
@@ -2686,9 +3444,63 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columnorder_nd = base.Columns["order_nd"];
+                this.columnorder_yd = base.Columns["order_yd"];
+                this.columngcl_a_id = base.Columns["gcl_a_id"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columngod_d_sum = base.Columns["god_d_sum"];
+                this.columngpod_n_goods_amount = base.Columns["gpod_n_goods_amount"];
+                this.columngsid_n_dock_amount = base.Columns["gsid_n_dock_amount"];
+                this.columngsid_n_discount_amount = base.Columns["gsid_n_discount_amount"];
+                this.columngsii_n_invoice_amount = base.Columns["gsii_n_invoice_amount"];
+                this.columngsr_n_receive_amount = base.Columns["gsr_n_receive_amount"];
+                this.columnnon_invoice_amount = base.Columns["non_invoice_amount"];
+                this.columnnon_receive_amount = base.Columns["non_receive_amount"];
+                this.columngcl_t_code = base.Columns["gcl_t_code"];
+                this.columngcl_t_name = base.Columns["gcl_t_name"];
+                this.columngcl_t_type = base.Columns["gcl_t_type"];
+                this.columngci_t_code = base.Columns["gci_t_code"];
+                this.columngci_t_name = base.Columns["gci_t_name"];
+                this.columngcl_t_handler = base.Columns["gcl_t_handler"];
             }
 
             private void InitClass() {
+                this.columnorder_nd = new global::System.Data.DataColumn("order_nd", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_nd);
+                this.columnorder_yd = new global::System.Data.DataColumn("order_yd", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_yd);
+                this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columngod_d_sum = new global::System.Data.DataColumn("god_d_sum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngod_d_sum);
+                this.columngpod_n_goods_amount = new global::System.Data.DataColumn("gpod_n_goods_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_goods_amount);
+                this.columngsid_n_dock_amount = new global::System.Data.DataColumn("gsid_n_dock_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_dock_amount);
+                this.columngsid_n_discount_amount = new global::System.Data.DataColumn("gsid_n_discount_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_discount_amount);
+                this.columngsii_n_invoice_amount = new global::System.Data.DataColumn("gsii_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsii_n_invoice_amount);
+                this.columngsr_n_receive_amount = new global::System.Data.DataColumn("gsr_n_receive_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsr_n_receive_amount);
+                this.columnnon_invoice_amount = new global::System.Data.DataColumn("non_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnon_invoice_amount);
+                this.columnnon_receive_amount = new global::System.Data.DataColumn("non_receive_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnnon_receive_amount);
+                this.columngcl_t_code = new global::System.Data.DataColumn("gcl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_code);
+                this.columngcl_t_name = new global::System.Data.DataColumn("gcl_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_name);
+                this.columngcl_t_type = new global::System.Data.DataColumn("gcl_t_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_type);
+                this.columngci_t_code = new global::System.Data.DataColumn("gci_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_code);
+                this.columngci_t_name = new global::System.Data.DataColumn("gci_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_name);
+                this.columngcl_t_handler = new global::System.Data.DataColumn("gcl_t_handler", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_handler);
             }
 
             public v_gh_sale_ndsum1Row Newv_gh_sale_ndsum1Row() {
@@ -2748,6 +3560,402 @@ namespace kanban.Business.DB {
                     base(rb) {
                 this.tablev_gh_sale_ndsum1 = ((v_gh_sale_ndsum1DataTable)(this.Table));
             }
+
+            public int order_nd {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_ndsum1.order_ndColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'order_nd\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.order_ndColumn] = value;
+                }
+            }
+
+            public bool Isorder_ndNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.order_ndColumn);
+            }
+
+            public void Setorder_ndNull() {
+                this[this.tablev_gh_sale_ndsum1.order_ndColumn] = global::System.Convert.DBNull;
+            }
+
+            public int order_yd {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_ndsum1.order_ydColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'order_yd\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.order_ydColumn] = value;
+                }
+            }
+
+            public bool Isorder_ydNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.order_ydColumn);
+            }
+
+            public void Setorder_ydNull() {
+                this[this.tablev_gh_sale_ndsum1.order_ydColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gcl_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_ndsum1.gcl_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_a_id\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gcl_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgcl_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gcl_a_idColumn);
+            }
+
+            public void Setgcl_a_idNull() {
+                this[this.tablev_gh_sale_ndsum1.gcl_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_ndsum1.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablev_gh_sale_ndsum1.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal god_d_sum {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum1.god_d_sumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'god_d_sum\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.god_d_sumColumn] = value;
+                }
+            }
+
+            public bool Isgod_d_sumNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.god_d_sumColumn);
+            }
+
+            public void Setgod_d_sumNull() {
+                this[this.tablev_gh_sale_ndsum1.god_d_sumColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpod_n_goods_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum1.gpod_n_goods_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpod_n_goods_amount\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gpod_n_goods_amountColumn] = value;
+                }
+            }
+
+            public bool Isgpod_n_goods_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gpod_n_goods_amountColumn);
+            }
+
+            public void Setgpod_n_goods_amountNull() {
+                this[this.tablev_gh_sale_ndsum1.gpod_n_goods_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsid_n_dock_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum1.gsid_n_dock_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_n_dock_amount\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gsid_n_dock_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsid_n_dock_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gsid_n_dock_amountColumn);
+            }
+
+            public void Setgsid_n_dock_amountNull() {
+                this[this.tablev_gh_sale_ndsum1.gsid_n_dock_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsid_n_discount_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum1.gsid_n_discount_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_n_discount_amount\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gsid_n_discount_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsid_n_discount_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gsid_n_discount_amountColumn);
+            }
+
+            public void Setgsid_n_discount_amountNull() {
+                this[this.tablev_gh_sale_ndsum1.gsid_n_discount_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsii_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum1.gsii_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsii_n_invoice_amount\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gsii_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsii_n_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gsii_n_invoice_amountColumn);
+            }
+
+            public void Setgsii_n_invoice_amountNull() {
+                this[this.tablev_gh_sale_ndsum1.gsii_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsr_n_receive_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum1.gsr_n_receive_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsr_n_receive_amount\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gsr_n_receive_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsr_n_receive_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gsr_n_receive_amountColumn);
+            }
+
+            public void Setgsr_n_receive_amountNull() {
+                this[this.tablev_gh_sale_ndsum1.gsr_n_receive_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal non_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum1.non_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'non_invoice_amount\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.non_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isnon_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.non_invoice_amountColumn);
+            }
+
+            public void Setnon_invoice_amountNull() {
+                this[this.tablev_gh_sale_ndsum1.non_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal non_receive_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum1.non_receive_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'non_receive_amount\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.non_receive_amountColumn] = value;
+                }
+            }
+
+            public bool Isnon_receive_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.non_receive_amountColumn);
+            }
+
+            public void Setnon_receive_amountNull() {
+                this[this.tablev_gh_sale_ndsum1.non_receive_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum1.gcl_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_code\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gcl_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gcl_t_codeColumn);
+            }
+
+            public void Setgcl_t_codeNull() {
+                this[this.tablev_gh_sale_ndsum1.gcl_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum1.gcl_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_name\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gcl_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gcl_t_nameColumn);
+            }
+
+            public void Setgcl_t_nameNull() {
+                this[this.tablev_gh_sale_ndsum1.gcl_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum1.gcl_t_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_type\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gcl_t_typeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_typeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gcl_t_typeColumn);
+            }
+
+            public void Setgcl_t_typeNull() {
+                this[this.tablev_gh_sale_ndsum1.gcl_t_typeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum1.gci_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_code\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gci_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gci_t_codeColumn);
+            }
+
+            public void Setgci_t_codeNull() {
+                this[this.tablev_gh_sale_ndsum1.gci_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum1.gci_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_name\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gci_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gci_t_nameColumn);
+            }
+
+            public void Setgci_t_nameNull() {
+                this[this.tablev_gh_sale_ndsum1.gci_t_nameColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_handler {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum1.gcl_t_handlerColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_handler\' in table \'v_gh_sale_ndsum1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum1.gcl_t_handlerColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_handlerNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum1.gcl_t_handlerColumn);
+            }
+
+            public void Setgcl_t_handlerNull() {
+                this[this.tablev_gh_sale_ndsum1.gcl_t_handlerColumn] = global::System.Convert.DBNull;
+            }
         }
 
         ///<summary>
@@ -2785,6 +3993,30 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_sale_ndsum_bytypeDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnorder_nd;
+
+            private global::System.Data.DataColumn columnorder_yd;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columngcl_t_type;
+
+            private global::System.Data.DataColumn columngod_d_sum;
+
+            private global::System.Data.DataColumn columngpod_n_goods_amount;
+
+            private global::System.Data.DataColumn columngsid_n_dock_amount;
+
+            private global::System.Data.DataColumn columngsid_n_discount_amount;
+
+            private global::System.Data.DataColumn columngsid_n_invoice_amount;
+
+            private global::System.Data.DataColumn columngsr_n_receive_amount;
+
+            private global::System.Data.DataColumn columngci_t_code;
+
+            private global::System.Data.DataColumn columngci_t_name;
+
             public v_gh_sale_ndsum_bytypeDataTable() {
                 this.TableName = "v_gh_sale_ndsum_bytype";
                 this.BeginInit();
@@ -2805,6 +4037,78 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn order_ndColumn {
+                get {
+                    return this.columnorder_nd;
+                }
+            }
+
+            public global::System.Data.DataColumn order_ydColumn {
+                get {
+                    return this.columnorder_yd;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gcl_t_typeColumn {
+                get {
+                    return this.columngcl_t_type;
+                }
+            }
+
+            public global::System.Data.DataColumn god_d_sumColumn {
+                get {
+                    return this.columngod_d_sum;
+                }
+            }
+
+            public global::System.Data.DataColumn gpod_n_goods_amountColumn {
+                get {
+                    return this.columngpod_n_goods_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_dock_amountColumn {
+                get {
+                    return this.columngsid_n_dock_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_discount_amountColumn {
+                get {
+                    return this.columngsid_n_discount_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsid_n_invoice_amountColumn {
+                get {
+                    return this.columngsid_n_invoice_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gsr_n_receive_amountColumn {
+                get {
+                    return this.columngsr_n_receive_amount;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_codeColumn {
+                get {
+                    return this.columngci_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_t_nameColumn {
+                get {
+                    return this.columngci_t_name;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -2832,10 +4136,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_sale_ndsum_bytypeRow Addv_gh_sale_ndsum_bytypeRow() {
+            public v_gh_sale_ndsum_bytypeRow Addv_gh_sale_ndsum_bytypeRow(int order_nd, int order_yd, int gci_a_id, string gcl_t_type, decimal god_d_sum, decimal gpod_n_goods_amount, decimal gsid_n_dock_amount, decimal gsid_n_discount_amount, decimal gsid_n_invoice_amount, decimal gsr_n_receive_amount, string gci_t_code, string gci_t_name) {
                 v_gh_sale_ndsum_bytypeRow rowv_gh_sale_ndsum_bytypeRow = ((v_gh_sale_ndsum_bytypeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        order_nd, order_yd, gci_a_id, gcl_t_type, god_d_sum, gpod_n_goods_amount, gsid_n_dock_amount, gsid_n_discount_amount, gsid_n_invoice_amount, gsr_n_receive_amount, gci_t_code, gci_t_name};
                 rowv_gh_sale_ndsum_bytypeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_sale_ndsum_bytypeRow);
                 return rowv_gh_sale_ndsum_bytypeRow;
@@ -2856,9 +4160,45 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columnorder_nd = base.Columns["order_nd"];
+                this.columnorder_yd = base.Columns["order_yd"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columngcl_t_type = base.Columns["gcl_t_type"];
+                this.columngod_d_sum = base.Columns["god_d_sum"];
+                this.columngpod_n_goods_amount = base.Columns["gpod_n_goods_amount"];
+                this.columngsid_n_dock_amount = base.Columns["gsid_n_dock_amount"];
+                this.columngsid_n_discount_amount = base.Columns["gsid_n_discount_amount"];
+                this.columngsid_n_invoice_amount = base.Columns["gsid_n_invoice_amount"];
+                this.columngsr_n_receive_amount = base.Columns["gsr_n_receive_amount"];
+                this.columngci_t_code = base.Columns["gci_t_code"];
+                this.columngci_t_name = base.Columns["gci_t_name"];
             }
 
             private void InitClass() {
+                this.columnorder_nd = new global::System.Data.DataColumn("order_nd", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_nd);
+                this.columnorder_yd = new global::System.Data.DataColumn("order_yd", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnorder_yd);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columngcl_t_type = new global::System.Data.DataColumn("gcl_t_type", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_t_type);
+                this.columngod_d_sum = new global::System.Data.DataColumn("god_d_sum", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngod_d_sum);
+                this.columngpod_n_goods_amount = new global::System.Data.DataColumn("gpod_n_goods_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpod_n_goods_amount);
+                this.columngsid_n_dock_amount = new global::System.Data.DataColumn("gsid_n_dock_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_dock_amount);
+                this.columngsid_n_discount_amount = new global::System.Data.DataColumn("gsid_n_discount_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_discount_amount);
+                this.columngsid_n_invoice_amount = new global::System.Data.DataColumn("gsid_n_invoice_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsid_n_invoice_amount);
+                this.columngsr_n_receive_amount = new global::System.Data.DataColumn("gsr_n_receive_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngsr_n_receive_amount);
+                this.columngci_t_code = new global::System.Data.DataColumn("gci_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_code);
+                this.columngci_t_name = new global::System.Data.DataColumn("gci_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_t_name);
             }
 
             public v_gh_sale_ndsum_bytypeRow Newv_gh_sale_ndsum_bytypeRow() {
@@ -2917,6 +4257,270 @@ namespace kanban.Business.DB {
             internal v_gh_sale_ndsum_bytypeRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablev_gh_sale_ndsum_bytype = ((v_gh_sale_ndsum_bytypeDataTable)(this.Table));
+            }
+
+            public int order_nd {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_ndsum_bytype.order_ndColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'order_nd\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.order_ndColumn] = value;
+                }
+            }
+
+            public bool Isorder_ndNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.order_ndColumn);
+            }
+
+            public void Setorder_ndNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.order_ndColumn] = global::System.Convert.DBNull;
+            }
+
+            public int order_yd {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_ndsum_bytype.order_ydColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'order_yd\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.order_ydColumn] = value;
+                }
+            }
+
+            public bool Isorder_ydNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.order_ydColumn);
+            }
+
+            public void Setorder_ydNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.order_ydColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_ndsum_bytype.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gcl_t_type {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum_bytype.gcl_t_typeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_t_type\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gcl_t_typeColumn] = value;
+                }
+            }
+
+            public bool Isgcl_t_typeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gcl_t_typeColumn);
+            }
+
+            public void Setgcl_t_typeNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gcl_t_typeColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal god_d_sum {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum_bytype.god_d_sumColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'god_d_sum\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.god_d_sumColumn] = value;
+                }
+            }
+
+            public bool Isgod_d_sumNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.god_d_sumColumn);
+            }
+
+            public void Setgod_d_sumNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.god_d_sumColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gpod_n_goods_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum_bytype.gpod_n_goods_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpod_n_goods_amount\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gpod_n_goods_amountColumn] = value;
+                }
+            }
+
+            public bool Isgpod_n_goods_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gpod_n_goods_amountColumn);
+            }
+
+            public void Setgpod_n_goods_amountNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gpod_n_goods_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsid_n_dock_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum_bytype.gsid_n_dock_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_n_dock_amount\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gsid_n_dock_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsid_n_dock_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gsid_n_dock_amountColumn);
+            }
+
+            public void Setgsid_n_dock_amountNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gsid_n_dock_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsid_n_discount_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum_bytype.gsid_n_discount_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_n_discount_amount\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gsid_n_discount_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsid_n_discount_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gsid_n_discount_amountColumn);
+            }
+
+            public void Setgsid_n_discount_amountNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gsid_n_discount_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsid_n_invoice_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum_bytype.gsid_n_invoice_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsid_n_invoice_amount\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gsid_n_invoice_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsid_n_invoice_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gsid_n_invoice_amountColumn);
+            }
+
+            public void Setgsid_n_invoice_amountNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gsid_n_invoice_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal gsr_n_receive_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_ndsum_bytype.gsr_n_receive_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gsr_n_receive_amount\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gsr_n_receive_amountColumn] = value;
+                }
+            }
+
+            public bool Isgsr_n_receive_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gsr_n_receive_amountColumn);
+            }
+
+            public void Setgsr_n_receive_amountNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gsr_n_receive_amountColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum_bytype.gci_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_code\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gci_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_codeNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gci_t_codeColumn);
+            }
+
+            public void Setgci_t_codeNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gci_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gci_t_name {
+                get {
+                    try {
+                        return ((string)(this[this.tablev_gh_sale_ndsum_bytype.gci_t_nameColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_t_name\' in table \'v_gh_sale_ndsum_bytype\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_ndsum_bytype.gci_t_nameColumn] = value;
+                }
+            }
+
+            public bool Isgci_t_nameNull() {
+                return this.IsNull(this.tablev_gh_sale_ndsum_bytype.gci_t_nameColumn);
+            }
+
+            public void Setgci_t_nameNull() {
+                this[this.tablev_gh_sale_ndsum_bytype.gci_t_nameColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -531,6 +531,24 @@ namespace kanban.Business.DB.DS_YYTJTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "v_gh_sale_ndsum";
+            tableMapping.ColumnMappings.Add("order_nd", "order_nd");
+            tableMapping.ColumnMappings.Add("order_yd", "order_yd");
+            tableMapping.ColumnMappings.Add("gcl_a_id", "gcl_a_id");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
+            tableMapping.ColumnMappings.Add("god_d_sum", "god_d_sum");
+            tableMapping.ColumnMappings.Add("gpod_n_goods_amount", "gpod_n_goods_amount");
+            tableMapping.ColumnMappings.Add("gsid_n_dock_amount", "gsid_n_dock_amount");
+            tableMapping.ColumnMappings.Add("gsid_n_discount_amount", "gsid_n_discount_amount");
+            tableMapping.ColumnMappings.Add("gsii_n_invoice_amount", "gsii_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gsr_n_receive_amount", "gsr_n_receive_amount");
+            tableMapping.ColumnMappings.Add("non_invoice_amount", "non_invoice_amount");
+            tableMapping.ColumnMappings.Add("non_receive_amount", "non_receive_amount");
+            tableMapping.ColumnMappings.Add("gcl_t_code", "gcl_t_code");
+            tableMapping.ColumnMappings.Add("gcl_t_name", "gcl_t_name");
+            tableMapping.ColumnMappings.Add("gcl_t_type", "gcl_t_type");
+            tableMapping.ColumnMappings.Add("gci_t_code", "gci_t_code");
+            tableMapping.ColumnMappings.Add("gci_t_name", "gci_t_name");
+            tableMapping.ColumnMappings.Add("gcl_t_handler", "gcl_t_handler");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -735,6 +753,24 @@ namespace kanban.Business.DB.DS_YYTJTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "v_gh_sale_ndsum1";
+            tableMapping.ColumnMappings.Add("order_nd", "order_nd");
+            tableMapping.ColumnMappings.Add("order_yd", "order_yd");
+            tableMapping.ColumnMappings.Add("gcl_a_id", "gcl_a_id");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
+            tableMapping.ColumnMappings.Add("god_d_sum", "god_d_sum");
+            tableMapping.ColumnMappings.Add("gpod_n_goods_amount", "gpod_n_goods_amount");
+            tableMapping.ColumnMappings.Add("gsid_n_dock_amount", "gsid_n_dock_amount");
+            tableMapping.ColumnMappings.Add("gsid_n_discount_amount", "gsid_n_discount_amount");
+            tableMapping.ColumnMappings.Add("gsii_n_invoice_amount", "gsii_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gsr_n_receive_amount", "gsr_n_receive_amount");
+            tableMapping.ColumnMappings.Add("non_invoice_amount", "non_invoice_amount");
+            tableMapping.ColumnMappings.Add("non_receive_amount", "non_receive_amount");
+            tableMapping.ColumnMappings.Add("gcl_t_code", "gcl_t_code");
+            tableMapping.ColumnMappings.Add("gcl_t_name", "gcl_t_name");
+            tableMapping.ColumnMappings.Add("gcl_t_type", "gcl_t_type");
+            tableMapping.ColumnMappings.Add("gci_t_code", "gci_t_code");
+            tableMapping.ColumnMappings.Add("gci_t_name", "gci_t_name");
+            tableMapping.ColumnMappings.Add("gcl_t_handler", "gcl_t_handler");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -1416,6 +1452,18 @@ namespace kanban.Business.DB.DS_YYTJTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "v_gh_sale_ndsum_bytype";
+            tableMapping.ColumnMappings.Add("order_nd", "order_nd");
+            tableMapping.ColumnMappings.Add("order_yd", "order_yd");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
+            tableMapping.ColumnMappings.Add("gcl_t_type", "gcl_t_type");
+            tableMapping.ColumnMappings.Add("god_d_sum", "god_d_sum");
+            tableMapping.ColumnMappings.Add("gpod_n_goods_amount", "gpod_n_goods_amount");
+            tableMapping.ColumnMappings.Add("gsid_n_dock_amount", "gsid_n_dock_amount");
+            tableMapping.ColumnMappings.Add("gsid_n_discount_amount", "gsid_n_discount_amount");
+            tableMapping.ColumnMappings.Add("gsid_n_invoice_amount", "gsid_n_invoice_amount");
+            tableMapping.ColumnMappings.Add("gsr_n_receive_amount", "gsr_n_receive_amount");
+            tableMapping.ColumnMappings.Add("gci_t_code", "gci_t_code");
+            tableMapping.ColumnMappings.Add("gci_t_name", "gci_t_name");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -1836,6 +1884,10 @@ namespace kanban.Business.DB.DS_YYTJTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "gh_currency_info";
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
+            tableMapping.ColumnMappings.Add("gci_t_code", "gci_t_code");
+            tableMapping.ColumnMappings.Add("gci_t_name", "gci_t_name");
+            tableMapping.ColumnMappings.Add("gci_i_exchange_rate", "gci_i_exchange_rate");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

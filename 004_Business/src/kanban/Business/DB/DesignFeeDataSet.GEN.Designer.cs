@@ -3652,6 +3652,12 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngdd_t_value;
 
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
             public payment_styleDataTable() {
                 this.TableName = "payment_style";
                 this.BeginInit();
@@ -3680,6 +3686,24 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3705,6 +3729,15 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
+            public payment_styleRow Addpayment_styleRow(string gdd_t_value, int gdd_a_id, int gdm_a_id, string gdd_t_code) {
+                payment_styleRow rowpayment_styleRow = ((payment_styleRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        gdd_t_value, gdd_a_id, gdm_a_id, gdd_t_code};
+                rowpayment_styleRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowpayment_styleRow);
+                return rowpayment_styleRow;
+            }
+
             public virtual global::System.Collections.IEnumerator GetEnumerator() {
                 return this.Rows.GetEnumerator();
             }
@@ -3721,11 +3754,20 @@ namespace kanban.Business.DB {
 
             internal void InitVars() {
                 this.columngdd_t_value = base.Columns["gdd_t_value"];
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
             }
 
             private void InitClass() {
                 this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngdd_t_value);
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
             }
 
             public payment_styleRow Newpayment_styleRow() {
@@ -3806,6 +3848,72 @@ namespace kanban.Business.DB {
 
             public void Setgdd_t_valueNull() {
                 this[this.tablepayment_style.gdd_t_valueColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablepayment_style.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'payment_style\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablepayment_style.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablepayment_style.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablepayment_style.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablepayment_style.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'payment_style\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablepayment_style.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablepayment_style.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablepayment_style.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablepayment_style.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'payment_style\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablepayment_style.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablepayment_style.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablepayment_style.gdd_t_codeColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -2299,6 +2299,14 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_dictionary_detailDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columngdd_a_id;
+
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
+            private global::System.Data.DataColumn columngdd_t_value;
+
             public gh_dictionary_detailDataTable() {
                 this.TableName = "gh_dictionary_detail";
                 this.BeginInit();
@@ -2319,6 +2327,30 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gdd_a_idColumn {
+                get {
+                    return this.columngdd_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_valueColumn {
+                get {
+                    return this.columngdd_t_value;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -2346,10 +2378,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_dictionary_detailRow Addgh_dictionary_detailRow() {
+            public gh_dictionary_detailRow Addgh_dictionary_detailRow(int gdd_a_id, int gdm_a_id, string gdd_t_code, string gdd_t_value) {
                 gh_dictionary_detailRow rowgh_dictionary_detailRow = ((gh_dictionary_detailRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value};
                 rowgh_dictionary_detailRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_dictionary_detailRow);
                 return rowgh_dictionary_detailRow;
@@ -2370,9 +2402,21 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdd_t_value = base.Columns["gdd_t_value"];
             }
 
             private void InitClass() {
+                this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
+                this.columngdd_t_value = new global::System.Data.DataColumn("gdd_t_value", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_value);
             }
 
             public gh_dictionary_detailRow Newgh_dictionary_detailRow() {
@@ -2431,6 +2475,94 @@ namespace kanban.Business.DB {
             internal gh_dictionary_detailRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablegh_dictionary_detail = ((gh_dictionary_detailDataTable)(this.Table));
+            }
+
+            public int gdd_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_dictionary_detail.gdd_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_a_id\' in table \'gh_dictionary_detail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_dictionary_detail.gdd_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdd_a_idNull() {
+                return this.IsNull(this.tablegh_dictionary_detail.gdd_a_idColumn);
+            }
+
+            public void Setgdd_a_idNull() {
+                this[this.tablegh_dictionary_detail.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_dictionary_detail.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'gh_dictionary_detail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_dictionary_detail.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablegh_dictionary_detail.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablegh_dictionary_detail.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_dictionary_detail.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'gh_dictionary_detail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_dictionary_detail.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablegh_dictionary_detail.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablegh_dictionary_detail.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_value {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_dictionary_detail.gdd_t_valueColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_value\' in table \'gh_dictionary_detail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_dictionary_detail.gdd_t_valueColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_valueNull() {
+                return this.IsNull(this.tablegh_dictionary_detail.gdd_t_valueColumn);
+            }
+
+            public void Setgdd_t_valueNull() {
+                this[this.tablegh_dictionary_detail.gdd_t_valueColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -4902,6 +5034,8 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngdd_t_code;
 
+            private global::System.Data.DataColumn columngdm_a_id;
+
             public invoice_typeDataTable() {
                 this.TableName = "invoice_type";
                 this.BeginInit();
@@ -4942,6 +5076,12 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4967,10 +5107,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public invoice_typeRow Addinvoice_typeRow(string gdd_t_value, int gdd_a_id, string gdd_t_code) {
+            public invoice_typeRow Addinvoice_typeRow(string gdd_t_value, int gdd_a_id, string gdd_t_code, int gdm_a_id) {
                 invoice_typeRow rowinvoice_typeRow = ((invoice_typeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        gdd_t_value, gdd_a_id, gdd_t_code};
+                        gdd_t_value, gdd_a_id, gdd_t_code, gdm_a_id};
                 rowinvoice_typeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowinvoice_typeRow);
                 return rowinvoice_typeRow;
@@ -4994,6 +5134,7 @@ namespace kanban.Business.DB {
                 this.columngdd_t_value = base.Columns["gdd_t_value"];
                 this.columngdd_a_id = base.Columns["gdd_a_id"];
                 this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
             }
 
             private void InitClass() {
@@ -5003,6 +5144,8 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngdd_a_id);
                 this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngdd_t_code);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
             }
 
             public invoice_typeRow Newinvoice_typeRow() {
@@ -5127,6 +5270,28 @@ namespace kanban.Business.DB {
 
             public void Setgdd_t_codeNull() {
                 this[this.tableinvoice_type.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tableinvoice_type.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'invoice_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableinvoice_type.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tableinvoice_type.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tableinvoice_type.gdm_a_idColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -3572,6 +3572,10 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngdd_a_id;
 
+            private global::System.Data.DataColumn columngdm_a_id;
+
+            private global::System.Data.DataColumn columngdd_t_code;
+
             public gh_dictionary_detailDataTable() {
                 this.TableName = "gh_dictionary_detail";
                 this.BeginInit();
@@ -3606,6 +3610,18 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gdd_t_codeColumn {
+                get {
+                    return this.columngdd_t_code;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -3631,10 +3647,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_dictionary_detailRow Addgh_dictionary_detailRow(string gdd_t_value, int gdd_a_id) {
+            public gh_dictionary_detailRow Addgh_dictionary_detailRow(string gdd_t_value, int gdd_a_id, int gdm_a_id, string gdd_t_code) {
                 gh_dictionary_detailRow rowgh_dictionary_detailRow = ((gh_dictionary_detailRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        gdd_t_value, gdd_a_id};
+                        gdd_t_value, gdd_a_id, gdm_a_id, gdd_t_code};
                 rowgh_dictionary_detailRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_dictionary_detailRow);
                 return rowgh_dictionary_detailRow;
@@ -3657,6 +3673,8 @@ namespace kanban.Business.DB {
             internal void InitVars() {
                 this.columngdd_t_value = base.Columns["gdd_t_value"];
                 this.columngdd_a_id = base.Columns["gdd_a_id"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
+                this.columngdd_t_code = base.Columns["gdd_t_code"];
             }
 
             private void InitClass() {
@@ -3664,6 +3682,10 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngdd_t_value);
                 this.columngdd_a_id = new global::System.Data.DataColumn("gdd_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngdd_a_id);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
+                this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdd_t_code);
             }
 
             public gh_dictionary_detailRow Newgh_dictionary_detailRow() {
@@ -3766,6 +3788,50 @@ namespace kanban.Business.DB {
 
             public void Setgdd_a_idNull() {
                 this[this.tablegh_dictionary_detail.gdd_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_dictionary_detail.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'gh_dictionary_detail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_dictionary_detail.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablegh_dictionary_detail.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablegh_dictionary_detail.gdm_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public string gdd_t_code {
+                get {
+                    try {
+                        return ((string)(this[this.tablegh_dictionary_detail.gdd_t_codeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdd_t_code\' in table \'gh_dictionary_detail\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_dictionary_detail.gdd_t_codeColumn] = value;
+                }
+            }
+
+            public bool Isgdd_t_codeNull() {
+                return this.IsNull(this.tablegh_dictionary_detail.gdd_t_codeColumn);
+            }
+
+            public void Setgdd_t_codeNull() {
+                this[this.tablegh_dictionary_detail.gdd_t_codeColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -5875,6 +5941,12 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_outside_prepaidDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columngcc_a_id;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columnprepaid_amount;
+
             public v_gh_outside_prepaidDataTable() {
                 this.TableName = "v_gh_outside_prepaid";
                 this.BeginInit();
@@ -5895,6 +5967,24 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gcc_a_idColumn {
+                get {
+                    return this.columngcc_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn prepaid_amountColumn {
+                get {
+                    return this.columnprepaid_amount;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -5922,10 +6012,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_outside_prepaidRow Addv_gh_outside_prepaidRow() {
+            public v_gh_outside_prepaidRow Addv_gh_outside_prepaidRow(int gcc_a_id, int gci_a_id, decimal prepaid_amount) {
                 v_gh_outside_prepaidRow rowv_gh_outside_prepaidRow = ((v_gh_outside_prepaidRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        gcc_a_id, gci_a_id, prepaid_amount};
                 rowv_gh_outside_prepaidRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_outside_prepaidRow);
                 return rowv_gh_outside_prepaidRow;
@@ -5946,9 +6036,18 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columngcc_a_id = base.Columns["gcc_a_id"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columnprepaid_amount = base.Columns["prepaid_amount"];
             }
 
             private void InitClass() {
+                this.columngcc_a_id = new global::System.Data.DataColumn("gcc_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcc_a_id);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columnprepaid_amount = new global::System.Data.DataColumn("prepaid_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprepaid_amount);
             }
 
             public v_gh_outside_prepaidRow Newv_gh_outside_prepaidRow() {
@@ -6007,6 +6106,72 @@ namespace kanban.Business.DB {
             internal v_gh_outside_prepaidRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablev_gh_outside_prepaid = ((v_gh_outside_prepaidDataTable)(this.Table));
+            }
+
+            public int gcc_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_outside_prepaid.gcc_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcc_a_id\' in table \'v_gh_outside_prepaid\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_prepaid.gcc_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgcc_a_idNull() {
+                return this.IsNull(this.tablev_gh_outside_prepaid.gcc_a_idColumn);
+            }
+
+            public void Setgcc_a_idNull() {
+                this[this.tablev_gh_outside_prepaid.gcc_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_outside_prepaid.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'v_gh_outside_prepaid\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_prepaid.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablev_gh_outside_prepaid.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablev_gh_outside_prepaid.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal prepaid_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_outside_prepaid.prepaid_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'prepaid_amount\' in table \'v_gh_outside_prepaid\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_outside_prepaid.prepaid_amountColumn] = value;
+                }
+            }
+
+            public bool Isprepaid_amountNull() {
+                return this.IsNull(this.tablev_gh_outside_prepaid.prepaid_amountColumn);
+            }
+
+            public void Setprepaid_amountNull() {
+                this[this.tablev_gh_outside_prepaid.prepaid_amountColumn] = global::System.Convert.DBNull;
             }
         }
 

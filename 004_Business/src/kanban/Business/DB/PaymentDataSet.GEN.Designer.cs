@@ -5878,6 +5878,8 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngdd_t_code;
 
+            private global::System.Data.DataColumn columngdm_a_id;
+
             public pament_styleDataTable() {
                 this.TableName = "pament_style";
                 this.BeginInit();
@@ -5918,6 +5920,12 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -5943,10 +5951,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public pament_styleRow Addpament_styleRow(string gdd_t_value, int gdd_a_id, string gdd_t_code) {
+            public pament_styleRow Addpament_styleRow(string gdd_t_value, int gdd_a_id, string gdd_t_code, int gdm_a_id) {
                 pament_styleRow rowpament_styleRow = ((pament_styleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        gdd_t_value, gdd_a_id, gdd_t_code};
+                        gdd_t_value, gdd_a_id, gdd_t_code, gdm_a_id};
                 rowpament_styleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowpament_styleRow);
                 return rowpament_styleRow;
@@ -5970,6 +5978,7 @@ namespace kanban.Business.DB {
                 this.columngdd_t_value = base.Columns["gdd_t_value"];
                 this.columngdd_a_id = base.Columns["gdd_a_id"];
                 this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
             }
 
             private void InitClass() {
@@ -5979,6 +5988,8 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngdd_a_id);
                 this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngdd_t_code);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
             }
 
             public pament_styleRow Newpament_styleRow() {
@@ -6103,6 +6114,28 @@ namespace kanban.Business.DB {
 
             public void Setgdd_t_codeNull() {
                 this[this.tablepament_style.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablepament_style.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'pament_style\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablepament_style.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablepament_style.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablepament_style.gdm_a_idColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -6740,6 +6773,12 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_provide_prepaidDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columngpc_a_id;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columnprepaid_amount;
+
             public v_gh_provide_prepaidDataTable() {
                 this.TableName = "v_gh_provide_prepaid";
                 this.BeginInit();
@@ -6760,6 +6799,24 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gpc_a_idColumn {
+                get {
+                    return this.columngpc_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn prepaid_amountColumn {
+                get {
+                    return this.columnprepaid_amount;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -6787,10 +6844,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_provide_prepaidRow Addv_gh_provide_prepaidRow() {
+            public v_gh_provide_prepaidRow Addv_gh_provide_prepaidRow(int gpc_a_id, int gci_a_id, decimal prepaid_amount) {
                 v_gh_provide_prepaidRow rowv_gh_provide_prepaidRow = ((v_gh_provide_prepaidRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        gpc_a_id, gci_a_id, prepaid_amount};
                 rowv_gh_provide_prepaidRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_provide_prepaidRow);
                 return rowv_gh_provide_prepaidRow;
@@ -6811,9 +6868,18 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columngpc_a_id = base.Columns["gpc_a_id"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columnprepaid_amount = base.Columns["prepaid_amount"];
             }
 
             private void InitClass() {
+                this.columngpc_a_id = new global::System.Data.DataColumn("gpc_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpc_a_id);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columnprepaid_amount = new global::System.Data.DataColumn("prepaid_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprepaid_amount);
             }
 
             public v_gh_provide_prepaidRow Newv_gh_provide_prepaidRow() {
@@ -6872,6 +6938,72 @@ namespace kanban.Business.DB {
             internal v_gh_provide_prepaidRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablev_gh_provide_prepaid = ((v_gh_provide_prepaidDataTable)(this.Table));
+            }
+
+            public int gpc_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_provide_prepaid.gpc_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gpc_a_id\' in table \'v_gh_provide_prepaid\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_prepaid.gpc_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgpc_a_idNull() {
+                return this.IsNull(this.tablev_gh_provide_prepaid.gpc_a_idColumn);
+            }
+
+            public void Setgpc_a_idNull() {
+                this[this.tablev_gh_provide_prepaid.gpc_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_provide_prepaid.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'v_gh_provide_prepaid\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_prepaid.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablev_gh_provide_prepaid.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablev_gh_provide_prepaid.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal prepaid_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_provide_prepaid.prepaid_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'prepaid_amount\' in table \'v_gh_provide_prepaid\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_provide_prepaid.prepaid_amountColumn] = value;
+                }
+            }
+
+            public bool Isprepaid_amountNull() {
+                return this.IsNull(this.tablev_gh_provide_prepaid.prepaid_amountColumn);
+            }
+
+            public void Setprepaid_amountNull() {
+                this[this.tablev_gh_provide_prepaid.prepaid_amountColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -3942,6 +3942,8 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngdd_t_code;
 
+            private global::System.Data.DataColumn columngdm_a_id;
+
             public pament_styleDataTable() {
                 this.TableName = "pament_style";
                 this.BeginInit();
@@ -3982,6 +3984,12 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4007,10 +4015,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public pament_styleRow Addpament_styleRow(string gdd_t_value, int gdd_a_id, string gdd_t_code) {
+            public pament_styleRow Addpament_styleRow(string gdd_t_value, int gdd_a_id, string gdd_t_code, int gdm_a_id) {
                 pament_styleRow rowpament_styleRow = ((pament_styleRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        gdd_t_value, gdd_a_id, gdd_t_code};
+                        gdd_t_value, gdd_a_id, gdd_t_code, gdm_a_id};
                 rowpament_styleRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowpament_styleRow);
                 return rowpament_styleRow;
@@ -4034,6 +4042,7 @@ namespace kanban.Business.DB {
                 this.columngdd_t_value = base.Columns["gdd_t_value"];
                 this.columngdd_a_id = base.Columns["gdd_a_id"];
                 this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
             }
 
             private void InitClass() {
@@ -4043,6 +4052,8 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngdd_a_id);
                 this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngdd_t_code);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
             }
 
             public pament_styleRow Newpament_styleRow() {
@@ -4167,6 +4178,28 @@ namespace kanban.Business.DB {
 
             public void Setgdd_t_codeNull() {
                 this[this.tablepament_style.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablepament_style.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'pament_style\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablepament_style.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tablepament_style.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tablepament_style.gdm_a_idColumn] = global::System.Convert.DBNull;
             }
         }
 
@@ -5601,6 +5634,12 @@ namespace kanban.Business.DB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class v_gh_sale_prepaymentDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columngcl_a_id;
+
+            private global::System.Data.DataColumn columngci_a_id;
+
+            private global::System.Data.DataColumn columnprepayment_amount;
+
             public v_gh_sale_prepaymentDataTable() {
                 this.TableName = "v_gh_sale_prepayment";
                 this.BeginInit();
@@ -5621,6 +5660,24 @@ namespace kanban.Business.DB {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+            public global::System.Data.DataColumn gcl_a_idColumn {
+                get {
+                    return this.columngcl_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
+            public global::System.Data.DataColumn prepayment_amountColumn {
+                get {
+                    return this.columnprepayment_amount;
+                }
             }
 
             [global::System.ComponentModel.Browsable(false)]
@@ -5648,10 +5705,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_sale_prepaymentRow Addv_gh_sale_prepaymentRow() {
+            public v_gh_sale_prepaymentRow Addv_gh_sale_prepaymentRow(int gcl_a_id, int gci_a_id, decimal prepayment_amount) {
                 v_gh_sale_prepaymentRow rowv_gh_sale_prepaymentRow = ((v_gh_sale_prepaymentRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        };
+                        gcl_a_id, gci_a_id, prepayment_amount};
                 rowv_gh_sale_prepaymentRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowv_gh_sale_prepaymentRow);
                 return rowv_gh_sale_prepaymentRow;
@@ -5672,9 +5729,18 @@ namespace kanban.Business.DB {
             }
 
             internal void InitVars() {
+                this.columngcl_a_id = base.Columns["gcl_a_id"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
+                this.columnprepayment_amount = base.Columns["prepayment_amount"];
             }
 
             private void InitClass() {
+                this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
+                this.columnprepayment_amount = new global::System.Data.DataColumn("prepayment_amount", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnprepayment_amount);
             }
 
             public v_gh_sale_prepaymentRow Newv_gh_sale_prepaymentRow() {
@@ -5733,6 +5799,72 @@ namespace kanban.Business.DB {
             internal v_gh_sale_prepaymentRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
                 this.tablev_gh_sale_prepayment = ((v_gh_sale_prepaymentDataTable)(this.Table));
+            }
+
+            public int gcl_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_prepayment.gcl_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gcl_a_id\' in table \'v_gh_sale_prepayment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_prepayment.gcl_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgcl_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_prepayment.gcl_a_idColumn);
+            }
+
+            public void Setgcl_a_idNull() {
+                this[this.tablev_gh_sale_prepayment.gcl_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablev_gh_sale_prepayment.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'v_gh_sale_prepayment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_prepayment.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablev_gh_sale_prepayment.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablev_gh_sale_prepayment.gci_a_idColumn] = global::System.Convert.DBNull;
+            }
+
+            public decimal prepayment_amount {
+                get {
+                    try {
+                        return ((decimal)(this[this.tablev_gh_sale_prepayment.prepayment_amountColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'prepayment_amount\' in table \'v_gh_sale_prepayment\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablev_gh_sale_prepayment.prepayment_amountColumn] = value;
+                }
+            }
+
+            public bool Isprepayment_amountNull() {
+                return this.IsNull(this.tablev_gh_sale_prepayment.prepayment_amountColumn);
+            }
+
+            public void Setprepayment_amountNull() {
+                this[this.tablev_gh_sale_prepayment.prepayment_amountColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -1612,6 +1612,7 @@ namespace kanban.Business.DB.ds_GYSFKHXTableAdapters {
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
             tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
             tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -2928,6 +2929,9 @@ namespace kanban.Business.DB.ds_GYSFKHXTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "v_gh_provide_prepaid";
+            tableMapping.ColumnMappings.Add("gpc_a_id", "gpc_a_id");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
+            tableMapping.ColumnMappings.Add("prepaid_amount", "prepaid_amount");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

@@ -4852,6 +4852,8 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn columngdd_t_code;
 
+            private global::System.Data.DataColumn columngdm_a_id;
+
             public invoice_typeDataTable() {
                 this.TableName = "invoice_type";
                 this.BeginInit();
@@ -4892,6 +4894,12 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gdm_a_idColumn {
+                get {
+                    return this.columngdm_a_id;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4917,10 +4925,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public invoice_typeRow Addinvoice_typeRow(string gdd_t_value, int gdd_a_id, string gdd_t_code) {
+            public invoice_typeRow Addinvoice_typeRow(string gdd_t_value, int gdd_a_id, string gdd_t_code, int gdm_a_id) {
                 invoice_typeRow rowinvoice_typeRow = ((invoice_typeRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        gdd_t_value, gdd_a_id, gdd_t_code};
+                        gdd_t_value, gdd_a_id, gdd_t_code, gdm_a_id};
                 rowinvoice_typeRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowinvoice_typeRow);
                 return rowinvoice_typeRow;
@@ -4944,6 +4952,7 @@ namespace kanban.Business.DB {
                 this.columngdd_t_value = base.Columns["gdd_t_value"];
                 this.columngdd_a_id = base.Columns["gdd_a_id"];
                 this.columngdd_t_code = base.Columns["gdd_t_code"];
+                this.columngdm_a_id = base.Columns["gdm_a_id"];
             }
 
             private void InitClass() {
@@ -4953,6 +4962,8 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngdd_a_id);
                 this.columngdd_t_code = new global::System.Data.DataColumn("gdd_t_code", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngdd_t_code);
+                this.columngdm_a_id = new global::System.Data.DataColumn("gdm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngdm_a_id);
             }
 
             public invoice_typeRow Newinvoice_typeRow() {
@@ -5077,6 +5088,28 @@ namespace kanban.Business.DB {
 
             public void Setgdd_t_codeNull() {
                 this[this.tableinvoice_type.gdd_t_codeColumn] = global::System.Convert.DBNull;
+            }
+
+            public int gdm_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tableinvoice_type.gdm_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gdm_a_id\' in table \'invoice_type\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableinvoice_type.gdm_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgdm_a_idNull() {
+                return this.IsNull(this.tableinvoice_type.gdm_a_idColumn);
+            }
+
+            public void Setgdm_a_idNull() {
+                this[this.tableinvoice_type.gdm_a_idColumn] = global::System.Convert.DBNull;
             }
         }
 

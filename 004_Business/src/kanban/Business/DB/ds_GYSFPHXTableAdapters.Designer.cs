@@ -1923,6 +1923,7 @@ namespace kanban.Business.DB.ds_GYSFPHXTableAdapters {
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
             tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
             tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

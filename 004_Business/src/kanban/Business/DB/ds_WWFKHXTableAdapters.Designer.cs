@@ -1616,6 +1616,8 @@ namespace kanban.Business.DB.ds_WWFKHXTableAdapters {
             tableMapping.DataSetTable = "gh_dictionary_detail";
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
             tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
+            tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -2904,6 +2906,9 @@ namespace kanban.Business.DB.ds_WWFKHXTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "v_gh_outside_prepaid";
+            tableMapping.ColumnMappings.Add("gcc_a_id", "gcc_a_id");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
+            tableMapping.ColumnMappings.Add("prepaid_amount", "prepaid_amount");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

@@ -2037,6 +2037,9 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "invoice_type";
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
+            tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
+            tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -2230,6 +2233,10 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "gh_dictionary_detail";
+            tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
+            tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
+            tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

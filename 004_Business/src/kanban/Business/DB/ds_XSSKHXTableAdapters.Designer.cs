@@ -1408,6 +1408,7 @@ namespace kanban.Business.DB.ds_XSSKHXTableAdapters {
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
             tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
             tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -2923,6 +2924,9 @@ namespace kanban.Business.DB.ds_XSSKHXTableAdapters {
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "v_gh_sale_prepayment";
+            tableMapping.ColumnMappings.Add("gcl_a_id", "gcl_a_id");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
+            tableMapping.ColumnMappings.Add("prepayment_amount", "prepayment_amount");
             this._adapter.TableMappings.Add(tableMapping);
         }
 

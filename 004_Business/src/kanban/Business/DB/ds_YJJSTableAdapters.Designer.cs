@@ -1492,6 +1492,9 @@ namespace kanban.Business.DB.ds_YJJSTableAdapters {
             tableMapping.SourceTable = "Table";
             tableMapping.DataSetTable = "payment_style";
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
+            tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
+            tableMapping.ColumnMappings.Add("gdm_a_id", "gdm_a_id");
+            tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -1708,20 +1711,20 @@ namespace kanban.Business.DB.ds_YJJSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM v_gh_agent_price WHERE (gcc_a_id = ?) AND (gpl_a_id = ?) AND (gpf_da_start <= ?) ORDER BY gpf_da_start DESC";
+            this._commandCollection[0].CommandText = "SELECT * FROM v_gh_agent_price WHERE (gpf_i_agentid = ?) AND (gpl_a_id = ?) AND (gpf_da_validdate >= ?) ORDER BY gpf_da_date DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gcc_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gcc_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpf_i_agentid", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpf_i_agentid", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpl_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpl_a_id", global::System.Data.DataRowVersion.Current, false, null));
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpf_da_start", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpf_da_start", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpf_da_validdate", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpf_da_validdate", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(global::kanban.Business.DB.DesignFeeDataSet.agent_priceDataTable dataTable, global::System.Nullable<int> gcc_a_id, global::System.Nullable<int> gpl_a_id, global::System.Nullable<global::System.DateTime> gpf_da_start) {
+        public virtual int Fill(global::kanban.Business.DB.DesignFeeDataSet.agent_priceDataTable dataTable, global::System.Nullable<int> gpf_i_agentid, global::System.Nullable<int> gpl_a_id, global::System.Nullable<global::System.DateTime> gpf_da_validdate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((gcc_a_id.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gcc_a_id.Value));
+            if ((gpf_i_agentid.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gpf_i_agentid.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -1732,8 +1735,8 @@ namespace kanban.Business.DB.ds_YJJSTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
-            if ((gpf_da_start.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(gpf_da_start.Value));
+            if ((gpf_da_validdate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(gpf_da_validdate.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
@@ -1748,10 +1751,10 @@ namespace kanban.Business.DB.ds_YJJSTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual global::kanban.Business.DB.DesignFeeDataSet.agent_priceDataTable GetData(global::System.Nullable<int> gcc_a_id, global::System.Nullable<int> gpl_a_id, global::System.Nullable<global::System.DateTime> gpf_da_start) {
+        public virtual global::kanban.Business.DB.DesignFeeDataSet.agent_priceDataTable GetData(global::System.Nullable<int> gpf_i_agentid, global::System.Nullable<int> gpl_a_id, global::System.Nullable<global::System.DateTime> gpf_da_validdate) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((gcc_a_id.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gcc_a_id.Value));
+            if ((gpf_i_agentid.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gpf_i_agentid.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -1762,8 +1765,8 @@ namespace kanban.Business.DB.ds_YJJSTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[1].Value = global::System.DBNull.Value;
             }
-            if ((gpf_da_start.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(gpf_da_start.Value));
+            if ((gpf_da_validdate.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[2].Value = ((global::System.DateTime)(gpf_da_validdate.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[2].Value = global::System.DBNull.Value;
