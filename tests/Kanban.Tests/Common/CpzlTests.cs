@@ -96,5 +96,74 @@ namespace Kanban.Tests.Common
                 Assert.Equal(0, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
             }
         }
+    
+        [Fact]
+        public void An_approval_reminder_is_made_only_when_its_condition_holds()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                erp.Execute("insert into gh_awake_set (gas_t_code, gas_t_function, gas_t_person, gas_t_type, gas_t_subject, gas_t_templet, gas_t_condition, gas_t_first_days, gas_t_second_days, gas_i_state) "
+                    + "values ('T1', 'FrmCPZL', 'Admin', '审批提醒', '样品审核', '[品号]待审核', '''[品号]'' == ''L100''', 0, -1, 0)");
+                Form screen = NewProduct(erp, "L100", "19.8");
+                Click(erp, screen, "com_btn_save");
+                Click(erp, screen, "com_btn_new");
+                Enter(erp, screen, "gpl_t_lacetype_lookUpEdit", "花边");
+                Enter(erp, screen, "gpl_t_codeTextEdit", "L200");
+                Enter(erp, screen, "gpl_t_colorNoTextEdit", "01");
+                Enter(erp, screen, "gpl_t_unitTextEdit", "米");
+                Enter(erp, screen, "gpl_t_rl_lookUpEdit", "配对");
+                Enter(erp, screen, "coursepiece_textEdit", 4m);
+                Click(erp, screen, "com_btn_save");
+                Assert.Equal(2, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
+                DataTable msgs = erp.Query("select goa_t_infor, goa_t_awakeperson, goa_t_subject from gh_operation_awake");
+                Assert.Equal(1, msgs.Rows.Count);
+                Assert.Equal("L100待审核", msgs.Rows[0]["goa_t_infor"]);
+                Assert.Equal("Admin", msgs.Rows[0]["goa_t_awakeperson"]);
+            }
+        }
+    
+        /// <summary>Starts a handler that opens a modal dialog and returns at once (the dialog runs on the UI thread).</summary>
+        static void Post(Form screen, System.Action a)
+        {
+            screen.BeginInvoke(a);
+        }
+
+        [Fact]
+        public void A_material_picked_for_the_product_is_saved_with_its_consumption()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                erp.Execute("insert into gh_material_type (gmt_t_code, gmt_t_name, gmt_i_state) values ('S', '纱线', 0)");
+                erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_i_state) values (1, 'M1', '涤纶丝', '涤纶', '150D', '公斤', 0)");
+                Form screen = NewProduct(erp, "L300", "19.8");
+                DevExpress.XtraGrid.Views.Grid.GridView used = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                erp.Ui(() => used.AddNewRow());
+
+                // the consumption row's material button opens the material picker; its row comes back to the grid
+                Post(screen, () => typeof(FrmCPZL).GetMethod("colgmc_t_name1_ButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+                Form picker = erp.WaitForForm("FrmSelectActiveMaterial");
+                erp.Ui(() =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView rows = F<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridViewSelect");
+                    rows.FocusedRowHandle = 0;
+                    F<SimpleButton>(picker, "com_btn_confirm").PerformClick();
+                });
+                erp.WaitFor(() => picker.Visible ? null : picker, "picker closed");
+                Assert.Equal("涤纶丝", erp.Ui(() => used.GetFocusedRowCellValue("gmc_t_name")));
+
+                erp.Ui(() =>
+                {
+                    used.SetFocusedRowCellValue("gpu_t_color", "1");
+                    used.SetFocusedRowCellValue("gpu_n_cost", 2.5m);
+                    used.UpdateCurrentRow();
+                });
+                Click(erp, screen, "com_btn_save");
+                DataTable t = erp.Query("select u.gmc_a_id, u.gpu_n_cost, u.gpu_t_color from gh_prodc_used u join gh_product_list p on p.gpl_a_id = u.gpl_a_id where p.gpl_t_code = 'L300'");
+                Assert.Equal(1, t.Rows.Count);
+                Assert.Equal(2.5m, System.Convert.ToDecimal(t.Rows[0]["gpu_n_cost"]));
+            }
+        }
     }
 }
