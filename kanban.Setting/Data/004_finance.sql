@@ -880,18 +880,11 @@ FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi
 WHERE h.gsi_i_audit_flag = 1
 GO
 
-CREATE VIEW v_gh_agent_price AS
-SELECT o.gpf_a_id, o.gpf_i_agentid, o.gpf_da_date, o.gpf_da_validdate, d.gpl_a_id, l.gpl_t_code, l.gpl_t_name, l.gpl_t_colorNo AS gpl_t_colorno, l.gpl_t_unit,
-    d.gpfd_n_agentprice
-FROM gh_product_offerdetail d INNER JOIN gh_product_offer o ON d.gpf_a_id = o.gpf_a_id LEFT OUTER JOIN gh_product_list l ON d.gpl_a_id = l.gpl_a_id
-GO
-
 CREATE VIEW v_gh_design_fee_select2 AS
-SELECT d.goi_a_id, d.goi_t_code, h.gcl_a_id, d.gci_a_id, d.gci_i_exchange_rate, d.gpl_a_id, d.gpl_t_code, d.gpl_t_colorNo, d.gpl_t_unit, d.god_d_price,
-    (SELECT MAX(a.gpfd_n_agentprice) FROM v_gh_agent_price a WHERE a.gpl_a_id = d.gpl_a_id AND a.gpf_i_agentid = c.gcc_a_id) AS god_d_agent_price,
-    d.gsid_n_invoice_QTY, d.gsid_n_invoice_amount, h.gsi_da_apply_date, c.gcc_a_id
+SELECT d.goi_a_id, d.goi_t_code, h.gcl_a_id, d.gci_a_id, d.gci_i_exchange_rate, d.gpl_a_id, d.gpl_t_code, d.gpl_t_colorNo, d.gpl_t_unit, od.god_d_price,
+    od.god_d_agent_price, d.gsid_n_invoice_QTY, d.gsid_n_invoice_amount, h.gsi_da_apply_date, o.gcc_a_id
 FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi_a_id
-    INNER JOIN gh_coloring_catalogue c ON c.gcc_t_type = N'销售代理'
+    INNER JOIN gh_order_info o ON d.goi_a_id = o.goi_a_id
+    INNER JOIN gh_order_detail od ON od.goi_a_id = d.goi_a_id AND od.gpl_a_id = d.gpl_a_id
 WHERE h.gsi_i_audit_flag = 1
-    AND EXISTS (SELECT 1 FROM v_gh_agent_price a WHERE a.gpl_a_id = d.gpl_a_id AND a.gpf_i_agentid = c.gcc_a_id)
 GO

@@ -1627,7 +1627,7 @@ namespace kanban.Business.DB.ds_GYSFKHXTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail WHERE (gdm_a_id = 21) ORDER BY gdd_t_code";
+            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdm_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail WHERE (gdm_a_id = 91) ORDER BY gdd_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
