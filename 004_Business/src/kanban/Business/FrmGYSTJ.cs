@@ -58,9 +58,10 @@ namespace kanban.Business
                 toolStripComboBox1.Items.Add(iYear.ToString());
                 iYear--;
             }
-            // Setting Text raises TextChanged, so this line already loads the summary tables for
-            // the newest year before the grids are formatted.
-            toolStripComboBox1.Text = toolStripComboBox1.Items[0].ToString();
+            // Selecting the newest year raises TextChanged, so this line already loads the summary
+            // tables for it before the grids are formatted. (Mono's Text setter raises TextChanged
+            // with an empty text first.)
+            toolStripComboBox1.SelectedIndex = 0;
             iNd = int.Parse(toolStripComboBox1.Text);
             #endregion
 

@@ -1490,7 +1490,7 @@ namespace kanban.Business
                 toolStripComboBox1.Items.Add(i.ToString());
                 i -= 1;
             }
-            toolStripComboBox1.Text = toolStripComboBox1.Items[0].ToString();
+            toolStripComboBox1.SelectedIndex = 0;
             // 数据集填充
             toolStripComboBox1_TextChanged(null, null);
             // 设置gridView列格式

@@ -1430,7 +1430,7 @@ namespace kanban.Business.DB.ds_GYSFKHXTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gpc_a_id, gpc_t_code, gpc_t_name, gpc_t_corporation, gpc_t_linkman, gpc_t_address, gpc_t_phone, gpc_t_fax, gpc_t_bank, gpc_t_account FROM gh_provide_catalogue WHERE (gpc_i_state = 0) ORDER BY gpc_t_code";
+            this._commandCollection[0].CommandText = "SELECT *, gpc_t_linkman AS gpc_t_contact FROM gh_provide_catalogue WHERE (gpc_i_state = 0) ORDER BY gpc_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

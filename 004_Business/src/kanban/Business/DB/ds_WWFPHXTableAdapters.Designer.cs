@@ -1743,7 +1743,7 @@ namespace kanban.Business.DB.ds_WWFPHXTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gcc_a_id, gcc_t_code, gcc_t_name, gcc_t_address, gcc_t_phone, gcc_t_corporation, gcc_t_type FROM gh_coloring_catalogue WHERE (gcc_i_state = 0) ORDER BY gcc_t_code";
+            this._commandCollection[0].CommandText = "SELECT *, gcc_t_linkman AS gcc_t_person, gcc_t_linkman AS gcc_t_contact FROM gh_coloring_catalogue WHERE (gcc_i_state = 0) ORDER BY gcc_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 

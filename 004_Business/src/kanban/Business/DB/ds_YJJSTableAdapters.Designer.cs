@@ -853,7 +853,7 @@ namespace kanban.Business.DB.ds_YJJSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT h.*, c.gcc_t_name, c.gcc_t_address, c.gcc_t_phone, c.gcc_t_person, c.gcc_t_bank, c.gcc_t_acount, r.gci_t_name FROM gh_design_fee h LEFT OUTER JOIN gh_coloring_catalogue c ON h.gcc_a_id = c.gcc_a_id LEFT OUTER JOIN gh_currency_info r ON h.gci_a_id = r.gci_a_id WHERE (h.gdf_da_operate >= ?) AND (h.gdf_da_operate <= ?) ORDER BY h.gdf_t_code";
+            this._commandCollection[0].CommandText = "SELECT * FROM gh_design_fee WHERE (gdf_da_operate >= ?) AND (gdf_da_operate <= ?) ORDER BY gdf_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("start", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "start", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("end", global::System.Data.OleDb.OleDbType.Date, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "end", global::System.Data.DataRowVersion.Current, false, null));
@@ -1312,7 +1312,7 @@ namespace kanban.Business.DB.ds_YJJSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gcc_a_id, gcc_t_code, gcc_t_name, gcc_t_address, gcc_t_phone, gcc_t_person, gcc_t_bank, gcc_t_acount, gcc_t_type FROM gh_coloring_catalogue WHERE (gcc_i_state = 0) ORDER BY gcc_t_code";
+            this._commandCollection[0].CommandText = "SELECT *, gcc_t_linkman AS gcc_t_person, gcc_t_linkman AS gcc_t_contact FROM gh_coloring_catalogue WHERE (gcc_i_state = 0) ORDER BY gcc_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
@@ -1711,7 +1711,7 @@ namespace kanban.Business.DB.ds_YJJSTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM v_gh_agent_price WHERE (gpf_i_agentid = ?) AND (gpl_a_id = ?) AND (gpf_da_validdate >= ?) ORDER BY gpf_da_date DESC";
+            this._commandCollection[0].CommandText = "SELECT o.gpf_a_id, o.gpf_i_agentid, o.gpf_da_date, o.gpf_da_validdate, d.gpl_a_id, l.gpl_t_code, l.gpl_t_name, l.gpl_t_colorNo AS gpl_t_colorno, l.gpl_t_unit, d.gpfd_n_agentprice FROM gh_product_offerdetail d INNER JOIN gh_product_offer o ON d.gpf_a_id = o.gpf_a_id LEFT OUTER JOIN gh_product_list l ON d.gpl_a_id = l.gpl_a_id WHERE (o.gpf_i_agentid = ?) AND (d.gpl_a_id = ?) AND (o.gpf_da_validdate >= ?) ORDER BY o.gpf_da_date DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpf_i_agentid", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpf_i_agentid", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpl_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpl_a_id", global::System.Data.DataRowVersion.Current, false, null));
