@@ -148,7 +148,8 @@ CREATE TABLE gh_sale_invoice_invoice (
     gsii_n_invoice_amount decimal(18,4),
     gcl_a_id_invoicer nvarchar(200),
     gsii_t_remark nvarchar(200),
-    增值税发票 nvarchar(200)
+    增值税发票 nvarchar(200),
+    gci_a_id int
 )
 GO
 

@@ -1,5 +1,6 @@
 // Stands in for SQL Server's provider over SQLite: splits T-SQL text into tokens.
 using System;
+using System.Linq;
 using System.Collections.Generic;
 using System.Text;
 
@@ -68,7 +69,18 @@ namespace SqlServerStandIn
                 else if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(sql[i + 1])))
                 {
                     while (i < n && (char.IsLetterOrDigit(sql[i]) || sql[i] == '.')) i++;
-                    kind = TokenKind.Number;
+                    // T-SQL ends a number where a word starts ("gcl_a_id = 5order by ..."): the word is a token of its own.
+                    int w = start;
+                    while (w < i && (char.IsDigit(sql[w]) || sql[w] == '.')) w++;
+                    if (w < i && w > start && char.IsLetter(sql[w]) && !(sql[w] == 'e' || sql[w] == 'E' || sql[w] == 'x' || sql[w] == 'X') && sql.Substring(w, i - w).All(char.IsLetter))
+                    {
+                        list.Add(new Token(TokenKind.Number, sql.Substring(start, w - start), sp));
+                        sp = true;
+                        start = w;
+                        kind = TokenKind.Word;
+                    }
+                    else
+                        kind = TokenKind.Number;
                 }
                 else if (c == '@' && i + 1 < n && sql[i + 1] == '@')
                 {

@@ -1274,7 +1274,6 @@ namespace kanban.Business
             this.colgpl_t_name1,
             this.colgpl_t_colorno2,
             this.colgpl_da_income_date2,
-            this.colgci_a_id2,
             this.colgpod_n_QTY2,
             this.colgpod_n_goods_amount2,
             this.colgsid_n_dock_QTY2,
@@ -1356,22 +1355,13 @@ namespace kanban.Business
             this.colgpl_da_income_date2.Visible = true;
             this.colgpl_da_income_date2.VisibleIndex = 5;
             // 
-            // colgci_a_id2
-            // 
-            this.colgci_a_id2.Caption = "币种";
-            this.colgci_a_id2.ColumnEdit = this.currencytype_ItemLookUpEdit;
-            this.colgci_a_id2.FieldName = "gci_a_id";
-            this.colgci_a_id2.Name = "colgci_a_id2";
-            this.colgci_a_id2.Visible = true;
-            this.colgci_a_id2.VisibleIndex = 6;
-            // 
             // colgpod_n_QTY2
             // 
             this.colgpod_n_QTY2.Caption = "出库数量";
             this.colgpod_n_QTY2.FieldName = "gpod_n_QTY";
             this.colgpod_n_QTY2.Name = "colgpod_n_QTY2";
             this.colgpod_n_QTY2.Visible = true;
-            this.colgpod_n_QTY2.VisibleIndex = 7;
+            this.colgpod_n_QTY2.VisibleIndex = 6;
             // 
             // colgpod_n_goods_amount2
             // 
@@ -1379,7 +1369,7 @@ namespace kanban.Business
             this.colgpod_n_goods_amount2.FieldName = "gpod_n_goods_amount";
             this.colgpod_n_goods_amount2.Name = "colgpod_n_goods_amount2";
             this.colgpod_n_goods_amount2.Visible = true;
-            this.colgpod_n_goods_amount2.VisibleIndex = 8;
+            this.colgpod_n_goods_amount2.VisibleIndex = 7;
             // 
             // colgsid_n_dock_QTY2
             // 
@@ -1387,7 +1377,7 @@ namespace kanban.Business
             this.colgsid_n_dock_QTY2.FieldName = "gsid_n_dock_QTY";
             this.colgsid_n_dock_QTY2.Name = "colgsid_n_dock_QTY2";
             this.colgsid_n_dock_QTY2.Visible = true;
-            this.colgsid_n_dock_QTY2.VisibleIndex = 9;
+            this.colgsid_n_dock_QTY2.VisibleIndex = 8;
             // 
             // colgsid_n_dock_amount2
             // 
@@ -1395,7 +1385,7 @@ namespace kanban.Business
             this.colgsid_n_dock_amount2.FieldName = "gsid_n_dock_amount";
             this.colgsid_n_dock_amount2.Name = "colgsid_n_dock_amount2";
             this.colgsid_n_dock_amount2.Visible = true;
-            this.colgsid_n_dock_amount2.VisibleIndex = 10;
+            this.colgsid_n_dock_amount2.VisibleIndex = 9;
             // 
             // colgsid_n_discount_amount2
             // 
@@ -1403,7 +1393,7 @@ namespace kanban.Business
             this.colgsid_n_discount_amount2.FieldName = "gsid_n_discount_amount";
             this.colgsid_n_discount_amount2.Name = "colgsid_n_discount_amount2";
             this.colgsid_n_discount_amount2.Visible = true;
-            this.colgsid_n_discount_amount2.VisibleIndex = 11;
+            this.colgsid_n_discount_amount2.VisibleIndex = 10;
             // 
             // colgpl_n_platefee1
             // 
@@ -1411,7 +1401,7 @@ namespace kanban.Business
             this.colgpl_n_platefee1.FieldName = "gpl_n_platefee";
             this.colgpl_n_platefee1.Name = "colgpl_n_platefee1";
             this.colgpl_n_platefee1.Visible = true;
-            this.colgpl_n_platefee1.VisibleIndex = 12;
+            this.colgpl_n_platefee1.VisibleIndex = 11;
             // 
             // colgsid_n_nonverify_QTY1
             // 
@@ -1419,7 +1409,7 @@ namespace kanban.Business
             this.colgsid_n_nonverify_QTY1.FieldName = "gsid_n_nonverify_QTY";
             this.colgsid_n_nonverify_QTY1.Name = "colgsid_n_nonverify_QTY1";
             this.colgsid_n_nonverify_QTY1.Visible = true;
-            this.colgsid_n_nonverify_QTY1.VisibleIndex = 13;
+            this.colgsid_n_nonverify_QTY1.VisibleIndex = 12;
             // 
             // colgsid_n_nonverify_amount1
             // 
@@ -1427,7 +1417,7 @@ namespace kanban.Business
             this.colgsid_n_nonverify_amount1.FieldName = "gsid_n_nonverify_amount";
             this.colgsid_n_nonverify_amount1.Name = "colgsid_n_nonverify_amount1";
             this.colgsid_n_nonverify_amount1.Visible = true;
-            this.colgsid_n_nonverify_amount1.VisibleIndex = 14;
+            this.colgsid_n_nonverify_amount1.VisibleIndex = 13;
             // 
             // colgsid_n_invoice_QTY2
             // 
@@ -1435,7 +1425,7 @@ namespace kanban.Business
             this.colgsid_n_invoice_QTY2.FieldName = "gsid_n_invoice_QTY";
             this.colgsid_n_invoice_QTY2.Name = "colgsid_n_invoice_QTY2";
             this.colgsid_n_invoice_QTY2.Visible = true;
-            this.colgsid_n_invoice_QTY2.VisibleIndex = 15;
+            this.colgsid_n_invoice_QTY2.VisibleIndex = 14;
             // 
             // colgsid_n_invoice_amount2
             // 
@@ -1443,7 +1433,7 @@ namespace kanban.Business
             this.colgsid_n_invoice_amount2.FieldName = "gsid_n_invoice_amount";
             this.colgsid_n_invoice_amount2.Name = "colgsid_n_invoice_amount2";
             this.colgsid_n_invoice_amount2.Visible = true;
-            this.colgsid_n_invoice_amount2.VisibleIndex = 16;
+            this.colgsid_n_invoice_amount2.VisibleIndex = 15;
             // 
             // gridControl4
             // 
@@ -1454,6 +1444,7 @@ namespace kanban.Business
             this.gridControl4.Name = "gridControl4";
             this.gridControl4.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
             this.invoicetype_ItemLookUpEdit,
+            this.currencytype_ItemLookUpEdit,
             this.gcl_a_id_invoicer_LookUpEdit2});
             this.gridControl4.Size = new System.Drawing.Size(900, 300);
             this.gridControl4.TabIndex = 0;
@@ -1470,6 +1461,7 @@ namespace kanban.Business
             this.colgsii_da_invoice_date,
             this.colgsii_t_invoice_type,
             this.colgsii_t_tax,
+            this.colgci_a_id2,
             this.colgsii_n_invoice_amount,
             this.colgcl_a_id_invoicer,
             this.colgsii_t_remark});
@@ -1525,13 +1517,22 @@ namespace kanban.Business
             this.colgsii_t_tax.Visible = true;
             this.colgsii_t_tax.VisibleIndex = 3;
             // 
+            // colgci_a_id2
+            // 
+            this.colgci_a_id2.Caption = "币种";
+            this.colgci_a_id2.ColumnEdit = this.currencytype_ItemLookUpEdit;
+            this.colgci_a_id2.FieldName = "gci_a_id";
+            this.colgci_a_id2.Name = "colgci_a_id2";
+            this.colgci_a_id2.Visible = true;
+            this.colgci_a_id2.VisibleIndex = 4;
+            // 
             // colgsii_n_invoice_amount
             // 
             this.colgsii_n_invoice_amount.Caption = "发票金额";
             this.colgsii_n_invoice_amount.FieldName = "gsii_n_invoice_amount";
             this.colgsii_n_invoice_amount.Name = "colgsii_n_invoice_amount";
             this.colgsii_n_invoice_amount.Visible = true;
-            this.colgsii_n_invoice_amount.VisibleIndex = 4;
+            this.colgsii_n_invoice_amount.VisibleIndex = 5;
             // 
             // colgcl_a_id_invoicer
             // 
@@ -1540,7 +1541,7 @@ namespace kanban.Business
             this.colgcl_a_id_invoicer.FieldName = "gcl_a_id_invoicer";
             this.colgcl_a_id_invoicer.Name = "colgcl_a_id_invoicer";
             this.colgcl_a_id_invoicer.Visible = true;
-            this.colgcl_a_id_invoicer.VisibleIndex = 5;
+            this.colgcl_a_id_invoicer.VisibleIndex = 6;
             // 
             // colgsii_t_remark
             // 
@@ -1548,7 +1549,7 @@ namespace kanban.Business
             this.colgsii_t_remark.FieldName = "gsii_t_remark";
             this.colgsii_t_remark.Name = "colgsii_t_remark";
             this.colgsii_t_remark.Visible = true;
-            this.colgsii_t_remark.VisibleIndex = 6;
+            this.colgsii_t_remark.VisibleIndex = 7;
             // 
             // gridControl5
             // 

@@ -4102,6 +4102,8 @@ namespace kanban.Business.DB {
 
             private global::System.Data.DataColumn column增值税发票;
 
+            private global::System.Data.DataColumn columngci_a_id;
+
             public gh_sale_invoice_invoiceDataTable() {
                 this.TableName = "gh_sale_invoice_invoice";
                 this.BeginInit();
@@ -4184,6 +4186,12 @@ namespace kanban.Business.DB {
                 }
             }
 
+            public global::System.Data.DataColumn gci_a_idColumn {
+                get {
+                    return this.columngci_a_id;
+                }
+            }
+
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -4209,10 +4217,10 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public gh_sale_invoice_invoiceRow Addgh_sale_invoice_invoiceRow(int gsi_a_id, string gsii_t_invoice, global::System.DateTime gsii_da_invoice_date, string gsii_t_invoice_type, string gsii_t_tax, decimal gsii_n_invoice_amount, string gcl_a_id_invoicer, string gsii_t_remark, string 增值税发票) {
+            public gh_sale_invoice_invoiceRow Addgh_sale_invoice_invoiceRow(int gsi_a_id, string gsii_t_invoice, global::System.DateTime gsii_da_invoice_date, string gsii_t_invoice_type, string gsii_t_tax, decimal gsii_n_invoice_amount, string gcl_a_id_invoicer, string gsii_t_remark, string 增值税发票, int gci_a_id) {
                 gh_sale_invoice_invoiceRow rowgh_sale_invoice_invoiceRow = ((gh_sale_invoice_invoiceRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
-                        null, gsi_a_id, gsii_t_invoice, gsii_da_invoice_date, gsii_t_invoice_type, gsii_t_tax, gsii_n_invoice_amount, gcl_a_id_invoicer, gsii_t_remark, 增值税发票};
+                        null, gsi_a_id, gsii_t_invoice, gsii_da_invoice_date, gsii_t_invoice_type, gsii_t_tax, gsii_n_invoice_amount, gcl_a_id_invoicer, gsii_t_remark, 增值税发票, gci_a_id};
                 rowgh_sale_invoice_invoiceRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowgh_sale_invoice_invoiceRow);
                 return rowgh_sale_invoice_invoiceRow;
@@ -4248,6 +4256,7 @@ namespace kanban.Business.DB {
                 this.columngcl_a_id_invoicer = base.Columns["gcl_a_id_invoicer"];
                 this.columngsii_t_remark = base.Columns["gsii_t_remark"];
                 this.column增值税发票 = base.Columns["增值税发票"];
+                this.columngci_a_id = base.Columns["gci_a_id"];
             }
 
             private void InitClass() {
@@ -4271,6 +4280,8 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngsii_t_remark);
                 this.column增值税发票 = new global::System.Data.DataColumn("增值税发票", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.column增值税发票);
+                this.columngci_a_id = new global::System.Data.DataColumn("gci_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngci_a_id);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columngsii_a_id}, true));
                 this.columngsii_a_id.AutoIncrement = true;
@@ -4543,6 +4554,28 @@ namespace kanban.Business.DB {
 
             public void Set增值税发票Null() {
                 this[this.tablegh_sale_invoice_invoice.增值税发票Column] = global::System.Convert.DBNull;
+            }
+
+            public int gci_a_id {
+                get {
+                    try {
+                        return ((int)(this[this.tablegh_sale_invoice_invoice.gci_a_idColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'gci_a_id\' in table \'gh_sale_invoice_invoice\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tablegh_sale_invoice_invoice.gci_a_idColumn] = value;
+                }
+            }
+
+            public bool Isgci_a_idNull() {
+                return this.IsNull(this.tablegh_sale_invoice_invoice.gci_a_idColumn);
+            }
+
+            public void Setgci_a_idNull() {
+                this[this.tablegh_sale_invoice_invoice.gci_a_idColumn] = global::System.Convert.DBNull;
             }
         }
 

@@ -825,6 +825,7 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             tableMapping.ColumnMappings.Add("gcl_a_id_invoicer", "gcl_a_id_invoicer");
             tableMapping.ColumnMappings.Add("gsii_t_remark", "gsii_t_remark");
             tableMapping.ColumnMappings.Add("增值税发票", "增值税发票");
+            tableMapping.ColumnMappings.Add("gci_a_id", "gci_a_id");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -833,7 +834,7 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             this._adapter.DeleteCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_gsii_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_a_id", global::System.Data.DataRowVersion.Original, false, null));
             this._adapter.InsertCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.InsertCommand.Connection = this.Connection;
-            this._adapter.InsertCommand.CommandText = "INSERT INTO [gh_sale_invoice_invoice] ([gsi_a_id], [gsii_t_invoice], [gsii_da_invoice_date], [gsii_t_invoice_type], [gsii_t_tax], [gsii_n_invoice_amount], [gcl_a_id_invoicer], [gsii_t_remark], [增值税发票]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?)";
+            this._adapter.InsertCommand.CommandText = "INSERT INTO [gh_sale_invoice_invoice] ([gsi_a_id], [gsii_t_invoice], [gsii_da_invoice_date], [gsii_t_invoice_type], [gsii_t_tax], [gsii_n_invoice_amount], [gcl_a_id_invoicer], [gsii_t_remark], [增值税发票], [gci_a_id]) VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?, ?)";
             this._adapter.InsertCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsi_a_id", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_invoice", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_invoice", global::System.Data.DataRowVersion.Current, false, null));
@@ -844,9 +845,10 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gcl_a_id_invoicer", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gcl_a_id_invoicer", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_remark", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_remark", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("增值税发票", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "增值税发票", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.InsertCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gci_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gci_a_id", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand = new global::System.Data.OleDb.OleDbCommand();
             this._adapter.UpdateCommand.Connection = this.Connection;
-            this._adapter.UpdateCommand.CommandText = "UPDATE [gh_sale_invoice_invoice] SET [gsi_a_id] = ?, [gsii_t_invoice] = ?, [gsii_da_invoice_date] = ?, [gsii_t_invoice_type] = ?, [gsii_t_tax] = ?, [gsii_n_invoice_amount] = ?, [gcl_a_id_invoicer] = ?, [gsii_t_remark] = ?, [增值税发票] = ? WHERE ([gsii_a_id] = ?)";
+            this._adapter.UpdateCommand.CommandText = "UPDATE [gh_sale_invoice_invoice] SET [gsi_a_id] = ?, [gsii_t_invoice] = ?, [gsii_da_invoice_date] = ?, [gsii_t_invoice_type] = ?, [gsii_t_tax] = ?, [gsii_n_invoice_amount] = ?, [gcl_a_id_invoicer] = ?, [gsii_t_remark] = ?, [增值税发票] = ?, [gci_a_id] = ? WHERE ([gsii_a_id] = ?)";
             this._adapter.UpdateCommand.CommandType = global::System.Data.CommandType.Text;
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsi_a_id", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_invoice", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_invoice", global::System.Data.DataRowVersion.Current, false, null));
@@ -857,6 +859,7 @@ namespace kanban.Business.DB.ds_XSKFPTableAdapters {
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gcl_a_id_invoicer", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gcl_a_id_invoicer", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsii_t_remark", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_t_remark", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("增值税发票", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "增值税发票", global::System.Data.DataRowVersion.Current, false, null));
+            this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gci_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gci_a_id", global::System.Data.DataRowVersion.Current, false, null));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.OleDb.OleDbParameter("Original_gsii_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsii_a_id", global::System.Data.DataRowVersion.Original, false, null));
         }
 

@@ -1,0 +1,117 @@
+using System;
+using System.Linq;
+using Kanban.Tests.Erp;
+using Xunit;
+
+namespace Kanban.Tests.Finance
+{
+    /// <summary>
+    /// 销售发票对账 (FrmXSKFP, nav_0501), 销售应收款核销 (SalesReceiptWriteOffForm, nav_0502) and 销售应收款统计
+    /// (SalesReceivableForm, nav_0503): a customer's shipments reconciled and invoiced, the invoice collected, the year's totals.
+    /// </summary>
+    public class SalesTests
+    {
+        /// <summary>A customer and one shipment of two lines, as the stock screens leave them.</summary>
+        static void SeedShipment(ErpSession erp)
+        {
+            erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_phone, gcl_i_state) VALUES ('C01', '客户一', '010-1', 0)");
+            erp.Execute("INSERT INTO gh_product_outcome (gpo_a_id, gpo_t_code, gpo_da_outcome, gcl_a_id, gpo_i_verify_state) VALUES (1, 'CK001', '2026-12-02', 1, 1)");
+            erp.Execute("INSERT INTO gh_product_outcomedetail (gpod_a_id, gpo_a_id, gcl_a_id, goi_a_id, goi_t_code, gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_unit, gpod_n_QTY, gpod_n_priceInTax, gpod_n_amountInTax, gci_a_id) VALUES (1, 1, 1, 31, 'DD001', 21, 'P21', '花边一', 'M', 10, 20, 200, 1)");
+            erp.Execute("INSERT INTO gh_product_outcomedetail (gpod_a_id, gpo_a_id, gcl_a_id, goi_a_id, goi_t_code, gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_unit, gpod_n_QTY, gpod_n_priceInTax, gpod_n_amountInTax, gci_a_id) VALUES (2, 1, 1, 31, 'DD001', 22, 'P22', '花边二', 'M', 5, 40, 200, 1)");
+        }
+
+        /// <summary>The statement of both shipped lines with one invoice of 400, saved; returns its screen.</summary>
+        static DocumentScreen MakeStatement(ErpSession erp)
+        {
+            SeedShipment(erp);
+            DocumentScreen s = new DocumentScreen(erp, "nav_0501");
+            s.Press("com_btn_new");
+            s.Set("gcl_a_id_lookUpEdit", 1);
+            Assert.Equal("010-1", s.Get("gcl_t_phone_textEdit"));
+            s.Set("gsi_da_apply_date_dateEdit", new DateTime(2026, 12, 10));
+            s.Set("gsi_da_lastdate_date_dateEdit", new DateTime(2026, 12, 10));
+            s.Menu("导入对账明细");
+            Assert.Equal(new object[] { 200m, 200m }, s.Column("gridView2", "gsid_n_invoice_amount"));
+            s.AddRow("gridView4", "gsii_t_invoice", "XS001", "gsii_da_invoice_date", new DateTime(2026, 12, 10), "gci_a_id", 1, "gsii_n_invoice_amount", 400m);
+            s.Press("com_btn_save");
+            Assert.True(erp.Messages.Exists(m => m.EndsWith("|保存成功")), string.Join(" / ", erp.Messages));
+            return s;
+        }
+
+        [Fact]
+        public void A_sales_statement_is_made_from_the_shipped_lines_saved_listed_audited_unaudited_and_deleted()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                DocumentScreen s = MakeStatement(erp);
+                string code = (string)s.Get("gsi_t_code_textEdit");
+                Assert.Equal(new[] { code + ":1:0" }, s.Values("select gsi_t_code, gcl_a_id, gsi_i_audit_flag from gh_sale_invoice"));
+                Assert.Equal(new[] { "21:200", "22:200" }, s.Values("select gpl_a_id, gsid_n_invoice_amount from gh_sale_invoice_detail order by gpl_a_id"));
+                Assert.Equal(new[] { "0", "0" }, s.Values("select gsid_n_nonverify_amount from v_gh_sale_invoice_select order by gpl_a_id"));
+
+                s.Click("gsi_i_audit_flag_checkEdit");
+                Assert.Equal(new[] { "1" }, s.Values("select gsi_i_audit_flag from gh_sale_invoice"));
+                s.Click("gsi_i_audit_flag_checkEdit");
+                Assert.Equal(new[] { "0" }, s.Values("select gsi_i_audit_flag from gh_sale_invoice"));
+
+                s.Focus("gridView2", 0);
+                s.Press("com_btn_deleteDetail");
+                s.Press("com_btn_save");
+                Assert.Equal(new[] { "22" }, s.Values("select gpl_a_id from gh_sale_invoice_detail"));
+
+                s.Set("com_dateEdit_start", new DateTime(2026, 12, 1));
+                s.Set("com_dateEdit_end", new DateTime(2026, 12, 31));
+                s.Query();
+                Assert.Equal(new object[] { code }, s.Column("gridView1", "gsi_t_code"));
+                s.Focus("gridView1", 0);
+                s.Press("com_btn_delete");
+                Assert.Empty(erp.Query("select * from gh_sale_invoice").Rows);
+                Assert.Empty(erp.Query("select * from gh_sale_invoice_detail").Rows);
+            }
+        }
+
+        [Fact]
+        public void A_receipt_writes_off_part_of_the_audited_invoice_and_the_year_shows_the_totals()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                DocumentScreen s = MakeStatement(erp);
+                s.Click("gsi_i_audit_flag_checkEdit");
+                Assert.Equal(new[] { "XS001:400" }, s.Values("select gsii_t_invoice, gsrd_n_nonverify_amount from v_gh_sale_receipt_select"));
+
+                DocumentScreen r = new DocumentScreen(erp, "nav_0502");
+                r.Press("com_btn_new");
+                r.Set("gsr_t_billtype_comboBoxEdit", "收款核销");
+                r.Set("gcl_a_id_lookUpEdit", 1);
+                r.Set("gci_a_id_lookUpEdit", 1);
+                r.Set("gsr_da_operate_dateEdit", new DateTime(2026, 12, 12));
+                r.Set("gsr_da_reicptdate_dateEdit", new DateTime(2026, 12, 12));
+                r.Menu("导入对账明细");
+                Assert.Equal(new object[] { 400m }, r.Column("gridView2", "gsrd_n_nonverify_amount"));
+                r.Focus("gridView2", 0);
+                GridViewCell(r, "gridView2", "gsrd_n_getmoney_amount", 300m);
+                r.Press("com_btn_save");
+                Assert.True(erp.Messages.FindAll(m => m.EndsWith("|保存成功")).Count == 2, string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "1:1:300:0" }, r.Values("select gcl_a_id, gci_a_id, gsr_n_receive_amount, gsr_i_audit_flag from gh_sale_receipt"));
+
+                // What an unaudited receipt writes off still counts as open; once audited, 100 is left.
+                Assert.Equal(new[] { "400" }, r.Values("select gsrd_n_nonverify_amount from v_gh_sale_receipt_select"));
+                r.Click("gsr_i_audit_checkEdit");
+                Assert.Equal(new[] { "1" }, r.Values("select gsr_i_audit_flag from gh_sale_receipt"));
+                Assert.Equal(new[] { "100" }, r.Values("select gsrd_n_nonverify_amount from v_gh_sale_receipt_select"));
+
+                System.Windows.Forms.Form f = erp.Open("nav_0503");
+                Assert.NotNull(f);
+                DevExpress.XtraGrid.Views.Grid.GridView v = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"));
+                Assert.Equal("400:300:0:100", erp.Ui(() => string.Join(":", new[] { "gsii_n_invoice_amount", "gsr_n_receive_amount", "non_invoice_amount", "non_receive_amount" }
+                    .Select(c => Convert.ToDecimal(v.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##")))));
+            }
+        }
+
+        static void GridViewCell(DocumentScreen s, string view, string field, object value)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView v = s.View(view);
+            s.Erp.Ui(() => { v.SetFocusedRowCellValue(field, value); v.UpdateCurrentRow(); });
+        }
+    }
+}
