@@ -16,6 +16,22 @@ namespace Kanban.Tests.Finance
             erp.Execute("INSERT INTO gh_material_incomedetail (gmi_a_id, gmc_a_id, gmc_t_name, gmc_t_type, gmid_d_yardnum, gmid_d_priceInTax, gmid_d_sumInTax, gci_a_id, gsi_a_id, gsi_t_code) VALUES (1, 12, '棉线', '线', 20, 15, 300, 1, 7, 'CG001')");
         }
 
+        /// <summary>The supplier's statement of both stock-in lines with invoice FP001 of 400, saved and audited.</summary>
+        internal static void MakeAuditedStatement(ErpSession erp)
+        {
+            SeedStockIn(erp);
+            DocumentScreen s = new DocumentScreen(erp, "nav_0401");
+            s.Press("com_btn_new");
+            s.Set("gpc_a_id_lookUpEdit", 1);
+            s.Set("gpi_da_operate_dateEdit", new DateTime(2026, 12, 10));
+            s.Set("gpi_da_lastdate_dateEdit", new DateTime(2026, 12, 10));
+            s.Menu("导入对账明细");
+            s.AddRow("gridView4", "gpii_t_invoice", "FP001", "gpii_da_invoice_date", new DateTime(2026, 12, 10), "gpii_n_invoice_amount", 400m);
+            s.Press("com_btn_save");
+            s.Click("gpi_i_audit_flag_checkEdit");
+            Assert.Equal(new[] { "1" }, s.Values("select gpi_i_audit_flag from gh_provide_invoice"));
+        }
+
         [Fact]
         public void A_statement_is_made_from_the_stock_in_lines_saved_listed_audited_unaudited_and_deleted()
         {

@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using Kanban.Tests.Erp;
+using Xunit;
+
+namespace Kanban.Tests.Finance
+{
+    /// <summary>采购付款核销单 (PrepaymentReconciliationForm, nav_0402) and 供应商应付统计 (FrmGYSTJ, nav_0403).</summary>
+    public class PaymentTests
+    {
+        [Fact]
+        public void A_payment_writes_off_part_of_the_invoice_through_audit_write_off_and_approval_and_the_year_shows_the_payables()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                PurchaseInvoiceTests.MakeAuditedStatement(erp);
+                DocumentScreen p = new DocumentScreen(erp, "nav_0402");
+                p.Press("com_btn_new");
+                p.Set("gpp_t_billtype_comboBoxEdit", "付款核销");
+                p.Set("gpc_a_id_lookUpEdit", 1);
+                p.Set("gci_a_id_lookUpEdit", 1);
+                p.Set("gpp_da_operate_dateEdit", new DateTime(2026, 12, 12));
+                p.Menu("导入对账明细");
+                Assert.Equal(new object[] { 400m }, p.Column("gridView2", "gppd_n_nonverify_amount"));
+                GridView2Cell(p, "gppd_n_payment_amount", 250m);
+                p.Set("gpp_n_payment_amount_textEdit", 250m);
+                p.Press("com_btn_save");
+                Assert.True(erp.Messages.FindAll(m => m.EndsWith("|保存成功")).Count == 2, string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "FP001:250" }, p.Values("select gpii_t_invoice, gppd_n_payment_amount from gh_provide_payment_detail"));
+
+                // Write-off before audit is refused with the screen's message.
+                p.Click("gpp_i_check_flag_checkEdit");
+                Assert.EndsWith("|请先进行审核", p.LastMessage);
+                p.Click("gpp_i_audit_flag_checkEdit");
+                p.Click("gpp_i_check_flag_checkEdit");
+                p.Click("gpp_i_manager_flag_checkEdit");
+                Assert.Equal(new[] { "1:1:1" }, p.Values("select gpp_i_audit_flag, gpp_i_check_flag, gpp_i_manager_flag from gh_provide_payment"));
+                Assert.Equal(new[] { "150" }, p.Values("select gppd_n_nonverify_amount from v_gh_provide_payment_select"));
+
+                System.Windows.Forms.Form f = erp.Open("nav_0403");
+                Assert.NotNull(f);
+                DevExpress.XtraGrid.Views.Grid.GridView v = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"));
+                Assert.Equal("400:400:250:150", erp.Ui(() => string.Join(":", new[] { "gmid_n_amount", "gpid_n_invoice_amount", "gppd_n_payment_amount", "gpc_n_payables" }
+                    .Select(c => Convert.ToDecimal(v.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##")))));
+            }
+        }
+
+        static void GridView2Cell(DocumentScreen s, string field, object value)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView v = s.View("gridView2");
+            s.Erp.Ui(() => { v.FocusedRowHandle = 0; v.SetFocusedRowCellValue(field, value); v.UpdateCurrentRow(); });
+        }
+    }
+}
