@@ -21,7 +21,7 @@ namespace Kanban.Tests.Finance
         }
 
         /// <summary>The statement of both shipped lines with one invoice of 400, saved; returns its screen.</summary>
-        static DocumentScreen MakeStatement(ErpSession erp)
+        internal static DocumentScreen MakeStatement(ErpSession erp)
         {
             SeedShipment(erp);
             DocumentScreen s = new DocumentScreen(erp, "nav_0501");
