@@ -154,6 +154,12 @@ namespace DevExpress.XtraEditors
         protected internal bool SetEditValue(object value, bool byUser)
         {
             if (value == null && editValue is DBNull) value = editValue;
+            // An empty editor given the row's DBNull stays empty: null and DBNull are the same empty value, no change.
+            if (value is DBNull && editValue == null)
+            {
+                editValue = value;
+                return true;
+            }
             if (Equals(editValue, value) && (editValue == null || editValue.GetType() == value.GetType()))
             {
                 if (byUser) UpdateDisplay();
@@ -283,12 +289,11 @@ namespace DevExpress.XtraEditors
         {
             BindingContext context = BindingContext;
             if (context == null) return;
-            foreach (Binding b in DataBindings)
+            foreach (Binding b in new System.Collections.ArrayList(DataBindings))
             {
                 if (b.BindingManagerBase != null) continue;
-                BindingContext = new BindingContext();
-                BindingContext = context;
-                return;
+                DataBindings.Remove(b);
+                DataBindings.Add(b);
             }
         }
 
