@@ -105,6 +105,12 @@ namespace Kanban.Tests.Finance
                 DevExpress.XtraGrid.Views.Grid.GridView v = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"));
                 Assert.Equal("400:300:0:100", erp.Ui(() => string.Join(":", new[] { "gsii_n_invoice_amount", "gsr_n_receive_amount", "non_invoice_amount", "non_receive_amount" }
                     .Select(c => Convert.ToDecimal(v.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##")))));
+
+                // 营业统计: the customer's year in the ranking grid.
+                System.Windows.Forms.Form b = erp.Open("nav_0601");
+                DevExpress.XtraGrid.Views.Grid.GridView g = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(b, "gridView2"));
+                Assert.Equal("客户一:400:400:300", erp.Ui(() => g.GetRowCellValue(0, "gcl_t_name") + ":" + string.Join(":", new[] { "god_d_sum", "gsid_n_invoice_amount", "gsr_n_receive_amount" }
+                    .Select(c => Convert.ToDecimal(g.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##")))));
             }
         }
 

@@ -563,7 +563,7 @@ namespace kanban.Business.DB.DS_YYTJTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM v_gh_sale_ndsum WHERE (order_nd = ?)";
+            this._commandCollection[0].CommandText = "SELECT * FROM v_gh_sale_ndsum1 WHERE (order_nd = ?) ORDER BY god_d_sum DESC";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("order_nd", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "order_nd", global::System.Data.DataRowVersion.Current, false, null));
         }
