@@ -235,17 +235,17 @@ namespace kanban
             ((System.ComponentModel.ISupportInitialize)(this.ghstockinputseqBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockinputqueryBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_i_close_state_checkEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_minister_textEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_principal_textEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gpc_a_id_lookUpEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_da_purchase_dateEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_i_verify_state_checkEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_code_textEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_i_close_state_checkEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_minister_textEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_principal_textEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gpc_a_id_lookUpEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_da_purchase_dateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_i_verify_state_checkEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_code_textEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockdetailBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockinputBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_a_id_textEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_a_id_textEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.colgsi_i_verify_state_CheckEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.colgsi_i_close_state_CheckEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).BeginInit();
@@ -265,8 +265,8 @@ namespace kanban
             ((System.ComponentModel.ISupportInitialize)(this.p_TextEdit1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.colgtm_a_id2_GridLookUpEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.colgtm_a_id2_GridLookUpEditView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_d_taxRate_textEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gci_a_id_lookUpEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_d_taxRate_textEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gci_a_id_lookUpEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
@@ -280,12 +280,12 @@ namespace kanban
             ((System.ComponentModel.ISupportInitialize)(this.price_ItemComboBox)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockrequestdetailBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gpc_t_linkman_textEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gpc_t_phone_textEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gpc_t_linkman_textEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gpc_t_phone_textEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl4)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView6)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEdit2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_remark_textEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_remark_textEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.com_tabControl.SuspendLayout();
             this.com_listTabPage.SuspendLayout();
@@ -309,7 +309,7 @@ namespace kanban
             // 
             this.com_panel3.Controls.Add(this.layoutControl1);
             this.com_panel3.Controls.Add(this.gsi_a_id_textEdit);
-            this.com_panel3.Size = new System.Drawing.Size(778, 170);
+            this.com_panel3.Size = new System.Drawing.Size(778, 291);
             // 
             // com_panel4
             // 
@@ -1900,7 +1900,7 @@ namespace kanban
             this.layoutControl1.Location = new System.Drawing.Point(0, 0);
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.layoutControlGroup1;
-            this.layoutControl1.Size = new System.Drawing.Size(778, 170);
+            this.layoutControl1.Size = new System.Drawing.Size(778, 291);
             this.layoutControl1.TabIndex = 0;
             // 
             // gsi_t_code_textEdit
@@ -1914,6 +1914,9 @@ namespace kanban
             // gsi_da_purchase_dateEdit
             // 
             this.gsi_da_purchase_dateEdit.DataBindings.Add(new System.Windows.Forms.Binding("EditValue", this.ghstockinputBindingSource, "gsi_da_purchase", true));
+            this.gsi_da_purchase_dateEdit.EditValue = null;
+            this.gsi_da_purchase_dateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.gsi_da_purchase_dateEdit.Name = "gsi_da_purchase_dateEdit";
             this.gsi_da_purchase_dateEdit.StyleController = this.layoutControl1;
             this.gsi_da_purchase_dateEdit.TabIndex = 2;
@@ -2193,12 +2196,12 @@ namespace kanban
             this.Activated += new System.EventHandler(this.FrmCGDD_Activated);
             this.Load += new System.EventHandler(this.FrmCGDD_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_remark_textEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_remark_textEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemButtonEdit2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView6)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl4)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gpc_t_phone_textEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gpc_t_linkman_textEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gpc_t_phone_textEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gpc_t_linkman_textEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemLookUpEdit1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockrequestdetailBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.price_ItemComboBox)).EndInit();
@@ -2212,8 +2215,8 @@ namespace kanban
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.xtraTabControl1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gci_a_id_lookUpEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_d_taxRate_textEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gci_a_id_lookUpEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_d_taxRate_textEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.colgtm_a_id2_GridLookUpEditView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.colgtm_a_id2_GridLookUpEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.p_TextEdit1)).EndInit();
@@ -2233,17 +2236,17 @@ namespace kanban
             ((System.ComponentModel.ISupportInitialize)(this.gridControl3)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.colgsi_i_close_state_CheckEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.colgsi_i_verify_state_CheckEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_a_id_textEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_a_id_textEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockinputBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockdetailBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_code_textEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_i_verify_state_checkEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_da_purchase_dateEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gpc_a_id_lookUpEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_principal_textEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_minister_textEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gsi_i_close_state_checkEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_code_textEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_i_verify_state_checkEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_da_purchase_dateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gpc_a_id_lookUpEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_principal_textEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_t_minister_textEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gsi_i_close_state_checkEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockinputqueryBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ghstockinputseqBindingSource)).EndInit();

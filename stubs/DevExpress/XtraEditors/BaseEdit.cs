@@ -26,6 +26,14 @@ namespace DevExpress.XtraEditors
         {
             SetProperties(CreateRepositoryItem(), true);
             Size = new Size(100, 20);
+            // The designer binds editors with new Binding(property, source, member, true); Mono's Binding drops that
+            // formattingEnabled argument, so an exception while a value is pushed into the editor escapes the data
+            // source's change instead of going to BindingComplete as in .NET.
+            DataBindings.CollectionChanged += delegate(object sender, CollectionChangeEventArgs e)
+            {
+                Binding b = e.Element as Binding;
+                if (e.Action == CollectionChangeAction.Add && b != null) b.FormattingEnabled = true;
+            };
         }
 
 
@@ -188,6 +196,8 @@ namespace DevExpress.XtraEditors
             // A user's change reaches the bound row before EditValueChanged, as the row's EndEdit
             // in a handler takes the editors' values.
             if (byUser) WriteBindings();
+            // A value set in code on an editor the user is not in reaches its bound field at once.
+            else if (!ContainsFocus) WriteChangedBindings();
             OnEditValueChanged();
             if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
@@ -201,6 +211,21 @@ namespace DevExpress.XtraEditors
                     try { b.WriteValue(); }
                     catch (Exception) { }
                 }
+        }
+
+        void WriteChangedBindings()
+        {
+            foreach (Binding b in DataBindings)
+            {
+                if (b.PropertyName != "EditValue" || b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) continue;
+                System.Data.DataRowView row = b.BindingManagerBase.Current as System.Data.DataRowView;
+                if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) continue;
+                object bound = row[b.BindingMemberInfo.BindingField];
+                object shown = editValue ?? DBNull.Value;
+                if (Equals(bound, shown) || (bound != DBNull.Value && shown != DBNull.Value && bound.ToString() == shown.ToString())) continue;
+                try { b.WriteValue(); }
+                catch (Exception) { }
+            }
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)

@@ -165,5 +165,60 @@ namespace Kanban.Tests.Common
                 Assert.Equal(2.5m, System.Convert.ToDecimal(t.Rows[0]["gpu_n_cost"]));
             }
         }
+    
+        [Fact]
+        public void Reminder_settings_open_from_the_product_screen_and_save()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                object branch = erp.Query("select gbi_a_id from gh_emp_info where gei_t_code = 'Admin'").Rows[0][0];
+                Form screen = erp.Open("nav_0101");
+                Post(screen, () => F<ToolStripButton>(screen, "com_btn_txsz").PerformClick());
+                Form txsz = erp.WaitForForm("FrmTXSZ");
+                erp.Ui(() =>
+                {
+                    F<ToolStripButton>(txsz, "com_btn_modi").PerformClick();
+                    DevExpress.XtraGrid.Views.Grid.GridView rules = F<DevExpress.XtraGrid.Views.Grid.GridView>(txsz, "gridView1");
+                    rules.AddNewRow();
+                    rules.SetFocusedRowCellValue("gbi_a_id", branch);
+                    rules.SetFocusedRowCellValue("gas_t_type", "审批提醒");
+                    rules.SetFocusedRowCellValue("gas_t_person", "Admin");
+                    rules.SetFocusedRowCellValue("gas_t_subject", "样品审核");
+                    rules.SetFocusedRowCellValue("gas_t_templet", "[品号]待审核");
+                    rules.UpdateCurrentRow();
+                    F<ToolStripButton>(txsz, "com_bt_cal").PerformClick();
+                });
+                DataTable t = erp.Query("select gas_t_function, gas_t_type, gas_t_templet, gas_t_first_days, gas_i_state from gh_awake_set");
+                Assert.Equal(1, t.Rows.Count);
+                Assert.Equal("FrmCPZL", t.Rows[0]["gas_t_function"]);
+                Assert.Equal("[品号]待审核", t.Rows[0]["gas_t_templet"]);
+                Assert.Equal(1, System.Convert.ToInt32(t.Rows[0]["gas_t_first_days"]));
+                erp.Ui(() => txsz.Close());
+                erp.WaitFor(() => txsz.Visible ? null : txsz, "FrmTXSZ closed");
+            }
+        }
+    
+        [Fact]
+        public void The_colour_card_returns_the_chosen_colour_to_the_consumption_row()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                string r = kanban.Common.EncryptionHelper.Encrypt("200"), g = kanban.Common.EncryptionHelper.Encrypt("30"), b = kanban.Common.EncryptionHelper.Encrypt("40");
+                erp.Execute("insert into tpx_color (NO, Name, MR, MG, MB) values ('18-1664', 'Fiery Red', '" + r + "', '" + g + "', '" + b + "')");
+                Form screen = NewProduct(erp, "L500", "19.8");
+                DevExpress.XtraGrid.Views.Grid.GridView used = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                erp.Ui(() => used.AddNewRow());
+                Post(screen, () => typeof(FrmCPZL).GetMethod("gmc_t_dyeColor_ButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+                Form card = erp.WaitForForm("FrmSelectColor");
+                erp.Ui(() =>
+                {
+                    F<DevExpress.XtraGrid.Views.Grid.GridView>(card, "gridView1").FocusedRowHandle = 0;
+                    F<SimpleButton>(card, "com_btn_confirm").PerformClick();
+                });
+                erp.WaitFor(() => card.Visible ? null : card, "colour card closed");
+                Assert.Equal("18-1664", erp.Ui(() => used.GetFocusedRowCellValue("gmc_t_dyeColor")));
+            }
+        }
     }
 }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace kanban.Stock.DB.ds_CPCKTableAdapters {
+namespace kanban.Stock.DB.ds_CLCKTableAdapters {
     
     
     ///<summary>
@@ -13,7 +13,7 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class product_outcomeTypeTableAdapter : global::System.ComponentModel.Component {
+    public partial class v_tyzd_departmentTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
 
@@ -26,7 +26,7 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
         private bool _clearBeforeFill;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public product_outcomeTypeTableAdapter() {
+        public v_tyzd_departmentTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
@@ -117,10 +117,9 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "product_outcomeType";
-            tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
-            tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
-            tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
+            tableMapping.DataSetTable = "v_tyzd_department";
+            tableMapping.ColumnMappings.Add("tyzd_department_code", "tyzd_department_code");
+            tableMapping.ColumnMappings.Add("tyzd_department_name", "tyzd_department_name");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -135,14 +134,14 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail WHERE gdm_a_id = 205 ORDER BY gdd_t_code";
+            this._commandCollection[0].CommandText = "SELECT gst_a_id AS gdd_a_id, gst_t_code AS gdd_t_code, gst_t_value AS gdd_t_value, gst_t_code AS tyzd_department_code, gst_t_value AS tyzd_department_name FROM gh_stock_type WHERE gst_i_kind = 203 ORDER BY gst_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(ds_CPCK.product_outcomeTypeDataTable dataTable) {
+        public virtual int Fill(ds_CLCK.v_tyzd_departmentDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
             if ((this.ClearBeforeFill == true)) {
@@ -155,24 +154,24 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_CPCK.product_outcomeTypeDataTable GetData() {
+        public virtual ds_CLCK.v_tyzd_departmentDataTable GetData() {
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
-            ds_CPCK.product_outcomeTypeDataTable dataTable = new ds_CPCK.product_outcomeTypeDataTable();
+            ds_CLCK.v_tyzd_departmentDataTable dataTable = new ds_CLCK.v_tyzd_departmentDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(ds_CPCK.product_outcomeTypeDataTable dataTable) {
+        public virtual int Update(ds_CLCK.v_tyzd_departmentDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(ds_CPCK dataSet) {
-            return this.Adapter.Update(dataSet, "product_outcomeType");
+        public virtual int Update(ds_CLCK dataSet) {
+            return this.Adapter.Update(dataSet, "v_tyzd_department");
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace kanban.Stock.DB.ds_CLCKTableAdapters {
+namespace kanban.Stock.DB.ds_CPCKTableAdapters {
     
     
     ///<summary>
@@ -13,7 +13,7 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class material_outcomeTypeTableAdapter : global::System.ComponentModel.Component {
+    public partial class product_outcomeTypeTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
 
@@ -26,7 +26,7 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
         private bool _clearBeforeFill;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public material_outcomeTypeTableAdapter() {
+        public product_outcomeTypeTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
@@ -117,7 +117,7 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "material_outcomeType";
+            tableMapping.DataSetTable = "product_outcomeType";
             tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
             tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
@@ -135,14 +135,14 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail WHERE gdm_a_id = 202 ORDER BY gdd_t_code";
+            this._commandCollection[0].CommandText = "SELECT gst_a_id AS gdd_a_id, gst_t_code AS gdd_t_code, gst_t_value AS gdd_t_value FROM gh_stock_type WHERE gst_i_kind = 205 ORDER BY gst_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(ds_CLCK.material_outcomeTypeDataTable dataTable) {
+        public virtual int Fill(ds_CPCK.product_outcomeTypeDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
             if ((this.ClearBeforeFill == true)) {
@@ -155,24 +155,24 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_CLCK.material_outcomeTypeDataTable GetData() {
+        public virtual ds_CPCK.product_outcomeTypeDataTable GetData() {
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
-            ds_CLCK.material_outcomeTypeDataTable dataTable = new ds_CLCK.material_outcomeTypeDataTable();
+            ds_CPCK.product_outcomeTypeDataTable dataTable = new ds_CPCK.product_outcomeTypeDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(ds_CLCK.material_outcomeTypeDataTable dataTable) {
+        public virtual int Update(ds_CPCK.product_outcomeTypeDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(ds_CLCK dataSet) {
-            return this.Adapter.Update(dataSet, "material_outcomeType");
+        public virtual int Update(ds_CPCK dataSet) {
+            return this.Adapter.Update(dataSet, "product_outcomeType");
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

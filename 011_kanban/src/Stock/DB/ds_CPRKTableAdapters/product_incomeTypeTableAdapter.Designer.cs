@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace kanban.Stock.DB.ds_CLCKTableAdapters {
+namespace kanban.Stock.DB.ds_CPRKTableAdapters {
     
     
     ///<summary>
@@ -13,7 +13,7 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class v_tyzd_departmentTableAdapter : global::System.ComponentModel.Component {
+    public partial class product_incomeTypeTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
 
@@ -26,7 +26,7 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
         private bool _clearBeforeFill;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public v_tyzd_departmentTableAdapter() {
+        public product_incomeTypeTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
@@ -117,9 +117,10 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "v_tyzd_department";
-            tableMapping.ColumnMappings.Add("tyzd_department_code", "tyzd_department_code");
-            tableMapping.ColumnMappings.Add("tyzd_department_name", "tyzd_department_name");
+            tableMapping.DataSetTable = "product_incomeType";
+            tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
+            tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
+            tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
             this._adapter.TableMappings.Add(tableMapping);
         }
 
@@ -134,14 +135,14 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdd_t_code, gdd_t_value, gdd_t_code AS tyzd_department_code, gdd_t_value AS tyzd_department_name FROM gh_dictionary_detail WHERE gdm_a_id = 203 ORDER BY gdd_t_code";
+            this._commandCollection[0].CommandText = "SELECT gst_a_id AS gdd_a_id, gst_t_code AS gdd_t_code, gst_t_value AS gdd_t_value FROM gh_stock_type WHERE gst_i_kind = 204 ORDER BY gst_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(ds_CLCK.v_tyzd_departmentDataTable dataTable) {
+        public virtual int Fill(ds_CPRK.product_incomeTypeDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
             if ((this.ClearBeforeFill == true)) {
@@ -154,24 +155,24 @@ namespace kanban.Stock.DB.ds_CLCKTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_CLCK.v_tyzd_departmentDataTable GetData() {
+        public virtual ds_CPRK.product_incomeTypeDataTable GetData() {
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
-            ds_CLCK.v_tyzd_departmentDataTable dataTable = new ds_CLCK.v_tyzd_departmentDataTable();
+            ds_CPRK.product_incomeTypeDataTable dataTable = new ds_CPRK.product_incomeTypeDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(ds_CLCK.v_tyzd_departmentDataTable dataTable) {
+        public virtual int Update(ds_CPRK.product_incomeTypeDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(ds_CLCK dataSet) {
-            return this.Adapter.Update(dataSet, "v_tyzd_department");
+        public virtual int Update(ds_CPRK dataSet) {
+            return this.Adapter.Update(dataSet, "product_incomeType");
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

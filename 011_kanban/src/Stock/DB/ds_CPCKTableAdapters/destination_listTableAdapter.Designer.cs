@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace kanban.Stock.DB.ds_CPRKTableAdapters {
+namespace kanban.Stock.DB.ds_CPCKTableAdapters {
     
     
     ///<summary>
@@ -13,7 +13,7 @@ namespace kanban.Stock.DB.ds_CPRKTableAdapters {
         ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    public partial class product_incomeTypeTableAdapter : global::System.ComponentModel.Component {
+    public partial class destination_listTableAdapter : global::System.ComponentModel.Component {
 
         private global::System.Data.OleDb.OleDbDataAdapter _adapter;
 
@@ -26,7 +26,7 @@ namespace kanban.Stock.DB.ds_CPRKTableAdapters {
         private bool _clearBeforeFill;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public product_incomeTypeTableAdapter() {
+        public destination_listTableAdapter() {
             this.ClearBeforeFill = true;
         }
 
@@ -117,7 +117,7 @@ namespace kanban.Stock.DB.ds_CPRKTableAdapters {
             this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
             global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
             tableMapping.SourceTable = "Table";
-            tableMapping.DataSetTable = "product_incomeType";
+            tableMapping.DataSetTable = "destination_list";
             tableMapping.ColumnMappings.Add("gdd_a_id", "gdd_a_id");
             tableMapping.ColumnMappings.Add("gdd_t_code", "gdd_t_code");
             tableMapping.ColumnMappings.Add("gdd_t_value", "gdd_t_value");
@@ -135,14 +135,14 @@ namespace kanban.Stock.DB.ds_CPRKTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gdd_a_id, gdd_t_code, gdd_t_value FROM gh_dictionary_detail WHERE gdm_a_id = 204 ORDER BY gdd_t_code";
+            this._commandCollection[0].CommandText = "SELECT gst_a_id AS gdd_a_id, gst_t_code AS gdd_t_code, gst_t_value AS gdd_t_value FROM gh_stock_type WHERE gst_i_kind = 206 ORDER BY gst_t_code";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(ds_CPRK.product_incomeTypeDataTable dataTable) {
+        public virtual int Fill(ds_CPCK.destination_listDataTable dataTable) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
             if ((this.ClearBeforeFill == true)) {
@@ -155,24 +155,24 @@ namespace kanban.Stock.DB.ds_CPRKTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_CPRK.product_incomeTypeDataTable GetData() {
+        public virtual ds_CPCK.destination_listDataTable GetData() {
             this.Adapter.SelectCommand = this.CommandCollection[0];
 
-            ds_CPRK.product_incomeTypeDataTable dataTable = new ds_CPRK.product_incomeTypeDataTable();
+            ds_CPCK.destination_listDataTable dataTable = new ds_CPCK.destination_listDataTable();
             this.Adapter.Fill(dataTable);
             return dataTable;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(ds_CPRK.product_incomeTypeDataTable dataTable) {
+        public virtual int Update(ds_CPCK.destination_listDataTable dataTable) {
             return this.Adapter.Update(dataTable);
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-        public virtual int Update(ds_CPRK dataSet) {
-            return this.Adapter.Update(dataSet, "product_incomeType");
+        public virtual int Update(ds_CPCK dataSet) {
+            return this.Adapter.Update(dataSet, "destination_list");
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
