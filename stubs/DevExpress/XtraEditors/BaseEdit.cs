@@ -36,7 +36,6 @@ namespace DevExpress.XtraEditors
             };
         }
 
-
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler Modified;
@@ -238,34 +237,6 @@ namespace DevExpress.XtraEditors
         {
             if (EditValueChanged != null) EditValueChanged(this, EventArgs.Empty);
             properties.RaiseEditValueChanged(this, EventArgs.Empty);
-            WriteChangedBindings();
-        }
-
-        /// <summary>
-        /// .NET's CurrencyManager.EndCurrentEdit pulls every changed bound control's value into the row, so a value the
-        /// code gives an editor reaches the data source on BindingSource.EndEdit; Mono's pulls none. A binding waiting
-        /// for validation therefore writes a value that differs from the row's (never the row's own value pushed back).
-        /// </summary>
-        void WriteChangedBindings()
-        {
-            foreach (Binding b in DataBindings)
-            {
-                if (b.PropertyName != "EditValue" || b.DataSourceUpdateMode != DataSourceUpdateMode.OnValidation) continue;
-                BindingManagerBase m = b.BindingManagerBase;
-                if (m == null || m.Position < 0 || m.Count == 0) continue;
-                PropertyDescriptor p = m.GetItemProperties().Find(b.BindingMemberInfo.BindingField, true);
-                if (p == null) continue;
-                if (SameValue(p.GetValue(m.Current), EditValue)) continue;
-                b.WriteValue();
-            }
-        }
-
-        static bool SameValue(object a, object b)
-        {
-            bool ea = a == null || a is DBNull || (a is string && (string)a == "");
-            bool eb = b == null || b is DBNull || (b is string && (string)b == "");
-            if (ea || eb) return ea && eb;
-            return Equals(a, b) || string.Equals(Convert.ToString(a, System.Globalization.CultureInfo.InvariantCulture), Convert.ToString(b, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         /// <summary>Shows EditValue in the inner control.</summary>

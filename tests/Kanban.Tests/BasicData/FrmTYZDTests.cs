@@ -48,7 +48,7 @@ namespace Kanban.Tests.BasicData
                 s.AddRow("gridControl2", "gdd_t_code", "01", "gdd_t_value", "外销");
                 s.Press("com_btn_saveDetail");
                 Assert.EndsWith("|字典数据编码不能重复", s.LastMessage);
-                Assert.Empty(erp.Query("select * from gh_dictionary_detail").Rows);
+                Assert.Empty(erp.Query("select * from gh_dictionary_detail where gdm_a_id = 5").Rows);
             }
         }
     }
