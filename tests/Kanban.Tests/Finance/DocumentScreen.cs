@@ -33,9 +33,10 @@ namespace Kanban.Tests.Finance
             });
         }
 
-        /// <summary>Presses the list tab's 查询 button.</summary>
+        /// <summary>Goes to the list tab and presses its 查询 button.</summary>
         public void Query()
         {
+            Erp.Ui(() => ErpSession.Field<TabControl>(Form, "com_tabControl").SelectedIndex = 0);
             Erp.Ui(() => ErpSession.Field<SimpleButton>(Form, "com_btn_query").PerformClick());
         }
 

@@ -17,7 +17,7 @@ namespace Kanban.Tests.Finance
         }
 
         /// <summary>The supplier's statement of both stock-in lines with invoice FP001 of 400, saved and audited.</summary>
-        internal static void MakeAuditedStatement(ErpSession erp)
+        internal static DocumentScreen MakeAuditedStatement(ErpSession erp)
         {
             SeedStockIn(erp);
             DocumentScreen s = new DocumentScreen(erp, "nav_0401");
@@ -30,6 +30,7 @@ namespace Kanban.Tests.Finance
             s.Press("com_btn_save");
             s.Click("gpi_i_audit_flag_checkEdit");
             Assert.Equal(new[] { "1" }, s.Values("select gpi_i_audit_flag from gh_provide_invoice"));
+            return s;
         }
 
         [Fact]
@@ -77,6 +78,23 @@ namespace Kanban.Tests.Finance
                 Assert.Empty(erp.Query("select * from gh_provide_invoice").Rows);
                 Assert.Empty(erp.Query("select * from gh_provide_invoice_detail").Rows);
                 Assert.Empty(erp.Query("select * from gh_provide_invoice_invoice").Rows);
+            }
+        }
+
+        [Fact]
+        public void An_audited_statement_is_not_deleted()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                DocumentScreen s = MakeAuditedStatement(erp);
+                s.Set("com_dateEdit_start", new DateTime(2026, 12, 1));
+                s.Set("com_dateEdit_end", new DateTime(2026, 12, 31));
+                s.Query();
+                s.Focus("gridView1", 0);
+                Assert.Equal(new object[] { 1 }, s.Column("gridView1", "gpi_i_audit_flag"));
+                Assert.Equal("已审核，不能删除", s.PressRefused("com_btn_delete"));
+                Assert.Equal(new[] { "1" }, s.Values("select gpi_i_audit_flag from gh_provide_invoice"));
+                Assert.Equal(2, erp.Query("select * from gh_provide_invoice_detail").Rows.Count);
             }
         }
 
