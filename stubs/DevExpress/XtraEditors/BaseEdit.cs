@@ -259,6 +259,35 @@ namespace DevExpress.XtraEditors
             return true;
         }
 
+        /// <summary>
+        /// Mono hands a BindingContext change on to the controls of a tab page only when the page is shown, so an editor
+        /// placed on a page may never attach its data bindings; once its handle exists, its bindings are attached to the
+        /// BindingContext it inherits.
+        /// </summary>
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            AttachBindings();
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            AttachBindings();
+        }
+
+        void AttachBindings()
+        {
+            BindingContext context = BindingContext;
+            if (context == null) return;
+            foreach (Binding b in new System.Collections.ArrayList(DataBindings))
+            {
+                if (b.BindingManagerBase != null) continue;
+                DataBindings.Remove(b);
+                DataBindings.Add(b);
+            }
+        }
+
         protected override void OnValidating(CancelEventArgs e)
         {
             base.OnValidating(e);

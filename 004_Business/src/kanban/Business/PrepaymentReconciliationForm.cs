@@ -13,7 +13,6 @@ namespace kanban.Business
 {
     public partial class PrepaymentReconciliationForm : ComInputForm
     {
-        private System.ComponentModel.IContainer components = null;
         private v_gh_provide_prepaidTableAdapter prepaid_Adapter = new v_gh_provide_prepaidTableAdapter();
         private PaymentDataSet.v_gh_provide_prepaidDataTable prepaid_table = new PaymentDataSet.v_gh_provide_prepaidDataTable();
 
@@ -678,7 +677,7 @@ namespace kanban.Business
         {
             switch (state)
             {
-                case ComButtonState.NoProcess:
+                case ComButtonState.List:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -695,7 +694,7 @@ namespace kanban.Business
                     com_btn_changedetailfill.Visible = false;//变更明细
                     #endregion
                     break;
-                case ComButtonState.InputState:
+                case ComButtonState.Detail:
                     com_btn_new.Visible = true;
                     com_btn_delete.Visible = true;
                     com_btn_save.Visible = true;
@@ -712,7 +711,7 @@ namespace kanban.Business
                     com_btn_changedetailfill.Visible = false;//变更明细
                     #endregion
                     break;
-                case ComButtonState.ProcessEnd:
+                case ComButtonState.Trace:
                     com_btn_new.Visible = false;
                     com_btn_delete.Visible = false;
                     com_btn_save.Visible = false;
