@@ -535,3 +535,62 @@ FROM gh_cuspro_relation r
      LEFT OUTER JOIN gh_customer_list c ON r.gcl_a_id = c.gcl_a_id
      LEFT OUTER JOIN gh_product_list p ON r.gpl_a_id = p.gpl_a_id
 GO
+
+-- Lines of order contracts with their products, for the worksheet-product picker (FrmSelectWSProduct)
+CREATE VIEW v_gh_order_product1 AS
+SELECT d.gpl_a_id, d.god_da_delivery, o.gcl_a_id, p.gpl_t_unit, o.goi_a_id, o.goi_t_code, o.goi_da_order,
+       p.gpl_t_waterPaper, p.gpl_t_faceline, p.gpl_t_negativeline, p.gpl_t_net_type, p.gpl_t_code, p.gpl_t_name, p.gpl_t_series,
+       p.gpl_n_coursePiece, p.gpl_t_needleNo, p.gpl_t_pattern, p.gpl_t_needleDistance, p.gpl_n_needlePiece, p.gpl_n_width,
+       p.gpl_n_courseWidth, p.gpl_n_length, p.gpl_n_courseLength, p.gpl_n_flowerDistance, p.gpl_t_paperStrength,
+       p.gpl_t_outsideLineStrength, p.gpl_t_shuttleStrength, p.gpl_t_flowerType, p.gpl_d_produceDate, p.gpl_t_technique,
+       d.gtm_a_id, p.gpl_t_colorNo, p.gpl_n_resolvefee, d.gmt_a_id
+FROM gh_order_detail d
+     INNER JOIN gh_order_info o ON d.goi_a_id = o.goi_a_id
+     INNER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id
+GO
+
+-- Lines of outsourcing contracts (gsi_i_dyeorder 1) with their materials, for the outsourced-material picker
+-- (FrmSelectStockMaterial, bill_type 1: finished items). The screens pass the contract's processor (a dye works,
+-- gcc_a_id) as gpc_a_id, so the processor stands in the gpc_ columns.
+CREATE VIEW v_gh_stock_material_ww AS
+SELECT i.gsi_a_id, i.gsi_t_code, i.gsi_da_purchase, i.gcc_a_id AS gpc_a_id, cc.gcc_t_code AS gpc_t_code, cc.gcc_t_name AS gpc_t_name,
+       i.gsi_i_verify_state, i.gsi_i_close_state, i.gsi_i_dyeorder, i.gsi_n_taxRate, i.gsi_t_CurrencyType, d.gmc_a_id, m.gmc_t_code,
+       d.gmc_t_name, d.gmc_t_texture, d.gmc_t_spec, d.gmc_t_colorNo, d.gmc_t_color, d.gmc_t_unit, d.gmc_t_type, d.gmc_t_unit_b,
+       d.gmc_t_unit_factor, m.gmc_i_cycle, m.gmc_i_batch, m.gmc_i_stocks, m.gmc_i_state, mt.gmt_t_name, d.gtm_a_id, t.gtm_t_name,
+       d.gsd_d_num, d.gci_a_id, d.gsd_d_price, d.gsd_d_priceInTax, d.gsd_da_todate, d.gcl_a_id, d.gcl_t_name, d.goi_a_id, d.goi_t_code,
+       d.goi_t_principal, d.gpl_a_id, d.gpl_t_code, d.gpl_t_series, d.gpl_t_colorNo, d.gpl_t_unitType, d.gpl_t_unit
+FROM gh_stock_detail d
+     INNER JOIN gh_stock_input i ON d.gsi_a_id = i.gsi_a_id
+     LEFT OUTER JOIN gh_coloring_catalogue cc ON i.gcc_a_id = cc.gcc_a_id
+     LEFT OUTER JOIN gh_material_catalogue m ON d.gmc_a_id = m.gmc_a_id
+     LEFT OUTER JOIN gh_material_type mt ON m.gmt_a_id = mt.gmt_a_id
+     LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
+WHERE i.gsi_i_dyeorder = 1 AND i.gsi_i_verify_state = 1 AND i.gsi_i_close_state = 0
+GO
+
+-- The same outsourcing lines with the processor also under its own names, for the picker's raw-material choice
+-- (bill_type 0, FrmCLCK 委外发出)
+CREATE VIEW v_gh_stock_material_ww_raw AS
+SELECT w.*, w.gpc_a_id AS gcc_a_id, w.gpc_t_code AS gcc_t_code, w.gpc_t_name AS gcc_t_name
+FROM v_gh_stock_material_ww w
+GO
+
+-- Samplings with their groups and dye process, for the sampling picker (FrmSelectYPDY)
+CREATE VIEW v_gh_sample_select AS
+SELECT s.gps_a_id, s.gps_t_code, s.gps_da_date, s.gcl_a_id, c.gcl_t_code, c.gcl_t_name, s.gpl_a_id, s.gpl_t_code, s.gpl_t_name,
+       s.gpl_t_colorno AS gpl_t_colorNo, p.gpl_t_coloName, s.gpl_t_flowerType, s.gpl_t_faceline, s.gpl_t_negativeline, s.gpl_t_net_type,
+       s.gpl_t_waterPaper, s.gpl_n_width, p.gpl_n_duometer, s.gpl_n_flowerDistance, s.gpl_n_coursepiece AS gpl_n_coursePiece,
+       s.gpl_t_needleDistance, s.gpl_t_unit, s.gpl_n_coursewidth, s.gpl_t_rl, s.gul_a_id, u.gul_n_product_length,
+       g.gsg_n_plannums, g.gsg_n_pices, g.gsg_n_length,
+       dp.gsdp_b_process1, dp.gsdp_b_process2, dp.gsdp_t_process2, dp.gsdp_b_process3, dp.gsdp_b_process4, dp.gsdp_b_process5,
+       dp.gsdp_b_process6, dp.gsdp_b_process7, dp.gsdp_b_process8, dp.gsdp_t_process9, dp.gsdp_t_process10, dp.gsdp_b_process11,
+       dp.gsdp_b_process13, dp.gsdp_b_process14, dp.gsdp_b_process15, dp.gsdp_b_process16, dp.gsdp_b_process17, dp.gsdp_b_process18,
+       dp.gsdp_b_process19, dp.gpdp_b_process20, dp.gpdp_b_process21, dp.gpdp_b_process22, dp.gpdp_b_process23, dp.gpdp_t_dyeStantard,
+       dp.gpdp_t_remark
+FROM gh_product_sampling s
+     LEFT OUTER JOIN gh_sample_group g ON g.gps_a_id = s.gps_a_id
+     LEFT OUTER JOIN gh_sample_dyeprocess dp ON dp.gps_a_id = s.gps_a_id
+     LEFT OUTER JOIN gh_customer_list c ON s.gcl_a_id = c.gcl_a_id
+     LEFT OUTER JOIN gh_product_list p ON s.gpl_a_id = p.gpl_a_id
+     LEFT OUTER JOIN gh_unit_list u ON s.gul_a_id = u.gul_a_id
+GO
