@@ -640,6 +640,8 @@ namespace kanban.Stock.DB {
         private gh_product_income_seqDataTable tablegh_product_income_seq;
 
         private gh_product_income_packDataTable tablegh_product_income_pack;
+        
+        private global::System.Data.DataRelation relationgh_product_incomedetail_gh_product_income_pack;
 
         private product_incomeTypeDataTable tableproduct_incomeType;
 
@@ -801,6 +803,7 @@ namespace kanban.Stock.DB {
                     this.tableproduct_incomeType.InitVars();
                 }
             }
+            this.relationgh_product_incomedetail_gh_product_income_pack = this.Relations["gh_product_incomedetail_gh_product_income_pack"];
         }
 
         private void InitClass() {
@@ -821,6 +824,10 @@ namespace kanban.Stock.DB {
             base.Tables.Add(this.tablegh_product_income_pack);
             this.tableproduct_incomeType = new product_incomeTypeDataTable();
             base.Tables.Add(this.tableproduct_incomeType);
+            this.relationgh_product_incomedetail_gh_product_income_pack = new global::System.Data.DataRelation("gh_product_incomedetail_gh_product_income_pack", new global::System.Data.DataColumn[] {
+                        this.tablegh_product_incomedetail.gpid_a_idColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_product_income_pack.gpid_a_idColumn}, false);
+            this.Relations.Add(this.relationgh_product_incomedetail_gh_product_income_pack);
         }
 
         private bool ShouldSerializegh_product_income_query() {
