@@ -36,8 +36,8 @@ namespace kanban
             { "nav_0201", new NavScreen("FrmCLRK", typeof(FrmCLRK)) },    // 商品入库单
             { "nav_0202", new NavScreen("FrmCLCK", typeof(FrmCLCK)) },    // 商品出库单
             { "nav_0203", new NavScreen("FrmCLQMPC", typeof(FrmCLQMPC)) },    // 商品期末盘存
-            // { "nav_0204", new NavScreen("FrmCPRK", typeof(FrmCPRK)) },    // 成品入库
-            // { "nav_0205", new NavScreen("FrmCPCK", typeof(FrmCPCK)) },    // 成品出库
+            { "nav_0204", new NavScreen("FrmCPRK", typeof(FrmCPRK)) },    // 成品入库
+            { "nav_0205", new NavScreen("FrmCPCK", typeof(FrmCPCK)) },    // 成品出库
             { "nav_0206", new NavScreen("FrmCPQMPC", typeof(FrmCPQMPC)) },    // 成品期末盘存
 
             // 004_Business

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlClient;
 using kanban.Common;
+using kanban.Stock.DB;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;

@@ -3225,7 +3225,7 @@ namespace kanban.Stock.DB {
                 base.Columns.Add(this.columngpo_i_audit_state);
                 this.columngpo_t_auditor = new global::System.Data.DataColumn("gpo_t_auditor", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpo_t_auditor);
-                this.columngpo_t_taxRate = new global::System.Data.DataColumn("gpo_t_taxRate", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngpo_t_taxRate = new global::System.Data.DataColumn("gpo_t_taxRate", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpo_t_taxRate);
                 this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcl_a_id);
@@ -3664,10 +3664,10 @@ namespace kanban.Stock.DB {
                 this[this.tablegh_product_outcome.gpo_t_auditorColumn] = global::System.Convert.DBNull;
             }
 
-            public string gpo_t_taxRate {
+            public decimal gpo_t_taxRate {
                 get {
                     try {
-                        return ((string)(this[this.tablegh_product_outcome.gpo_t_taxRateColumn]));
+                        return ((decimal)(this[this.tablegh_product_outcome.gpo_t_taxRateColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'gpo_t_taxRate\' in table \'gh_product_outcome\' is DBNull.", e);

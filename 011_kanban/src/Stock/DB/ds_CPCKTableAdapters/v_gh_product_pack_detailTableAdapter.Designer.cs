@@ -139,12 +139,24 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void InitCommandCollection() {
-            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[2];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
             this._commandCollection[0].CommandText = "SELECT * FROM gh_product_income_pack WHERE gpid_a_id = ?";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpid_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpid_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[1].Connection = this.Connection;
+            this._commandCollection[1].CommandText = "SELECT p.* FROM gh_product_income_pack p INNER JOIN gh_product_incomedetail d ON p.gpid_a_id = d.gpid_a_id WHERE d.gcl_a_id = ? AND d.goi_a_id = ? AND d.gpl_a_id = ? AND d.gtm_a_id = ? AND d.gpid_t_lotNumber = ? AND d.gpid_n_grossmeter = ? AND ISNULL(d.gpid_t_badmeter, '') = ? AND ISNULL(d.gpid_t_badcount, '') = ?";
+            this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gcl_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gcl_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("goi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "goi_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpl_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpl_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gtm_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gtm_a_id", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpid_t_lotNumber", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpid_t_lotNumber", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpid_n_grossmeter", global::System.Data.OleDb.OleDbType.Decimal, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpid_n_grossmeter", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpid_t_badmeter", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpid_t_badmeter", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpid_t_badcount", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpid_t_badcount", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -158,6 +170,26 @@ namespace kanban.Stock.DB.ds_CPCKTableAdapters {
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
             }
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
+        public virtual int Fill(ds_CPCK.v_gh_product_pack_detailDataTable dataTable, int gcl_a_id, int goi_a_id, int gpl_a_id, int gtm_a_id, string gpid_t_lotNumber, decimal gpid_n_grossmeter, string gpid_t_badmeter, string gpid_t_badcount) {
+            this.Adapter.SelectCommand = this.CommandCollection[1];
+            this.Adapter.SelectCommand.Parameters[0].Value = gcl_a_id;
+            this.Adapter.SelectCommand.Parameters[1].Value = goi_a_id;
+            this.Adapter.SelectCommand.Parameters[2].Value = gpl_a_id;
+            this.Adapter.SelectCommand.Parameters[3].Value = gtm_a_id;
+            this.Adapter.SelectCommand.Parameters[4].Value = ((object)(gpid_t_lotNumber)) ?? global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[5].Value = gpid_n_grossmeter;
+            this.Adapter.SelectCommand.Parameters[6].Value = ((object)(gpid_t_badmeter)) ?? global::System.DBNull.Value;
+            this.Adapter.SelectCommand.Parameters[7].Value = ((object)(gpid_t_badcount)) ?? global::System.DBNull.Value;
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }

@@ -57,6 +57,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellStyleEventHandler RowCellStyle;
         public event RowStyleEventHandler RowStyle;
         public event CustomMasterRowEventHandler MasterRowEmpty;
+        public event CustomMasterRowEventHandler MasterRowExpanded;
 
         internal override void ApplyTableOptions(DataGridView t)
         {
@@ -220,7 +221,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         int detailLevel = -1;
 
         public void ExpandMasterRow(int rowHandle) { ExpandMasterRow(rowHandle, 0); }
-        public void ExpandMasterRow(int rowHandle, int relationIndex) { ShowDetail(rowHandle, relationIndex, true); }
+        public void ExpandMasterRow(int rowHandle, int relationIndex)
+        {
+            if (ShowDetail(rowHandle, relationIndex, true) != null && MasterRowExpanded != null)
+                MasterRowExpanded(this, new CustomMasterRowEventArgs(rowHandle, relationIndex));
+        }
 
         /// <summary>The level's template view, showing the child rows of the given master row.</summary>
         public BaseView GetDetailView(int rowHandle, int relationIndex) { return ShowDetail(rowHandle, relationIndex, false); }
