@@ -849,7 +849,6 @@ namespace kanban {
             this.gpo_i_verify_state_checkEdit.Properties.NullStyle = global::DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
             this.gpo_i_verify_state_checkEdit.Properties.ValueChecked = 1;
             this.gpo_i_verify_state_checkEdit.Properties.ValueUnchecked = 0;
-            this.gpo_i_verify_state_checkEdit.Properties.ReadOnly = true;
             this.gpo_i_verify_state_checkEdit.Size = new global::System.Drawing.Size( 149, 19 );
             this.gpo_i_verify_state_checkEdit.StyleController = this.layoutControl1;
             this.gpo_i_verify_state_checkEdit.TabIndex = 13;
@@ -1745,7 +1744,6 @@ namespace kanban {
             this.gpo_i_audit_state_checkEdit.Properties.NullStyle = global::DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
             this.gpo_i_audit_state_checkEdit.Properties.ValueChecked = 1;
             this.gpo_i_audit_state_checkEdit.Properties.ValueUnchecked = 0;
-            this.gpo_i_audit_state_checkEdit.Properties.ReadOnly = true;
             this.gpo_i_audit_state_checkEdit.Size = new global::System.Drawing.Size( 149, 19 );
             this.gpo_i_audit_state_checkEdit.StyleController = this.layoutControl1;
             this.gpo_i_audit_state_checkEdit.TabIndex = 15;

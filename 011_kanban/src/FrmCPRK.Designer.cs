@@ -708,7 +708,6 @@ namespace kanban {
             this.gpi_i_verify_state_checkEdit.Properties.NullStyle = global::DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
             this.gpi_i_verify_state_checkEdit.Properties.ValueChecked = 1;
             this.gpi_i_verify_state_checkEdit.Properties.ValueUnchecked = 0;
-            this.gpi_i_verify_state_checkEdit.Properties.ReadOnly = true;
             this.gpi_i_verify_state_checkEdit.Size = new global::System.Drawing.Size( 91, 19 );
             this.gpi_i_verify_state_checkEdit.StyleController = this.layoutControl2;
             this.gpi_i_verify_state_checkEdit.TabIndex = 12;

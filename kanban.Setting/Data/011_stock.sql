@@ -736,3 +736,16 @@ GO
 
 INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (206, '02', N'国外')
 GO
+
+-- the lot numbers a production arrangement sends out for an order's product; FrmCPRK's lot check
+-- (ComInputForm.IsOrderProductLotNumberOk) reads them
+CREATE TABLE gh_arrange_senddetail (
+    gasd_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gas_a_id int,
+    goi_a_id int,
+    gpl_a_id int,
+    gasd_t_lotNumber nvarchar(200),
+    gasd_t_fan nvarchar(200),
+    gasd_t_fan2 nvarchar(200)
+)
+GO

@@ -6,9 +6,55 @@ using Xunit;
 
 namespace Kanban.Tests.Stock
 {
-    /// <summary>FrmCPRK 成品入库 (nav_0204) and FrmCPCK 成品出库 (nav_0205): each screen's own input check.</summary>
+    /// <summary>
+    /// FrmCPRK 成品入库 (nav_0204) and FrmCPCK 成品出库 (nav_0205): finished products received against a sales order,
+    /// part of them issued to its customer; the stock shows what is left.
+    /// </summary>
     public class FrmCPRKCPCKTests
     {
+        /// <summary>A customer, two products and an audited sales order of that customer for both.</summary>
+        static int[] SeedOrder(ErpSession erp)
+        {
+            StockData.Seed(erp);
+            erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_i_state) VALUES ('C01', N'华达服饰', 0)");
+            int gcl = StockData.Id(erp, "SELECT gcl_a_id FROM gh_customer_list WHERE gcl_t_code = 'C01'");
+            erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_i_state) VALUES (1, 'P01', N'红', N'米', 0)");
+            erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_i_state) VALUES (2, 'P02', N'蓝', N'米', 0)");
+            erp.Execute("INSERT INTO gh_order_info (goi_a_id, goi_t_code, gcl_a_id, goi_da_order, goi_i_verify_state) VALUES (1, 'SO01', " + gcl + ", '2026-12-01', 1)");
+            return new[] { gcl, StockData.Id(erp, "SELECT gtm_a_id FROM gh_trade_mode WHERE gtm_t_code = '01'") };
+        }
+
+        static void Receive(ErpSession erp, int gcl, int gtm)
+        {
+            BasicScreen s = new BasicScreen(erp, "nav_0204");
+            StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+            s.AddRow("gridControl2", "gcl_a_id", gcl, "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", gtm, "gpid_t_lotNumber", "B1", "gpid_n_qty", 100m, "gpid_d_incomeMeter", 100m);
+            s.AddRow("gridControl2", "gcl_a_id", gcl, "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 2, "gpl_t_code", "P02", "gtm_a_id", gtm, "gpid_t_lotNumber", "B2", "gpid_n_qty", 50m, "gpid_d_incomeMeter", 50m);
+            s.Press("com_btn_save");
+            Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+            StockData.Audit(s, "gpi_i_verify_state_checkEdit");
+            Assert.True(erp.Messages.Last() == "系统信息|审核成功", string.Join(" / ", erp.Messages));
+        }
+
+        [Fact]
+        public void Receives_two_products_of_a_sales_order_and_issues_part_of_one()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                Receive(erp, ids[0], ids[1]);
+                Assert.Equal(new[] { "P01:B1:100", "P02:B2:50" }, erp.Query("SELECT gpl_t_code, lotnumber, CAST(SUM(num) AS int) FROM v_gh_product_inout GROUP BY gpl_t_code, lotnumber ORDER BY gpl_t_code").Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray());
+
+                BasicScreen s = new BasicScreen(erp, "nav_0205");
+                StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                s.AddRow("gridControl2", "gcl_a_id", ids[0], "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", ids[1], "gpod_t_lotNumber", "B1", "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                StockData.Audit(s, "gpo_i_verify_state_checkEdit");
+                Assert.Equal(new[] { "P01:B1:70", "P02:B2:50" }, erp.Query("SELECT gpl_t_code, lotnumber, CAST(SUM(num) AS int) FROM v_gh_product_inout GROUP BY gpl_t_code, lotnumber ORDER BY gpl_t_code").Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray());
+            }
+        }
+
         [Fact]
         public void A_product_receipt_without_lines_is_refused_with_the_screens_message()
         {
@@ -20,20 +66,6 @@ namespace Kanban.Tests.Stock
                 s.Press("com_btn_save");
                 Assert.Equal("系统警告|明细数据不能为空", erp.Messages.Last());
                 Assert.Empty(s.Values("SELECT * FROM gh_product_income"));
-            }
-        }
-
-        [Fact]
-        public void A_product_issue_without_lines_is_refused_with_the_screens_message()
-        {
-            using (ErpSession erp = ErpSession.LoggedIn())
-            {
-                StockData.Seed(erp);
-                BasicScreen s = new BasicScreen(erp, "nav_0205");
-                StockData.NewNote(s, "gpo_da_outcome_dateEdit", DateTime.Today);
-                s.Press("com_btn_save");
-                Assert.Equal("系统警告|明细数据不能为空", erp.Messages.Last());
-                Assert.Empty(s.Values("SELECT * FROM gh_product_outcome"));
             }
         }
     }

@@ -11,6 +11,8 @@ namespace Kanban.Tests.Stock
         [InlineData("nav_0201", "FrmCLRK")]
         [InlineData("nav_0202", "FrmCLCK")]
         [InlineData("nav_0203", "FrmCLQMPC")]
+        [InlineData("nav_0204", "FrmCPRK")]
+        [InlineData("nav_0205", "FrmCPCK")]
         [InlineData("nav_0206", "FrmCPQMPC")]
         public void Opens_from_the_diagram(string navId, string name)
         {
