@@ -1,5 +1,9 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Kanban.Tests.BasicData;
 using Kanban.Tests.Erp;
 using Xunit;
@@ -24,7 +28,7 @@ namespace Kanban.Tests.Stock
             return new[] { gcl, StockData.Id(erp, "SELECT gtm_a_id FROM gh_trade_mode WHERE gtm_t_code = '01'") };
         }
 
-        static void Receive(ErpSession erp, int gcl, int gtm)
+        static BasicScreen Receive(ErpSession erp, int gcl, int gtm)
         {
             BasicScreen s = new BasicScreen(erp, "nav_0204");
             StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
@@ -34,6 +38,24 @@ namespace Kanban.Tests.Stock
             Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
             StockData.Audit(s, "gpi_i_verify_state_checkEdit");
             Assert.True(erp.Messages.Last() == "系统信息|审核成功", string.Join(" / ", erp.Messages));
+            return s;
+        }
+
+        /// <summary>Through FrmCPCK: issues 30 of P01 (lot B1) to the order's customer and audits the note.</summary>
+        static BasicScreen Issue(ErpSession erp, int[] ids)
+        {
+            BasicScreen s = new BasicScreen(erp, "nav_0205");
+            StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+            s.AddRow("gridControl2", "gcl_a_id", ids[0], "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", ids[1], "gpod_t_lotNumber", "B1", "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
+            s.Press("com_btn_save");
+            Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+            StockData.Audit(s, "gpo_i_verify_state_checkEdit");
+            return s;
+        }
+
+        static string[] Stock(ErpSession erp)
+        {
+            return erp.Query("SELECT gpl_t_code, lotnumber, CAST(SUM(num) AS int) FROM v_gh_product_inout GROUP BY gpl_t_code, lotnumber ORDER BY gpl_t_code").Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray();
         }
 
         [Fact]
@@ -43,15 +65,21 @@ namespace Kanban.Tests.Stock
             {
                 int[] ids = SeedOrder(erp);
                 Receive(erp, ids[0], ids[1]);
-                Assert.Equal(new[] { "P01:B1:100", "P02:B2:50" }, erp.Query("SELECT gpl_t_code, lotnumber, CAST(SUM(num) AS int) FROM v_gh_product_inout GROUP BY gpl_t_code, lotnumber ORDER BY gpl_t_code").Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray());
+                Assert.Equal(new[] { "P01:B1:100", "P02:B2:50" }, Stock(erp));
 
-                BasicScreen s = new BasicScreen(erp, "nav_0205");
-                StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
-                s.AddRow("gridControl2", "gcl_a_id", ids[0], "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", ids[1], "gpod_t_lotNumber", "B1", "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
-                s.Press("com_btn_save");
-                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
-                StockData.Audit(s, "gpo_i_verify_state_checkEdit");
-                Assert.Equal(new[] { "P01:B1:70", "P02:B2:50" }, erp.Query("SELECT gpl_t_code, lotnumber, CAST(SUM(num) AS int) FROM v_gh_product_inout GROUP BY gpl_t_code, lotnumber ORDER BY gpl_t_code").Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray());
+                BasicScreen s = Issue(erp, ids);
+                Assert.Equal(new[] { "P01:B1:70", "P02:B2:50" }, Stock(erp));
+
+                // the position picker of the issue line lists the lot's stock in the product warehouse
+                s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelectProductPos");
+                object[] shown = erp.Ui(() =>
+                {
+                    GridView v = (GridView)ErpSession.Field<GridControl>(picker, "gridControl2").MainView;
+                    return Enumerable.Range(0, v.DataRowCount).Select(i => (object)(v.GetRowCellValue(i, "lotnumber") + ":" + Convert.ToInt32(v.GetRowCellValue(i, "instocknum")))).ToArray();
+                });
+                erp.Ui(() => picker.Close());
+                Assert.Equal(new object[] { "B1:70" }, shown);
             }
         }
 
@@ -66,6 +94,73 @@ namespace Kanban.Tests.Stock
                 s.Press("com_btn_save");
                 Assert.Equal("系统警告|明细数据不能为空", erp.Messages.Last());
                 Assert.Empty(s.Values("SELECT * FROM gh_product_income"));
+            }
+        }
+    
+        [Fact]
+        public void An_audited_receipt_is_locked()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                BasicScreen s = Receive(erp, ids[0], ids[1]);
+                Assert.False(erp.Ui(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_save").Enabled));
+                Assert.False(erp.Ui(() => ErpSession.Field<BaseEdit>(s.Form, "gsl_a_id_lookUpEdit").Enabled));
+            }
+        }
+
+        [Fact]
+        public void Prints_the_audited_issue_note_to_the_preview()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                Receive(erp, ids[0], ids[1]);
+                BasicScreen s = Issue(erp, ids);
+                System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+                Form preview = null;
+                EventHandler<DevExpress.XtraPrinting.PreviewShownEventArgs> shown = (o, e) => { texts.AddRange(((DevExpress.XtraPrinting.PrintingSystem)o).GetPageTexts()); preview = e.Dialog; };
+                DevExpress.XtraPrinting.PrintingSystem.PreviewShowing += shown;
+                try
+                {
+                    s.Post("com_btn_export_excel_Click", null, EventArgs.Empty);
+                    Form chooser = erp.WaitForForm("FrmSelectXrpt");
+                    erp.Ui(() =>
+                    {
+                        ErpSession.Find<ListBox>(chooser, "listBoxControl1").SelectedIndex = 0;   // 销货单
+                        ErpSession.Find<SimpleButton>(chooser, "simpleButton1").PerformClick();
+                    });
+                    erp.WaitFor(() => preview, "the issue note in the preview");
+                }
+                finally { DevExpress.XtraPrinting.PrintingSystem.PreviewShowing -= shown; }
+                erp.Ui(() => preview.Close());
+                Assert.Contains("销货单", texts);
+                Assert.Contains("P01", texts);
+            }
+        }
+
+        [Fact]
+        public void Counts_the_product_period_and_keeps_the_closing_stock()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                Receive(erp, ids[0], ids[1]);
+                Issue(erp, ids);
+                BasicScreen s = new BasicScreen(erp, "nav_0206");
+                erp.Ui(() => s.Form.BeginInvoke((MethodInvoker)(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick())));
+                Form period = erp.WaitForForm("FrmSelectQMPCDate");
+                erp.Ui(() =>
+                {
+                    ErpSession.Field<LookUpEdit>(period, "lookUpEdit1").EditValue = 2;
+                    ErpSession.Field<DateEdit>(period, "com_dateEdit_end").EditValue = DateTime.Today;
+                    ErpSession.Field<SimpleButton>(period, "com_btn_confirm").PerformClick();
+                });
+                erp.WaitFor(() => period.Visible ? null : "closed", "the period chooser to close");
+                s.Press("com_btn_save");
+                Assert.Equal("系统信息|保存成功", erp.Messages.Last());
+                Assert.Equal(new[] { "P01:100:0:30:70", "P02:50:0:0:50" },
+                    s.Values("SELECT gpl_t_code, CAST(gipd_d_thisTimeIncomeNum AS int), CAST(gipd_d_lastTimeInStockNum AS int), CAST(gipd_d_thisTimeOutcomeNum AS int), CAST(gipd_d_thisTimeInStockNum AS int) FROM gh_inventory_productdetail ORDER BY gpl_t_code"));
             }
         }
     }
