@@ -551,13 +551,13 @@ WHERE h.gmo_i_verify_state = 1
 GO
 CREATE VIEW v_gh_product_inout AS
 SELECT d.gcl_a_id, d.gpl_a_id, d.gtm_a_id, d.gpid_t_lotNumber AS lotnumber, d.gsu_t_code, h.gsl_a_id, d.gpid_n_qty AS num, h.gpi_da_income AS da, 1 AS inout,
-       c.gcl_t_code, c.gcl_t_name, t.gtm_t_name, p.gpl_t_code, p.gpl_t_series, p.gpl_t_colorNo, p.gpl_t_unitType, p.gpl_t_unit, p.gpl_i_state
+       c.gcl_t_code, c.gcl_t_name, t.gtm_t_name, p.gpl_t_code, p.gpl_t_series, p.gpl_t_colorNo, p.gpl_t_unitType, p.gpl_t_unit, p.gpl_i_state, p.gpl_t_principal
 FROM gh_product_incomedetail d INNER JOIN gh_product_income h ON d.gpi_a_id = h.gpi_a_id
 LEFT OUTER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON d.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
 WHERE h.gpi_i_verify_state = 1
 UNION ALL
 SELECT d.gcl_a_id, d.gpl_a_id, d.gtm_a_id, d.gpod_t_lotNumber, d.gsu_t_code, h.gsl_a_id, -d.gpod_n_QTY, h.gpo_da_outcome, -1,
-       c.gcl_t_code, c.gcl_t_name, t.gtm_t_name, p.gpl_t_code, p.gpl_t_series, p.gpl_t_colorNo, p.gpl_t_unitType, p.gpl_t_unit, p.gpl_i_state
+       c.gcl_t_code, c.gcl_t_name, t.gtm_t_name, p.gpl_t_code, p.gpl_t_series, p.gpl_t_colorNo, p.gpl_t_unitType, p.gpl_t_unit, p.gpl_i_state, p.gpl_t_principal
 FROM gh_product_outcomedetail d INNER JOIN gh_product_outcome h ON d.gpo_a_id = h.gpo_a_id
 LEFT OUTER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON d.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
 WHERE h.gpo_i_verify_state = 1
@@ -642,7 +642,7 @@ BEGIN
            SUM(CASE WHEN s.da < @start THEN s.num ELSE 0 END) AS startTimeInStock,
            SUM(CASE WHEN s.da >= @start AND s.inout = 1 THEN s.num ELSE 0 END) AS incomenum,
            SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN 0 - s.num ELSE 0 END) AS outcomenum,
-           SUM(s.num) AS endTimeInStock, MAX(s.gpl_i_state) AS gpl_i_state, 0 AS gcr_i_state
+           SUM(s.num) AS endTimeInStock, MAX(s.gpl_i_state) AS gpl_i_state, 0 AS gcr_i_state, MAX(s.gpl_t_principal) AS gpl_t_principal
     FROM v_gh_product_inout s
     WHERE s.gsl_a_id = @stock AND s.da < DATEADD(day, 1, @end)
     GROUP BY s.gcl_a_id, s.gpl_a_id, s.gtm_a_id
