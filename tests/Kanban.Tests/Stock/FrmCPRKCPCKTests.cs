@@ -43,12 +43,24 @@ namespace Kanban.Tests.Stock
 
         /// <summary>
         /// Through FrmCPCK: a sales issue to the order's customer; the product is picked from the lots in stock
-        /// (FrmSelProdctInCase, whose rows are returned as "product:lot:stock"), 30 of P01 (lot B1) issued, the note audited.
+        /// (with picked given: from FrmSelProdctInCase, whose rows are returned in it as "product:lot:stock"), 30 of P01 (lot B1) issued, the note audited.
         /// </summary>
         static BasicScreen Issue(ErpSession erp, int[] ids, System.Collections.Generic.List<string> picked)
         {
             BasicScreen s = new BasicScreen(erp, "nav_0205");
             StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+            if (picked == null)
+                s.AddRow("gridControl2", "gcl_a_id", ids[0], "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", ids[1], "gpod_t_lotNumber", "B1", "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
+            else
+                Pick(erp, s, picked);
+            s.Press("com_btn_save");
+            Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+            StockData.Audit(s, "gpo_i_verify_state_checkEdit");
+            return s;
+        }
+
+        static void Pick(ErpSession erp, BasicScreen s, System.Collections.Generic.List<string> picked)
+        {
             s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
             Form picker = erp.WaitForForm("FrmSelProdctInCase");
             erp.Ui(() =>
@@ -62,10 +74,6 @@ namespace Kanban.Tests.Stock
             });
             erp.WaitFor(() => picker.Visible ? null : "closed", "the product picker to close");
             s.Edit("gridControl2", "gpl_t_code", "P01", "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
-            s.Press("com_btn_save");
-            Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
-            StockData.Audit(s, "gpo_i_verify_state_checkEdit");
-            return s;
         }
 
         static string[] Stock(ErpSession erp)
@@ -133,7 +141,7 @@ namespace Kanban.Tests.Stock
             {
                 int[] ids = SeedOrder(erp);
                 Receive(erp, ids[0], ids[1]);
-                BasicScreen s = Issue(erp, ids, new System.Collections.Generic.List<string>());
+                BasicScreen s = Issue(erp, ids, null);
                 System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
                 Form preview = null;
                 EventHandler<DevExpress.XtraPrinting.PreviewShownEventArgs> shown = (o, e) => { texts.AddRange(((DevExpress.XtraPrinting.PrintingSystem)o).GetPageTexts()); preview = e.Dialog; };
@@ -163,7 +171,7 @@ namespace Kanban.Tests.Stock
             {
                 int[] ids = SeedOrder(erp);
                 Receive(erp, ids[0], ids[1]);
-                Issue(erp, ids, new System.Collections.Generic.List<string>());
+                Issue(erp, ids, null);
                 BasicScreen s = new BasicScreen(erp, "nav_0206");
                 erp.Ui(() => s.Form.BeginInvoke((MethodInvoker)(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick())));
                 Form period = erp.WaitForForm("FrmSelectQMPCDate");
