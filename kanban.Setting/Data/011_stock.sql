@@ -551,13 +551,13 @@ WHERE h.gmo_i_verify_state = 1
 GO
 CREATE VIEW v_gh_product_inout AS
 SELECT d.gcl_a_id, d.gpl_a_id, d.gtm_a_id, d.gpid_t_lotNumber AS lotnumber, d.gsu_t_code, h.gsl_a_id, d.gpid_n_qty AS num, h.gpi_da_income AS da, 1 AS inout,
-       c.gcl_t_code, c.gcl_t_name, t.gtm_t_name, p.gpl_t_code, p.gpl_t_series, p.gpl_t_colorNo, p.gpl_t_unitType, p.gpl_t_unit, p.gpl_i_state
+       c.gcl_t_code, c.gcl_t_name, t.gtm_t_name, p.gpl_t_code, p.gpl_t_series, p.gpl_t_colorNo, p.gpl_t_unitType, p.gpl_t_unit, p.gpl_i_state, p.gpl_t_principal
 FROM gh_product_incomedetail d INNER JOIN gh_product_income h ON d.gpi_a_id = h.gpi_a_id
 LEFT OUTER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON d.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
 WHERE h.gpi_i_verify_state = 1
 UNION ALL
 SELECT d.gcl_a_id, d.gpl_a_id, d.gtm_a_id, d.gpod_t_lotNumber, d.gsu_t_code, h.gsl_a_id, -d.gpod_n_QTY, h.gpo_da_outcome, -1,
-       c.gcl_t_code, c.gcl_t_name, t.gtm_t_name, p.gpl_t_code, p.gpl_t_series, p.gpl_t_colorNo, p.gpl_t_unitType, p.gpl_t_unit, p.gpl_i_state
+       c.gcl_t_code, c.gcl_t_name, t.gtm_t_name, p.gpl_t_code, p.gpl_t_series, p.gpl_t_colorNo, p.gpl_t_unitType, p.gpl_t_unit, p.gpl_i_state, p.gpl_t_principal
 FROM gh_product_outcomedetail d INNER JOIN gh_product_outcome h ON d.gpo_a_id = h.gpo_a_id
 LEFT OUTER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON d.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
 WHERE h.gpo_i_verify_state = 1
@@ -599,7 +599,7 @@ GROUP BY d.gws_a_id, d.gmc_a_id
 GO
 
 CREATE VIEW v_gh_product_pack_select AS
-SELECT d.goi_a_id, d.gpl_a_id, d.gpid_t_lotNumber, d.gpid_d_incomeMeter, NULL AS gpod_d_outcomeMeter, d.gpid_n_packs, NULL AS gpod_n_packs, NULL AS stock_meter, NULL AS stock_packs, d.gpl_t_code, NULL AS gpl_t_name, NULL AS gpl_t_coloName, d.gcl_a_id, d.gcl_t_name, d.gpl_t_colorNo, d.gpl_t_unit, d.gpl_n_coursePiece, NULL AS gpl_n_needlePiece, NULL AS gpl_n_courseWidth, d.gpl_n_length, d.gpid_n_grossmeter, d.gpid_i_badcount, d.gpid_n_badmeter, d.gpid_t_badmeter, d.gpid_t_badcount, NULL AS gtm_t_name, d.goi_t_code, NULL AS goi_da_order, d.gpl_t_custcolor, h.gpi_t_incomeType, d.gpid_n_qty, d.gpl_t_unit2, d.gpl_t_unit_factor, d.gpid_n_qty - IFNULL((SELECT SUM(o.gpod_n_QTY) FROM gh_product_outcomedetail o WHERE o.gpi_a_id = d.gpi_a_id AND o.gpl_a_id = d.gpl_a_id AND o.gpod_t_lotNumber = d.gpid_t_lotNumber), 0) AS stock_qty
+SELECT d.goi_a_id, d.gpl_a_id, d.gtm_a_id, d.gpl_t_RL, d.gpid_t_lotNumber, d.gpid_d_incomeMeter, NULL AS gpod_d_outcomeMeter, d.gpid_n_packs, NULL AS gpod_n_packs, NULL AS stock_meter, NULL AS stock_packs, d.gpl_t_code, NULL AS gpl_t_name, NULL AS gpl_t_coloName, d.gcl_a_id, d.gcl_t_name, d.gpl_t_colorNo, d.gpl_t_unit, d.gpl_n_coursePiece, NULL AS gpl_n_needlePiece, NULL AS gpl_n_courseWidth, d.gpl_n_length, d.gpid_n_grossmeter, d.gpid_i_badcount, d.gpid_n_badmeter, d.gpid_t_badmeter, d.gpid_t_badcount, NULL AS gtm_t_name, d.goi_t_code, NULL AS goi_da_order, d.gpl_t_custcolor, h.gpi_t_incomeType, d.gpid_n_qty, d.gpl_t_unit2, d.gpl_t_unit_factor, d.gpid_n_qty - IFNULL((SELECT SUM(o.gpod_n_QTY) FROM gh_product_outcomedetail o WHERE o.gpi_a_id = d.gpi_a_id AND o.gpl_a_id = d.gpl_a_id AND o.gpod_t_lotNumber = d.gpid_t_lotNumber), 0) AS stock_qty
 FROM gh_product_incomedetail d INNER JOIN gh_product_income h ON d.gpi_a_id = h.gpi_a_id WHERE h.gpi_i_verify_state = 1
 GO
 
@@ -642,7 +642,7 @@ BEGIN
            SUM(CASE WHEN s.da < @start THEN s.num ELSE 0 END) AS startTimeInStock,
            SUM(CASE WHEN s.da >= @start AND s.inout = 1 THEN s.num ELSE 0 END) AS incomenum,
            SUM(CASE WHEN s.da >= @start AND s.inout = -1 THEN 0 - s.num ELSE 0 END) AS outcomenum,
-           SUM(s.num) AS endTimeInStock, MAX(s.gpl_i_state) AS gpl_i_state, 0 AS gcr_i_state
+           SUM(s.num) AS endTimeInStock, MAX(s.gpl_i_state) AS gpl_i_state, 0 AS gcr_i_state, MAX(s.gpl_t_principal) AS gpl_t_principal
     FROM v_gh_product_inout s
     WHERE s.gsl_a_id = @stock AND s.da < DATEADD(day, 1, @end)
     GROUP BY s.gcl_a_id, s.gpl_a_id, s.gtm_a_id
@@ -735,4 +735,17 @@ INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (206, '01
 GO
 
 INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (206, '02', N'国外')
+GO
+
+-- the lot numbers a production arrangement sends out for an order's product; FrmCPRK's lot check
+-- (ComInputForm.IsOrderProductLotNumberOk) reads them
+CREATE TABLE gh_arrange_senddetail (
+    gasd_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gas_a_id int,
+    goi_a_id int,
+    gpl_a_id int,
+    gasd_t_lotNumber nvarchar(200),
+    gasd_t_fan nvarchar(200),
+    gasd_t_fan2 nvarchar(200)
+)
 GO

@@ -1,0 +1,192 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using Kanban.Tests.BasicData;
+using Kanban.Tests.Erp;
+using Xunit;
+
+namespace Kanban.Tests.Stock
+{
+    /// <summary>
+    /// FrmCPRK 成品入库 (nav_0204) and FrmCPCK 成品出库 (nav_0205): finished products received against a sales order,
+    /// part of them issued to its customer; the stock shows what is left.
+    /// </summary>
+    public class FrmCPRKCPCKTests
+    {
+        /// <summary>A customer, two products and an audited sales order of that customer for both.</summary>
+        static int[] SeedOrder(ErpSession erp)
+        {
+            StockData.Seed(erp);
+            erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_i_state) VALUES ('C01', N'华达服饰', 0)");
+            int gcl = StockData.Id(erp, "SELECT gcl_a_id FROM gh_customer_list WHERE gcl_t_code = 'C01'");
+            erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_i_state) VALUES (1, 'P01', N'红', N'米', 0)");
+            erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_i_state) VALUES (2, 'P02', N'蓝', N'米', 0)");
+            erp.Execute("INSERT INTO gh_order_info (goi_a_id, goi_t_code, gcl_a_id, goi_da_order, goi_i_verify_state) VALUES (1, 'SO01', " + gcl + ", '2026-12-01', 1)");
+            return new[] { gcl, StockData.Id(erp, "SELECT gtm_a_id FROM gh_trade_mode WHERE gtm_t_code = '01'") };
+        }
+
+        static BasicScreen Receive(ErpSession erp, int gcl, int gtm)
+        {
+            BasicScreen s = new BasicScreen(erp, "nav_0204");
+            StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+            s.AddRow("gridControl2", "gcl_a_id", gcl, "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", gtm, "gpid_t_lotNumber", "B1", "gpid_n_qty", 100m, "gpid_d_incomeMeter", 100m);
+            s.AddRow("gridControl2", "gcl_a_id", gcl, "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 2, "gpl_t_code", "P02", "gtm_a_id", gtm, "gpid_t_lotNumber", "B2", "gpid_n_qty", 50m, "gpid_d_incomeMeter", 50m);
+            s.Press("com_btn_save");
+            Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+            StockData.Audit(s, "gpi_i_verify_state_checkEdit");
+            Assert.True(erp.Messages.Last() == "系统信息|审核成功", string.Join(" / ", erp.Messages));
+            return s;
+        }
+
+        /// <summary>
+        /// Through FrmCPCK: a sales issue to the order's customer; the product is picked from the lots in stock
+        /// (with picked given: from FrmSelProdctInCase, whose rows are returned in it as "product:lot:stock"), 30 of P01 (lot B1) issued, the note audited.
+        /// </summary>
+        static BasicScreen Issue(ErpSession erp, int[] ids, System.Collections.Generic.List<string> picked)
+        {
+            BasicScreen s = new BasicScreen(erp, "nav_0205");
+            StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+            if (picked == null)
+                s.AddRow("gridControl2", "gcl_a_id", ids[0], "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", ids[1], "gpod_t_lotNumber", "B1", "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
+            else
+                Pick(erp, s, picked);
+            s.Press("com_btn_save");
+            Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+            StockData.Audit(s, "gpo_i_verify_state_checkEdit");
+            return s;
+        }
+
+        static void Pick(ErpSession erp, BasicScreen s, System.Collections.Generic.List<string> picked)
+        {
+            s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
+            Form picker = erp.WaitForForm("FrmSelProdctInCase");
+            erp.Ui(() =>
+            {
+                GridView v = (GridView)ErpSession.Field<GridControl>(picker, "gridControl1").MainView;
+                for (int i = 0; i < v.DataRowCount; i++)
+                    picked.Add(v.GetRowCellValue(i, "gpl_t_code") + ":" + v.GetRowCellValue(i, "gpid_t_lotNumber") + ":" + Convert.ToInt32(v.GetRowCellValue(i, "stock_qty")));
+                v.FocusedRowHandle = picked.IndexOf(picked.First(p => p.StartsWith("P01:")));
+                v.SelectRow(v.FocusedRowHandle);
+                ErpSession.Field<SimpleButton>(picker, "com_btn_confirm").PerformClick();
+            });
+            erp.WaitFor(() => picker.Visible ? null : "closed", "the product picker to close");
+            s.Edit("gridControl2", "gpl_t_code", "P01", "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
+        }
+
+        static string[] Stock(ErpSession erp)
+        {
+            return erp.Query("SELECT gpl_t_code, lotnumber, CAST(SUM(num) AS int) FROM v_gh_product_inout GROUP BY gpl_t_code, lotnumber ORDER BY gpl_t_code").Rows.Cast<System.Data.DataRow>().Select(r => r[0] + ":" + r[1] + ":" + r[2]).ToArray();
+        }
+
+        [Fact]
+        public void Receives_two_products_of_a_sales_order_and_issues_part_of_one()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                Receive(erp, ids[0], ids[1]);
+                Assert.Equal(new[] { "P01:B1:100", "P02:B2:50" }, Stock(erp));
+
+                System.Collections.Generic.List<string> picked = new System.Collections.Generic.List<string>();
+                BasicScreen s = Issue(erp, ids, picked);
+                Assert.Equal(new[] { "P01:B1:100", "P02:B2:50" }, picked.OrderBy(p => p));
+                Assert.Equal(new[] { "P01:B1:70", "P02:B2:50" }, Stock(erp));
+
+                // the position picker of the issue line lists the lot's stock in the product warehouse
+                s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelectProductPos");
+                object[] shown = erp.Ui(() =>
+                {
+                    GridView v = (GridView)ErpSession.Field<GridControl>(picker, "gridControl2").MainView;
+                    return Enumerable.Range(0, v.DataRowCount).Select(i => (object)(v.GetRowCellValue(i, "lotnumber") + ":" + Convert.ToInt32(v.GetRowCellValue(i, "instocknum")))).ToArray();
+                });
+                erp.Ui(() => picker.Close());
+                Assert.Equal(new object[] { "B1:70" }, shown);
+            }
+        }
+
+        [Fact]
+        public void A_product_receipt_without_lines_is_refused_with_the_screens_message()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.Seed(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0204");
+                StockData.NewNote(s, "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2);
+                s.Press("com_btn_save");
+                Assert.Equal("系统警告|明细数据不能为空", erp.Messages.Last());
+                Assert.Empty(s.Values("SELECT * FROM gh_product_income"));
+            }
+        }
+    
+        [Fact]
+        public void An_audited_receipt_is_locked()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                BasicScreen s = Receive(erp, ids[0], ids[1]);
+                Assert.False(erp.Ui(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_save").Enabled));
+                Assert.False(erp.Ui(() => ErpSession.Field<BaseEdit>(s.Form, "gsl_a_id_lookUpEdit").Enabled));
+            }
+        }
+
+        [Fact]
+        public void Prints_the_audited_issue_note_to_the_preview()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                Receive(erp, ids[0], ids[1]);
+                BasicScreen s = Issue(erp, ids, null);
+                System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+                Form preview = null;
+                EventHandler<DevExpress.XtraPrinting.PreviewShownEventArgs> shown = (o, e) => { texts.AddRange(((DevExpress.XtraPrinting.PrintingSystem)o).GetPageTexts()); preview = e.Dialog; };
+                DevExpress.XtraPrinting.PrintingSystem.PreviewShowing += shown;
+                try
+                {
+                    s.Post("com_btn_export_excel_Click", null, EventArgs.Empty);
+                    Form chooser = erp.WaitForForm("FrmSelectXrpt");
+                    erp.Ui(() =>
+                    {
+                        ErpSession.Find<ListBox>(chooser, "listBoxControl1").SelectedIndex = 0;   // 销货单
+                        ErpSession.Find<SimpleButton>(chooser, "simpleButton1").PerformClick();
+                    });
+                    erp.WaitFor(() => preview, "the issue note in the preview");
+                }
+                finally { DevExpress.XtraPrinting.PrintingSystem.PreviewShowing -= shown; }
+                erp.Ui(() => preview.Close());
+                Assert.Contains("销货单", texts);
+                Assert.Contains("P01", texts);
+            }
+        }
+
+        [Fact]
+        public void Counts_the_product_period_and_keeps_the_closing_stock()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                Receive(erp, ids[0], ids[1]);
+                Issue(erp, ids, null);
+                BasicScreen s = new BasicScreen(erp, "nav_0206");
+                erp.Ui(() => s.Form.BeginInvoke((MethodInvoker)(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick())));
+                Form period = erp.WaitForForm("FrmSelectQMPCDate");
+                erp.Ui(() =>
+                {
+                    ErpSession.Field<LookUpEdit>(period, "lookUpEdit1").EditValue = 2;
+                    ErpSession.Field<DateEdit>(period, "com_dateEdit_end").EditValue = DateTime.Today;
+                    ErpSession.Field<SimpleButton>(period, "com_btn_confirm").PerformClick();
+                });
+                erp.WaitFor(() => period.Visible ? null : "closed", "the period chooser to close");
+                s.Press("com_btn_save");
+                Assert.Equal("系统信息|保存成功", erp.Messages.Last());
+                Assert.Equal(new[] { "P01:100:0:30:70", "P02:50:0:0:50" },
+                    s.Values("SELECT gpl_t_code, CAST(gipd_d_thisTimeIncomeNum AS int), CAST(gipd_d_lastTimeInStockNum AS int), CAST(gipd_d_thisTimeOutcomeNum AS int), CAST(gipd_d_thisTimeInStockNum AS int) FROM gh_inventory_productdetail ORDER BY gpl_t_code"));
+            }
+        }
+    }
+}
