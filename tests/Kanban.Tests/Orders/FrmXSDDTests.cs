@@ -13,7 +13,7 @@ namespace Kanban.Tests.Orders
     /// <summary>FrmXSDD 销售订单 (nav_0105): a sales order of products picked through the picker.</summary>
     public class FrmXSDDTests
     {
-        /// <summary>Customer ACME in 人民币: L1 100 米 at 2.5, L2 50 米 at 4.</summary>
+        /// <summary>Customer ACME in 人民币: L1 100 米 at 2.5, L2 sold as 50 码 at 4.</summary>
         static Form NewOrder(ErpSession erp)
         {
             Materials(erp);
@@ -27,7 +27,7 @@ namespace Kanban.Tests.Orders
             PickLine(erp, screen, "gridView2", "colgpl_t_code1_ButtonEdit_ButtonClick", "FrmSelectActiveProduct", 0);
             SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "god_da_delivery", DateTime.Today.AddDays(30), "god_d_piece", 100m, "god_d_price", 2.5m);
             PickLine(erp, screen, "gridView2", "colgpl_t_code1_ButtonEdit_ButtonClick", "FrmSelectActiveProduct", 1);
-            SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "god_da_delivery", DateTime.Today.AddDays(30), "god_d_piece", 50m, "god_d_price", 4m);
+            SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "god_da_delivery", DateTime.Today.AddDays(30), "gpl_t_unit2", "码", "god_d_piece", 50m, "god_d_price", 4m);
             return screen;
         }
 
@@ -43,7 +43,7 @@ namespace Kanban.Tests.Orders
                 Assert.Equal(2, lines.Rows.Count);
                 Assert.Equal(100m, Convert.ToDecimal(lines.Rows[0]["god_d_num"]));
                 Assert.Equal(250m, Convert.ToDecimal(lines.Rows[0]["god_d_sum"]));
-                Assert.Equal(50m, Convert.ToDecimal(lines.Rows[1]["god_d_num"]));
+                Assert.Equal(45.72m, Convert.ToDecimal(lines.Rows[1]["god_d_num"]));  // 50 码 in the product's 米 through the unit converter
                 Assert.Equal(200m, Convert.ToDecimal(lines.Rows[1]["god_d_sum"]));
                 Assert.Equal(1, Convert.ToInt32(lines.Rows[1]["gci_a_id"]));            // the order's currency
                 DataTable head = erp.Query("select gcl_t_phone, goi_t_principal from gh_order_info");
