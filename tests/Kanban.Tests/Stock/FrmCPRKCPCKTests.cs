@@ -171,7 +171,7 @@ namespace Kanban.Tests.Stock
             {
                 int[] ids = SeedOrder(erp);
                 Receive(erp, ids[0], ids[1]);
-                Issue(erp, ids, null);
+                Issue(erp, ids, new System.Collections.Generic.List<string>());
                 BasicScreen s = new BasicScreen(erp, "nav_0206");
                 erp.Ui(() => s.Form.BeginInvoke((MethodInvoker)(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick())));
                 Form period = erp.WaitForForm("FrmSelectQMPCDate");
