@@ -95,6 +95,18 @@ namespace Kanban.Tests.Stock
                 Assert.Equal(new[] { "P01:B1:100", "P02:B2:50" }, picked.OrderBy(p => p));
                 Assert.Equal(new[] { "P01:B1:70", "P02:B2:50" }, Stock(erp));
 
+                // reopened after the audited issue, the product picker shows what is left of each lot
+                s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
+                Form again = erp.WaitForForm("FrmSelProdctInCase");
+                object[] left = erp.Ui(() =>
+                {
+                    GridView v = (GridView)ErpSession.Field<GridControl>(again, "gridControl1").MainView;
+                    return Enumerable.Range(0, v.DataRowCount).Select(i => (object)(v.GetRowCellValue(i, "gpl_t_code") + ":" + v.GetRowCellValue(i, "gpid_t_lotNumber") + ":" + Convert.ToInt32(v.GetRowCellValue(i, "stock_qty")))).ToArray();
+                });
+                erp.Ui(() => again.Close());
+                erp.WaitFor(() => again.Visible ? null : "closed", "the product picker to close");
+                Assert.Equal(new object[] { "P01:B1:70", "P02:B2:50" }, left.OrderBy(p => p));
+
                 // the position picker of the issue line lists the lot's stock in the product warehouse
                 s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
                 Form picker = erp.WaitForForm("FrmSelectProductPos");
