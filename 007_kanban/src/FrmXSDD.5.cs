@@ -605,16 +605,7 @@ namespace kanban
             {
                 return;
             }
-            // The offer prices (gh_product_offer, the sample quotation's tables) and the stock lots are
-            // read only where those parts' tables exist.
-            try
-            {
-                po_tableAdapter.Fill(po_table, int.Parse(this.gcl_a_id_lookUpEdit.EditValue.ToString()), int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgpl_a_id).ToString()));
-            }
-            catch (System.Data.OleDb.OleDbException)
-            {
-                po_table.Clear();
-            }
+            po_tableAdapter.Fill(po_table, int.Parse(this.gcl_a_id_lookUpEdit.EditValue.ToString()), int.Parse(this.gridView2.GetFocusedRowCellValue(this.colgpl_a_id).ToString()));
             foreach (DataRow row in po_table.Rows)
             {
                 this.agentprice_ComboBox.Items.Add(Convert.ToString(row["gpfd_n_customerprice"]));
@@ -632,6 +623,7 @@ namespace kanban
             {
                 return;
             }
+            // The stock lots' view (v_gh_product_lotnumber_inout_quey) is defined in no schema script yet.
             try
             {
                 stock_tableAdapter.FillBy(stock_table, int.Parse(gpl_a_id.ToString()), int.Parse(gtm_a_id.ToString()));

@@ -141,7 +141,7 @@ namespace kanban.Management.DB.ds_XSDDTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT d.gpfd_a_id, d.gpf_a_id, o.gpf_t_code, NULL AS gpf_da_offerdate, d.gpl_a_id, NULL AS gcl_a_id, d.gpfd_n_customerprice, NULL AS gpfd_n_minqty, d.gtm_a_id FROM gh_product_offerdetail d LEFT OUTER JOIN gh_product_offer o ON d.gpf_a_id = o.gpf_a_id WHERE o.gcl_a_id = ? AND d.gpl_a_id = ?";
+            this._commandCollection[0].CommandText = "SELECT d.gpfd_a_id, d.gpf_a_id, o.gpf_t_code, NULL AS gpf_da_offerdate, d.gpl_a_id, NULL AS gcl_a_id, d.gpfd_n_customerprice, NULL AS gpfd_n_minqty, d.gtm_a_id FROM gh_product_offerdetail d LEFT OUTER JOIN gh_product_offer o ON d.gpf_a_id = o.gpf_a_id WHERE o.gpf_i_customerid = ? AND d.gpl_a_id = ?";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gcl_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gcl_a_id", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gpl_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gpl_a_id", global::System.Data.DataRowVersion.Current, false, null));
