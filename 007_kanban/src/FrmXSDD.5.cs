@@ -623,15 +623,7 @@ namespace kanban
             {
                 return;
             }
-            // The stock lots' view (v_gh_product_lotnumber_inout_quey) is defined in no schema script yet.
-            try
-            {
-                stock_tableAdapter.FillBy(stock_table, int.Parse(gpl_a_id.ToString()), int.Parse(gtm_a_id.ToString()));
-            }
-            catch (System.Data.OleDb.OleDbException)
-            {
-                return;
-            }
+            stock_tableAdapter.FillBy(stock_table, int.Parse(gpl_a_id.ToString()), int.Parse(gtm_a_id.ToString()));
             foreach (DataRow row in stock_table.Rows)
             {
                 this.god_d_stockNum_ItemComboBox.Items.Add(Convert.ToString(row["lotnumber"]) + ";" + Convert.ToString(row["instocknum"]));

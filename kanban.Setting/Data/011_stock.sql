@@ -562,6 +562,13 @@ FROM gh_product_outcomedetail d INNER JOIN gh_product_outcome h ON d.gpo_a_id = 
 LEFT OUTER JOIN gh_product_list p ON d.gpl_a_id = p.gpl_a_id LEFT OUTER JOIN gh_customer_list c ON d.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_trade_mode t ON d.gtm_a_id = t.gtm_a_id
 WHERE h.gpo_i_verify_state = 1
 GO
+-- a product's stock by customer, trade mode, lot, location and warehouse (the sales order's stock list, the location and count pickers)
+CREATE VIEW v_gh_product_lotnumber_inout_quey AS
+SELECT gcl_a_id, gpl_a_id, gtm_a_id, lotnumber, gsu_t_code, gsl_a_id, SUM(num) AS instocknum, DATEDIFF(day, MIN(da), GETDATE()) AS instockdays, MAX(gcl_t_code) AS gcl_t_code, MAX(gtm_t_name) AS gtm_t_name, MAX(gpl_t_code) AS gpl_t_code, MAX(gpl_t_colorNo) AS gpl_t_colorNo, MAX(gpl_t_unit) AS gpl_t_unit
+FROM v_gh_product_inout
+GROUP BY gcl_a_id, gpl_a_id, gtm_a_id, lotnumber, gsu_t_code, gsl_a_id
+HAVING SUM(num) <> 0
+GO
 -- the materials sold on audited sales orders: an order line with a material type (gmt_a_id) names a material
 CREATE VIEW v_gh_saleorder_material AS
 SELECT m.gmc_a_id, m.gmc_t_code, m.gmc_t_name, m.gmc_t_texture, m.gmc_t_spec, m.gmc_t_colorNo, m.gmc_t_unit, m.gmc_t_type, d.gmt_a_id, d.god_d_price, d.god_d_num,

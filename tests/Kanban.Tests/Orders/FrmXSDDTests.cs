@@ -101,6 +101,28 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void A_line_lists_the_lots_of_its_product_in_stock_in_its_trade_mode()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                // L1: lot B1 80 in and 30 out (audited), lot B2 20 in a receipt not audited; L2: lot B3 10 in
+                erp.Execute("insert into gh_product_income (gpi_a_id, gpi_da_income, gsl_a_id, gpi_i_verify_state) values (1, '2026-01-05', 2, 1)");
+                erp.Execute("insert into gh_product_income (gpi_a_id, gpi_da_income, gsl_a_id, gpi_i_verify_state) values (2, '2026-01-06', 2, 0)");
+                erp.Execute("insert into gh_product_incomedetail (gpid_a_id, gpi_a_id, gcl_a_id, gpl_a_id, gtm_a_id, gpid_t_lotNumber, gsu_t_code, gpid_n_qty) values (1, 1, 1, 1, 1, 'B1', 'A01', 80)");
+                erp.Execute("insert into gh_product_incomedetail (gpid_a_id, gpi_a_id, gcl_a_id, gpl_a_id, gtm_a_id, gpid_t_lotNumber, gsu_t_code, gpid_n_qty) values (2, 1, 1, 2, 1, 'B3', 'A01', 10)");
+                erp.Execute("insert into gh_product_incomedetail (gpid_a_id, gpi_a_id, gcl_a_id, gpl_a_id, gtm_a_id, gpid_t_lotNumber, gsu_t_code, gpid_n_qty) values (3, 2, 1, 1, 1, 'B2', 'A01', 20)");
+                erp.Execute("insert into gh_product_outcome (gpo_a_id, gpo_da_outcome, gsl_a_id, gpo_i_verify_state) values (1, '2026-01-07', 2, 1)");
+                erp.Execute("insert into gh_product_outcomedetail (gpod_a_id, gpo_a_id, gcl_a_id, gpl_a_id, gtm_a_id, gpod_t_lotNumber, gsu_t_code, gpod_n_QTY) values (1, 1, 1, 1, 1, 'B1', 'A01', 30)");
+                Form screen = NewOrder(erp);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").FocusedRowHandle = 0);   // the L1 line
+                string[] lots = erp.Ui(() => new List<object>(F<DevExpress.XtraEditors.Repository.RepositoryItemComboBox>(screen, "god_d_stockNum_ItemComboBox").Items).ConvertAll(Convert.ToString).ToArray());
+                Assert.Single(lots);
+                Assert.Equal("B1", lots[0].Split(';')[0]);
+                Assert.Equal(50m, decimal.Parse(lots[0].Split(';')[1]));
+            }
+        }
+
+        [Fact]
         public void An_order_without_customer_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
