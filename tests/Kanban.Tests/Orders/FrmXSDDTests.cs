@@ -123,6 +123,47 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void A_delivery_plan_row_of_a_line_is_saved_with_the_line_and_its_product()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Click(erp, screen, "com_btn_save");
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").FocusedRowHandle = 0);   // the L1 line
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView5").AddNewRow());
+                SetCells(erp, screen, "gridView5", "godp_d_outdate_plan", DateTime.Today.AddDays(20), "godp_n_outnums_plan", 60m, "godp_t_destination", "上海");
+                Click(erp, screen, "com_btn_save");
+                DataTable plan = erp.Query("select p.goi_a_id, p.gcl_a_id, p.gpl_t_code, p.godp_n_outnums_plan, p.godp_t_destination, d.gpl_t_code as line_code from gh_order_deliveryplan p left join gh_order_detail d on p.god_a_id = d.god_a_id");
+                Assert.Equal(1, plan.Rows.Count);
+                Assert.Equal(erp.Query("select goi_a_id from gh_order_info").Rows[0][0].ToString(), plan.Rows[0]["goi_a_id"].ToString());
+                Assert.Equal(1, Convert.ToInt32(plan.Rows[0]["gcl_a_id"]));
+                Assert.Equal("L1", plan.Rows[0]["gpl_t_code"]);
+                Assert.Equal("L1", plan.Rows[0]["line_code"]);
+                Assert.Equal(60m, Convert.ToDecimal(plan.Rows[0]["godp_n_outnums_plan"]));
+                Assert.Equal("上海", plan.Rows[0]["godp_t_destination"]);
+            }
+        }
+
+        [Fact]
+        public void A_contract_picture_chosen_by_double_click_is_saved_with_the_order()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                string file = System.IO.Path.Combine(erp.ProfileFolder, "contract.png");
+                using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(4, 3))
+                {
+                    bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+                }
+                Form screen = NewOrder(erp);
+                DoubleClick(screen, F<DevExpress.XtraEditors.PictureEdit>(screen, "goi_o_picture_pictureEdit"));
+                ChooseFile(erp, file);
+                Click(erp, screen, "com_btn_save");
+                byte[] saved = (byte[])erp.Query("select goi_o_picture from gh_order_info").Rows[0][0];
+                Assert.Equal(System.IO.File.ReadAllBytes(file), saved);
+            }
+        }
+
+        [Fact]
         public void An_order_without_customer_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -72,6 +73,33 @@ namespace Kanban.Tests.Orders
                 F<SimpleButton>(dlg, "com_btn_confirm").PerformClick();
             });
             erp.WaitFor(() => dlg.Visible ? null : dlg, picker + " closed");
+        }
+
+        /// <summary>A control double-clicked as a user does it (its tab shown, it takes the focus); what it opens (a modal dialog) is answered by the caller.</summary>
+        public static void DoubleClick(Form screen, Control control)
+        {
+            screen.BeginInvoke((System.Action)(() =>
+            {
+                for (Control c = control; c != null; c = c.Parent)
+                {
+                    if (c is TabPage && c.Parent is TabControl) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                }
+                control.Focus();
+            }));
+            screen.BeginInvoke((System.Action)(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { System.EventArgs.Empty })));
+        }
+
+        /// <summary>The open file dialog on screen answered with a file: its name typed into the name box and Open pressed.</summary>
+        public static void ChooseFile(ErpSession erp, string path)
+        {
+            Form dlg = erp.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm"), "file dialog");
+            erp.Ui(() =>
+            {
+                object fileDialog = F<object>(dlg, "owner");
+                F<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
+                F<Button>(fileDialog, "openSaveButton").PerformClick();
+            });
+            erp.WaitFor(() => dlg.Visible ? null : dlg, "file dialog closed");
         }
 
         /// <summary>Cells of the grid's focused row set as a user types them, the row then posted.</summary>
