@@ -75,6 +75,24 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void A_declaration_deleted_from_the_list_goes_with_its_lines()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewDeclaration(erp);
+                Enter(erp, screen, "gop_t_invoiceNo_textEdit", "INV-3");
+                Click(erp, screen, "com_btn_save");
+                Assert.Equal(2, erp.Query("select gopd_a_id from gh_outsource_operation_detail").Rows.Count);
+                ListTab(erp, screen);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0);
+                Click(erp, screen, "com_btn_delete");                       // asks to confirm: Yes
+                Assert.Equal(0, erp.Query("select gop_a_id from gh_outsource_operation").Rows.Count);
+                Assert.Equal(0, erp.Query("select gopd_a_id from gh_outsource_operation_detail").Rows.Count);
+                Assert.Equal(0, erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").RowCount));
+            }
+        }
+
+        [Fact]
         public void A_declaration_without_invoice_number_is_refused_until_it_has_one()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
