@@ -510,6 +510,7 @@ namespace kanban
             // 
             this.ghbranempviewBindingSource.DataMember = "gh_branemp_view";
             this.ghbranempviewBindingSource.DataSource = this.ds_ZZJG;
+            this.ghbranempviewBindingSource.PositionChanged += new System.EventHandler(this.ghbranempviewBindingSource_PositionChanged);
             // 
             // kanbangroupdefBindingSource
             // 

@@ -199,6 +199,26 @@ namespace kanban
             this.dgv_Emp.CurrentRow.Cells["gei_t_pass"].Value = Security.Encrypt("123456");
         }
 
+        /// <summary>
+        /// 职员列表新增行
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ghbranempviewBindingSource_PositionChanged(object sender, EventArgs e)
+        {
+            // Mono's DataGridView makes the row AddNew gave it its new-row line; it would AddNew again when it follows
+            // the position onto that row, and adds a second grid row when the row is ended. So the new row is ended at
+            // once (its second ItemAdded held back) and the new-row line put back below it.
+            if (dgv_Emp.AllowUserToAddRows && dgv_Emp.Rows.Count == ghbranempviewBindingSource.Count)
+            {
+                ghbranempviewBindingSource.RaiseListChangedEvents = false;
+                ghbranempviewBindingSource.EndEdit();
+                ghbranempviewBindingSource.RaiseListChangedEvents = true;
+                dgv_Emp.AllowUserToAddRows = false;
+                dgv_Emp.AllowUserToAddRows = true;
+            }
+        }
+
         #endregion 职员
 
         #region toolbar

@@ -106,6 +106,31 @@ namespace Kanban.Tests.Setting
         }
 
         [Fact]
+        public void A_new_employee_typed_on_the_new_row_line_is_saved()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                SettingUi.SeedDepartment(erp, "车间", "E001", "张三");
+                Form f = erp.Open("nav_0801");
+                DataGridView grid = Grid(erp, f);
+                Focus(erp, Tree(erp, f), "车间");
+
+                // click the new-row line's code cell, type, Tab to the name cell, type, save
+                erp.Ui(() => grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["geitcodeDataGridViewTextBoxColumn"]);
+                erp.Ui(() => { grid.BeginEdit(true); grid.EditingControl.Text = "E002"; });
+                Key(erp, grid, Keys.Tab);
+                erp.Ui(() => { grid.BeginEdit(true); grid.EditingControl.Text = "李四"; grid.EndEdit(); });
+                SettingUi.Click(erp, f, "tsbtn_EmpSave");
+
+                Assert.False(erp.Ended());
+                Assert.Equal(new[] { "系统提示|职员保存成功！" }, erp.Messages);
+                Assert.Equal(new[] { "E001", "E002" }, Codes(erp, grid));
+                Assert.Equal(new[] { "Admin|Admin|公司", "E001|张三|车间", "E002|李四|车间" }, Employees(erp));
+                Assert.Equal(Security.Encrypt("123456"), erp.Query("select gei_t_pass from gh_emp_info where gei_t_code = 'E002'").Rows[0][0]);
+            }
+        }
+
+        [Fact]
         public void An_employee_code_that_is_taken_or_empty_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
