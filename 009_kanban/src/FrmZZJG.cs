@@ -48,6 +48,10 @@ namespace kanban
         public FrmZZJG()
         {
             InitializeComponent();
+            // Mono's DataGridView steps onto its new-row line when the row above it is deleted, and entering that line
+            // adds a row; the new-row line is off while an employee row is deleted.
+            this.ds_ZZJG.gh_branemp_view.RowDeleting += delegate { dgv_Emp.AllowUserToAddRows = false; };
+            this.ds_ZZJG.gh_branemp_view.RowDeleted += delegate { dgv_Emp.AllowUserToAddRows = true; };
         }
 
         #endregion 构造函数

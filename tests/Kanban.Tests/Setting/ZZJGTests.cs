@@ -93,14 +93,15 @@ namespace Kanban.Tests.Setting
 
                 Focus(erp, Tree(erp, f), "车间");
                 Assert.Equal(new[] { "E001", "E002" }, Codes(erp, grid));
-                Type(erp, grid, "E002", "geitnameDataGridViewTextBoxColumn", "李四光");
-                Pick(erp, grid, "E001");
+                Type(erp, grid, "E001", "geitnameDataGridViewTextBoxColumn", "张三丰");
+                // the bottom row: the grid must not step onto its new-row line and add an empty employee there
+                Pick(erp, grid, "E002");
                 Key(erp, grid, Keys.Delete);
                 SettingUi.Click(erp, f, "tsbtn_EmpSave");
                 erp.Ui(() => f.Close());
 
                 Assert.Equal(new[] { "系统提示|职员保存成功！" }, erp.Messages);
-                Assert.Equal(new[] { "Admin|Admin|公司", "E002|李四光|车间" }, Employees(erp));
+                Assert.Equal(new[] { "Admin|Admin|公司", "E001|张三丰|车间" }, Employees(erp));
                 Assert.True(erp.Ui(() => f.IsDisposed));
             }
         }
