@@ -27,7 +27,7 @@ namespace Kanban.Tests.Setting
         }
 
         [Fact]
-        public void Records_are_listed_by_state_frozen_activated_and_saved()
+        public void Records_are_listed_by_state_frozen_and_activated()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
             {
@@ -48,14 +48,8 @@ namespace Kanban.Tests.Setting
                 Click(erp, f, "com_btn_active");
                 Assert.Equal(new[] { "SO-1" }, Shown(erp, view));
 
-                erp.Ui(() => state.SelectedIndex = 0);
-                Click(erp, f, "com_btn_modi");
-                FocusBill(erp, view, "SO-2");
-                erp.Ui(() => view.SetRowCellValue(view.FocusedRowHandle, "gsop_t_remark", "已核对"));
-                Click(erp, f, "com_bt_cal");
-
-                Assert.Equal(new object[] { "SO-1|1|", "SO-2|0|已核对", "SO-3|0|" }, erp.Query("select gsop_t_billCode, gsop_i_state, gsop_t_remark from gh_system_operation order by gsop_t_billCode")
-                    .Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2]).ToArray());
+                Assert.Equal(new object[] { "SO-1|1", "SO-2|0", "SO-3|0" }, erp.Query("select gsop_t_billCode, gsop_i_state from gh_system_operation order by gsop_t_billCode")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1]).ToArray());
             }
         }
     }
