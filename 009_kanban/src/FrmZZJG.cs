@@ -210,9 +210,10 @@ namespace kanban
         /// <param name="e"></param>
         private void ghbranempviewBindingSource_PositionChanged(object sender, EventArgs e)
         {
-            // Mono's DataGridView makes the row AddNew gave it its new-row line; it would AddNew again when it follows
-            // the position onto that row, and adds a second grid row when the row is ended. So the new row is ended at
-            // once (its second ItemAdded held back) and the new-row line put back below it.
+            // Entering the new-row line, Mono's DataGridView drops that line and takes the row its AddNew makes as the
+            // new-row line: following the position onto that row it would AddNew again, and when the row is ended it
+            // shows the DataView's second ItemAdded as another row. So the new row is ended at once, with the list's
+            // events held back, and the new-row line is put back below it.
             if (dgv_Emp.AllowUserToAddRows && dgv_Emp.Rows.Count == ghbranempviewBindingSource.Count)
             {
                 ghbranempviewBindingSource.RaiseListChangedEvents = false;
