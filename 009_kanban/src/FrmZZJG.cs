@@ -48,6 +48,10 @@ namespace kanban
         public FrmZZJG()
         {
             InitializeComponent();
+            // Mono's DataGridView steps onto its new-row line when the row above it is deleted, and entering that line
+            // adds a row; the new-row line is off while an employee row is deleted.
+            this.ds_ZZJG.gh_branemp_view.RowDeleting += delegate { dgv_Emp.AllowUserToAddRows = false; };
+            this.ds_ZZJG.gh_branemp_view.RowDeleted += delegate { dgv_Emp.AllowUserToAddRows = true; };
         }
 
         #endregion 构造函数
@@ -197,6 +201,27 @@ namespace kanban
             this.dgv_Emp.CurrentRow.Cells["gbiaidDataGridViewTextBoxColumn"].Value = nodeId;
             // New employees start with the encrypted default password.
             this.dgv_Emp.CurrentRow.Cells["gei_t_pass"].Value = Security.Encrypt("123456");
+        }
+
+        /// <summary>
+        /// 职员列表新增行
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void ghbranempviewBindingSource_PositionChanged(object sender, EventArgs e)
+        {
+            // Entering the new-row line, Mono's DataGridView drops that line and takes the row its AddNew makes as the
+            // new-row line: following the position onto that row it would AddNew again, and when the row is ended it
+            // shows the DataView's second ItemAdded as another row. So the new row is ended at once, with the list's
+            // events held back, and the new-row line is put back below it.
+            if (dgv_Emp.AllowUserToAddRows && dgv_Emp.Rows.Count == ghbranempviewBindingSource.Count)
+            {
+                ghbranempviewBindingSource.RaiseListChangedEvents = false;
+                ghbranempviewBindingSource.EndEdit();
+                ghbranempviewBindingSource.RaiseListChangedEvents = true;
+                dgv_Emp.AllowUserToAddRows = false;
+                dgv_Emp.AllowUserToAddRows = true;
+            }
         }
 
         #endregion 职员

@@ -93,15 +93,41 @@ namespace Kanban.Tests.Setting
 
                 Focus(erp, Tree(erp, f), "车间");
                 Assert.Equal(new[] { "E001", "E002" }, Codes(erp, grid));
-                Type(erp, grid, "E002", "geitnameDataGridViewTextBoxColumn", "李四光");
-                Pick(erp, grid, "E001");
+                Type(erp, grid, "E001", "geitnameDataGridViewTextBoxColumn", "张三丰");
+                // the bottom row: the grid must not step onto its new-row line and add an empty employee there
+                Pick(erp, grid, "E002");
                 Key(erp, grid, Keys.Delete);
                 SettingUi.Click(erp, f, "tsbtn_EmpSave");
                 erp.Ui(() => f.Close());
 
                 Assert.Equal(new[] { "系统提示|职员保存成功！" }, erp.Messages);
-                Assert.Equal(new[] { "Admin|Admin|公司", "E002|李四光|车间" }, Employees(erp));
+                Assert.Equal(new[] { "Admin|Admin|公司", "E001|张三丰|车间" }, Employees(erp));
                 Assert.True(erp.Ui(() => f.IsDisposed));
+            }
+        }
+
+        [Fact]
+        public void A_new_employee_typed_on_the_new_row_line_is_saved()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                SettingUi.SeedDepartment(erp, "车间", "E001", "张三");
+                Form f = erp.Open("nav_0801");
+                DataGridView grid = Grid(erp, f);
+                Focus(erp, Tree(erp, f), "车间");
+
+                // click the new-row line's code cell, type, Tab to the name cell, type, save
+                erp.Ui(() => grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["geitcodeDataGridViewTextBoxColumn"]);
+                erp.Ui(() => { grid.BeginEdit(true); grid.EditingControl.Text = "E002"; });
+                Key(erp, grid, Keys.Tab);
+                erp.Ui(() => { grid.BeginEdit(true); grid.EditingControl.Text = "李四"; grid.EndEdit(); });
+                SettingUi.Click(erp, f, "tsbtn_EmpSave");
+
+                Assert.False(erp.Ended());
+                Assert.Equal(new[] { "系统提示|职员保存成功！" }, erp.Messages);
+                Assert.Equal(new[] { "E001", "E002" }, Codes(erp, grid));
+                Assert.Equal(new[] { "Admin|Admin|公司", "E001|张三|车间", "E002|李四|车间" }, Employees(erp));
+                Assert.Equal(Security.Encrypt("123456"), erp.Query("select gei_t_pass from gh_emp_info where gei_t_code = 'E002'").Rows[0][0]);
             }
         }
 
