@@ -792,6 +792,45 @@ FROM gh_product_incomedetail d INNER JOIN gh_product_income p ON d.gpi_a_id = p.
 WHERE p.gcc_a_id IS NOT NULL
 GO
 
+-- production reports (their screens are not in this repo): what was made on a work sheet (005's gh_worksheet_main)
+-- on a day; the work sheet's processor (gcc_a_id) is paid its work price for it
+CREATE TABLE gh_produce_report (
+    gpr_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gpr_t_code nvarchar(200),
+    gpr_da_date datetime
+)
+GO
+
+CREATE TABLE gh_produce_reportdetail (
+    gprd_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gpr_a_id int,
+    gws_a_id int,
+    gprd_d_num decimal(18,4)
+)
+GO
+
+CREATE VIEW v_gh_outside_invoice_select1 AS
+SELECT w.gws_a_id, w.gws_t_code, r.gpr_a_id, r.gpr_t_code, w.gpl_a_id, t.gut_t_name AS gmt_t_name, l.gpl_t_code, l.gpl_t_colorNo, r.gpr_da_date,
+    d.gprd_d_num, ISNULL(d.gprd_d_num, 0) * ISNULL(w.gws_n_workprice, 0) AS gprd_d_amount, w.gws_n_workprice, w.gcc_a_id,
+    ISNULL(d.gprd_d_num, 0) - ISNULL((SELECT SUM(x.goid_i_invoice_QTY) FROM gh_outside_invoice_detail x WHERE x.gpi_t_code = r.gpr_t_code AND x.gpl_a_id = w.gpl_a_id), 0) AS goid_n_nonverify_QTY1,
+    ISNULL(d.gprd_d_num, 0) * ISNULL(w.gws_n_workprice, 0) - ISNULL((SELECT SUM(x.goid_n_invoice_amount) FROM gh_outside_invoice_detail x WHERE x.gpi_t_code = r.gpr_t_code AND x.gpl_a_id = w.gpl_a_id), 0) AS goid_n_nonverify_amount1
+FROM gh_produce_reportdetail d INNER JOIN gh_produce_report r ON d.gpr_a_id = r.gpr_a_id INNER JOIN gh_worksheet_main w ON d.gws_a_id = w.gws_a_id
+    LEFT OUTER JOIN gh_product_list l ON w.gpl_a_id = l.gpl_a_id LEFT OUTER JOIN gh_unit_type t ON l.gut_a_id = t.gut_a_id
+WHERE w.gcc_a_id IS NOT NULL
+GO
+
+-- received lines of outsourcing arrangements (011's gh_arrange_* tables); also FrmSelectWWFPinfor's list
+CREATE VIEW v_gh_outside_invoice_select3 AS
+SELECT a.gao_a_id, a.gao_a_code, r.gar_a_id, r.gar_t_code, d.gpl_a_id, t.gut_t_name AS gmt_t_name, l.gpl_t_code, l.gpl_t_name, l.gpl_t_colorNo,
+    r.gar_da_receive, d.gard_t_receivemeter, d.gard_n_amount, ad.gad_n_price, r.gcc_a_id,
+    ISNULL(d.gard_t_receivemeter, 0) - ISNULL((SELECT SUM(x.goid_i_invoice_QTY) FROM gh_outside_invoice_detail x WHERE x.gpi_t_code = r.gar_t_code AND x.gpl_a_id = d.gpl_a_id), 0) AS goid_n_nonverify_QTY1,
+    ISNULL(d.gard_n_amount, 0) - ISNULL((SELECT SUM(x.goid_n_invoice_amount) FROM gh_outside_invoice_detail x WHERE x.gpi_t_code = r.gar_t_code AND x.gpl_a_id = d.gpl_a_id), 0) AS goid_n_nonverify_amount1
+FROM gh_arrange_receivedetail d INNER JOIN gh_arrange_receive r ON d.gar_a_id = r.gar_a_id
+    INNER JOIN gh_arrange_detail ad ON d.gad_a_id = ad.gad_a_id INNER JOIN gh_arrange_order a ON ad.gao_a_id = a.gao_a_id
+    LEFT OUTER JOIN gh_product_list l ON d.gpl_a_id = l.gpl_a_id LEFT OUTER JOIN gh_unit_type t ON l.gut_a_id = t.gut_a_id
+WHERE r.gcc_a_id IS NOT NULL
+GO
+
 CREATE VIEW v_gh_outside_invoice_sum AS
 SELECT goi_a_id, gpl_a_id, MAX(gdo_a_code) AS gdo_a_code, MAX(gpi_t_code) AS gpi_t_code, MAX(gpl_t_code) AS gpl_t_code, MAX(gpl_t_name) AS gpl_t_name,
     MAX(gpl_t_colorNo) AS gpl_t_colorNo, MAX(gmc_t_type) AS gmc_t_type, MAX(goid_da_income_date) AS goid_da_income_date,

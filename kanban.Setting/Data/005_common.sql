@@ -536,6 +536,40 @@ FROM gh_cuspro_relation r
      LEFT OUTER JOIN gh_product_list p ON r.gpl_a_id = p.gpl_a_id
 GO
 
+-- Work sheets (production orders of an order's product on a machine; their screens are not in this repo): the
+-- worksheet-product picker (FrmSelectWSProduct) lists them, the order screens' used-checks and 004's outsourcing
+-- statement (v_gh_outside_invoice_select1/4) read them; gh_worksheet_prodcused: the materials a work sheet uses
+CREATE TABLE gh_worksheet_main (
+    gws_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gws_t_code nvarchar(200),
+    gws_i_state int DEFAULT 0,
+    goi_a_id int,
+    god_a_id int,
+    gcl_a_id int,
+    gpl_a_id int,
+    gpl_t_color nvarchar(200),
+    gpl_t_unit nvarchar(200),
+    gul_a_id int,
+    gcc_a_id int,
+    god_da_delivery datetime,
+    gws_n_quantity decimal(18,4),
+    gws_n_workprice decimal(18,4),
+    gws_n_producemeter decimal(18,4),
+    gws_n_demandmeter decimal(18,4),
+    gws_n_unitlength decimal(18,4),
+    gws_n_average decimal(18,4),
+    gws_d_startdate datetime,
+    gws_d_enddate datetime
+)
+GO
+
+CREATE TABLE gh_worksheet_prodcused (
+    gwpu_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gws_a_id int,
+    gmc_a_id int
+)
+GO
+
 -- Lines of order contracts with their products, for the worksheet-product picker (FrmSelectWSProduct)
 CREATE VIEW v_gh_order_product1 AS
 SELECT d.gpl_a_id, d.god_da_delivery, o.gcl_a_id, p.gpl_t_unit, o.goi_a_id, o.goi_t_code, o.goi_da_order,

@@ -459,3 +459,47 @@ CREATE TABLE gh_material_relation (
     gmr_i_state int DEFAULT 0
 )
 GO
+
+-- purchase requisitions (their screens are not in this repo): FrmCGDD picks their open lines through FrmSelectCLQG
+CREATE TABLE gh_requisition_order (
+    gro_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gro_t_code nvarchar(200),
+    gro_t_person nvarchar(200),
+    gro_da_requisitiontime datetime,
+    gro_t_remark nvarchar(200),
+    gro_b_verify_flag int DEFAULT 0,
+    gsi_i_dyeorder int DEFAULT 0
+)
+GO
+
+CREATE TABLE gh_requisition_ordermaterial (
+    grom_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gro_a_id int,
+    gmc_a_id int,
+    gpc_a_id int,
+    grom_i_min decimal(18,4),
+    grom_i_requirenum decimal(18,4),
+    grom_i_requisitionnum decimal(18,4),
+    grom_n_yardnums decimal(18,4),
+    grom_i_packnums decimal(18,4),
+    grom_t_usage nvarchar(200),
+    grom_da_requiredate datetime,
+    grom_da_requisitiondate datetime
+)
+GO
+
+-- audited requisition lines with their materials, less what purchase orders already took (gh_stock_request_detail)
+CREATE VIEW v_gh_stock_detail_select AS
+SELECT x.*, x.grom_i_requisitionnum - x.grom_i_requisitionnum_ordered AS grom_n_requestnum
+FROM (SELECT h.gro_a_id, h.gro_t_code, h.gro_t_person, h.gro_da_requisitiontime, h.gro_t_remark, h.gro_b_verify_flag, h.gsi_i_dyeorder,
+        d.grom_a_id, d.gmc_a_id, m.gmc_t_code, m.gmc_t_name, m.gmc_t_type, m.gmc_t_texture, m.gmc_t_spec, m.gmc_t_colorNo, m.gmc_t_color,
+        m.gmc_t_colorno1, m.gmc_t_unit, m.gmc_t_unit_b, m.gmc_t_unit_factor, d.gpc_a_id, p.gpc_t_linkman, p.gpc_t_phone,
+        d.grom_i_min, d.grom_i_requirenum, d.grom_i_requisitionnum, d.grom_n_yardnums, d.grom_i_packnums, d.grom_t_usage,
+        d.grom_da_requiredate, d.grom_da_requisitiondate,
+        ISNULL((SELECT SUM(r.grom_i_requisitionnum) FROM gh_stock_request_detail r WHERE r.grom_a_id = d.grom_a_id), 0) AS grom_i_requisitionnum_ordered
+    FROM gh_requisition_ordermaterial d INNER JOIN gh_requisition_order h ON d.gro_a_id = h.gro_a_id
+        LEFT OUTER JOIN gh_material_catalogue m ON d.gmc_a_id = m.gmc_a_id
+        LEFT OUTER JOIN gh_provide_catalogue p ON d.gpc_a_id = p.gpc_a_id
+    WHERE h.gro_b_verify_flag = 1) x
+WHERE x.grom_i_requisitionnum - x.grom_i_requisitionnum_ordered > 0
+GO

@@ -749,3 +749,51 @@ CREATE TABLE gh_arrange_senddetail (
     gasd_t_fan2 nvarchar(200)
 )
 GO
+
+-- outsourcing arrangements (their screens are not in this repo): an arrangement order's lines (an order's product
+-- at a price) and the receive notes of what the processor (gcc_a_id) delivered, by lot. 004's outsourcing statement
+-- (v_gh_outside_invoice_select3) imports the received lines; FrmCPCK picks an issue line's lot from them
+CREATE TABLE gh_arrange_order (
+    gao_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gao_a_code nvarchar(200)
+)
+GO
+
+CREATE TABLE gh_arrange_detail (
+    gad_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gao_a_id int,
+    goi_a_id int,
+    gpl_a_id int,
+    gad_n_price decimal(18,4)
+)
+GO
+
+CREATE TABLE gh_arrange_receive (
+    gar_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gar_t_code nvarchar(200),
+    gar_da_receive datetime,
+    gcc_a_id int
+)
+GO
+
+CREATE TABLE gh_arrange_receivedetail (
+    gard_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gar_a_id int,
+    gad_a_id int,
+    goi_a_id int,
+    gpl_a_id int,
+    gard_t_lotNumber nvarchar(200),
+    gard_t_receivemeter decimal(18,4),
+    gard_n_amount decimal(18,4)
+)
+GO
+
+-- the lots received for an order's product, with the lot's inspection remark from the product receipts
+-- (FrmSelectProductLotnumber1, opened from FrmCPCK's issue line)
+CREATE VIEW v_gh_product_lotNumer_select AS
+SELECT DISTINCT d.goi_a_id, o.goi_t_code, d.gpl_a_id, r.gcc_a_id, d.gard_t_lotNumber,
+    (SELECT MAX(p.gpid_t_lotNumberQuestion) FROM gh_product_incomedetail p
+        WHERE p.goi_a_id = d.goi_a_id AND p.gpl_a_id = d.gpl_a_id AND p.gpid_t_lotNumber = d.gard_t_lotNumber) AS gpid_t_lotNumberQuestion
+FROM gh_arrange_receivedetail d INNER JOIN gh_arrange_receive r ON d.gar_a_id = r.gar_a_id
+    LEFT OUTER JOIN gh_order_info o ON d.goi_a_id = o.goi_a_id
+GO

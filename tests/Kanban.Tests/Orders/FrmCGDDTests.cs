@@ -121,6 +121,68 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void Two_requisition_lines_are_picked_into_the_order_and_are_no_longer_offered_once_saved()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Materials(erp);
+                // an audited requisition for M1 (30 公斤) and M3 (100 码 = 91.44 米); an unaudited one is not offered
+                erp.Execute("insert into gh_requisition_order (gro_t_code, gro_t_person, gro_b_verify_flag) values ('QG01', '李工', 1)");
+                erp.Execute("insert into gh_requisition_order (gro_t_code, gro_t_person, gro_b_verify_flag) values ('QG02', '李工', 0)");
+                erp.Execute("insert into gh_requisition_ordermaterial (gro_a_id, gmc_a_id, grom_i_requisitionnum, grom_n_yardnums) values (1, 1, 30, 30)");
+                erp.Execute("insert into gh_requisition_ordermaterial (gro_a_id, gmc_a_id, grom_i_requisitionnum, grom_n_yardnums) values (1, 3, 91.44, 100)");
+                erp.Execute("insert into gh_requisition_ordermaterial (gro_a_id, gmc_a_id, grom_i_requisitionnum, grom_n_yardnums) values (2, 2, 5, 5)");
+                Form screen = erp.Open("nav_0107");
+                Click(erp, screen, "com_btn_new");
+                Enter(erp, screen, "gsi_da_purchase_dateEdit", DateTime.Today);
+                Enter(erp, screen, "gpc_a_id_lookUpEdit", 1);
+                Enter(erp, screen, "gci_a_id_lookUpEdit", "人民币");
+                Enter(erp, screen, "gsi_d_taxRate_textEdit", 0.17m);
+
+                DevExpress.XtraGrid.Views.Grid.GridView requests = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView6");
+                for (int i = 0; i < 2; i++)
+                {
+                    erp.Ui(() => requests.AddNewRow());
+                    screen.BeginInvoke((Action)(() => screen.GetType().GetMethod("repositoryItemButtonEdit2_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null })));
+                    Form dlg = erp.WaitForForm("FrmSelectCLQG");
+                    int offered = i;
+                    erp.Ui(() =>
+                    {
+                        DevExpress.XtraGrid.Views.Grid.GridView rows = F<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "gridViewSelect");
+                        Assert.Equal(new object[] { "QG01", "QG01" }, new[] { rows.GetRowCellValue(0, "gro_t_code"), rows.GetRowCellValue(1, "gro_t_code") });
+                        Assert.Equal(2, rows.DataRowCount);
+                        rows.FocusedRowHandle = offered;
+                        F<DevExpress.XtraEditors.SimpleButton>(dlg, "com_btn_confirm").PerformClick();
+                    });
+                    erp.WaitFor(() => dlg.Visible ? null : dlg, "FrmSelectCLQG closed");
+                }
+
+                // each picked requisition line became an order line of its material with the requisition's quantities
+                DevExpress.XtraGrid.Views.Grid.GridView lines = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                Assert.Equal(2, erp.Ui(() => lines.DataRowCount));
+                for (int i = 0; i < 2; i++)
+                {
+                    int row = i;
+                    erp.Ui(() => lines.FocusedRowHandle = row);
+                    SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "gsd_da_todate", DateTime.Today.AddDays(10), "gsd_d_priceInTax", 11.7m);
+                }
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
+                DataTable order = erp.Query("select gmc_a_id, gsd_d_num, gsd_d_yardnum from gh_stock_detail order by gmc_a_id");
+                Assert.Equal(2, order.Rows.Count);
+                Assert.Equal(30m, Convert.ToDecimal(order.Rows[0]["gsd_d_num"]));
+                Assert.Equal(3, Convert.ToInt32(order.Rows[1]["gmc_a_id"]));
+                Assert.Equal(100m, Convert.ToDecimal(order.Rows[1]["gsd_d_yardnum"]));
+                DataTable taken = erp.Query("select r.grom_a_id, r.grom_i_requisitionnum, r.gro_t_code from gh_stock_request_detail r inner join gh_stock_input i on r.gsi_a_id = i.gsi_a_id order by r.grom_a_id");
+                Assert.Equal(2, taken.Rows.Count);
+                Assert.Equal(91.44m, Convert.ToDecimal(taken.Rows[1]["grom_i_requisitionnum"]));
+                Assert.Equal("QG01", taken.Rows[1]["gro_t_code"]);
+                // both lines are now fully ordered: the picker's view offers nothing more
+                Assert.Equal(0, erp.Query("select grom_a_id from v_gh_stock_detail_select").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void An_order_without_currency_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
