@@ -120,6 +120,85 @@ namespace Kanban.Tests.Stock
             }
         }
 
+        /// <summary>Values of the picker's rows, each as its fields joined by ':'.</summary>
+        static string[] Offered(ErpSession erp, Form picker, params string[] fields)
+        {
+            return erp.Ui(() =>
+            {
+                GridView v = ErpSession.Field<GridView>(picker, "gridViewSelect");
+                return Enumerable.Range(0, v.DataRowCount).Select(i => string.Join(":", fields.Select(f => Convert.ToString(v.GetRowCellValue(i, f))))).ToArray();
+            });
+        }
+
+        static void Confirm(ErpSession erp, Form picker, int row)
+        {
+            erp.Ui(() =>
+            {
+                ErpSession.Field<GridView>(picker, "gridViewSelect").FocusedRowHandle = row;
+                ErpSession.Field<SimpleButton>(picker, "com_btn_confirm").PerformClick();
+            });
+            erp.WaitFor(() => picker.Visible ? null : "closed", picker.Name + " to close");
+        }
+
+        [Fact]
+        public void An_issue_line_takes_its_lot_from_the_lots_the_processor_delivered_for_the_order()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                Receive(erp, ids[0], ids[1]);
+                erp.Execute("UPDATE gh_product_incomedetail SET gpid_t_lotNumberQuestion = N'抽检合格' WHERE gpid_t_lotNumber = 'B1'");
+                // the order's products arranged out to a dye works, and its receive note by lot (no screen here writes them)
+                erp.Execute("INSERT INTO gh_coloring_catalogue (gcc_t_code, gcc_t_name, gcc_i_state) VALUES ('R01', N'染厂一', 0)");
+                erp.Execute("INSERT INTO gh_arrange_order (gao_a_code) VALUES ('OO01')");
+                erp.Execute("INSERT INTO gh_arrange_detail (gao_a_id, goi_a_id, gpl_a_id, gad_n_price) VALUES (1, 1, 1, 2)");
+                erp.Execute("INSERT INTO gh_arrange_detail (gao_a_id, goi_a_id, gpl_a_id, gad_n_price) VALUES (1, 1, 2, 3)");
+                erp.Execute("INSERT INTO gh_arrange_receive (gar_t_code, gar_da_receive, gcc_a_id) VALUES ('OR01', '2026-12-05', 1)");
+                erp.Execute("INSERT INTO gh_arrange_receivedetail (gar_a_id, gad_a_id, goi_a_id, gpl_a_id, gard_t_lotNumber, gard_t_receivemeter) VALUES (1, 1, 1, 1, 'B1', 100)");
+                erp.Execute("INSERT INTO gh_arrange_receivedetail (gar_a_id, gad_a_id, goi_a_id, gpl_a_id, gard_t_lotNumber, gard_t_receivemeter) VALUES (1, 2, 1, 2, 'B2', 50)");
+
+                BasicScreen s = new BasicScreen(erp, "nav_0205");
+                StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                s.AddRow("gridControl2", "gcl_a_id", ids[0], "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", ids[1], "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
+                s.Post("colgpod_t_lotNumber_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelectProductLotnumber");
+                // only the lots of this order's product, with the receipt's inspection remark
+                Assert.Equal(new[] { "SO01:B1:抽检合格" }, Offered(erp, picker, "goi_t_code", "gard_t_lotNumber", "gpid_t_lotNumberQuestion"));
+                Confirm(erp, picker, 0);
+                Assert.Equal(new object[] { "B1" }, s.Column("gridControl2", "gpod_t_lotNumber"));
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "P01:B1:30" }, s.Values("SELECT gpl_t_code, gpod_t_lotNumber, CAST(gpod_n_QTY AS int) FROM gh_product_outcomedetail"));
+            }
+        }
+
+        [Fact]
+        public void A_semi_finished_transfer_picks_a_work_sheet_or_an_order_line_of_the_customer()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                int[] ids = SeedOrder(erp);
+                erp.Execute("UPDATE gh_order_info SET goi_i_close_state = 0");
+                erp.Execute("INSERT INTO gh_order_detail (goi_a_id, gpl_a_id, gtm_a_id, god_d_num, god_da_delivery) VALUES (1, 1, " + ids[1] + ", 100, '2026-12-20')");
+                erp.Execute("INSERT INTO gh_order_detail (goi_a_id, gpl_a_id, gtm_a_id, god_d_num, god_da_delivery) VALUES (1, 2, " + ids[1] + ", 50, '2026-12-20')");
+                // a work sheet of the first line on machine J01 (no screen here writes work sheets)
+                erp.Execute("INSERT INTO gh_unit_list (gul_t_code, gul_t_name) VALUES ('J01', N'一号机')");
+                erp.Execute("INSERT INTO gh_product_dyeProcess (gpl_a_id) VALUES (1)");
+                erp.Execute("INSERT INTO gh_worksheet_main (gws_t_code, gws_i_state, goi_a_id, god_a_id, gcl_a_id, gpl_a_id, gul_a_id, gws_n_quantity, gws_n_unitlength) VALUES ('WS01', 1, 1, 1, " + ids[0] + ", 1, 1, 100, 25)");
+
+                BasicScreen s = new BasicScreen(erp, "nav_0205");
+                StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "半成品转移出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelectWSProduct");
+                // the customer's work sheet and, without one, each line of its orders
+                string[] offered = Offered(erp, picker, "gws_t_code", "gpl_t_code", "goi_t_code", "gul_t_code");
+                Assert.Equal(new[] { ":P01:SO01:", ":P02:SO01:", "WS01:P01:SO01:J01" }, offered.OrderBy(o => o));
+                Confirm(erp, picker, Array.IndexOf(offered, "WS01:P01:SO01:J01"));
+                Assert.Equal(new[] { "P01:SO01:WS01:25" }, s.Column("gridControl2", "gpl_t_code").Select((c, i) => c + ":" + s.Column("gridControl2", "goi_t_code")[i]
+                    + ":" + s.Column("gridControl2", "gws_t_code")[i] + ":" + Convert.ToInt32(s.Column("gridControl2", "gpod_n_LENGTH")[i])).ToArray());
+            }
+        }
+
         [Fact]
         public void A_product_receipt_without_lines_is_refused_with_the_screens_message()
         {
