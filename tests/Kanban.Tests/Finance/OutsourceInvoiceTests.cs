@@ -8,6 +8,46 @@ namespace Kanban.Tests.Finance
     public class OutsourceInvoiceTests
     {
         [Fact]
+        public void A_statement_imports_a_production_report_and_a_receive_note_of_the_processor_and_is_saved()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("INSERT INTO gh_coloring_catalogue (gcc_t_code, gcc_t_name, gcc_t_phone, gcc_t_type, gcc_i_state) VALUES ('R01', '染厂一', '020-1', '染色', 0)");
+                erp.Execute("INSERT INTO gh_unit_type (gut_t_code, gut_t_name) VALUES ('ZD', '织带')");
+                erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_colorNo, gut_a_id, gpl_i_state) VALUES (1, 'P21', '提花带', '红', (SELECT gut_a_id FROM gh_unit_type WHERE gut_t_code = 'ZD'), 0)");
+                erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_colorNo, gut_a_id, gpl_i_state) VALUES (2, 'P22', '松紧带', '蓝', (SELECT gut_a_id FROM gh_unit_type WHERE gut_t_code = 'ZD'), 0)");
+                // the processor's work sheet of P21 at 2.5 a metre and its production report of 40 metres; an arrangement of
+                // P22 at 3 and the processor's receive note of 20 metres (no screen here writes them)
+                erp.Execute("INSERT INTO gh_worksheet_main (gws_t_code, gws_i_state, gpl_a_id, gcc_a_id, gws_n_workprice) VALUES ('WS01', 1, 1, 1, 2.5)");
+                erp.Execute("INSERT INTO gh_produce_report (gpr_t_code, gpr_da_date) VALUES ('PR01', '2026-12-05')");
+                erp.Execute("INSERT INTO gh_produce_reportdetail (gpr_a_id, gws_a_id, gprd_d_num) VALUES (1, 1, 40)");
+                erp.Execute("INSERT INTO gh_arrange_order (gao_a_code) VALUES ('OO01')");
+                erp.Execute("INSERT INTO gh_arrange_detail (gao_a_id, gpl_a_id, gad_n_price) VALUES (1, 2, 3)");
+                erp.Execute("INSERT INTO gh_arrange_receive (gar_t_code, gar_da_receive, gcc_a_id) VALUES ('OR01', '2026-12-06', 1)");
+                erp.Execute("INSERT INTO gh_arrange_receivedetail (gar_a_id, gad_a_id, gpl_a_id, gard_t_lotNumber, gard_t_receivemeter, gard_n_amount) VALUES (1, 1, 2, 'L1', 20, 60)");
+
+                DocumentScreen s = new DocumentScreen(erp, "nav_0404");
+                s.Press("com_btn_new");
+                s.Set("gcc_a_id_lookUpEdit", 1);
+                s.Set("goi_da_operate_dateEdit", new DateTime(2026, 12, 10));
+                s.Set("goi_da_lastdate_dateEdit", new DateTime(2026, 12, 10));
+                s.Menu("导入对账明细");
+                Assert.Equal(new object[] { "PR01", "OR01" }, s.Column("gridView2", "gpi_t_code"));
+                Assert.Equal(new object[] { "WS01", "OO01" }, s.Column("gridView2", "gdo_a_code"));
+                Assert.Equal(new object[] { "织带", "织带" }, s.Column("gridView2", "gmc_t_type"));
+                Assert.Equal(new object[] { 2.5m, 3m }, s.Column("gridView2", "gad_n_price"));
+                Assert.Equal(new object[] { 100m, 60m }, s.Column("gridView2", "goid_n_invoice_amount"));
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Exists(m => m.EndsWith("|保存成功")), string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "OR01:OO01:P22:20:60", "PR01:WS01:P21:40:100" },
+                    s.Values("select gpi_t_code, gdo_a_code, gpl_t_code, goid_i_invoice_QTY, goid_n_invoice_amount from gh_outside_invoice_detail order by gpi_t_code"));
+                // what the statement reconciled is no longer open in the sources
+                Assert.Equal(new[] { "0:0" }, s.Values("select goid_n_nonverify_QTY1, goid_n_nonverify_amount1 from v_gh_outside_invoice_select1"));
+                Assert.Equal(new[] { "0:0" }, s.Values("select goid_n_nonverify_QTY1, goid_n_nonverify_amount1 from v_gh_outside_invoice_select3"));
+            }
+        }
+
+        [Fact]
         public void An_outsourcing_statement_is_saved_listed_audited_unaudited_and_deleted()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
@@ -46,46 +86,6 @@ namespace Kanban.Tests.Finance
                 s.Press("com_btn_delete");
                 Assert.Empty(erp.Query("select * from gh_outside_invoice").Rows);
                 Assert.Empty(erp.Query("select * from gh_outside_invoice_detail").Rows);
-            }
-        }
-
-        [Fact]
-        public void A_statement_imports_a_production_report_and_a_receive_note_of_the_processor_and_is_saved()
-        {
-            using (ErpSession erp = ErpSession.LoggedIn())
-            {
-                erp.Execute("INSERT INTO gh_coloring_catalogue (gcc_t_code, gcc_t_name, gcc_t_phone, gcc_t_type, gcc_i_state) VALUES ('R01', '染厂一', '020-1', '染色', 0)");
-                erp.Execute("INSERT INTO gh_unit_type (gut_t_code, gut_t_name) VALUES ('ZD', '织带')");
-                erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_colorNo, gut_a_id, gpl_i_state) VALUES (1, 'P21', '提花带', '红', (SELECT gut_a_id FROM gh_unit_type WHERE gut_t_code = 'ZD'), 0)");
-                erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_colorNo, gut_a_id, gpl_i_state) VALUES (2, 'P22', '松紧带', '蓝', (SELECT gut_a_id FROM gh_unit_type WHERE gut_t_code = 'ZD'), 0)");
-                // the processor's work sheet of P21 at 2.5 a metre and its production report of 40 metres; an arrangement of
-                // P22 at 3 and the processor's receive note of 20 metres (no screen here writes them)
-                erp.Execute("INSERT INTO gh_worksheet_main (gws_t_code, gws_i_state, gpl_a_id, gcc_a_id, gws_n_workprice) VALUES ('WS01', 1, 1, 1, 2.5)");
-                erp.Execute("INSERT INTO gh_produce_report (gpr_t_code, gpr_da_date) VALUES ('PR01', '2026-12-05')");
-                erp.Execute("INSERT INTO gh_produce_reportdetail (gpr_a_id, gws_a_id, gprd_d_num) VALUES (1, 1, 40)");
-                erp.Execute("INSERT INTO gh_arrange_order (gao_a_code) VALUES ('OO01')");
-                erp.Execute("INSERT INTO gh_arrange_detail (gao_a_id, gpl_a_id, gad_n_price) VALUES (1, 2, 3)");
-                erp.Execute("INSERT INTO gh_arrange_receive (gar_t_code, gar_da_receive, gcc_a_id) VALUES ('OR01', '2026-12-06', 1)");
-                erp.Execute("INSERT INTO gh_arrange_receivedetail (gar_a_id, gad_a_id, gpl_a_id, gard_t_lotNumber, gard_t_receivemeter, gard_n_amount) VALUES (1, 1, 2, 'L1', 20, 60)");
-
-                DocumentScreen s = new DocumentScreen(erp, "nav_0404");
-                s.Press("com_btn_new");
-                s.Set("gcc_a_id_lookUpEdit", 1);
-                s.Set("goi_da_operate_dateEdit", new DateTime(2026, 12, 10));
-                s.Set("goi_da_lastdate_dateEdit", new DateTime(2026, 12, 10));
-                s.Menu("导入对账明细");
-                Assert.Equal(new object[] { "PR01", "OR01" }, s.Column("gridView2", "gpi_t_code"));
-                Assert.Equal(new object[] { "WS01", "OO01" }, s.Column("gridView2", "gdo_a_code"));
-                Assert.Equal(new object[] { "织带", "织带" }, s.Column("gridView2", "gmc_t_type"));
-                Assert.Equal(new object[] { 2.5m, 3m }, s.Column("gridView2", "gad_n_price"));
-                Assert.Equal(new object[] { 100m, 60m }, s.Column("gridView2", "goid_n_invoice_amount"));
-                s.Press("com_btn_save");
-                Assert.True(erp.Messages.Exists(m => m.EndsWith("|保存成功")), string.Join(" / ", erp.Messages));
-                Assert.Equal(new[] { "OR01:OO01:P22:20:60", "PR01:WS01:P21:40:100" },
-                    s.Values("select gpi_t_code, gdo_a_code, gpl_t_code, goid_i_invoice_QTY, goid_n_invoice_amount from gh_outside_invoice_detail order by gpi_t_code"));
-                // what the statement reconciled is no longer open in the sources
-                Assert.Equal(new[] { "0:0" }, s.Values("select goid_n_nonverify_QTY1, goid_n_nonverify_amount1 from v_gh_outside_invoice_select1"));
-                Assert.Equal(new[] { "0:0" }, s.Values("select goid_n_nonverify_QTY1, goid_n_nonverify_amount1 from v_gh_outside_invoice_select3"));
             }
         }
     }
