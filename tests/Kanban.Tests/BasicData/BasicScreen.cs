@@ -152,11 +152,11 @@ namespace Kanban.Tests.BasicData
             Erp.Ui(() => m.Invoke(Form, args));
         }
 
-        /// <summary>Calls one of the screen's own event handlers (a grid editor's button, a key handler ...) after the current UI call returns.</summary>
-        public void Post(string handler, params object[] args)
+        /// <summary>Starts one of the screen's own event handlers (a grid editor's button, a key handler ...) without waiting for it; Erp.Returned waits for it.</summary>
+        public System.IAsyncResult Post(string handler, params object[] args)
         {
             System.Reflection.MethodInfo m = Form.GetType().GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
-            Erp.Ui(() => Form.BeginInvoke((MethodInvoker)(() => m.Invoke(Form, args))));
+            return Erp.Post(() => m.Invoke(Form, args));
         }
 
         /// <summary>Adds the rows in edit mode and presses 保存; returns the message the screen showed.</summary>

@@ -39,7 +39,7 @@ namespace Kanban.Tests.BasicData
             GridView rows = s.View("gridControl2");
             // The user is on the grid's new-item row when pressing the 品号 cell's button.
             s.Erp.Ui(() => rows.FocusedRowHandle = GridControl.NewItemRowHandle);
-            s.Post("colgpl_t_code1_ButtonEdit_ButtonClick", null, null);
+            System.IAsyncResult pressed = s.Post("colgpl_t_code1_ButtonEdit_ButtonClick", null, null);
             Form picker = s.Erp.WaitForForm("FrmSelectActiveProduct");
             GridView list = s.Erp.Ui(() => (GridView)ErpSession.Find<GridControl>(picker, "gridControl1").MainView);
             s.Erp.Ui(() =>
@@ -48,6 +48,8 @@ namespace Kanban.Tests.BasicData
                     if (Equals(list.GetRowCellValue(i, "gpl_t_code"), code)) list.FocusedRowHandle = i;
                 ErpSession.Find<Button>(picker, "com_btn_confirm").PerformClick();
             });
+            // the 品号 button's handler fills the row from the picker's result once the picker has closed
+            s.Erp.Returned(pressed, "the product picker's caller");
             s.Erp.Ui(() =>
             {
                 rows.SetFocusedRowCellValue("gtm_a_id", tradeMode);

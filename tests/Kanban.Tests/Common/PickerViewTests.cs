@@ -28,7 +28,7 @@ namespace Kanban.Tests.Common
 
                 BasicScreen s = new BasicScreen(erp, "nav_0201");
                 Kanban.Tests.Stock.StockData.NewNote(s, "gmi_t_incomeType_lookUpEdit", "外协商品入库", "gpc_a_id_lookUpEdit", gcc);
-                s.Post("colgmc_t_name_ButtonEdit_ButtonClick", null, null);
+                System.IAsyncResult pressed = s.Post("colgmc_t_name_ButtonEdit_ButtonClick", null, null);
                 Form picker = erp.WaitForForm("FrmSelectStockMaterial");
                 int rows = erp.Ui(() =>
                 {
@@ -39,7 +39,7 @@ namespace Kanban.Tests.Common
                     return n;
                 });
                 Assert.Equal(1, rows);
-                erp.WaitFor(() => picker.Visible ? null : picker, "picker closed");
+                erp.Returned(pressed, "the picker's caller");
                 GridView lines = s.View("gridControl2");
                 Assert.Equal("WW-001", erp.Ui(() => lines.GetFocusedRowCellValue("gsi_t_code")));
                 Assert.Equal("涤纶丝", erp.Ui(() => lines.GetFocusedRowCellValue("gmc_t_name")));

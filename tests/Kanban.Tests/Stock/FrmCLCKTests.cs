@@ -31,7 +31,7 @@ namespace Kanban.Tests.Stock
                 Assert.Equal(new[] { "1:1" }, s.Values("SELECT gmo_b_audit1, gmo_i_verify_state FROM gh_material_outcome"));
 
                 // the position picker of the issue line lists the lot's stock in the warehouse
-                s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
+                IAsyncResult pressed = s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
                 Form picker = erp.WaitForForm("FrmSelectMaterialPos");
                 object[] shown = erp.Ui(() =>
                 {
@@ -39,6 +39,7 @@ namespace Kanban.Tests.Stock
                     return Enumerable.Range(0, v.DataRowCount).Select(i => (object)(v.GetRowCellValue(i, "lotnumber") + ":" + Convert.ToInt32(v.GetRowCellValue(i, "instocknum")))).ToArray();
                 });
                 erp.Ui(() => picker.Close());
+                erp.Returned(pressed, "the position picker's caller");
                 Assert.Equal(new object[] { "L1:70" }, shown);
             }
         }

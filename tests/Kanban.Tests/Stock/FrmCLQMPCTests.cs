@@ -26,7 +26,7 @@ namespace Kanban.Tests.Stock
                 StockData.Audit(issue, "gmo_i_verify_state_checkEdit");
 
                 BasicScreen s = new BasicScreen(erp, "nav_0203");
-                erp.Ui(() => s.Form.BeginInvoke((MethodInvoker)(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick())));
+                System.IAsyncResult pressed = erp.Post(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick());
                 Form period = erp.WaitForForm("FrmSelectQMPCDate");
                 erp.Ui(() =>
                 {
@@ -34,7 +34,8 @@ namespace Kanban.Tests.Stock
                     ErpSession.Field<DateEdit>(period, "com_dateEdit_end").EditValue = DateTime.Today;
                     ErpSession.Field<SimpleButton>(period, "com_btn_confirm").PerformClick();
                 });
-                erp.WaitFor(() => period.Visible ? null : "closed", "the period chooser to close");
+                // 新增 fills the count's lines for the chosen period once the chooser has closed
+                erp.Returned(pressed, "the 新增 button's handler");
                 s.Press("com_btn_save");
                 Assert.Equal("系统信息|保存成功", erp.Messages.Last());
                 Assert.Equal(new[] { "涤纶丝:100:0:30:70", "锦纶丝:40:0:0:40" }.OrderBy(x => x),

@@ -61,7 +61,7 @@ namespace Kanban.Tests.Stock
 
         static void Pick(ErpSession erp, BasicScreen s, System.Collections.Generic.List<string> picked)
         {
-            s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
+            System.IAsyncResult pressed = s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
             Form picker = erp.WaitForForm("FrmSelProdctInCase");
             erp.Ui(() =>
             {
@@ -72,7 +72,8 @@ namespace Kanban.Tests.Stock
                 v.SelectRow(v.FocusedRowHandle);
                 ErpSession.Field<SimpleButton>(picker, "com_btn_confirm").PerformClick();
             });
-            erp.WaitFor(() => picker.Visible ? null : "closed", "the product picker to close");
+            // the button's handler fills the line from the picked lot once the picker has closed
+            erp.Returned(pressed, "the product picker's caller");
             s.Edit("gridControl2", "gpl_t_code", "P01", "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
         }
 
@@ -96,7 +97,7 @@ namespace Kanban.Tests.Stock
                 Assert.Equal(new[] { "P01:B1:70", "P02:B2:50" }, Stock(erp));
 
                 // reopened after the audited issue, the product picker shows what is left of each lot
-                s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
+                System.IAsyncResult reopened = s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
                 Form again = erp.WaitForForm("FrmSelProdctInCase");
                 object[] left = erp.Ui(() =>
                 {
@@ -104,11 +105,11 @@ namespace Kanban.Tests.Stock
                     return Enumerable.Range(0, v.DataRowCount).Select(i => (object)(v.GetRowCellValue(i, "gpl_t_code") + ":" + v.GetRowCellValue(i, "gpid_t_lotNumber") + ":" + Convert.ToInt32(v.GetRowCellValue(i, "stock_qty")))).ToArray();
                 });
                 erp.Ui(() => again.Close());
-                erp.WaitFor(() => again.Visible ? null : "closed", "the product picker to close");
+                erp.Returned(reopened, "the product picker's caller");
                 Assert.Equal(new object[] { "P01:B1:70", "P02:B2:50" }, left.OrderBy(p => p));
 
                 // the position picker of the issue line lists the lot's stock in the product warehouse
-                s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
+                IAsyncResult pressed = s.Post("gsu_t_code_ButtonEdit_ButtonClick", null, null);
                 Form picker = erp.WaitForForm("FrmSelectProductPos");
                 object[] shown = erp.Ui(() =>
                 {
@@ -116,6 +117,7 @@ namespace Kanban.Tests.Stock
                     return Enumerable.Range(0, v.DataRowCount).Select(i => (object)(v.GetRowCellValue(i, "lotnumber") + ":" + Convert.ToInt32(v.GetRowCellValue(i, "instocknum")))).ToArray();
                 });
                 erp.Ui(() => picker.Close());
+                erp.Returned(pressed, "the position picker's caller");
                 Assert.Equal(new object[] { "B1:70" }, shown);
             }
         }
@@ -130,14 +132,15 @@ namespace Kanban.Tests.Stock
             });
         }
 
-        static void Confirm(ErpSession erp, Form picker, int row)
+        /// <summary>Confirms the picker on a row and waits for the button's handler (pressed) to fill the line.</summary>
+        static void Confirm(ErpSession erp, Form picker, int row, IAsyncResult pressed)
         {
             erp.Ui(() =>
             {
                 ErpSession.Field<GridView>(picker, "gridViewSelect").FocusedRowHandle = row;
                 ErpSession.Field<SimpleButton>(picker, "com_btn_confirm").PerformClick();
             });
-            erp.WaitFor(() => picker.Visible ? null : "closed", picker.Name + " to close");
+            erp.Returned(pressed, picker.Name + "'s caller");
         }
 
         [Fact]
@@ -160,11 +163,11 @@ namespace Kanban.Tests.Stock
                 BasicScreen s = new BasicScreen(erp, "nav_0205");
                 StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
                 s.AddRow("gridControl2", "gcl_a_id", ids[0], "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", ids[1], "gpod_n_QTY", 30m, "gpod_d_outcomeMeter", 30m);
-                s.Post("colgpod_t_lotNumber_ButtonEdit_ButtonClick", null, null);
+                IAsyncResult pressed = s.Post("colgpod_t_lotNumber_ButtonEdit_ButtonClick", null, null);
                 Form picker = erp.WaitForForm("FrmSelectProductLotnumber");
                 // only the lots of this order's product, with the receipt's inspection remark
                 Assert.Equal(new[] { "SO01:B1:抽检合格" }, Offered(erp, picker, "goi_t_code", "gard_t_lotNumber", "gpid_t_lotNumberQuestion"));
-                Confirm(erp, picker, 0);
+                Confirm(erp, picker, 0, pressed);
                 Assert.Equal(new object[] { "B1" }, s.Column("gridControl2", "gpod_t_lotNumber"));
                 s.Press("com_btn_save");
                 Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
@@ -188,12 +191,12 @@ namespace Kanban.Tests.Stock
 
                 BasicScreen s = new BasicScreen(erp, "nav_0205");
                 StockData.NewNote(s, "gpo_t_outcomeType_lookUpEdit1", "半成品转移出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", ids[0], "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
-                s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
+                IAsyncResult pressed = s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
                 Form picker = erp.WaitForForm("FrmSelectWSProduct");
                 // the customer's work sheet and, without one, each line of its orders
                 string[] offered = Offered(erp, picker, "gws_t_code", "gpl_t_code", "goi_t_code", "gul_t_code");
                 Assert.Equal(new[] { ":P01:SO01:", ":P02:SO01:", "WS01:P01:SO01:J01" }, offered.OrderBy(o => o));
-                Confirm(erp, picker, Array.IndexOf(offered, "WS01:P01:SO01:J01"));
+                Confirm(erp, picker, Array.IndexOf(offered, "WS01:P01:SO01:J01"), pressed);
                 Assert.Equal(new[] { "P01:SO01:WS01:25" }, s.Column("gridControl2", "gpl_t_code").Select((c, i) => c + ":" + s.Column("gridControl2", "goi_t_code")[i]
                     + ":" + s.Column("gridControl2", "gws_t_code")[i] + ":" + Convert.ToInt32(s.Column("gridControl2", "gpod_n_LENGTH")[i])).ToArray());
             }
@@ -239,14 +242,15 @@ namespace Kanban.Tests.Stock
                 DevExpress.XtraPrinting.PrintingSystem.PreviewShowing += shown;
                 try
                 {
-                    s.Post("com_btn_export_excel_Click", null, EventArgs.Empty);
+                    IAsyncResult pressed = s.Post("com_btn_export_excel_Click", null, EventArgs.Empty);
                     Form chooser = erp.WaitForForm("FrmSelectXrpt");
                     erp.Ui(() =>
                     {
                         ErpSession.Find<ListBox>(chooser, "listBoxControl1").SelectedIndex = 0;   // 销货单
                         ErpSession.Find<SimpleButton>(chooser, "simpleButton1").PerformClick();
                     });
-                    erp.WaitFor(() => preview, "the issue note in the preview");
+                    erp.Returned(pressed, "the print button's handler");
+                    Assert.NotNull(preview);
                 }
                 finally { DevExpress.XtraPrinting.PrintingSystem.PreviewShowing -= shown; }
                 erp.Ui(() => preview.Close());
@@ -264,7 +268,7 @@ namespace Kanban.Tests.Stock
                 Receive(erp, ids[0], ids[1]);
                 Issue(erp, ids, new System.Collections.Generic.List<string>());
                 BasicScreen s = new BasicScreen(erp, "nav_0206");
-                erp.Ui(() => s.Form.BeginInvoke((MethodInvoker)(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick())));
+                IAsyncResult pressed = erp.Post(() => ErpSession.Field<ToolStripButton>(s.Form, "com_btn_new").PerformClick());
                 Form period = erp.WaitForForm("FrmSelectQMPCDate");
                 erp.Ui(() =>
                 {
@@ -272,7 +276,8 @@ namespace Kanban.Tests.Stock
                     ErpSession.Field<DateEdit>(period, "com_dateEdit_end").EditValue = DateTime.Today;
                     ErpSession.Field<SimpleButton>(period, "com_btn_confirm").PerformClick();
                 });
-                erp.WaitFor(() => period.Visible ? null : "closed", "the period chooser to close");
+                // 新增 fills the count's lines for the chosen period once the chooser has closed
+                erp.Returned(pressed, "the 新增 button's handler");
                 s.Press("com_btn_save");
                 Assert.Equal("系统信息|保存成功", erp.Messages.Last());
                 Assert.Equal(new[] { "P01:100:0:30:70", "P02:50:0:0:50" },
