@@ -73,7 +73,7 @@ namespace Kanban.Tests.Common
                 erp.Execute("insert into gh_system_changeMsg (gsc_t_func, gsc_t_billCode, gsc_t_fieldCaption, gsc_t_oldValue, gsc_t_newValue, gsc_t_person, gsc_i_state) values ('FrmCLRK', 'other', '仓库', 'A', 'B', 'Admin', 0)");
                 Form screen = erp.Open("nav_0201");
                 Click(erp, screen, "com_btn_new");
-                screen.BeginInvoke(new System.Action(() => ErpSession.Field<ToolStripButton>(screen, "com_btn_bgls").PerformClick()));
+                System.IAsyncResult pressed = erp.Post(() => ErpSession.Field<ToolStripButton>(screen, "com_btn_bgls").PerformClick());
                 Form bgls = erp.WaitForForm("FrmBGLS");
                 erp.Ui(() =>
                 {
@@ -86,7 +86,7 @@ namespace Kanban.Tests.Common
                     ErpSession.Field<ToolStripButton>(bgls, "com_bt_cal").PerformClick();
                     bgls.Close();
                 });
-                erp.WaitFor(() => bgls.Visible ? null : bgls, "FrmBGLS closed");
+                erp.Returned(pressed, "the 变更历史 button's handler");
                 Assert.Equal("客户要求", erp.Query("select gsc_t_remark from gh_system_changeMsg where gsc_t_billCode = '" + code + "'").Rows[0][0]);
             }
         }

@@ -123,10 +123,10 @@ namespace Kanban.Tests.Common
             }
         }
     
-        /// <summary>Starts a handler that opens a modal dialog and returns at once (the dialog runs on the UI thread).</summary>
-        static void Post(Form screen, System.Action a)
+        /// <summary>Starts a handler that opens a modal dialog and returns at once (the dialog runs on the UI thread); erp.Returned waits for it.</summary>
+        static System.IAsyncResult Post(ErpSession erp, System.Action a)
         {
-            screen.BeginInvoke(a);
+            return erp.Post(a);
         }
 
         [Fact]
@@ -142,7 +142,7 @@ namespace Kanban.Tests.Common
                 erp.Ui(() => used.AddNewRow());
 
                 // the consumption row's material button opens the material picker; its row comes back to the grid
-                Post(screen, () => typeof(FrmCPZL).GetMethod("colgmc_t_name1_ButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+                System.IAsyncResult pressed = Post(erp, () => typeof(FrmCPZL).GetMethod("colgmc_t_name1_ButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
                 Form picker = erp.WaitForForm("FrmSelectActiveMaterial");
                 erp.Ui(() =>
                 {
@@ -150,7 +150,7 @@ namespace Kanban.Tests.Common
                     rows.FocusedRowHandle = 0;
                     F<SimpleButton>(picker, "com_btn_confirm").PerformClick();
                 });
-                erp.WaitFor(() => picker.Visible ? null : picker, "picker closed");
+                erp.Returned(pressed, "the picker's caller");
                 Assert.Equal("涤纶丝", erp.Ui(() => used.GetFocusedRowCellValue("gmc_t_name")));
 
                 erp.Ui(() =>
@@ -173,7 +173,7 @@ namespace Kanban.Tests.Common
             {
                 object branch = erp.Query("select gbi_a_id from gh_emp_info where gei_t_code = 'Admin'").Rows[0][0];
                 Form screen = erp.Open("nav_0101");
-                Post(screen, () => F<ToolStripButton>(screen, "com_btn_txsz").PerformClick());
+                System.IAsyncResult pressed = Post(erp, () => F<ToolStripButton>(screen, "com_btn_txsz").PerformClick());
                 Form txsz = erp.WaitForForm("FrmTXSZ");
                 erp.Ui(() =>
                 {
@@ -194,7 +194,7 @@ namespace Kanban.Tests.Common
                 Assert.Equal("[品号]待审核", t.Rows[0]["gas_t_templet"]);
                 Assert.Equal(1, System.Convert.ToInt32(t.Rows[0]["gas_t_first_days"]));
                 erp.Ui(() => txsz.Close());
-                erp.WaitFor(() => txsz.Visible ? null : txsz, "FrmTXSZ closed");
+                erp.Returned(pressed, "the 提醒设置 button's handler");
             }
         }
     
@@ -209,14 +209,14 @@ namespace Kanban.Tests.Common
                 Form screen = NewProduct(erp, "L500", "19.8");
                 DevExpress.XtraGrid.Views.Grid.GridView used = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
                 erp.Ui(() => used.AddNewRow());
-                Post(screen, () => typeof(FrmCPZL).GetMethod("gmc_t_dyeColor_ButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+                System.IAsyncResult pressed = Post(erp, () => typeof(FrmCPZL).GetMethod("gmc_t_dyeColor_ButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
                 Form card = erp.WaitForForm("FrmSelectColor");
                 erp.Ui(() =>
                 {
                     F<DevExpress.XtraGrid.Views.Grid.GridView>(card, "gridView1").FocusedRowHandle = 0;
                     F<SimpleButton>(card, "com_btn_confirm").PerformClick();
                 });
-                erp.WaitFor(() => card.Visible ? null : card, "colour card closed");
+                erp.Returned(pressed, "the colour card's caller");
                 Assert.Equal("18-1664", erp.Ui(() => used.GetFocusedRowCellValue("gmc_t_dyeColor")));
             }
         }

@@ -143,7 +143,7 @@ namespace Kanban.Tests.Orders
                 for (int i = 0; i < 2; i++)
                 {
                     erp.Ui(() => requests.AddNewRow());
-                    screen.BeginInvoke((Action)(() => screen.GetType().GetMethod("repositoryItemButtonEdit2_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null })));
+                    IAsyncResult pressed = erp.Post(() => screen.GetType().GetMethod("repositoryItemButtonEdit2_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
                     Form dlg = erp.WaitForForm("FrmSelectCLQG");
                     int offered = i;
                     erp.Ui(() =>
@@ -154,7 +154,7 @@ namespace Kanban.Tests.Orders
                         rows.FocusedRowHandle = offered;
                         F<DevExpress.XtraEditors.SimpleButton>(dlg, "com_btn_confirm").PerformClick();
                     });
-                    erp.WaitFor(() => dlg.Visible ? null : dlg, "FrmSelectCLQG closed");
+                    erp.Returned(pressed, "FrmSelectCLQG's caller");
                 }
 
                 // each picked requisition line became an order line of its material with the requisition's quantities

@@ -54,14 +54,14 @@ namespace Kanban.Tests.Orders
                 PrintingSystem.PreviewShowing += shown;
                 try
                 {
-                    screen.BeginInvoke((Action)(() => F<ToolStripButton>(screen, "com_btn_export_excel").PerformClick()));
+                    IAsyncResult pressed = erp.Post(() => F<ToolStripButton>(screen, "com_btn_export_excel").PerformClick());
                     Form chooser = erp.WaitForForm("FrmSelectXrpt");
                     erp.Ui(() =>
                     {
                         ErpSession.Find<ListBox>(chooser, "listBoxControl1").SelectedIndex = 2;   // INVOICE
                         ErpSession.Find<SimpleButton>(chooser, "simpleButton1").PerformClick();
                     });
-                    erp.WaitFor(() => printed.Count > 0 ? printed : null, "the invoice in the preview");
+                    erp.Returned(pressed, "the print button's handler");
                 }
                 finally
                 {

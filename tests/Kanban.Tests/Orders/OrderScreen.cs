@@ -64,7 +64,7 @@ namespace Kanban.Tests.Orders
         {
             GridView grid = F<GridView>(screen, view);
             erp.Ui(() => grid.AddNewRow());
-            screen.BeginInvoke((System.Action)(() => screen.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null })));
+            System.IAsyncResult pressed = erp.Post(() => screen.GetType().GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
             Form dlg = erp.WaitForForm(picker);
             erp.Ui(() =>
             {
@@ -72,7 +72,7 @@ namespace Kanban.Tests.Orders
                 rows.FocusedRowHandle = index;
                 F<SimpleButton>(dlg, "com_btn_confirm").PerformClick();
             });
-            erp.WaitFor(() => dlg.Visible ? null : dlg, picker + " closed");
+            erp.Returned(pressed, picker + "'s caller");
         }
 
         /// <summary>A control double-clicked as a user does it (its tab shown, it takes the focus); what it opens (a modal dialog) is answered by the caller.</summary>
