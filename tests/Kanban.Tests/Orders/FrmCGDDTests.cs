@@ -142,7 +142,8 @@ namespace Kanban.Tests.Orders
                 DevExpress.XtraGrid.Views.Grid.GridView requests = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView6");
                 for (int i = 0; i < 2; i++)
                 {
-                    erp.Ui(() => requests.AddNewRow());
+                    // the user is on the grid's new-item row when pressing the requisition cell's button; the handler adds the line
+                    erp.Ui(() => requests.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle);
                     IAsyncResult pressed = erp.Post(() => screen.GetType().GetMethod("repositoryItemButtonEdit2_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
                     Form dlg = erp.WaitForForm("FrmSelectCLQG");
                     int offered = i;
