@@ -1,6 +1,5 @@
 // Namespaces the common framework's files (005_kanban) name in using directives while no type in the build lives there.
 namespace kanban.Common.ConstSetting { }
-namespace kanban.Common.ToolManage { }
 namespace kanban.Common.Utils { }
 namespace kanban.Common.BLL { }
 namespace kanban.Common.Lib { }

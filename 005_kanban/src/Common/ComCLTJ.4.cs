@@ -577,6 +577,32 @@ namespace kanban.Common
                 gridControl20.DataMember = "v_gh_salaryItem";
                 gridControl20.DataSource = salaryItemDataSet;
             }
+
+            // A value of -9999 marks that no row is selected, so later trace loads do not pick up
+            // a stale id.
+            si.com_a_id_value = -9999;
+            DataRowView rowView = (DataRowView)ghsalarydailyseqBindingSource.Current;
+            if (rowView != null)
+            {
+                si.com_a_id_value = Convert.ToInt64(rowView["gsd_a_id"]);
+                comDocumentTraceLoad(0);
+
+                if (this.com_tabControl.SelectedIndex == 2)
+                {
+                    comDocumentTraceLoad(2);
+                }
+            }
+            // Records already verified lock buttons 0 and 2 so they cannot be changed.
+            if (gsd_i_verify_state_checkEdit.Checked == true)
+            {
+                WinSetButtonEnabled(2, false);
+                WinSetButtonEnabled(0, false);
+            }
+            else
+            {
+                WinSetButtonEnabled(2, true);
+                WinSetButtonEnabled(0, true);
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -152,7 +153,6 @@ namespace kanban.Common
         /// Both ids start at -1 rather than 0 and keep that value until a derived form assigns one,
         /// so code that reads them must allow for -1.
         /// </summary>
-        protected int gsi_a_id = -1;
         protected int gbi_a_id = -1;
         /// <summary>
         /// Created at construction so the field is never null before a derived form fills or
@@ -169,11 +169,6 @@ namespace kanban.Common
         /// to show in until it is attached elsewhere.
         /// </summary>
         protected GridView gridViewStatisticsData = new GridView();
-        /// <summary>
-        /// Private, so derived entry screens cannot reach this table directly; it is only usable
-        /// from code inside ComCLTJ.
-        /// </summary>
-        private Hashtable salaryItemCal = new Hashtable();
         /// <summary>
         /// Starts false, so the screens allow editing unless a derived form sets this before use.
         /// </summary>
@@ -209,6 +204,44 @@ namespace kanban.Common
             // Setting Name after InitializeComponent overrides any name the designer assigned, so
             // this form always reports "ComCLTJ" until a derived constructor changes it again.
             this.Name = "ComCLTJ";
+        }
+
+        /// <summary>
+        /// 当前单据信息(表名、记录识别号、工序 gsi_a_id)：即本窗体自身的状态
+        /// </summary>
+        protected ComCLTJ si
+        {
+            get { return this; }
+        }
+        protected string com_t_table_name = string.Empty;
+        protected Int64 com_a_id_value = -9999;
+
+        /// <summary>
+        /// 单据删除：与 ComInputForm 删除时一样写入系统操作信息
+        /// </summary>
+        protected virtual void comDocumentDelete(int tabIndex, ref string err)
+        {
+            err = "";
+            WriteOperation(this.Text, com_a_id_value.ToString(), DateTime.Now, GlobalManager.UserName, "删除");
+        }
+
+        /// <summary>
+        /// 单据跟踪：跟踪统计页(第 2 页)时刷新其数据，与 ComInputForm 切换到该页时一样
+        /// </summary>
+        protected virtual void comDocumentTraceLoad(int tabIndex)
+        {
+            if (2 == tabIndex)
+            {
+                FreshTracePageData();
+            }
+        }
+
+        /// <summary>
+        /// 设置工具条第 index 个按钮的可用状态
+        /// </summary>
+        protected virtual void WinSetButtonEnabled(int index, bool enabled)
+        {
+            this.com_toolStrip.Items[index].Enabled = enabled;
         }
     }
 }

@@ -2000,7 +2000,7 @@ namespace kanban.Common
         /// <summary>
         /// 写入系统操作信息
         /// </summary>
-        private void WriteOperation(string _func, string _bill_code, DateTime _opDate, string _user, string _operate)
+        protected void WriteOperation(string _func, string _bill_code, DateTime _opDate, string _user, string _operate)
         {
             WriteOperation(_func, _bill_code, _opDate, _user, _operate, string.Empty);
         }
@@ -2039,6 +2039,16 @@ namespace kanban.Common
         protected virtual void DeleteBasicDetailTable()
         {
 
+        }
+
+        /// <summary>
+        /// 删除当前记录(删除基本表和关联表相关记录)，重载时应激活该方法
+        /// </summary>
+        public virtual bool CurrRowEntityDelete(ref string err)
+        {
+            err = "";
+            DeleteBasicDetailTable();
+            return true;
         }
 
         /// <summary>
@@ -2722,6 +2732,16 @@ namespace kanban.Common
         protected virtual void SaveRelationTable()
         {
 
+        }
+
+        /// <summary>
+        /// 实体保存(保存关联页的表格)，重载时应激活该方法
+        /// </summary>
+        public virtual bool EntitySave(ref string errStr)
+        {
+            errStr = "";
+            SaveRelationTable();
+            return true;
         }
 
         /// <summary>
@@ -3943,7 +3963,7 @@ namespace kanban.Common
         /// <summary>
         /// 工序(gh_sequence_ing.gsi_a_id)：工资计算项目取自 GlobalManager.SalaryItemArr[gsi_a_id - 1]
         /// </summary>
-        protected int gsi_a_id;
+        protected int gsi_a_id = -1;
         protected Hashtable salaryItemCal = new Hashtable();
         public virtual Hashtable SalaryItemCal
         {

@@ -478,6 +478,10 @@ namespace kanban.Common.DB {
 
         private gh_salary_month_seqDataTable tablegh_salary_month_seq;
 
+        private global::System.Data.DataRelation relationGhWageDailyseqRelation;
+
+        private global::System.Data.DataRelation relationGhWageDailySeqDetailRelation;
+
         public ds_CLTJ() {
             this.BeginInit();
             this.InitClass();
@@ -670,6 +674,8 @@ namespace kanban.Common.DB {
                     this.tablegh_salary_month_seq.InitVars();
                 }
             }
+            this.relationGhWageDailyseqRelation = this.Relations["GhWageDailyseqRelation"];
+            this.relationGhWageDailySeqDetailRelation = this.Relations["GhWageDailySeqDetailRelation"];
         }
 
         private void InitClass() {
@@ -694,6 +700,14 @@ namespace kanban.Common.DB {
             base.Tables.Add(this.tablegh_salary_month_query);
             this.tablegh_salary_month_seq = new gh_salary_month_seqDataTable();
             base.Tables.Add(this.tablegh_salary_month_seq);
+            this.relationGhWageDailyseqRelation = new global::System.Data.DataRelation("GhWageDailyseqRelation", new global::System.Data.DataColumn[] {
+                        this.tablegh_salary_daily_seq.IDColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_salary_daily.gsd_a_idColumn}, false);
+            this.Relations.Add(this.relationGhWageDailyseqRelation);
+            this.relationGhWageDailySeqDetailRelation = new global::System.Data.DataRelation("GhWageDailySeqDetailRelation", new global::System.Data.DataColumn[] {
+                        this.tablegh_salary_daily_seq.IDColumn}, new global::System.Data.DataColumn[] {
+                        this.tablegh_salary_dailydetail.gsd_a_idColumn}, false);
+            this.Relations.Add(this.relationGhWageDailySeqDetailRelation);
         }
 
         private bool ShouldSerializegh_salary_daily_query() {
@@ -1487,6 +1501,12 @@ namespace kanban.Common.DB {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class gh_salary_dailyDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            public global::System.Data.DataRelation GhWageDailyseqRelation {
+                get {
+                    return this.ParentRelations["GhWageDailyseqRelation"];
+                }
+            }
 
             private global::System.Data.DataColumn columngsd_a_id;
 
@@ -3472,6 +3492,12 @@ namespace kanban.Common.DB {
         }
 
         public partial class gh_salary_daily_seqDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+
+            public global::System.Data.DataRelation GhWageDailySeqDetailRelation {
+                get {
+                    return this.ChildRelations["GhWageDailySeqDetailRelation"];
+                }
+            }
 
             private global::System.Data.DataColumn columnPAGE_CODE;
 
