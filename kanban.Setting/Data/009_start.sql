@@ -28,7 +28,7 @@ CREATE TABLE gh_emp_info (
     gei_t_email varchar(100),
     gei_t_addr nvarchar(200),
     gei_t_instatus nvarchar(20),
-    gei_t_photo image,
+    gei_t_photo nvarchar(200),
     gei_t_temp1 nvarchar(100),
     gei_t_temp2 nvarchar(100),
     gei_t_temp3 nvarchar(100),

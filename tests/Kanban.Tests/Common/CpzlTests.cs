@@ -167,6 +167,38 @@ namespace Kanban.Tests.Common
         }
     
         [Fact]
+        public void A_salesman_picked_as_principal_reaches_the_product_and_the_program_then_closes()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("insert into gh_branch_info (gbi_a_id, gbi_t_code, gbi_t_name) values (2, '02', '业务部')");
+                erp.Execute("insert into gh_emp_info (gei_t_code, gei_t_name, gbi_a_id) values ('S01', '张三', 2)");
+                Form main = erp.WaitForMain();
+                Form screen = erp.Open("nav_0101");
+                Click(erp, screen, "com_btn_new");
+
+                // 负责人's button opens the staff picker on department 2; the person picked comes back as the principal's code
+                ButtonEdit principal = F<ButtonEdit>(screen, "gpl_t_principal_buttonEdit");
+                Post(screen, () => principal.PerformClick(principal.Properties.Buttons[0]));
+                Form picker = erp.WaitForForm("FrmSelectStaff");
+                int rows = erp.Ui(() =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView staff = F<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridView1");
+                    staff.FocusedRowHandle = 0;
+                    F<SimpleButton>(picker, "com_btn_confirm").PerformClick();
+                    return staff.DataRowCount;
+                });
+                Assert.Equal(1, rows);
+                erp.WaitFor(() => picker.Visible ? null : picker, "picker closed");
+                Assert.Equal("S01", erp.Ui(() => principal.EditValue));
+
+                // the main window closes (the unsaved product's question answered Yes) and the program ends
+                erp.Ui(() => main.Close());
+                Assert.True(erp.Ended(ErpSession.Timeout));
+            }
+        }
+
+        [Fact]
         public void Reminder_settings_open_from_the_product_screen_and_save()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
