@@ -167,6 +167,22 @@ namespace Kanban.Tests.Common
         }
     
         [Fact]
+        public void An_entry_added_to_the_lace_type_kind_in_the_general_dictionary_is_offered_by_the_product_screen()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Kanban.Tests.BasicData.BasicScreen tyzd = new Kanban.Tests.BasicData.BasicScreen(erp, "nav_0708");
+                tyzd.Focus("gridControl1", "gdm_t_name", "花边类型");
+                tyzd.OpenDetail();
+                tyzd.AddRow("gridControl2", "gdd_t_code", "L", "gdd_t_value", "花边");
+                tyzd.Press("com_btn_saveDetail");
+
+                Form screen = erp.Open("nav_0101");
+                Assert.Equal(new[] { "花边" }, erp.Ui(() => F<kanban.Common.DB.ds_CPZL>(screen, "ds_CPZL").lace_type.Rows.Cast<DataRow>().Select(r => r["gdd_t_value"].ToString()).ToArray()));
+            }
+        }
+
+        [Fact]
         public void A_salesman_picked_as_principal_reaches_the_product_and_the_program_then_closes()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
