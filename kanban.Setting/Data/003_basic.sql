@@ -300,14 +300,15 @@ INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VA
 GO
 -- The kinds the product screen (FrmCPZL: dye standard, work standard, lace type, needle change, pairing, production
 -- type, sample source, the piece-rate types of its seven processes) and the quality standard (FrmQualityStandard, 33-41)
--- read by id, named as their captions name them, so that 通用字典 offers them for entries.
-INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (16, 'RSZLBZ', N'染色质量标准', 0)
+-- read by id, named as their captions name them, so that 通用字典 offers them for entries. Where the sheets (010) read
+-- the same list by code (花边类型, 变针, 配对, 生产方式, 样品来源, the dye standard), the row carries that code.
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (16, 'dic_dyeStandard', N'染色质量标准', 0)
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (19, 'ZYBZ', N'作业标准', 0)
-INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (20, 'HBLX', N'花边类型', 0)
-INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (22, 'BZ', N'变针', 0)
-INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (23, 'PD', N'配对', 0)
-INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (24, 'SCFS', N'生产方式', 0)
-INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (25, 'YPLY', N'样品来源', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (20, 'lace_type', N'花边类型', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (22, 'needle_change', N'变针', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (23, 'rl_type', N'配对', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (24, 'production_dtype', N'生产方式', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (25, 'sample_from', N'样品来源', 0)
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (26, 'SF', N'手缝', 0)
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (27, 'LF', N'连缝', 0)
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (28, 'SPJY', N'生胚检验', 0)
@@ -324,4 +325,24 @@ INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VA
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (39, 'HXCCDZ', N'花型尺寸对照', 0)
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (40, 'BQZL', N'标签种类', 0)
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (41, 'YSYQ', N'运输要求', 0)
+GO
+-- The kinds the sheets (FrmYPSZ, FrmYPGY, FrmYPBJ) and the orders (FrmXSDD, FrmWXYW) read by code, named by the
+-- captions of the editors they feed (unit_type feeds none), so that 通用字典 offers them for entries.
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (42, 'sample_outtype', N'出样方式', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (43, 'sampling_type', N'打样类别', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (44, 'dic_sample_type1', N'打样/打版', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (45, 'unit_type', N'单位类型', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (46, 'design_type', N'作业类别', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (47, 'sample_type', N'设计类别', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (48, 'material_trade', N'品牌', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (49, 'material_texture', N'材质', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (50, 'material_spec', N'规格', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (51, 'pay_type', N'付款类型', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (52, 'order_type', N'订单类别', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (53, 'dic_rl', N'配对性', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (54, 'destination_list', N'目的地', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (55, 'bisiness_company', N'营业单位', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (56, 'ww_sender', N'发货人', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (57, 'paytype_list', N'付款方式(结汇方式)', 0)
+INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (58, 'settlement_list', N'成交方式', 0)
 GO

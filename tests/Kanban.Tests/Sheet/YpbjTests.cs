@@ -52,10 +52,9 @@ namespace Kanban.Tests.Sheet
             });
         }
 
-        /// <summary>Pay types (the dictionary kind pay_type, as FrmTYZD keeps it), a customer, a currency, a trade mode and two products, as the basic-data screens keep them.</summary>
+        /// <summary>A pay type (an entry of the seeded dictionary kind pay_type, as FrmTYZD keeps it), a customer, a currency, a trade mode and two products, as the basic-data screens keep them.</summary>
         static void Seed(ErpSession erp)
         {
-            erp.Execute("insert into gh_dictonary_main (gdm_t_code, gdm_t_name, gdm_i_state) values ('pay_type', '付款方式', 0)");
             erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) select gdm_a_id, '01', '现金' from gh_dictonary_main where gdm_t_code = 'pay_type'");
             erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_person, gcl_i_state) values ('C1', '客户一', '张三', 0)");
             erp.Execute("insert into gh_currency_info (gci_t_code, gci_t_name, gci_i_state) values ('RMB', '人民币', 0)");

@@ -31,13 +31,11 @@ namespace Kanban.Tests.Sheet
             });
         }
 
-        /// <summary>The design process (工序 10) with its piece rates, the kinds of work and design as FrmTYZD keeps them, a customer.</summary>
+        /// <summary>The design process (工序 10) with its piece rates, entries of the seeded kinds of work and design as FrmTYZD keeps them, a customer.</summary>
         static void Seed(ErpSession erp)
         {
             erp.Execute("insert into gh_sequence_ing (gsi_a_id, gsi_t_sequence_code, gsi_t_sequence_name, gsi_t_salaryitemcal, gsi_i_state) values (10, '10', '设计', "
                 + "'设计匹花=5&设计条花=4&设计小条花=3&设计朵花=2&设计大朵花=6&修改匹花=1&修改条花=1&修改小条花=1&修改朵花=1&修改大朵花=1&配色(1-2色)=1&配色(3-5色)=2&配色(6色以上)=3', 0)");
-            erp.Execute("insert into gh_dictonary_main (gdm_t_code, gdm_t_name, gdm_i_state) values ('design_type', '作业类别', 0)");
-            erp.Execute("insert into gh_dictonary_main (gdm_t_code, gdm_t_name, gdm_i_state) values ('sample_type', '设计类别', 0)");
             erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) select gdm_a_id, '1', '设计' from gh_dictonary_main where gdm_t_code = 'design_type'");
             erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) select gdm_a_id, '2', '修改' from gh_dictonary_main where gdm_t_code = 'design_type'");
             erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) select gdm_a_id, '1', '匹花' from gh_dictonary_main where gdm_t_code = 'sample_type'");

@@ -31,16 +31,13 @@ namespace Kanban.Tests.Sheet
             });
         }
 
-        /// <summary>A customer and the dictionary kinds the order's lookups offer, as FrmTYZD keeps them.</summary>
+        /// <summary>A customer and entries of the seeded dictionary kinds the order's lookups offer, as FrmTYZD keeps them.</summary>
         static void Seed(ErpSession erp)
         {
             erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_person, gcl_t_handler, gcl_i_state) values ('C1', '客户一', '张三', 'Admin', 0)");
             foreach (string[] kind in new[] { new[] { "sample_from", "客户来样" }, new[] { "lace_type", "花边" }, new[] { "rl_type", "配对" }, new[] { "sampling_type", "新样" },
                 new[] { "needle_change", "不变针" }, new[] { "production_dtype", "经编" }, new[] { "dic_sample_type1", "打版" } })
-            {
-                erp.Execute("insert into gh_dictonary_main (gdm_t_code, gdm_t_name, gdm_i_state) values ('" + kind[0] + "', '" + kind[0] + "', 0)");
                 erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) select gdm_a_id, '1', '" + kind[1] + "' from gh_dictonary_main where gdm_t_code = '" + kind[0] + "'");
-            }
         }
 
         [Fact]
