@@ -765,11 +765,21 @@ WHERE s.gsrd_n_nonverify_amount > 0
 GO
 
 CREATE VIEW v_gh_product_cost AS
-SELECT h.gsi_da_apply_date AS goi_da_order, h.gcl_a_id, c.gcl_t_code, c.gcl_t_name, SUM(d.gsid_n_invoice_amount) AS god_d_sum,
-    NULL AS cl_cost, NULL AS unit_cost, NULL AS rz_cost, NULL AS grjg_cost, NULL AS order_cost, NULL AS rg_cost, NULL AS ww_cost
-FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi_a_id LEFT OUTER JOIN gh_customer_list c ON h.gcl_a_id = c.gcl_a_id
-WHERE h.gsi_i_audit_flag = 1
-GROUP BY h.gsi_da_apply_date, h.gcl_a_id, c.gcl_t_code, c.gcl_t_name
+-- Costs of what the audited sales statements invoiced, at the product's costs as FrmCPZL keeps them: each fee is per metre,
+-- the 成本单价 gpl_n_calcost is their sum over the flowers per metre (CalProductCost). cl 商品成本, rz 染整成本, grjg 生产成本,
+-- rg 人工成本, ww the after-processes (后道处理, 割边, 特殊工艺); order_cost the invoiced quantity at the 成本单价, unit_cost its average.
+SELECT x.goi_da_order, x.gcl_a_id, c.gcl_t_code, c.gcl_t_name, SUM(x.amount) AS god_d_sum,
+    SUM(x.per_metre * x.materialfee) AS cl_cost, SUM(x.qty * x.calcost) / NULLIF(SUM(x.qty), 0) AS unit_cost,
+    SUM(x.per_metre * x.resolvefee) AS rz_cost, SUM(x.per_metre * x.workfee) AS grjg_cost, SUM(x.qty * x.calcost) AS order_cost,
+    SUM(x.per_metre * x.laborcost) AS rg_cost, SUM(x.per_metre * (x.cutfee + x.packfee + x.restfee)) AS ww_cost
+FROM (SELECT h.gsi_da_apply_date AS goi_da_order, h.gcl_a_id, ISNULL(d.gsid_n_invoice_amount, 0) AS amount, ISNULL(d.gsid_n_invoice_QTY, 0) * 1.0 AS qty,
+        ISNULL(d.gsid_n_invoice_QTY, 0) * 1.0 / ISNULL(NULLIF(l.gpl_n_duometer, 0), 1) AS per_metre, ISNULL(l.gpl_n_calcost, 0) AS calcost,
+        ISNULL(l.gpl_n_materialfee, 0) AS materialfee, ISNULL(l.gpl_n_resolvefee, 0) AS resolvefee, ISNULL(l.gpl_n_workfee, 0) AS workfee,
+        ISNULL(l.gpl_n_laborcost, 0) AS laborcost, ISNULL(l.gpl_n_cutfee, 0) AS cutfee, ISNULL(l.gpl_n_packfee, 0) AS packfee, ISNULL(l.gpl_n_restfee, 0) AS restfee
+    FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi_a_id LEFT OUTER JOIN gh_product_list l ON d.gpl_a_id = l.gpl_a_id
+    WHERE h.gsi_i_audit_flag = 1) x
+    LEFT OUTER JOIN gh_customer_list c ON x.gcl_a_id = c.gcl_a_id
+GROUP BY x.goi_da_order, x.gcl_a_id, c.gcl_t_code, c.gcl_t_name
 GO
 
 -- ---- outsourcing invoice reconciliation (FrmWWFPHX): the four source kinds, each less what statements already reconciled

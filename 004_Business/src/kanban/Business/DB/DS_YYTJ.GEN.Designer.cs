@@ -470,7 +470,7 @@ namespace kanban.Business.DB {
                 this.Rows.Add(row);
             }
 
-            public v_gh_product_costRow Addv_gh_product_costRow(global::System.DateTime goi_da_order, string gcl_t_code, string gcl_t_name, decimal god_d_sum, int gcl_a_id, string cl_cost, string unit_cost, string rz_cost, string grjg_cost, string order_cost, string rg_cost, string ww_cost) {
+            public v_gh_product_costRow Addv_gh_product_costRow(global::System.DateTime goi_da_order, string gcl_t_code, string gcl_t_name, decimal god_d_sum, int gcl_a_id, decimal cl_cost, decimal unit_cost, decimal rz_cost, decimal grjg_cost, decimal order_cost, decimal rg_cost, decimal ww_cost) {
                 v_gh_product_costRow rowv_gh_product_costRow = ((v_gh_product_costRow)(this.NewRow()));
                 object[] columnValuesArray = new object[] {
                         goi_da_order, gcl_t_code, gcl_t_name, god_d_sum, gcl_a_id, cl_cost, unit_cost, rz_cost, grjg_cost, order_cost, rg_cost, ww_cost};
@@ -519,19 +519,19 @@ namespace kanban.Business.DB {
                 base.Columns.Add(this.columngod_d_sum);
                 this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngcl_a_id);
-                this.columncl_cost = new global::System.Data.DataColumn("cl_cost", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columncl_cost = new global::System.Data.DataColumn("cl_cost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columncl_cost);
-                this.columnunit_cost = new global::System.Data.DataColumn("unit_cost", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnunit_cost = new global::System.Data.DataColumn("unit_cost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnunit_cost);
-                this.columnrz_cost = new global::System.Data.DataColumn("rz_cost", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnrz_cost = new global::System.Data.DataColumn("rz_cost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrz_cost);
-                this.columngrjg_cost = new global::System.Data.DataColumn("grjg_cost", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columngrjg_cost = new global::System.Data.DataColumn("grjg_cost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngrjg_cost);
-                this.columnorder_cost = new global::System.Data.DataColumn("order_cost", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnorder_cost = new global::System.Data.DataColumn("order_cost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnorder_cost);
-                this.columnrg_cost = new global::System.Data.DataColumn("rg_cost", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnrg_cost = new global::System.Data.DataColumn("rg_cost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnrg_cost);
-                this.columnww_cost = new global::System.Data.DataColumn("ww_cost", typeof(string), null, global::System.Data.MappingType.Element);
+                this.columnww_cost = new global::System.Data.DataColumn("ww_cost", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnww_cost);
             }
 
@@ -663,10 +663,10 @@ namespace kanban.Business.DB {
                 }
             }
 
-            public string cl_cost {
+            public decimal cl_cost {
                 get {
                     try {
-                        return ((string)(this[this.tablev_gh_product_cost.cl_costColumn]));
+                        return ((decimal)(this[this.tablev_gh_product_cost.cl_costColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'cl_cost\' in table \'v_gh_product_cost\' is DBNull.", e);
@@ -677,10 +677,10 @@ namespace kanban.Business.DB {
                 }
             }
 
-            public string unit_cost {
+            public decimal unit_cost {
                 get {
                     try {
-                        return ((string)(this[this.tablev_gh_product_cost.unit_costColumn]));
+                        return ((decimal)(this[this.tablev_gh_product_cost.unit_costColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'unit_cost\' in table \'v_gh_product_cost\' is DBNull.", e);
@@ -691,10 +691,10 @@ namespace kanban.Business.DB {
                 }
             }
 
-            public string rz_cost {
+            public decimal rz_cost {
                 get {
                     try {
-                        return ((string)(this[this.tablev_gh_product_cost.rz_costColumn]));
+                        return ((decimal)(this[this.tablev_gh_product_cost.rz_costColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'rz_cost\' in table \'v_gh_product_cost\' is DBNull.", e);
@@ -705,10 +705,10 @@ namespace kanban.Business.DB {
                 }
             }
 
-            public string grjg_cost {
+            public decimal grjg_cost {
                 get {
                     try {
-                        return ((string)(this[this.tablev_gh_product_cost.grjg_costColumn]));
+                        return ((decimal)(this[this.tablev_gh_product_cost.grjg_costColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'grjg_cost\' in table \'v_gh_product_cost\' is DBNull.", e);
@@ -719,10 +719,10 @@ namespace kanban.Business.DB {
                 }
             }
 
-            public string order_cost {
+            public decimal order_cost {
                 get {
                     try {
-                        return ((string)(this[this.tablev_gh_product_cost.order_costColumn]));
+                        return ((decimal)(this[this.tablev_gh_product_cost.order_costColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'order_cost\' in table \'v_gh_product_cost\' is DBNull.", e);
@@ -733,10 +733,10 @@ namespace kanban.Business.DB {
                 }
             }
 
-            public string rg_cost {
+            public decimal rg_cost {
                 get {
                     try {
-                        return ((string)(this[this.tablev_gh_product_cost.rg_costColumn]));
+                        return ((decimal)(this[this.tablev_gh_product_cost.rg_costColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'rg_cost\' in table \'v_gh_product_cost\' is DBNull.", e);
@@ -747,10 +747,10 @@ namespace kanban.Business.DB {
                 }
             }
 
-            public string ww_cost {
+            public decimal ww_cost {
                 get {
                     try {
-                        return ((string)(this[this.tablev_gh_product_cost.ww_costColumn]));
+                        return ((decimal)(this[this.tablev_gh_product_cost.ww_costColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'ww_cost\' in table \'v_gh_product_cost\' is DBNull.", e);
