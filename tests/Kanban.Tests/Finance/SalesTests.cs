@@ -51,6 +51,7 @@ namespace Kanban.Tests.Finance
 
                 s.Click("gsi_i_audit_flag_checkEdit");
                 Assert.Equal(new[] { "1" }, s.Values("select gsi_i_audit_flag from gh_sale_invoice"));
+                Assert.DoesNotContain(erp.Messages, m => m.Contains("请检查"));   // statement lines and invoices both total 400
                 s.Click("gsi_i_audit_flag_checkEdit");
                 Assert.Equal(new[] { "0" }, s.Values("select gsi_i_audit_flag from gh_sale_invoice"));
 

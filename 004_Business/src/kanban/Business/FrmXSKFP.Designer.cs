@@ -1237,6 +1237,7 @@ namespace kanban.Business
             this.colgsid_n_invoice_amount.Caption = "对账金额";
             this.colgsid_n_invoice_amount.FieldName = "gsid_n_invoice_amount";
             this.colgsid_n_invoice_amount.Name = "colgsid_n_invoice_amount";
+            this.colgsid_n_invoice_amount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colgsid_n_invoice_amount.Visible = true;
             this.colgsid_n_invoice_amount.VisibleIndex = 24;
             // 
@@ -1531,6 +1532,7 @@ namespace kanban.Business
             this.colgsii_n_invoice_amount.Caption = "发票金额";
             this.colgsii_n_invoice_amount.FieldName = "gsii_n_invoice_amount";
             this.colgsii_n_invoice_amount.Name = "colgsii_n_invoice_amount";
+            this.colgsii_n_invoice_amount.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.colgsii_n_invoice_amount.Visible = true;
             this.colgsii_n_invoice_amount.VisibleIndex = 5;
             // 
