@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Kanban.Tests.Erp;
@@ -32,6 +33,45 @@ namespace Kanban.Tests.Finance
                 Assert.Equal("400 40 25 15 7.5 17.5 105 7", string.Join(" ",
                     new[] { "god_d_sum", "cl_cost", "rz_cost", "grjg_cost", "rg_cost", "ww_cost", "order_cost", "unit_cost" }.Select(d)));
             }
+        }
+
+        [Fact]
+        public void The_ranking_is_exported_to_the_file_the_user_names()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                SalesTests.MakeStatement(erp).Click("gsi_i_audit_flag_checkEdit");
+                Form f = erp.Open("nav_0601");
+                ToolStripButton excel = erp.Ui(() => ErpSession.Field<ToolStripButton>(f, "tsBtn_excel"));
+                erp.Ui(() => { f.BeginInvoke((Action)(() => excel.PerformClick())); });
+                // Mono's Save As dialog: the file name box holds the screen's proposed name; the user types a path and saves.
+                Form save = erp.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && d.Text == "Save As"), "Save As dialog");
+                string path = Path.Combine(erp.ProfileFolder, "ranking.xls");
+                erp.Ui(() =>
+                {
+                    ComboBox name = save.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text.StartsWith(DateTime.Now.Year + " 年客户销售统计表"));
+                    name.Text = path;
+                    save.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+                });
+                erp.WaitFor(() => File.Exists(path) ? path : null, "exported file");
+                string[] cells = erp.WaitFor(() => Cells(path), "written workbook");
+                Assert.Contains("客户一", cells);
+                Assert.Contains("400.00", cells);
+            }
+        }
+
+        static string[] Cells(string path)
+        {
+            try
+            {
+                using (FileStream fs = File.OpenRead(path))
+                {
+                    NPOI.SS.UserModel.ISheet sheet = new NPOI.HSSF.UserModel.HSSFWorkbook(fs).GetSheetAt(0);
+                    return Enumerable.Range(0, sheet.LastRowNum + 1).Select(sheet.GetRow).Where(r => r != null)
+                        .SelectMany(r => r.Cells).Select(c => c.ToString()).ToArray();
+                }
+            }
+            catch (IOException) { return null; }
         }
     }
 }
