@@ -43,6 +43,9 @@ namespace Kanban.Tests.Finance
                 DevExpress.XtraGrid.Views.Grid.GridView v = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"));
                 Assert.Equal("500:500:200:300", erp.Ui(() => string.Join(":", new[] { "goid_n_amount", "goid_n_invoice_amount", "payment_amount", "payables" }
                     .Select(c => Convert.ToDecimal(v.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##")))));
+                // The year before: nothing was outsourced yet.
+                erp.Ui(() => ErpSession.Field<System.Windows.Forms.ToolStripComboBox>(f, "toolStripComboBox1").SelectedIndex = 1);
+                Assert.Equal(0, erp.Ui(() => v.DataRowCount));
             }
         }
     }

@@ -628,7 +628,7 @@ namespace kanban.Business {
             // 
             this.toolStripComboBox1.Name = "toolStripComboBox1";
             this.toolStripComboBox1.Size = new Size(121, 25);
-            this.toolStripComboBox1.Click += new EventHandler(this.toolStripComboBox1_TextChanged);
+            this.toolStripComboBox1.TextChanged += new EventHandler(this.toolStripComboBox1_TextChanged);
             // 
             // panel1
             // 
@@ -1297,9 +1297,9 @@ namespace kanban.Business {
                 toolStripComboBox1.Items.Add(iYear.ToString());
                 iYear--;
             }
-            toolStripComboBox1.Text = toolStripComboBox1.Items[0].ToString();
-            // The combo's Click event, not TextChanged, is wired to this handler, so setting Text
-            // does not load data; the first fill has to be called here.
+            // Selecting the newest year fills it through TextChanged (Mono's Text setter would raise it with an
+            // empty text first); the call after it fills it once more.
+            toolStripComboBox1.SelectedIndex = 0;
             this.toolStripComboBox1_TextChanged(null, null);
 
             this.SetGVFormat(this.gridView1);
