@@ -48,5 +48,20 @@ namespace Kanban.Tests.Finance
                 Assert.Empty(erp.Query("select * from gh_outside_invoice_detail").Rows);
             }
         }
+    
+        [Fact]
+        public void A_statement_without_partner_is_refused()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                DocumentScreen s = new DocumentScreen(erp, "nav_0404");
+                s.Press("com_btn_new");
+                s.Set("goi_da_operate_dateEdit", new DateTime(2026, 12, 10));
+                s.Set("goi_da_lastdate_dateEdit", new DateTime(2026, 12, 10));
+                s.AddRow("gridView2", "gpl_t_code", "P21", "goid_n_QTY", 50m, "goid_n_amount", 500m);
+                Assert.Equal("外协方名称不能为空！", s.PressRefused("com_btn_save"));
+                Assert.Empty(erp.Query("select * from gh_outside_invoice").Rows);
+            }
+        }
     }
 }

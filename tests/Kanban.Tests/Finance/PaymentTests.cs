@@ -45,10 +45,61 @@ namespace Kanban.Tests.Finance
             }
         }
 
-        static void GridView2Cell(DocumentScreen s, string field, object value)
+        [Fact]
+        public void A_payment_of_two_invoices_is_listed_its_approvals_withdrawn_in_turn_and_deleted_line_by_line()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                // An audited purchase statement with invoices FP001 (300) and FP002 (100), as 采购发票对账 leaves it.
+                erp.Execute("INSERT INTO gh_provide_catalogue (gpc_t_code, gpc_t_name, gpc_i_state) VALUES ('S01', '供方一', 0)");
+                erp.Execute("INSERT INTO gh_provide_invoice (gpi_a_id, gpi_t_code, gpc_a_id, gpi_da_operate, gpi_i_audit_flag) VALUES (1, '20261210001', 1, '2026-12-10', 1)");
+                erp.Execute("INSERT INTO gh_provide_invoice_detail (gpi_a_id, gci_a_id, gpid_n_invoice_amount) VALUES (1, 1, 400)");
+                erp.Execute("INSERT INTO gh_provide_invoice_invoice (gpi_a_id, gpii_t_invoice, gpii_da_invoice_date, gpii_n_invoice_amount) VALUES (1, 'FP001', '2026-12-10', 300)");
+                erp.Execute("INSERT INTO gh_provide_invoice_invoice (gpi_a_id, gpii_t_invoice, gpii_da_invoice_date, gpii_n_invoice_amount) VALUES (1, 'FP002', '2026-12-10', 100)");
+                DocumentScreen p = new DocumentScreen(erp, "nav_0402");
+                p.Press("com_btn_new");
+                p.Set("gpp_t_billtype_comboBoxEdit", "付款核销");
+                p.Set("gpc_a_id_lookUpEdit", 1);
+                p.Set("gci_a_id_lookUpEdit", 1);
+                p.Set("gpp_da_operate_dateEdit", new DateTime(2026, 12, 12));
+                p.Menu("导入对账明细");
+                Assert.Equal(new object[] { 300m, 100m }, p.Column("gridView2", "gppd_n_nonverify_amount"));
+                GridView2Cell(p, "gppd_n_payment_amount", 100m, 0);
+                GridView2Cell(p, "gppd_n_payment_amount", 100m, 1);
+                p.Set("gpp_n_payment_amount_textEdit", 200m);
+                p.Press("com_btn_save");
+                string code = (string)p.Get("gpp_t_payment_code_textEdit");
+
+                p.Click("gpp_i_audit_flag_checkEdit");
+                p.Click("gpp_i_check_flag_checkEdit");
+                p.Click("gpp_i_manager_flag_checkEdit");
+                Assert.Equal(new[] { "1:1:1" }, p.Values("select gpp_i_audit_flag, gpp_i_check_flag, gpp_i_manager_flag from gh_provide_payment"));
+                p.Click("gpp_i_manager_flag_checkEdit");
+                Assert.Equal(new[] { "1:1:0" }, p.Values("select gpp_i_audit_flag, gpp_i_check_flag, gpp_i_manager_flag from gh_provide_payment"));
+                p.Click("gpp_i_check_flag_checkEdit");
+                p.Click("gpp_i_audit_flag_checkEdit");
+                Assert.Equal(new[] { "0:0:0" }, p.Values("select gpp_i_audit_flag, gpp_i_check_flag, gpp_i_manager_flag from gh_provide_payment"));
+
+                p.Focus("gridView2", 0);
+                p.Press("com_btn_deleteDetail");
+                p.Press("com_btn_save");
+                Assert.Equal(new[] { "FP002" }, p.Values("select gpii_t_invoice from gh_provide_payment_detail"));
+
+                p.Set("com_dateEdit_start", new DateTime(2026, 12, 1));
+                p.Set("com_dateEdit_end", new DateTime(2026, 12, 31));
+                p.Query();
+                Assert.Equal(new object[] { code }, p.Column("gridView1", "gpp_t_payment_code"));
+                p.Focus("gridView1", 0);
+                p.Press("com_btn_delete");
+                Assert.Empty(erp.Query("select * from gh_provide_payment").Rows);
+                Assert.Empty(erp.Query("select * from gh_provide_payment_detail").Rows);
+            }
+        }
+
+        static void GridView2Cell(DocumentScreen s, string field, object value, int row = 0)
         {
             DevExpress.XtraGrid.Views.Grid.GridView v = s.View("gridView2");
-            s.Erp.Ui(() => { v.FocusedRowHandle = 0; v.SetFocusedRowCellValue(field, value); v.UpdateCurrentRow(); });
+            s.Erp.Ui(() => { v.FocusedRowHandle = row; v.SetFocusedRowCellValue(field, value); v.UpdateCurrentRow(); });
         }
     }
 }

@@ -115,6 +115,71 @@ namespace Kanban.Tests.Finance
             }
         }
 
+        [Fact]
+        public void A_statement_without_customer_is_refused()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                DocumentScreen s = new DocumentScreen(erp, "nav_0501");
+                s.Press("com_btn_new");
+                s.Set("gsi_da_apply_date_dateEdit", new DateTime(2026, 12, 10));
+                Assert.Equal("客户名称不能为空", s.PressRefused("com_btn_save"));
+                Assert.Empty(erp.Query("select * from gh_sale_invoice").Rows);
+            }
+        }
+
+        [Fact]
+        public void A_receipt_of_two_invoices_is_refused_without_customer_listed_unaudited_and_deleted_line_by_line()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                // An audited statement of 400 with invoices XS001 (300) and XS002 (100), as 销售发票对账 leaves it.
+                erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_i_state) VALUES ('C01', '客户一', 0)");
+                erp.Execute("INSERT INTO gh_sale_invoice (gsi_a_id, gsi_t_code, gcl_a_id, gsi_da_apply_date, gsi_i_audit_flag) VALUES (1, '20261210001', 1, '2026-12-10', 1)");
+                erp.Execute("INSERT INTO gh_sale_invoice_detail (gsi_a_id, gci_a_id, gpl_a_id, gsid_n_invoice_amount) VALUES (1, 1, 21, 400)");
+                erp.Execute("INSERT INTO gh_sale_invoice_invoice (gsi_a_id, gsii_t_invoice, gsii_da_invoice_date, gsii_n_invoice_amount, gsii_t_tax) VALUES (1, 'XS001', '2026-12-10', 300, '0.17')");
+                erp.Execute("INSERT INTO gh_sale_invoice_invoice (gsi_a_id, gsii_t_invoice, gsii_da_invoice_date, gsii_n_invoice_amount, gsii_t_tax) VALUES (1, 'XS002', '2026-12-10', 100, '0.17')");
+                DocumentScreen r = new DocumentScreen(erp, "nav_0502");
+                r.Press("com_btn_new");
+                r.Set("gsr_t_billtype_comboBoxEdit", "收款核销");
+                r.Set("gci_a_id_lookUpEdit", 1);
+                r.Set("gsr_da_operate_dateEdit", new DateTime(2026, 12, 12));
+                r.Set("gsr_da_reicptdate_dateEdit", new DateTime(2026, 12, 12));
+                r.AddRow("gridView2", "gsii_t_invoice", "XS001", "gsrd_n_getmoney_amount", 100m);
+                Assert.Equal("客户名称不能为空", r.PressRefused("com_btn_save"));
+                r.Menu("删除全部明细");
+                r.Set("gcl_a_id_lookUpEdit", 1);
+                r.Menu("导入对账明细");
+                Assert.Equal(new object[] { 300m, 100m }, r.Column("gridView2", "gsrd_n_nonverify_amount"));
+                r.Focus("gridView2", 0);
+                GridViewCell(r, "gridView2", "gsrd_n_getmoney_amount", 100m);
+                r.Focus("gridView2", 1);
+                GridViewCell(r, "gridView2", "gsrd_n_getmoney_amount", 100m);
+                r.Press("com_btn_save");
+                string code = (string)r.Get("gsr_t_code_textEdit");
+                Assert.Equal(new[] { "XS001:100", "XS002:100" }, r.Values("select gsii_t_invoice, gsrd_n_getmoney_amount from gh_sale_receipt_detail order by gsii_t_invoice"));
+
+                r.Click("gsr_i_audit_checkEdit");
+                Assert.Equal(new[] { "1" }, r.Values("select gsr_i_audit_flag from gh_sale_receipt"));
+                r.Click("gsr_i_audit_checkEdit");
+                Assert.Equal(new[] { "0" }, r.Values("select gsr_i_audit_flag from gh_sale_receipt"));
+
+                r.Focus("gridView2", 0);
+                r.Press("com_btn_deleteDetail");
+                r.Press("com_btn_save");
+                Assert.Equal(new[] { "XS002" }, r.Values("select gsii_t_invoice from gh_sale_receipt_detail"));
+
+                r.Set("com_dateEdit_start", new DateTime(2026, 12, 1));
+                r.Set("com_dateEdit_end", new DateTime(2026, 12, 31));
+                r.Query();
+                Assert.Equal(new object[] { code }, r.Column("gridView1", "gsr_t_code"));
+                r.Focus("gridView1", 0);
+                r.Press("com_btn_delete");
+                Assert.Empty(erp.Query("select * from gh_sale_receipt").Rows);
+                Assert.Empty(erp.Query("select * from gh_sale_receipt_detail").Rows);
+            }
+        }
+
         static void GridViewCell(DocumentScreen s, string view, string field, object value)
         {
             DevExpress.XtraGrid.Views.Grid.GridView v = s.View(view);
