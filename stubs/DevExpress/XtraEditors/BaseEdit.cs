@@ -21,6 +21,7 @@ namespace DevExpress.XtraEditors
         object oldEditValue;
         Control inner;
         protected bool updatingDisplay;
+        readonly System.Collections.Generic.HashSet<Binding> followed = new System.Collections.Generic.HashSet<Binding>();
 
         public BaseEdit()
         {
@@ -33,6 +34,16 @@ namespace DevExpress.XtraEditors
             {
                 Binding b = e.Element as Binding;
                 if (e.Action == CollectionChangeAction.Add && b != null) b.FormattingEnabled = true;
+                // Mono's Binding does not show a value set in code on the current row (.NET pushes it on ItemChanged).
+                BindingSource bs = b != null ? b.DataSource as BindingSource : null;
+                if (e.Action == CollectionChangeAction.Add && bs != null && b.PropertyName == "EditValue" && followed.Add(b))
+                    bs.ListChanged += delegate(object s, ListChangedEventArgs le)
+                    {
+                        if (le.ListChangedType != ListChangedType.ItemChanged || le.NewIndex != bs.Position || ContainsFocus
+                            || b.Control != this || b.BindingManagerBase == null) return;
+                        try { b.ReadValue(); }
+                        catch (Exception) { }
+                    };
             };
         }
 

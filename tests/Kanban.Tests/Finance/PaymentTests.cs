@@ -96,6 +96,39 @@ namespace Kanban.Tests.Finance
             }
         }
 
+        [Fact]
+        public void A_payment_applies_for_the_invoices_less_the_chosen_prepayment()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("INSERT INTO gh_provide_catalogue (gpc_t_code, gpc_t_name, gpc_i_state) VALUES ('S01', '供方一', 0)");
+                erp.Execute("INSERT INTO gh_provide_invoice (gpi_a_id, gpi_t_code, gpc_a_id, gpi_da_operate, gpi_i_audit_flag) VALUES (1, '20261210001', 1, '2026-12-10', 1)");
+                erp.Execute("INSERT INTO gh_provide_invoice_detail (gpi_a_id, gci_a_id, gpid_n_invoice_amount) VALUES (1, 1, 300)");
+                erp.Execute("INSERT INTO gh_provide_invoice_invoice (gpi_a_id, gpii_t_invoice, gpii_da_invoice_date, gpii_n_invoice_amount) VALUES (1, 'FP001', '2026-12-10', 300)");
+                DocumentScreen p = new DocumentScreen(erp, "nav_0402");
+                p.Press("com_btn_new");
+                p.Set("gpp_t_billtype_comboBoxEdit", "预付登记");
+                p.Set("gpc_a_id_lookUpEdit", 1);
+                p.Set("gci_a_id_lookUpEdit", 1);
+                p.Set("gpp_da_operate_dateEdit", new DateTime(2026, 12, 5));
+                p.Set("gpp_n_payment_amount_textEdit", 100m);
+                p.Press("com_btn_save");
+                p.Click("gpp_i_audit_flag_checkEdit");
+
+                p.Press("com_btn_new");
+                p.Set("gpp_t_billtype_comboBoxEdit", "付款核销");
+                p.Set("gpc_a_id_lookUpEdit", 1);
+                p.Set("gci_a_id_lookUpEdit", 1);
+                p.Set("gpp_da_operate_dateEdit", new DateTime(2026, 12, 12));
+                p.Set("gpp_n_prepaid_textEdit", 100m);
+                p.Menu("导入对账明细");
+                GridView2Cell(p, "gppd_n_payment_amount", 300m);
+                p.Press("com_btn_save");
+                // 应付 = the lines' 300 less the 100 paid in advance.
+                Assert.Equal(new[] { "预付登记::0:", "付款核销:300:100:200" }, p.Values("select gpp_t_billtype, gpp_n_total_amount, gpp_n_prepaid, gpp_n_apply_amount from gh_provide_payment order by gpp_a_id"));
+            }
+        }
+
         static void GridView2Cell(DocumentScreen s, string field, object value, int row = 0)
         {
             DevExpress.XtraGrid.Views.Grid.GridView v = s.View("gridView2");

@@ -180,6 +180,43 @@ namespace Kanban.Tests.Finance
             }
         }
 
+        [Fact]
+        public void A_receipt_collects_the_invoice_less_the_chosen_advance_receipt()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_i_state) VALUES ('C01', '客户一', 0)");
+                erp.Execute("INSERT INTO gh_sale_invoice (gsi_a_id, gsi_t_code, gcl_a_id, gsi_da_apply_date, gsi_i_audit_flag) VALUES (1, '20261210001', 1, '2026-12-10', 1)");
+                erp.Execute("INSERT INTO gh_sale_invoice_detail (gsi_a_id, gci_a_id, gpl_a_id, gsid_n_invoice_amount) VALUES (1, 1, 21, 300)");
+                erp.Execute("INSERT INTO gh_sale_invoice_invoice (gsi_a_id, gsii_t_invoice, gsii_da_invoice_date, gsii_n_invoice_amount, gsii_t_tax) VALUES (1, 'XS001', '2026-12-10', 300, '0.17')");
+                DocumentScreen r = new DocumentScreen(erp, "nav_0502");
+                r.Press("com_btn_new");
+                r.Set("gsr_t_billtype_comboBoxEdit", "预收登记");
+                r.Set("gcl_a_id_lookUpEdit", 1);
+                r.Set("gci_a_id_lookUpEdit", 1);
+                r.Set("gsr_da_operate_dateEdit", new DateTime(2026, 12, 5));
+                r.Set("gsr_da_reicptdate_dateEdit", new DateTime(2026, 12, 5));
+                r.Set("gsr_n_receive_amount_textEdit", 100m);
+                r.Press("com_btn_save");
+                r.Click("gsr_i_audit_checkEdit");
+
+                r.Press("com_btn_new");
+                r.Set("gsr_t_billtype_comboBoxEdit", "收款核销");
+                r.Set("gcl_a_id_lookUpEdit", 1);
+                r.Set("gci_a_id_lookUpEdit", 1);
+                r.Set("gsr_da_operate_dateEdit", new DateTime(2026, 12, 12));
+                r.Set("gsr_da_reicptdate_dateEdit", new DateTime(2026, 12, 12));
+                DevExpress.XtraEditors.ComboBoxEdit advances = r.Erp.Ui(() => ErpSession.Field<DevExpress.XtraEditors.ComboBoxEdit>(r.Form, "gsr_n_prepayment_textEdit1"));
+                Assert.Equal(new object[] { 100m }, erp.Ui(() => advances.Properties.Items.Cast<object>().ToArray()));
+                r.Set("gsr_n_prepayment_textEdit1", 100m);
+                r.Menu("导入对账明细");
+                r.Focus("gridView2", 0);
+                GridViewCell(r, "gridView2", "gsrd_n_getmoney_amount", 300m);
+                r.Press("com_btn_save");
+                Assert.Equal(new[] { "预收登记:100:", "收款核销:200:100" }, r.Values("select gsr_t_billtype, gsr_n_receive_amount, gsr_n_prepayment from gh_sale_receipt order by gsr_a_id"));
+            }
+        }
+
         static void GridViewCell(DocumentScreen s, string view, string field, object value)
         {
             DevExpress.XtraGrid.Views.Grid.GridView v = s.View(view);
