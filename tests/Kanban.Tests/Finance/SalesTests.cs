@@ -217,6 +217,30 @@ namespace Kanban.Tests.Finance
             }
         }
 
+        [Fact]
+        public void The_year_asked_shows_its_own_invoicing_and_what_earlier_years_left_open()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                // Audited statements of last year (invoiced 100, never collected) and of this year (invoiced 400).
+                int year = DateTime.Now.Year;
+                erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_i_state) VALUES ('C01', '客户一', 0)");
+                erp.Execute("INSERT INTO gh_sale_invoice (gsi_a_id, gsi_t_code, gcl_a_id, gsi_da_apply_date, gsi_i_audit_flag) VALUES (1, 'A', 1, '" + (year - 1) + "-06-10', 1)");
+                erp.Execute("INSERT INTO gh_sale_invoice_detail (gsi_a_id, gci_a_id, gpl_a_id, gpod_n_goods_amount, gsid_n_invoice_amount) VALUES (1, 1, 21, 100, 100)");
+                erp.Execute("INSERT INTO gh_sale_invoice_invoice (gsi_a_id, gsii_t_invoice, gsii_da_invoice_date, gsii_n_invoice_amount) VALUES (1, 'XS0', '" + (year - 1) + "-06-10', 100)");
+                erp.Execute("INSERT INTO gh_sale_invoice (gsi_a_id, gsi_t_code, gcl_a_id, gsi_da_apply_date, gsi_i_audit_flag) VALUES (2, 'B', 1, '" + year + "-01-10', 1)");
+                erp.Execute("INSERT INTO gh_sale_invoice_detail (gsi_a_id, gci_a_id, gpl_a_id, gpod_n_goods_amount, gsid_n_invoice_amount) VALUES (2, 1, 21, 400, 400)");
+                erp.Execute("INSERT INTO gh_sale_invoice_invoice (gsi_a_id, gsii_t_invoice, gsii_da_invoice_date, gsii_n_invoice_amount) VALUES (2, 'XS1', '" + year + "-01-10', 400)");
+                System.Windows.Forms.Form f = erp.Open("nav_0503");
+                DevExpress.XtraGrid.Views.Grid.GridView v = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"));
+                Func<string> shown = () => erp.Ui(() => string.Join(":", new[] { "order_nd", "gsii_n_invoice_amount", "non_receive_amount", "gcc_n_payables_last" }
+                    .Select(c => Convert.ToDecimal(v.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##"))));
+                Assert.Equal(year + ":400:400:100", shown());
+                erp.Ui(() => ErpSession.Field<System.Windows.Forms.ToolStripComboBox>(f, "toolStripComboBox1").SelectedIndex = 1);
+                Assert.Equal((year - 1) + ":100:100:0", shown());
+            }
+        }
+
         static void GridViewCell(DocumentScreen s, string view, string field, object value)
         {
             DevExpress.XtraGrid.Views.Grid.GridView v = s.View(view);
