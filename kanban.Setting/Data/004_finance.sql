@@ -647,15 +647,15 @@ GO
 CREATE VIEW v_gh_sale_movement AS
 SELECT h.gcl_a_id, d.gci_a_id, YEAR(h.gsi_da_apply_date) AS order_nd, MONTH(h.gsi_da_apply_date) AS order_yd, ISNULL(d.gpod_n_goods_amount, 0) AS goods,
     ISNULL(d.gsid_n_dock_amount, 0) AS dock, ISNULL(d.gsid_n_discount_amount, 0) AS discount, ISNULL(d.gpl_n_platefee, 0) AS platefee,
-    0 AS invoiced, 0 AS received
+    0 AS invoiced, 0 AS received, 1.0 / (1 + ISNULL(d.god_n_taxrate, 0) / 100.0) AS notax
 FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi_a_id WHERE h.gsi_i_audit_flag = 1
 UNION ALL
 SELECT h.gcl_a_id, (SELECT MAX(d.gci_a_id) FROM gh_sale_invoice_detail d WHERE d.gsi_a_id = h.gsi_a_id), YEAR(ii.gsii_da_invoice_date),
-    MONTH(ii.gsii_da_invoice_date), 0, 0, 0, 0, ISNULL(ii.gsii_n_invoice_amount, 0), 0
+    MONTH(ii.gsii_da_invoice_date), 0, 0, 0, 0, ISNULL(ii.gsii_n_invoice_amount, 0), 0, 1
 FROM gh_sale_invoice_invoice ii INNER JOIN gh_sale_invoice h ON ii.gsi_a_id = h.gsi_a_id WHERE h.gsi_i_audit_flag = 1
 UNION ALL
 SELECT r.gcl_a_id, r.gci_a_id, YEAR(ISNULL(r.gsr_da_reicptdate, r.gsr_da_operate)), MONTH(ISNULL(r.gsr_da_reicptdate, r.gsr_da_operate)), 0, 0, 0, 0, 0,
-    ISNULL(r.gsr_n_receive_amount, 0)
+    ISNULL(r.gsr_n_receive_amount, 0), 1
 FROM gh_sale_receipt r WHERE r.gsr_i_audit_flag = 1
 GO
 
@@ -670,7 +670,17 @@ SELECT m.order_nd, m.order_yd, m.gcl_a_id, m.gci_a_id, c.gcl_t_code, c.gcl_t_nam
     SUM(m.dock) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsid_n_dock_amount_BWB, SUM(m.discount) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsid_n_discount_amount_BWB,
     SUM(m.invoiced) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsii_n_invoice_amount_BWB, SUM(m.received) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsr_n_receive_amount_BWB,
     (SUM(m.goods - m.dock - m.discount) - SUM(m.invoiced)) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS non_invoice_amount_BWB,
-    (SUM(m.invoiced) - SUM(m.received)) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS non_receive_amount_BWB
+    (SUM(m.invoiced) - SUM(m.received)) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS non_receive_amount_BWB,
+    -- without tax: each statement line over 1 + its 税率(%) (the sales order's rate)
+    SUM(m.goods - m.dock - m.discount) AS gpod_n_goods_netamount, SUM(m.goods * m.notax) AS gpod_n_goods_amount_notax,
+    SUM(m.dock * m.notax) AS gsid_n_dock_amount_notax, SUM(m.discount * m.notax) AS gsid_n_discount_amount_notax,
+    SUM((m.goods - m.dock - m.discount) * m.notax) AS gpod_n_net_amount_notax, SUM(m.platefee * m.notax) AS gpl_n_platefee_notax,
+    SUM(m.goods * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gpod_n_goods_amount_notax_BWB,
+    SUM(m.dock * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsid_n_dock_amount_notax_BWB,
+    SUM(m.discount * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsid_n_discount_amount_notax_BWB,
+    SUM((m.goods - m.dock - m.discount) * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gpod_n_net_amount_notax_BWB,
+    SUM(m.platefee) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gpl_n_platefee_BWB,
+    SUM(m.platefee * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gpl_n_platefee_notax_BWB
 FROM v_gh_sale_movement m LEFT OUTER JOIN gh_customer_list c ON m.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_currency_info r ON m.gci_a_id = r.gci_a_id
 GROUP BY m.order_nd, m.order_yd, m.gcl_a_id, m.gci_a_id, c.gcl_t_code, c.gcl_t_name, c.gcl_t_type, c.gcl_t_handler, r.gci_t_code, r.gci_t_name
 GO
