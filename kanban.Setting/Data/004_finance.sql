@@ -697,7 +697,8 @@ CREATE VIEW v_gh_sale_ndsum1 AS
 SELECT order_nd, gcl_a_id, gci_a_id, gcl_t_code, gcl_t_name, gcl_t_type, gcl_t_handler, gci_t_code, gci_t_name, SUM(god_d_sum) AS god_d_sum,
     SUM(gpod_n_goods_amount) AS gpod_n_goods_amount, SUM(gsid_n_dock_amount) AS gsid_n_dock_amount, SUM(gsid_n_discount_amount) AS gsid_n_discount_amount,
     SUM(gsii_n_invoice_amount) AS gsii_n_invoice_amount, SUM(gsii_n_invoice_amount) AS gsid_n_invoice_amount, SUM(gsr_n_receive_amount) AS gsr_n_receive_amount,
-    SUM(non_invoice_amount) AS non_invoice_amount, SUM(non_receive_amount) AS non_receive_amount, SUM(god_d_sum_BWB) AS god_d_sum_BWB
+    SUM(non_invoice_amount) AS non_invoice_amount, SUM(non_receive_amount) AS non_receive_amount, SUM(god_d_sum_BWB) AS god_d_sum_BWB,
+    SUM(gpod_n_goods_netamount) AS gpod_n_goods_netamount
 FROM v_gh_sale_ndsum
 GROUP BY order_nd, gcl_a_id, gci_a_id, gcl_t_code, gcl_t_name, gcl_t_type, gcl_t_handler, gci_t_code, gci_t_name
 GO

@@ -106,11 +106,17 @@ namespace Kanban.Tests.Finance
                 DevExpress.XtraGrid.Views.Grid.GridView v = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"));
                 Assert.Equal("400:300:0:100", erp.Ui(() => string.Join(":", new[] { "gsii_n_invoice_amount", "gsr_n_receive_amount", "non_invoice_amount", "non_receive_amount" }
                     .Select(c => Convert.ToDecimal(v.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##")))));
+                // The customer's order (DD001), then its statement lines with the statement they are on.
+                DevExpress.XtraGrid.Views.Grid.GridView orders = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView2"));
+                DevExpress.XtraGrid.Views.Grid.GridView lines = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView3"));
+                erp.Ui(() => { orders.FocusedRowHandle = -1; orders.FocusedRowHandle = 0; });
+                string code = (string)s.Get("gsi_t_code_textEdit");
+                Assert.Equal(new[] { code + ":人民币", code + ":人民币" }, erp.Ui(() => Enumerable.Range(0, lines.DataRowCount).Select(i => lines.GetRowCellValue(i, "gsi_t_code") + ":" + lines.GetRowCellValue(i, "gci_t_name")).ToArray()));
 
                 // 营业统计: the customer's year in the ranking grid.
                 System.Windows.Forms.Form b = erp.Open("nav_0601");
                 DevExpress.XtraGrid.Views.Grid.GridView g = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(b, "gridView2"));
-                Assert.Equal("客户一:400:400:300", erp.Ui(() => g.GetRowCellValue(0, "gcl_t_name") + ":" + string.Join(":", new[] { "god_d_sum", "gsid_n_invoice_amount", "gsr_n_receive_amount" }
+                Assert.Equal("客户一:400:400:400:300", erp.Ui(() => g.GetRowCellValue(0, "gcl_t_name") + ":" + string.Join(":", new[] { "god_d_sum", "gpod_n_goods_netamount", "gsid_n_invoice_amount", "gsr_n_receive_amount" }
                     .Select(c => Convert.ToDecimal(g.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##")))));
             }
         }

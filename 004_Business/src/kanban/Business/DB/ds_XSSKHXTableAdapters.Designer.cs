@@ -2530,7 +2530,7 @@ namespace kanban.Business.DB.ds_XSSKHXTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT * FROM gh_sale_invoice_detail WHERE (goi_a_id = ?)";
+            this._commandCollection[0].CommandText = "SELECT d.*, h.gsi_t_code, r.gci_t_name FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi_a_id LEFT OUTER JOIN gh_currency_info r ON d.gci_a_id = r.gci_a_id WHERE (d.goi_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("goi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "goi_a_id", global::System.Data.DataRowVersion.Current, false, null));
         }
