@@ -589,8 +589,9 @@ GO
 CREATE VIEW v_gh_provide_invoice_detail_sum AS
 SELECT h.gpc_a_id, d.gsi_a_id, d.gmc_a_id, d.gci_a_id, MAX(d.gsi_t_code) AS gsi_t_code, MAX(d.gmi_da_income_date) AS gsi_da_purchase,
     MAX(d.gmc_t_name) AS gmc_t_name, MAX(d.gmc_t_texture) AS gmc_t_texture, MAX(d.gmc_t_spec) AS gmc_t_spec, MAX(d.gmc_t_colorno) AS gmc_t_colorNo,
-    MAX(d.gmc_t_type) AS gmc_t_type, MAX(d.gmc_t_unit) AS gmc_t_unit, MAX(r.gci_t_name) AS gci_t_name,
-    SUM(d.gmid_n_QTY) AS gmid_n_QTY, SUM(d.gmid_n_amount) AS gmid_n_amount, SUM(d.gpid_n_dock_QTY) AS gpid_n_dock_QTY,
+    (SELECT MAX(c.gmt_a_id) FROM gh_material_catalogue c WHERE c.gmc_a_id = d.gmc_a_id) AS gmc_t_type, MAX(d.gmc_t_unit) AS gmc_t_unit,
+    MAX(d.gmc_t_unit) AS gmc_t_unit_b,
+    MAX(r.gci_t_name) AS gci_t_name, SUM(d.gmid_n_QTY) AS gmid_n_QTY, SUM(d.gmid_n_amount) AS gmid_n_amount, SUM(d.gpid_n_dock_QTY) AS gpid_n_dock_QTY,
     SUM(d.gpid_n_dock_amount) AS gpid_n_dock_amount, SUM(d.gpid_n_disconter_amount) AS gpid_n_disconter_amount,
     SUM(d.gpid_i_invoice_QTY) AS gpid_i_invoice_QTY, SUM(d.gpid_n_invoice_amount) AS gpid_n_invoice_amount,
     SUM(d.gpid_n_nonverify_QTY) AS gpid_n_nonverify_QTY, SUM(d.gpid_n_nonverify_amount) AS gpid_n_nonverify_amount, SUM(d.gpid_n_elsefee) AS gpid_n_elsefee

@@ -42,6 +42,12 @@ namespace Kanban.Tests.Finance
                 DevExpress.XtraGrid.Views.Grid.GridView v = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView1"));
                 Assert.Equal("400:400:250:150", erp.Ui(() => string.Join(":", new[] { "gmid_n_amount", "gpid_n_invoice_amount", "gppd_n_payment_amount", "gpc_n_payables" }
                     .Select(c => Convert.ToDecimal(v.GetRowCellValue(0, c), System.Globalization.CultureInfo.InvariantCulture).ToString("0.##")))));
+                // The supplier's reconciled stock-in lines, and the first one's statement line.
+                DevExpress.XtraGrid.Views.Grid.GridView sums = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView2"));
+                DevExpress.XtraGrid.Views.Grid.GridView lines = erp.Ui(() => ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView3"));
+                Assert.Equal("11:100 12:300", erp.Ui(() => string.Join(" ", Enumerable.Range(0, sums.DataRowCount)
+                    .Select(i => sums.GetRowCellValue(i, "gmc_a_id") + ":" + Convert.ToDecimal(sums.GetRowCellValue(i, "gpid_n_invoice_amount")).ToString("0.##")))));
+                Assert.Equal("涤纶线:人民币", erp.Ui(() => lines.GetRowCellValue(0, "gmc_t_name") + ":" + lines.GetRowCellValue(0, "gci_t_name")));
             }
         }
 

@@ -2509,7 +2509,7 @@ namespace kanban.Business.DB.ds_GYSFKHXTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT d.*, h.gpc_a_id FROM gh_provide_invoice_detail d INNER JOIN gh_provide_invoice h ON d.gpi_a_id = h.gpi_a_id WHERE (d.gsi_a_id = ?) AND (d.gmc_a_id = ?)";
+            this._commandCollection[0].CommandText = "SELECT d.*, h.gpc_a_id, r.gci_t_name FROM gh_provide_invoice_detail d INNER JOIN gh_provide_invoice h ON d.gpi_a_id = h.gpi_a_id LEFT OUTER JOIN gh_currency_info r ON d.gci_a_id = r.gci_a_id WHERE (d.gsi_a_id = ?) AND (d.gmc_a_id = ?)";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gsi_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gsi_a_id", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmc_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmc_a_id", global::System.Data.DataRowVersion.Current, false, null));
