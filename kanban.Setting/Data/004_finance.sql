@@ -589,8 +589,9 @@ GO
 CREATE VIEW v_gh_provide_invoice_detail_sum AS
 SELECT h.gpc_a_id, d.gsi_a_id, d.gmc_a_id, d.gci_a_id, MAX(d.gsi_t_code) AS gsi_t_code, MAX(d.gmi_da_income_date) AS gsi_da_purchase,
     MAX(d.gmc_t_name) AS gmc_t_name, MAX(d.gmc_t_texture) AS gmc_t_texture, MAX(d.gmc_t_spec) AS gmc_t_spec, MAX(d.gmc_t_colorno) AS gmc_t_colorNo,
-    MAX(d.gmc_t_type) AS gmc_t_type, MAX(d.gmc_t_unit) AS gmc_t_unit, MAX(r.gci_t_name) AS gci_t_name,
-    SUM(d.gmid_n_QTY) AS gmid_n_QTY, SUM(d.gmid_n_amount) AS gmid_n_amount, SUM(d.gpid_n_dock_QTY) AS gpid_n_dock_QTY,
+    (SELECT MAX(c.gmt_a_id) FROM gh_material_catalogue c WHERE c.gmc_a_id = d.gmc_a_id) AS gmc_t_type, MAX(d.gmc_t_unit) AS gmc_t_unit,
+    MAX(d.gmc_t_unit) AS gmc_t_unit_b,
+    MAX(r.gci_t_name) AS gci_t_name, SUM(d.gmid_n_QTY) AS gmid_n_QTY, SUM(d.gmid_n_amount) AS gmid_n_amount, SUM(d.gpid_n_dock_QTY) AS gpid_n_dock_QTY,
     SUM(d.gpid_n_dock_amount) AS gpid_n_dock_amount, SUM(d.gpid_n_disconter_amount) AS gpid_n_disconter_amount,
     SUM(d.gpid_i_invoice_QTY) AS gpid_i_invoice_QTY, SUM(d.gpid_n_invoice_amount) AS gpid_n_invoice_amount,
     SUM(d.gpid_n_nonverify_QTY) AS gpid_n_nonverify_QTY, SUM(d.gpid_n_nonverify_amount) AS gpid_n_nonverify_amount, SUM(d.gpid_n_elsefee) AS gpid_n_elsefee
@@ -647,15 +648,15 @@ GO
 CREATE VIEW v_gh_sale_movement AS
 SELECT h.gcl_a_id, d.gci_a_id, YEAR(h.gsi_da_apply_date) AS order_nd, MONTH(h.gsi_da_apply_date) AS order_yd, ISNULL(d.gpod_n_goods_amount, 0) AS goods,
     ISNULL(d.gsid_n_dock_amount, 0) AS dock, ISNULL(d.gsid_n_discount_amount, 0) AS discount, ISNULL(d.gpl_n_platefee, 0) AS platefee,
-    0 AS invoiced, 0 AS received
+    0 AS invoiced, 0 AS received, 1.0 / (1 + ISNULL(d.god_n_taxrate, 0) / 100.0) AS notax
 FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi_a_id WHERE h.gsi_i_audit_flag = 1
 UNION ALL
 SELECT h.gcl_a_id, (SELECT MAX(d.gci_a_id) FROM gh_sale_invoice_detail d WHERE d.gsi_a_id = h.gsi_a_id), YEAR(ii.gsii_da_invoice_date),
-    MONTH(ii.gsii_da_invoice_date), 0, 0, 0, 0, ISNULL(ii.gsii_n_invoice_amount, 0), 0
+    MONTH(ii.gsii_da_invoice_date), 0, 0, 0, 0, ISNULL(ii.gsii_n_invoice_amount, 0), 0, 1
 FROM gh_sale_invoice_invoice ii INNER JOIN gh_sale_invoice h ON ii.gsi_a_id = h.gsi_a_id WHERE h.gsi_i_audit_flag = 1
 UNION ALL
 SELECT r.gcl_a_id, r.gci_a_id, YEAR(ISNULL(r.gsr_da_reicptdate, r.gsr_da_operate)), MONTH(ISNULL(r.gsr_da_reicptdate, r.gsr_da_operate)), 0, 0, 0, 0, 0,
-    ISNULL(r.gsr_n_receive_amount, 0)
+    ISNULL(r.gsr_n_receive_amount, 0), 1
 FROM gh_sale_receipt r WHERE r.gsr_i_audit_flag = 1
 GO
 
@@ -670,7 +671,17 @@ SELECT m.order_nd, m.order_yd, m.gcl_a_id, m.gci_a_id, c.gcl_t_code, c.gcl_t_nam
     SUM(m.dock) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsid_n_dock_amount_BWB, SUM(m.discount) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsid_n_discount_amount_BWB,
     SUM(m.invoiced) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsii_n_invoice_amount_BWB, SUM(m.received) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsr_n_receive_amount_BWB,
     (SUM(m.goods - m.dock - m.discount) - SUM(m.invoiced)) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS non_invoice_amount_BWB,
-    (SUM(m.invoiced) - SUM(m.received)) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS non_receive_amount_BWB
+    (SUM(m.invoiced) - SUM(m.received)) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS non_receive_amount_BWB,
+    -- without tax: each statement line over 1 + its 税率(%) (the sales order's rate)
+    SUM(m.goods - m.dock - m.discount) AS gpod_n_goods_netamount, SUM(m.goods * m.notax) AS gpod_n_goods_amount_notax,
+    SUM(m.dock * m.notax) AS gsid_n_dock_amount_notax, SUM(m.discount * m.notax) AS gsid_n_discount_amount_notax,
+    SUM((m.goods - m.dock - m.discount) * m.notax) AS gpod_n_net_amount_notax, SUM(m.platefee * m.notax) AS gpl_n_platefee_notax,
+    SUM(m.goods * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gpod_n_goods_amount_notax_BWB,
+    SUM(m.dock * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsid_n_dock_amount_notax_BWB,
+    SUM(m.discount * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gsid_n_discount_amount_notax_BWB,
+    SUM((m.goods - m.dock - m.discount) * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gpod_n_net_amount_notax_BWB,
+    SUM(m.platefee) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gpl_n_platefee_BWB,
+    SUM(m.platefee * m.notax) * MAX(ISNULL(r.gci_i_exchange_rate, 1)) AS gpl_n_platefee_notax_BWB
 FROM v_gh_sale_movement m LEFT OUTER JOIN gh_customer_list c ON m.gcl_a_id = c.gcl_a_id LEFT OUTER JOIN gh_currency_info r ON m.gci_a_id = r.gci_a_id
 GROUP BY m.order_nd, m.order_yd, m.gcl_a_id, m.gci_a_id, c.gcl_t_code, c.gcl_t_name, c.gcl_t_type, c.gcl_t_handler, r.gci_t_code, r.gci_t_name
 GO
@@ -687,7 +698,8 @@ CREATE VIEW v_gh_sale_ndsum1 AS
 SELECT order_nd, gcl_a_id, gci_a_id, gcl_t_code, gcl_t_name, gcl_t_type, gcl_t_handler, gci_t_code, gci_t_name, SUM(god_d_sum) AS god_d_sum,
     SUM(gpod_n_goods_amount) AS gpod_n_goods_amount, SUM(gsid_n_dock_amount) AS gsid_n_dock_amount, SUM(gsid_n_discount_amount) AS gsid_n_discount_amount,
     SUM(gsii_n_invoice_amount) AS gsii_n_invoice_amount, SUM(gsii_n_invoice_amount) AS gsid_n_invoice_amount, SUM(gsr_n_receive_amount) AS gsr_n_receive_amount,
-    SUM(non_invoice_amount) AS non_invoice_amount, SUM(non_receive_amount) AS non_receive_amount, SUM(god_d_sum_BWB) AS god_d_sum_BWB
+    SUM(non_invoice_amount) AS non_invoice_amount, SUM(non_receive_amount) AS non_receive_amount, SUM(god_d_sum_BWB) AS god_d_sum_BWB,
+    SUM(gpod_n_goods_netamount) AS gpod_n_goods_netamount
 FROM v_gh_sale_ndsum
 GROUP BY order_nd, gcl_a_id, gci_a_id, gcl_t_code, gcl_t_name, gcl_t_type, gcl_t_handler, gci_t_code, gci_t_name
 GO
@@ -765,11 +777,21 @@ WHERE s.gsrd_n_nonverify_amount > 0
 GO
 
 CREATE VIEW v_gh_product_cost AS
-SELECT h.gsi_da_apply_date AS goi_da_order, h.gcl_a_id, c.gcl_t_code, c.gcl_t_name, SUM(d.gsid_n_invoice_amount) AS god_d_sum,
-    NULL AS cl_cost, NULL AS unit_cost, NULL AS rz_cost, NULL AS grjg_cost, NULL AS order_cost, NULL AS rg_cost, NULL AS ww_cost
-FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi_a_id LEFT OUTER JOIN gh_customer_list c ON h.gcl_a_id = c.gcl_a_id
-WHERE h.gsi_i_audit_flag = 1
-GROUP BY h.gsi_da_apply_date, h.gcl_a_id, c.gcl_t_code, c.gcl_t_name
+-- Costs of what the audited sales statements invoiced, at the product's costs as FrmCPZL keeps them: each fee is per metre,
+-- the 成本单价 gpl_n_calcost is their sum over the flowers per metre (CalProductCost). cl 商品成本, rz 染整成本, grjg 生产成本,
+-- rg 人工成本, ww the after-processes (后道处理, 割边, 特殊工艺); order_cost the invoiced quantity at the 成本单价, unit_cost its average.
+SELECT x.goi_da_order, x.gcl_a_id, c.gcl_t_code, c.gcl_t_name, SUM(x.amount) AS god_d_sum,
+    SUM(x.per_metre * x.materialfee) AS cl_cost, SUM(x.qty * x.calcost) / NULLIF(SUM(x.qty), 0) AS unit_cost,
+    SUM(x.per_metre * x.resolvefee) AS rz_cost, SUM(x.per_metre * x.workfee) AS grjg_cost, SUM(x.qty * x.calcost) AS order_cost,
+    SUM(x.per_metre * x.laborcost) AS rg_cost, SUM(x.per_metre * (x.cutfee + x.packfee + x.restfee)) AS ww_cost
+FROM (SELECT h.gsi_da_apply_date AS goi_da_order, h.gcl_a_id, ISNULL(d.gsid_n_invoice_amount, 0) AS amount, ISNULL(d.gsid_n_invoice_QTY, 0) * 1.0 AS qty,
+        ISNULL(d.gsid_n_invoice_QTY, 0) * 1.0 / ISNULL(NULLIF(l.gpl_n_duometer, 0), 1) AS per_metre, ISNULL(l.gpl_n_calcost, 0) AS calcost,
+        ISNULL(l.gpl_n_materialfee, 0) AS materialfee, ISNULL(l.gpl_n_resolvefee, 0) AS resolvefee, ISNULL(l.gpl_n_workfee, 0) AS workfee,
+        ISNULL(l.gpl_n_laborcost, 0) AS laborcost, ISNULL(l.gpl_n_cutfee, 0) AS cutfee, ISNULL(l.gpl_n_packfee, 0) AS packfee, ISNULL(l.gpl_n_restfee, 0) AS restfee
+    FROM gh_sale_invoice_detail d INNER JOIN gh_sale_invoice h ON d.gsi_a_id = h.gsi_a_id LEFT OUTER JOIN gh_product_list l ON d.gpl_a_id = l.gpl_a_id
+    WHERE h.gsi_i_audit_flag = 1) x
+    LEFT OUTER JOIN gh_customer_list c ON x.gcl_a_id = c.gcl_a_id
+GROUP BY x.goi_da_order, x.gcl_a_id, c.gcl_t_code, c.gcl_t_name
 GO
 
 -- ---- outsourcing invoice reconciliation (FrmWWFPHX): the four source kinds, each less what statements already reconciled
