@@ -199,7 +199,7 @@ namespace Kanban.Tests.Common
 
                 // 负责人's button opens the staff picker on department 2; the person picked comes back as the principal's code
                 ButtonEdit principal = F<ButtonEdit>(screen, "gpl_t_principal_buttonEdit");
-                Post(screen, () => principal.PerformClick(principal.Properties.Buttons[0]));
+                System.IAsyncResult pressed = Post(erp, () => principal.PerformClick(principal.Properties.Buttons[0]));
                 Form picker = erp.WaitForForm("FrmSelectStaff");
                 int rows = erp.Ui(() =>
                 {
@@ -209,7 +209,7 @@ namespace Kanban.Tests.Common
                     return staff.DataRowCount;
                 });
                 Assert.Equal(1, rows);
-                erp.WaitFor(() => picker.Visible ? null : picker, "picker closed");
+                erp.Returned(pressed, "the staff picker's caller");
                 Assert.Equal("S01", erp.Ui(() => principal.EditValue));
 
                 // the main window closes (the unsaved product's question answered Yes) and the program ends

@@ -155,8 +155,9 @@ namespace Kanban.Tests.Orders
                     bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
                 }
                 Form screen = NewOrder(erp);
-                DoubleClick(screen, F<DevExpress.XtraEditors.PictureEdit>(screen, "goi_o_picture_pictureEdit"));
+                System.IAsyncResult clicked = DoubleClick(erp, F<DevExpress.XtraEditors.PictureEdit>(screen, "goi_o_picture_pictureEdit"));
                 ChooseFile(erp, file);
+                erp.Returned(clicked, "the picture's double-click handler");
                 Click(erp, screen, "com_btn_save");
                 byte[] saved = (byte[])erp.Query("select goi_o_picture from gh_order_info").Rows[0][0];
                 Assert.Equal(System.IO.File.ReadAllBytes(file), saved);

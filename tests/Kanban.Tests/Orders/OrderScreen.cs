@@ -75,18 +75,18 @@ namespace Kanban.Tests.Orders
             erp.Returned(pressed, picker + "'s caller");
         }
 
-        /// <summary>A control double-clicked as a user does it (its tab shown, it takes the focus); what it opens (a modal dialog) is answered by the caller.</summary>
-        public static void DoubleClick(Form screen, Control control)
+        /// <summary>A control double-clicked as a user does it (its tab shown, it takes the focus); what it opens (a modal dialog) is answered by the caller, erp.Returned waits for the double-click's handler.</summary>
+        public static System.IAsyncResult DoubleClick(ErpSession erp, Control control)
         {
-            screen.BeginInvoke((System.Action)(() =>
+            erp.Post(() =>
             {
                 for (Control c = control; c != null; c = c.Parent)
                 {
                     if (c is TabPage && c.Parent is TabControl) ((TabControl)c.Parent).SelectedTab = (TabPage)c;
                 }
                 control.Focus();
-            }));
-            screen.BeginInvoke((System.Action)(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { System.EventArgs.Empty })));
+            });
+            return erp.Post(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { System.EventArgs.Empty }));
         }
 
         /// <summary>The open file dialog on screen answered with a file: its name typed into the name box and Open pressed.</summary>
