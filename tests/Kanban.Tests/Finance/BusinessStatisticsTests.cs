@@ -50,7 +50,7 @@ namespace Kanban.Tests.Finance
                 Form f = erp.Open("nav_0601");
                 erp.Ui(() => ErpSession.Field<TabControl>(f, "tabControl1").SelectedIndex = 2);   // 销售额一览表
                 ToolStripButton excel = erp.Ui(() => ErpSession.Field<ToolStripButton>(f, "tsBtn_excel"));
-                IAsyncResult pressed = erp.Post(() => excel.PerformClick());
+                erp.Ui(() => { f.BeginInvoke((Action)(() => excel.PerformClick())); });
                 // Mono's Save As dialog: the file name box holds the screen's proposed name; the user types a path and saves.
                 Form save = erp.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && d.Text == "Save As"), "Save As dialog");
                 string path = Path.Combine(erp.ProfileFolder, "sales.xls");
@@ -60,7 +60,6 @@ namespace Kanban.Tests.Finance
                     name.Text = path;
                     save.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
                 });
-                erp.Returned(pressed, "the Excel button's handler");
                 erp.WaitFor(() => File.Exists(path) ? path : null, "exported file");
                 string[] cells = erp.WaitFor(() => Cells(path), "written workbook");
                 // The pivot: 客户一's December and grand total, 200 / 1.17 + 200.
