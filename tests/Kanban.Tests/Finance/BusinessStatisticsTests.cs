@@ -42,24 +42,16 @@ namespace Kanban.Tests.Finance
             {
                 // P21's line (200) sold at 税率 17%, P22's (200) without tax.
                 DocumentScreen s = SalesTests.MakeStatement(erp);
-                s.Focus("gridView2", 0);
-                DevExpress.XtraGrid.Views.Grid.GridView lines = s.View("gridView2");
-                erp.Ui(() => { lines.SetFocusedRowCellValue("god_n_taxrate", 17m); lines.UpdateCurrentRow(); });
+                s.SetCell("gridView2", 0, "god_n_taxrate", 17m);
                 s.Press("com_btn_save");
                 s.Click("gsi_i_audit_flag_checkEdit");
                 Form f = erp.Open("nav_0601");
                 erp.Ui(() => ErpSession.Field<TabControl>(f, "tabControl1").SelectedIndex = 2);   // 销售额一览表
                 ToolStripButton excel = erp.Ui(() => ErpSession.Field<ToolStripButton>(f, "tsBtn_excel"));
                 erp.Ui(() => { f.BeginInvoke((Action)(() => excel.PerformClick())); });
-                // Mono's Save As dialog: the file name box holds the screen's proposed name; the user types a path and saves.
-                Form save = erp.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && d.Text == "Save As"), "Save As dialog");
+                // The Save As dialog's name box holds the screen's proposed name; the user types a path and saves.
                 string path = Path.Combine(erp.ProfileFolder, "sales.xls");
-                erp.Ui(() =>
-                {
-                    ComboBox name = save.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == DateTime.Now.Year + "年销售额一览表");
-                    name.Text = path;
-                    save.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
-                });
+                Assert.Equal(DateTime.Now.Year + "年销售额一览表", erp.ChooseFile(path));
                 erp.WaitFor(() => File.Exists(path) ? path : null, "exported file");
                 string[] cells = erp.WaitFor(() => Cells(path), "written workbook");
                 // The pivot: 客户一's December and grand total, 200 / 1.17 + 200.

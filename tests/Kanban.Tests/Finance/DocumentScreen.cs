@@ -88,6 +88,13 @@ namespace Kanban.Tests.Finance
             });
         }
 
+        /// <summary>A cell of the view's row typed as a user does it: the row focused, the value set, the row posted.</summary>
+        public void SetCell(string view, int handle, string field, object value)
+        {
+            GridView v = View(view);
+            Erp.Ui(() => { v.FocusedRowHandle = handle; v.SetFocusedRowCellValue(field, value); v.UpdateCurrentRow(); });
+        }
+
         public void Focus(string view, int handle)
         {
             GridView v = View(view);

@@ -27,8 +27,7 @@ namespace Kanban.Tests.Finance
                 p.Set("gop_da_operate_dateEdit", new DateTime(2026, 12, 12));
                 p.Menu("导入对账明细");
                 Assert.Equal(new object[] { 500m }, p.Column("gridView2", "gopd_n_nonverify_amount"));
-                DevExpress.XtraGrid.Views.Grid.GridView v2 = p.View("gridView2");
-                erp.Ui(() => { v2.FocusedRowHandle = 0; v2.SetFocusedRowCellValue("gopd_n_payment_amount", 200m); v2.UpdateCurrentRow(); });
+                p.SetCell("gridView2", 0, "gopd_n_payment_amount", 200m);
                 p.Set("gop_n_payment_amount_textEdit", 200m);
                 p.Press("com_btn_save");
                 Assert.True(erp.Messages.FindAll(m => m.EndsWith("|保存成功")).Count == 1, string.Join(" / ", erp.Messages));
@@ -70,8 +69,8 @@ namespace Kanban.Tests.Finance
                 p.Set("gcc_a_id_lookUpEdit", 1);
                 p.Menu("导入对账明细");
                 Assert.Equal(new object[] { 300m, 200m }, p.Column("gridView2", "gopd_n_nonverify_amount"));
-                DevExpress.XtraGrid.Views.Grid.GridView v2 = p.View("gridView2");
-                erp.Ui(() => { for (int i = 0; i < 2; i++) { v2.FocusedRowHandle = i; v2.SetFocusedRowCellValue("gopd_n_payment_amount", 100m); v2.UpdateCurrentRow(); } });
+                p.SetCell("gridView2", 0, "gopd_n_payment_amount", 100m);
+                p.SetCell("gridView2", 1, "gopd_n_payment_amount", 100m);
                 p.Set("gop_n_payment_amount_textEdit", 200m);
                 p.Press("com_btn_save");
                 string code = (string)p.Get("gop_t_code_textEdit");

@@ -22,7 +22,7 @@ namespace Kanban.Tests.Finance
                 p.Set("gpp_da_operate_dateEdit", new DateTime(2026, 12, 12));
                 p.Menu("导入对账明细");
                 Assert.Equal(new object[] { 400m }, p.Column("gridView2", "gppd_n_nonverify_amount"));
-                GridView2Cell(p, "gppd_n_payment_amount", 250m);
+                p.SetCell("gridView2", 0, "gppd_n_payment_amount", 250m);
                 p.Set("gpp_n_payment_amount_textEdit", 250m);
                 p.Press("com_btn_save");
                 Assert.True(erp.Messages.FindAll(m => m.EndsWith("|保存成功")).Count == 2, string.Join(" / ", erp.Messages));
@@ -70,8 +70,8 @@ namespace Kanban.Tests.Finance
                 p.Set("gpp_da_operate_dateEdit", new DateTime(2026, 12, 12));
                 p.Menu("导入对账明细");
                 Assert.Equal(new object[] { 300m, 100m }, p.Column("gridView2", "gppd_n_nonverify_amount"));
-                GridView2Cell(p, "gppd_n_payment_amount", 100m, 0);
-                GridView2Cell(p, "gppd_n_payment_amount", 100m, 1);
+                p.SetCell("gridView2", 0, "gppd_n_payment_amount", 100m);
+                p.SetCell("gridView2", 1, "gppd_n_payment_amount", 100m);
                 p.Set("gpp_n_payment_amount_textEdit", 200m);
                 p.Press("com_btn_save");
                 string code = (string)p.Get("gpp_t_payment_code_textEdit");
@@ -128,17 +128,11 @@ namespace Kanban.Tests.Finance
                 p.Set("gpp_da_operate_dateEdit", new DateTime(2026, 12, 12));
                 p.Set("gpp_n_prepaid_textEdit", 100m);
                 p.Menu("导入对账明细");
-                GridView2Cell(p, "gppd_n_payment_amount", 300m);
+                p.SetCell("gridView2", 0, "gppd_n_payment_amount", 300m);
                 p.Press("com_btn_save");
                 // 应付 = the lines' 300 less the 100 paid in advance.
                 Assert.Equal(new[] { "预付登记::0:", "付款核销:300:100:200" }, p.Values("select gpp_t_billtype, gpp_n_total_amount, gpp_n_prepaid, gpp_n_apply_amount from gh_provide_payment order by gpp_a_id"));
             }
-        }
-
-        static void GridView2Cell(DocumentScreen s, string field, object value, int row = 0)
-        {
-            DevExpress.XtraGrid.Views.Grid.GridView v = s.View("gridView2");
-            s.Erp.Ui(() => { v.FocusedRowHandle = row; v.SetFocusedRowCellValue(field, value); v.UpdateCurrentRow(); });
         }
     }
 }

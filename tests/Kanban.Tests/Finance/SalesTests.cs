@@ -89,8 +89,7 @@ namespace Kanban.Tests.Finance
                 r.Set("gsr_da_reicptdate_dateEdit", new DateTime(2026, 12, 12));
                 r.Menu("导入对账明细");
                 Assert.Equal(new object[] { 400m }, r.Column("gridView2", "gsrd_n_nonverify_amount"));
-                r.Focus("gridView2", 0);
-                GridViewCell(r, "gridView2", "gsrd_n_getmoney_amount", 300m);
+                r.SetCell("gridView2", 0, "gsrd_n_getmoney_amount", 300m);
                 r.Press("com_btn_save");
                 Assert.True(erp.Messages.FindAll(m => m.EndsWith("|保存成功")).Count == 2, string.Join(" / ", erp.Messages));
                 Assert.Equal(new[] { "1:1:300:0" }, r.Values("select gcl_a_id, gci_a_id, gsr_n_receive_amount, gsr_i_audit_flag from gh_sale_receipt"));
@@ -157,10 +156,8 @@ namespace Kanban.Tests.Finance
                 r.Set("gcl_a_id_lookUpEdit", 1);
                 r.Menu("导入对账明细");
                 Assert.Equal(new object[] { 300m, 100m }, r.Column("gridView2", "gsrd_n_nonverify_amount"));
-                r.Focus("gridView2", 0);
-                GridViewCell(r, "gridView2", "gsrd_n_getmoney_amount", 100m);
-                r.Focus("gridView2", 1);
-                GridViewCell(r, "gridView2", "gsrd_n_getmoney_amount", 100m);
+                r.SetCell("gridView2", 0, "gsrd_n_getmoney_amount", 100m);
+                r.SetCell("gridView2", 1, "gsrd_n_getmoney_amount", 100m);
                 r.Press("com_btn_save");
                 string code = (string)r.Get("gsr_t_code_textEdit");
                 Assert.Equal(new[] { "XS001:100", "XS002:100" }, r.Values("select gsii_t_invoice, gsrd_n_getmoney_amount from gh_sale_receipt_detail order by gsii_t_invoice"));
@@ -216,8 +213,7 @@ namespace Kanban.Tests.Finance
                 Assert.Equal(new object[] { 100m }, erp.Ui(() => advances.Properties.Items.Cast<object>().ToArray()));
                 r.Set("gsr_n_prepayment_textEdit1", 100m);
                 r.Menu("导入对账明细");
-                r.Focus("gridView2", 0);
-                GridViewCell(r, "gridView2", "gsrd_n_getmoney_amount", 300m);
+                r.SetCell("gridView2", 0, "gsrd_n_getmoney_amount", 300m);
                 r.Press("com_btn_save");
                 Assert.Equal(new[] { "预收登记:100:", "收款核销:200:100" }, r.Values("select gsr_t_billtype, gsr_n_receive_amount, gsr_n_prepayment from gh_sale_receipt order by gsr_a_id"));
             }
@@ -245,12 +241,6 @@ namespace Kanban.Tests.Finance
                 erp.Ui(() => ErpSession.Field<System.Windows.Forms.ToolStripComboBox>(f, "toolStripComboBox1").SelectedIndex = 1);
                 Assert.Equal((year - 1) + ":100:100:0", shown());
             }
-        }
-
-        static void GridViewCell(DocumentScreen s, string view, string field, object value)
-        {
-            DevExpress.XtraGrid.Views.Grid.GridView v = s.View(view);
-            s.Erp.Ui(() => { v.SetFocusedRowCellValue(field, value); v.UpdateCurrentRow(); });
         }
     }
 }

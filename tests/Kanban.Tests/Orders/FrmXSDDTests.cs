@@ -156,7 +156,7 @@ namespace Kanban.Tests.Orders
                 }
                 Form screen = NewOrder(erp);
                 System.IAsyncResult clicked = DoubleClick(erp, F<DevExpress.XtraEditors.PictureEdit>(screen, "goi_o_picture_pictureEdit"));
-                ChooseFile(erp, file);
+                erp.ChooseFile(file);
                 erp.Returned(clicked, "the picture's double-click handler");
                 Click(erp, screen, "com_btn_save");
                 byte[] saved = (byte[])erp.Query("select goi_o_picture from gh_order_info").Rows[0][0];

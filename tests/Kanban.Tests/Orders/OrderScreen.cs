@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -87,19 +86,6 @@ namespace Kanban.Tests.Orders
                 control.Focus();
             });
             return erp.Post(() => typeof(Control).GetMethod("OnDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { System.EventArgs.Empty }));
-        }
-
-        /// <summary>The open file dialog on screen answered with a file: its name typed into the name box and Open pressed.</summary>
-        public static void ChooseFile(ErpSession erp, string path)
-        {
-            Form dlg = erp.WaitFor(() => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm"), "file dialog");
-            erp.Ui(() =>
-            {
-                object fileDialog = F<object>(dlg, "owner");
-                F<ComboBox>(fileDialog, "fileNameComboBox").Text = path;
-                F<Button>(fileDialog, "openSaveButton").PerformClick();
-            });
-            erp.WaitFor(() => dlg.Visible ? null : dlg, "file dialog closed");
         }
 
         /// <summary>Cells of the grid's focused row set as a user types them, the row then posted.</summary>
