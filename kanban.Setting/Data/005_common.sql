@@ -586,26 +586,15 @@ GO
 -- Lines of outsourcing contracts (gsi_i_dyeorder 1) with their materials, for the outsourced-material picker
 -- (FrmSelectStockMaterial, bill_type 1: finished items). The screens pass the contract's processor (a dye works,
 -- gcc_a_id) as gpc_a_id, so the processor stands in the gpc_ columns.
--- With each line what 011's receipts took in against it (total_income*) and what 004's outsourcing statements
--- (FrmWWFPHX, whose import keys a contract line by contract code and material) reconciled of it (gmid_n_*, gpid_*).
 CREATE VIEW v_gh_stock_material_ww AS
 SELECT i.gsi_a_id, i.gsi_t_code, i.gsi_da_purchase, i.gcc_a_id AS gpc_a_id, cc.gcc_t_code AS gpc_t_code, cc.gcc_t_name AS gpc_t_name,
        i.gsi_i_verify_state, i.gsi_i_close_state, i.gsi_i_dyeorder, i.gsi_n_taxRate, i.gsi_t_CurrencyType, d.gmc_a_id, m.gmc_t_code,
        d.gmc_t_name, d.gmc_t_texture, d.gmc_t_spec, d.gmc_t_colorNo, d.gmc_t_color, d.gmc_t_unit, d.gmc_t_type, d.gmc_t_unit_b,
        d.gmc_t_unit_factor, m.gmc_i_cycle, m.gmc_i_batch, m.gmc_i_stocks, m.gmc_i_state, mt.gmt_t_name, d.gtm_a_id, t.gtm_t_name,
        d.gsd_d_num, d.gci_a_id, d.gsd_d_price, d.gsd_d_priceInTax, d.gsd_da_todate, d.gcl_a_id, d.gcl_t_name, d.goi_a_id, d.goi_t_code,
-       d.goi_t_principal, d.gpl_a_id, d.gpl_t_code, d.gpl_t_series, d.gpl_t_colorNo, d.gpl_t_unitType, d.gpl_t_unit,
-       r.total_incomenum, r.total_incomeAmount, v.gmid_n_QTY, v.gmid_n_amount, v.gpid_n_dock_QTY, v.gpid_n_dock_amount,
-       v.gpid_n_disconter_amount, v.gpid_i_invoice_QTY, v.gpid_n_invoice_amount
+       d.goi_t_principal, d.gpl_a_id, d.gpl_t_code, d.gpl_t_series, d.gpl_t_colorNo, d.gpl_t_unitType, d.gpl_t_unit
 FROM gh_stock_detail d
      INNER JOIN gh_stock_input i ON d.gsi_a_id = i.gsi_a_id
-     LEFT OUTER JOIN (SELECT gsi_a_id, gmc_a_id, SUM(gmid_d_num) AS total_incomenum, SUM(gmid_d_sumInTax) AS total_incomeAmount
-                      FROM gh_material_incomedetail GROUP BY gsi_a_id, gmc_a_id) r ON r.gsi_a_id = d.gsi_a_id AND r.gmc_a_id = d.gmc_a_id
-     LEFT OUTER JOIN (SELECT gdo_a_code, gpl_a_id, SUM(goid_n_QTY) AS gmid_n_QTY, SUM(goid_n_amount) AS gmid_n_amount,
-                             SUM(goid_n_dock_QTY) AS gpid_n_dock_QTY, SUM(goid_n_dock_amount) AS gpid_n_dock_amount,
-                             SUM(goid_n_disconter_amount) AS gpid_n_disconter_amount, SUM(goid_i_invoice_QTY) AS gpid_i_invoice_QTY,
-                             SUM(goid_n_invoice_amount) AS gpid_n_invoice_amount
-                      FROM gh_outside_invoice_detail GROUP BY gdo_a_code, gpl_a_id) v ON v.gdo_a_code = i.gsi_t_code AND v.gpl_a_id = d.gmc_a_id
      LEFT OUTER JOIN gh_coloring_catalogue cc ON i.gcc_a_id = cc.gcc_a_id
      LEFT OUTER JOIN gh_material_catalogue m ON d.gmc_a_id = m.gmc_a_id
      LEFT OUTER JOIN gh_material_type mt ON m.gmt_a_id = mt.gmt_a_id
