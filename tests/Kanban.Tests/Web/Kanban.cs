@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Text.RegularExpressions;
 
 namespace Kanban.Tests.Web
 {
@@ -70,9 +69,7 @@ namespace Kanban.Tests.Web
             Client c = site.NewClient();
             Response r = c.Login(nome, SenhaInicial);
             if (r.Status != 302 || !r.Location.EndsWith("/Home/Senha")) throw new Exception("not sent to Senha: " + r.Status + " " + r.Location);
-            Response pagina = c.Get("/Home/Senha");
-            string token = Regex.Match(pagina.Body, "name=\"token\" value=\"([^\"]*)\"").Groups[1].Value;
-            return c.Post("/Home/Senha", "token", token, "senha1", senha1, "senha2", senha2);
+            return c.Submit(c.Get("/Home/Senha"), "senha1", senha1, "senha2", senha2);
         }
 
         /// <summary>Admin adds the user to a new team; the user sets a password and logs in.</summary>

@@ -11,13 +11,19 @@ namespace Kanban.Tests.Web
             using (var site = new WebSite())
             {
                 Client admin = site.NewClient();
-                Assert.Contains("name=\"senha\"", admin.Get("/Home/Login").Body);
                 Response r = admin.Login("admin", "admin123");
                 Assert.Equal(302, r.Status);
                 Assert.Equal("/", r.Location);
                 Response index = admin.Get("/Home/Index");
                 Assert.Equal(200, index.Status);
                 Assert.Contains("Meus quadros", index.Text);
+
+                // Sent to the login page from another page, the login returns there.
+                Client outro = site.NewClient();
+                r = outro.Get("/Home/Equipes");
+                r = outro.Submit(outro.Get(r.Location), "nome", "admin", "senha", "admin123");
+                Assert.Equal(302, r.Status);
+                Assert.Equal("/Home/Equipes", r.Location);
             }
         }
 
@@ -57,9 +63,7 @@ namespace Kanban.Tests.Web
                 Assert.EndsWith("/Home/Senha", r.Location);
                 Response pagina = joao.Get("/Home/Senha");
                 Assert.Contains("Usuário: joao", pagina.Text);
-                string token = System.Text.RegularExpressions.Regex.Match(pagina.Body, "name=\"token\" value=\"([^\"]*)\"").Groups[1].Value;
-                Assert.NotEqual("", token);
-                r = joao.Post("/Home/Senha", "token", token, "senha1", "tear2026", "senha2", "tear2026");
+                r = joao.Submit(pagina, "senha1", "tear2026", "senha2", "tear2026");
                 Assert.Equal(302, r.Status);
                 Assert.EndsWith("/Home/Login", r.Location);
 
@@ -81,17 +85,23 @@ namespace Kanban.Tests.Web
                 Client admin = site.LoggedIn("admin", "admin123");
                 Kanban.AdicionarMembro(admin, Kanban.NovaEquipe(admin, "Tinturaria"), "maria");
 
-                Response r = Kanban.DefinirSenha(site, "maria", "abcdef", "abcdeg");
+                // Each refusal shows the form again, which the user fills in once more.
+                Client maria = site.NewClient();
+                maria.Login("maria", Kanban.SenhaInicial);
+                Response r = maria.Submit(maria.Get("/Home/Senha"), "senha1", "abcdef", "senha2", "abcdeg");
                 Assert.Equal(200, r.Status);
                 Assert.Contains("As senhas deve ser iguais.", r.Text);
-                r = Kanban.DefinirSenha(site, "maria", "abcde", "abcde");
+                Assert.Contains("Usuário: maria", r.Text);
+                r = maria.Submit(r, "senha1", "abcde", "senha2", "abcde");
                 Assert.Contains("A senha deve ter de 6 a 12 caracteres.", r.Text);
-                r = Kanban.DefinirSenha(site, "maria", "abcdefghijklm", "abcdefghijklm");
+                r = maria.Submit(r, "senha1", "abcdefghijklm", "senha2", "abcdefghijklm");
                 Assert.Contains("A senha deve ter de 6 a 12 caracteres.", r.Text);
 
-                // Nothing was stored: the refused passwords don't log in, the initial one still leads to Senha.
+                // Nothing was stored: the refused passwords don't log in.
                 Assert.Contains("Usuário ou senha inválida", site.NewClient().Login("maria", "abcdef").Text);
-                Assert.Equal(302, Kanban.DefinirSenha(site, "maria", "abcdefghijkl", "abcdefghijkl").Status);
+                r = maria.Submit(r, "senha1", "abcdefghijkl", "senha2", "abcdefghijkl");
+                Assert.Equal(302, r.Status);
+                Assert.EndsWith("/Home/Login", r.Location);
                 site.LoggedIn("maria", "abcdefghijkl");
             }
         }

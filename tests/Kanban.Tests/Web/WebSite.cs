@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
 using System.Web.Script.Serialization;
@@ -152,9 +153,27 @@ namespace Kanban.Tests.Web
             return Send(request);
         }
 
+        /// <summary>The login page's form, with name and password typed in.</summary>
         public Response Login(string nome, string senha)
         {
-            return Post("/Home/Login", "nome", nome, "senha", senha);
+            return Submit(Get("/Home/Login"), "nome", nome, "senha", senha);
+        }
+
+        /// <summary>Posts the page's form as the browser does: every named input with its value, the typed ones replaced.</summary>
+        public Response Submit(Response page, params string[] digitados)
+        {
+            var valores = new Dictionary<string, string>();
+            for (int i = 0; i < digitados.Length; i += 2)
+                valores[digitados[i]] = digitados[i + 1];
+            var campos = new List<string>();
+            foreach (Match input in Regex.Matches(page.Body, "<input [^>]*>"))
+            {
+                string nome = Regex.Match(input.Value, "name=\"([^\"]*)\"").Groups[1].Value, valor;
+                if (nome == "") continue;
+                campos.Add(nome);
+                campos.Add(valores.TryGetValue(nome, out valor) ? valor : HttpUtility.HtmlDecode(Regex.Match(input.Value, "value=\"([^\"]*)\"").Groups[1].Value));
+            }
+            return Post(HttpUtility.HtmlDecode(Regex.Match(page.Body, "<form [^>]*action=\"([^\"]*)\"").Groups[1].Value), campos.ToArray());
         }
 
         Response Send(HttpRequestMessage request)
