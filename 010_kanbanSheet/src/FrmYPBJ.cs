@@ -2265,7 +2265,7 @@ namespace kanban.Sheet
             }
             if (null != com_dateEdit_end.EditValue)
             {
-                end = com_dateEdit_end.DateTime;
+                end = com_dateEdit_end.DateTime.AddDays(1);
             }
             this.gh_product_offerqueryTableAdapter.Fill(ds_YPBJ.gh_product_offerquery, start, end);
         }

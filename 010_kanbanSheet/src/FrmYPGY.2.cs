@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Data;
+using System.Data.OleDb;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -425,6 +426,41 @@ namespace kanban.Sheet
             gh_design_sheetgroupTableAdapter.DeleteQuery(serial_no);
             gh_design_sheetdetailTableAdapter.DeleteQuery(serial_no);
             gh_design_sheetTableAdapter.DeleteQuery(serial_no);
+        }
+        /// <summary>
+        /// 取消审核状态
+        /// </summary>
+        /// <param name="keyCode"></param>
+        protected override void CancelVerifyState(int keyCode)
+        {
+            UpdateVerifyState(keyCode, string.Empty, 0);
+        }
+        /// <summary>
+        /// 审核状态
+        /// </summary>
+        /// <param name="keyCode"></param>
+        protected override void VerifyState(int keyCode)
+        {
+            UpdateVerifyState(keyCode, GlobalManager.UserName ?? string.Empty, 1);
+        }
+        /// <summary>
+        /// 写审核人和审核标志
+        /// </summary>
+        private void UpdateVerifyState(int keyCode, string minister, int state)
+        {
+            OleDbCommand cmd = new OleDbCommand("update gh_design_sheet set gds_t_minister = ?, gds_b_verify_state = ? where gds_a_id = ?", dbManager.connection);
+            cmd.Parameters.AddWithValue("@minister", minister);
+            cmd.Parameters.AddWithValue("@state", state);
+            cmd.Parameters.AddWithValue("@id", keyCode);
+            dbManager.OpenOleDbConnection();
+            try
+            {
+                cmd.ExecuteNonQuery();
+            }
+            finally
+            {
+                dbManager.CloseOleDbConnection();
+            }
         }
         protected override void SetButtonState(ComButtonState state)
         {

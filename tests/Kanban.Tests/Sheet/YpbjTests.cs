@@ -31,14 +31,13 @@ namespace Kanban.Tests.Sheet
             });
         }
 
-        /// <summary>The list tab chosen, the period to tomorrow and its query button pressed (this screen's
-        /// query button takes the end date as it is).</summary>
+        /// <summary>The list tab chosen and its query button pressed, the period as the screen proposes it (to the
+        /// moment it was opened, whose whole day the query takes).</summary>
         static void Query(ErpSession erp, Form screen)
         {
             erp.Ui(() =>
             {
                 F<TabControl>(screen, "com_tabControl").SelectedTab = F<TabPage>(screen, "com_listTabPage");
-                F<DateEdit>(screen, "com_dateEdit_end").EditValue = DateTime.Today.AddDays(1);
                 F<SimpleButton>(screen, "com_btn_query").PerformClick();
             });
         }

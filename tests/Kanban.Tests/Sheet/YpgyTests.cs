@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Kanban.Tests.Sheet
 {
-    /// <summary>kanban.Sheet.FrmYPGY 设计单 (nav_0103): design sheets with their designer lines, audit lock, designer piece rates.</summary>
+    /// <summary>kanban.Sheet.FrmYPGY 设计单 (nav_0103): design sheets with their designer lines, audit by its check box, audit lock, designer piece rates.</summary>
     public class YpgyTests
     {
         static T F<T>(object screen, string name)
@@ -81,10 +81,16 @@ namespace Kanban.Tests.Sheet
                 Assert.Equal(code, erp.Query("select PAGE_CODE from gh_design_sheet_seq").Rows[0][0]);
                 Assert.Equal(2, erp.Query("select gdsd_a_id from gh_design_sheetdetail where gds_a_id = 1").Rows.Count);
 
-                // 审核 ticked and saved: the sheet is audited and can no longer be deleted
-                erp.Ui(() => F<CheckEdit>(screen, "gds_b_verify_state_checkEdit").Checked = true);
-                Click(erp, screen, "com_btn_save");
-                Assert.Equal(1, Convert.ToInt32(erp.Query("select gds_b_verify_state from gh_design_sheet").Rows[0][0]));
+                // 审核 clicked: the sheet is audited by the user and can no longer be deleted
+                Kanban.Tests.Orders.OrderScreen.ClickCheck(erp, screen, "gds_b_verify_state_checkEdit");
+                Assert.Contains(erp.Messages, m => m.EndsWith("审核成功"));
+                DataTable audited = erp.Query("select gds_b_verify_state, gds_t_minister from gh_design_sheet");
+                Assert.Equal(1, Convert.ToInt32(audited.Rows[0]["gds_b_verify_state"]));
+                Assert.Equal("Admin", audited.Rows[0]["gds_t_minister"]);
+                Kanban.Tests.Orders.OrderScreen.ClickCheck(erp, screen, "gds_b_verify_state_checkEdit");   // withdrawn
+                Assert.Contains(erp.Messages, m => m.EndsWith("取消审核成功"));
+                Assert.Equal("0|", string.Join("|", erp.Query("select gds_b_verify_state, gds_t_minister from gh_design_sheet").Rows[0].ItemArray));
+                Kanban.Tests.Orders.OrderScreen.ClickCheck(erp, screen, "gds_b_verify_state_checkEdit");
                 erp.Ui(() =>
                 {
                     F<TabControl>(screen, "com_tabControl").SelectedTab = F<TabPage>(screen, "com_listTabPage");
