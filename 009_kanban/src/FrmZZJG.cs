@@ -52,6 +52,15 @@ namespace kanban
             // adds a row; the new-row line is off while an employee row is deleted.
             this.ds_ZZJG.gh_branemp_view.RowDeleting += delegate { dgv_Emp.AllowUserToAddRows = false; };
             this.ds_ZZJG.gh_branemp_view.RowDeleted += delegate { dgv_Emp.AllowUserToAddRows = true; };
+            // Entering the new-row line from a row other than the last, Mono's DataGridView first follows the list's position
+            // to the last employee and adds the new row while its current cell is there, so its new-row state never ends and
+            // the next cell typed adds another row; the current cell is put back on the new-row line, from where the grid
+            // adds the row as it does from the last row.
+            this.dgv_Emp.CellEnter += delegate(object sender, DataGridViewCellEventArgs e)
+            {
+                if (e.RowIndex == dgv_Emp.NewRowIndex && dgv_Emp.CurrentCellAddress.Y != e.RowIndex)
+                    dgv_Emp.CurrentCell = dgv_Emp[e.ColumnIndex, e.RowIndex];
+            };
         }
 
         #endregion 构造函数

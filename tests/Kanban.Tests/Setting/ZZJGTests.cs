@@ -106,8 +106,17 @@ namespace Kanban.Tests.Setting
             }
         }
 
+        /// <summary>Clicks the new-row line's code cell, types the code, Tab to the name cell, types the name.</summary>
+        static void TypeNew(ErpSession erp, DataGridView grid, string code, string name)
+        {
+            erp.Ui(() => grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["geitcodeDataGridViewTextBoxColumn"]);
+            erp.Ui(() => { grid.BeginEdit(true); grid.EditingControl.Text = code; });
+            Key(erp, grid, Keys.Tab);
+            erp.Ui(() => { grid.BeginEdit(true); grid.EditingControl.Text = name; grid.EndEdit(); });
+        }
+
         [Fact]
-        public void A_new_employee_typed_on_the_new_row_line_is_saved()
+        public void Two_new_employees_typed_on_the_new_row_line_are_saved_in_a_department_that_has_one()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
             {
@@ -116,18 +125,16 @@ namespace Kanban.Tests.Setting
                 DataGridView grid = Grid(erp, f);
                 Focus(erp, Tree(erp, f), "车间");
 
-                // click the new-row line's code cell, type, Tab to the name cell, type, save
-                erp.Ui(() => grid.CurrentCell = grid.Rows[grid.NewRowIndex].Cells["geitcodeDataGridViewTextBoxColumn"]);
-                erp.Ui(() => { grid.BeginEdit(true); grid.EditingControl.Text = "E002"; });
-                Key(erp, grid, Keys.Tab);
-                erp.Ui(() => { grid.BeginEdit(true); grid.EditingControl.Text = "李四"; grid.EndEdit(); });
+                TypeNew(erp, grid, "E002", "李四");
+                SettingUi.Click(erp, f, "tsbtn_EmpSave");
+                TypeNew(erp, grid, "E003", "王五");
                 SettingUi.Click(erp, f, "tsbtn_EmpSave");
 
                 Assert.False(erp.Ended());
-                Assert.Equal(new[] { "系统提示|职员保存成功！" }, erp.Messages);
-                Assert.Equal(new[] { "E001", "E002" }, Codes(erp, grid));
-                Assert.Equal(new[] { "Admin|Admin|公司", "E001|张三|车间", "E002|李四|车间" }, Employees(erp));
-                Assert.Equal(Security.Encrypt("123456"), erp.Query("select gei_t_pass from gh_emp_info where gei_t_code = 'E002'").Rows[0][0]);
+                Assert.Equal(new[] { "系统提示|职员保存成功！", "系统提示|职员保存成功！" }, erp.Messages);
+                Assert.Equal(new[] { "E001", "E002", "E003" }, Codes(erp, grid));
+                Assert.Equal(new[] { "Admin|Admin|公司", "E001|张三|车间", "E002|李四|车间", "E003|王五|车间" }, Employees(erp));
+                Assert.Equal(Security.Encrypt("123456"), erp.Query("select gei_t_pass from gh_emp_info where gei_t_code = 'E003'").Rows[0][0]);
             }
         }
 
