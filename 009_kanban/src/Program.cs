@@ -31,7 +31,7 @@ namespace kanban
             TrialMaker.RunTypes rt = tm.ShowDialog();
             GlobalManager.obj_tm = rt;
 
-            if (rt != TrialMaker.RunTypes.AlreadyRegistered)
+            if (rt != TrialMaker.RunTypes.AlreadyRegistered && rt != TrialMaker.RunTypes.Exit)
             {
                 if (rt == TrialMaker.RunTypes.Registered)
                     GlobalManager.isTrial = false;

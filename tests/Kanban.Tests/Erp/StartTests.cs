@@ -87,6 +87,18 @@ namespace Kanban.Tests.Erp
         }
 
         [Fact]
+        public void Closing_the_trial_dialog_ends_the_program_without_the_login()
+        {
+            using (ErpSession erp = new ErpSession())
+            {
+                Form trial = erp.TrialDialog;
+                erp.Ui(() => trial.Close());
+
+                Assert.True(erp.Ended(ErpSession.Timeout), "Program.Main went on past the closed trial dialog");
+            }
+        }
+
+        [Fact]
         public void Login_refuses_an_empty_code_and_a_wrong_password_with_the_program_s_message()
         {
             using (ErpSession erp = new ErpSession())
