@@ -56,6 +56,7 @@ namespace kanban
                     GlobalManager.GsjgFilePath = LoginAdapter.GetSimpleDictionaryDetail(dm, DICT_GSJG);
                     GlobalManager.WljgFilePath = LoginAdapter.GetSimpleDictionaryDetail(dm, DICT_WLJG);
                     GlobalManager.MachinePlanFilePath = LoginAdapter.GetSimpleDictionaryDetail(dm, DICT_MACHINEPLAN);
+                    ColorManager.CreateColorSet();
 
                     blCanLogin = true;
                     this.Close();

@@ -322,9 +322,15 @@ CREATE TABLE gh_material_catalogue (
     gmc_t_color nvarchar(200),
     gmc_t_unit nvarchar(200),
     gmc_t_type nvarchar(200),
+    gmc_t_ptcode nvarchar(200),
     gmc_a_id int IDENTITY(1,1) PRIMARY KEY,
     gmt_a_id int
 )
+GO
+
+-- The Pantone colours (tpx_color) under the names ColorManager.CreateColorSet reads at login.
+CREATE VIEW tpx_color1 AS
+SELECT COLOR_CODE AS color_code, MR AS mr, MG AS mg, MB AS mb FROM tpx_color
 GO
 
 CREATE TABLE gh_salary_daily (

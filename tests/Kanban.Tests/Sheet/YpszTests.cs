@@ -1,8 +1,12 @@
 using System;
 using System.Data;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using kanban.Common;
 using Kanban.Tests.Erp;
 using Xunit;
 
@@ -114,6 +118,50 @@ namespace Kanban.Tests.Sheet
                 Click(erp, screen, "com_btn_save");
                 Assert.Contains(erp.Messages, m => m.EndsWith("样品来源不能为空"));
                 Assert.Equal(0, erp.Query("select gps_a_id from gh_product_sampling").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void The_material_picker_paints_a_colour_number_in_its_Pantone_colour()
+        {
+            using (ErpSession erp = new ErpSession())
+            {
+                // Materials and Pantone colours (kept by no screen) are there before the login reads them.
+                erp.PressTrial();
+                erp.Execute("insert into tpx_color (COLOR_CODE, NO, Name, MR, MG, MB) values ('19-1664 TPX', '19-1664', 'True Red', '"
+                    + EncryptionHelper.Encrypt("200") + "', '" + EncryptionHelper.Encrypt("30") + "', '" + EncryptionHelper.Encrypt("40") + "')");
+                erp.Execute("insert into gh_material_catalogue (gmc_t_code, gmc_t_name, gmc_t_colorNo, gmc_t_type, gmc_i_state) values ('M1', '锦纶丝', 'W01', '1', 0)");
+                erp.Execute("insert into gh_material_catalogue (gmc_t_code, gmc_t_name, gmc_t_colorNo, gmc_t_ptcode, gmc_t_type, gmc_i_state) values ('M2', '涤纶丝', 'R01', '19-1664 TPX', '1', 0)");
+                erp.Login("Admin", "123456");
+                erp.WaitForMain();
+                Form screen = erp.Open("nav_0102");
+                Click(erp, screen, "com_btn_new");
+                Enter(erp, screen, "gpl_t_code_buttonEdit", "L100");
+                GridView groups = F<GridView>(screen, "gv_group");
+                erp.Ui(() =>
+                {
+                    groups.AddNewRow();
+                    groups.SetFocusedRowCellValue("gsg_t_colorno", "A");
+                    groups.UpdateCurrentRow();
+                });
+
+                // the material cell's button opens the picker; its second row (not the focused one) shows R01 in True Red
+                IAsyncResult pressed = erp.Post(() => screen.GetType().GetMethod("materialSelect_ItemButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+                Form picker = erp.WaitForForm("FrmSelectActiveMaterial");
+                Color painted = erp.Ui(() =>
+                {
+                    DataGridView table = F<GridControl>(picker, "gridControl1").Controls.OfType<DataGridView>().First();
+                    Rectangle cell = table.GetCellDisplayRectangle(table.Columns["colgmc_t_colorNo"].Index, 1, false);
+                    using (Bitmap shot = new Bitmap(table.Width, table.Height))
+                    {
+                        table.DrawToBitmap(shot, new Rectangle(0, 0, table.Width, table.Height));
+                        return shot.GetPixel(cell.Right - 3, cell.Bottom - 3);
+                    }
+                });
+                erp.Ui(() => picker.Close());
+                erp.Returned(pressed, "the material button's handler");
+
+                Assert.Equal(Color.FromArgb(200, 30, 40).ToArgb(), painted.ToArgb());
             }
         }
     }
