@@ -255,7 +255,14 @@ namespace kanban
             this.ghorderdeliveryplanBindingSource.EndEdit();
 
             this.gh_order_infoTableAdapter.Update(this.ds_XSDD.gh_order_info);
+            // A new line gets its key when it is inserted; its plan rows, entered under the line's temporary key, take it on.
+            Hashtable plans = new Hashtable();
+            foreach (DataRow line in this.ds_XSDD.gh_order_detail.Select("", "", DataViewRowState.Added))
+                plans[line] = line.GetChildRows("gh_order_detail_gh_order_deliveryplan");
             this.gh_order_detailTableAdapter.Update(this.ds_XSDD.gh_order_detail);
+            foreach (DictionaryEntry plan in plans)
+                foreach (DataRow row in (DataRow[])plan.Value)
+                    row["god_a_id"] = ((DataRow)plan.Key)["god_a_id"];
             this.gh_order_deliveryplanTableAdapter.Update(this.ds_XSDD.gh_order_deliveryplan);
         }
 

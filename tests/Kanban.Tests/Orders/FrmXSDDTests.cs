@@ -123,14 +123,15 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
-        public void A_delivery_plan_row_of_a_line_is_saved_with_the_line_and_its_product()
+        public void A_new_line_and_its_delivery_plan_row_are_saved_in_one_save_and_reopened_together()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
             {
                 Form screen = NewOrder(erp);
-                Click(erp, screen, "com_btn_save");
-                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").FocusedRowHandle = 0);   // the L1 line
-                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView5").AddNewRow());
+                DevExpress.XtraGrid.Views.Grid.GridView lines = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                DevExpress.XtraGrid.Views.Grid.GridView plans = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView5");
+                erp.Ui(() => lines.FocusedRowHandle = 0);   // the new L1 line, not saved yet
+                erp.Ui(() => plans.AddNewRow());
                 SetCells(erp, screen, "gridView5", "godp_d_outdate_plan", DateTime.Today.AddDays(20), "godp_n_outnums_plan", 60m, "godp_t_destination", "上海");
                 Click(erp, screen, "com_btn_save");
                 DataTable plan = erp.Query("select p.goi_a_id, p.gcl_a_id, p.gpl_t_code, p.godp_n_outnums_plan, p.godp_t_destination, d.gpl_t_code as line_code from gh_order_deliveryplan p left join gh_order_detail d on p.god_a_id = d.god_a_id");
@@ -141,6 +142,17 @@ namespace Kanban.Tests.Orders
                 Assert.Equal("L1", plan.Rows[0]["line_code"]);
                 Assert.Equal(60m, Convert.ToDecimal(plan.Rows[0]["godp_n_outnums_plan"]));
                 Assert.Equal("上海", plan.Rows[0]["godp_t_destination"]);
+
+                // reopened from the list: the plan row stands under the L1 line
+                ListTab(erp, screen);
+                erp.Ui(() =>
+                {
+                    F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView1").FocusedRowHandle = 0;
+                    F<TabControl>(screen, "com_tabControl").SelectedTab = F<TabPage>(screen, "com_relationTabPage");
+                });
+                Assert.Equal(1, erp.Ui(() => plans.DataRowCount));
+                object l1 = erp.Ui(() => lines.GetRowCellValue(0, "gpl_t_code").Equals("L1") ? lines.GetRowCellValue(0, "god_a_id") : lines.GetRowCellValue(1, "god_a_id"));
+                Assert.Equal(l1, erp.Ui(() => plans.GetRowCellValue(0, "god_a_id")));
             }
         }
 
