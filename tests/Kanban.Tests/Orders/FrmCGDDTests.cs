@@ -184,6 +184,41 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void The_trace_of_an_audited_order_shows_each_lines_material_type_and_the_amount_received()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Click(erp, screen, "com_btn_save");
+                ClickCheck(erp, screen, "gsi_i_verify_state_checkEdit");
+
+                // 50 of the 100 码 of M3 received against the order through 商品入库单, audited
+                Kanban.Tests.BasicData.BasicScreen receipt = new Kanban.Tests.BasicData.BasicScreen(erp, "nav_0201");
+                Kanban.Tests.Stock.StockData.NewNote(receipt, "gmi_t_incomeType_lookUpEdit", "采购商品入库", "gpc_a_id_lookUpEdit", 1, "gmi_t_handler_textEdit", "张三", "gmi_da_income_dateEdit", DateTime.Today);
+                IAsyncResult pressed = receipt.Post("colgmc_t_name_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelectStockMaterial");
+                erp.Ui(() =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView rows = F<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "gridView1");
+                    for (int i = 0; i < rows.DataRowCount; i++)
+                        if ("涤纶带".Equals(rows.GetRowCellValue(i, "gmc_t_name"))) rows.FocusedRowHandle = i;
+                    F<DevExpress.XtraEditors.SimpleButton>(picker, "com_btn_confirm").PerformClick();
+                });
+                erp.Returned(pressed, "FrmSelectStockMaterial's caller");
+                SetCells(erp, receipt.Form, "gridView2", "gmid_t_lotNumber", "L1", "gsu_t_code", "A-01", "gmid_d_yardnum", 50m);
+                receipt.Press("com_btn_save");
+                Kanban.Tests.Stock.StockData.Audit(receipt, "gmi_i_verify_state_checkEdit");
+
+                erp.Ui(() => F<TabControl>(screen, "com_tabControl").SelectedTab = F<TabPage>(screen, "com_traceTabPage"));
+                DevExpress.XtraGrid.Views.Grid.GridView trace = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView3");
+                Assert.Equal(2, erp.Ui(() => trace.DataRowCount));
+                int m3 = erp.Ui(() => "涤纶带".Equals(trace.GetRowCellValue(0, "gmc_t_name")) ? 0 : 1);
+                Assert.Equal("纱线", erp.Ui(() => trace.GetRowCellValue(m3, "gmt_t_name")));
+                Assert.Equal(500m, Convert.ToDecimal(erp.Ui(() => trace.GetRowCellValue(m3, "materialincomeSum"))));   // 50 码 at the order's 10
+            }
+        }
+
+        [Fact]
         public void An_order_without_currency_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
