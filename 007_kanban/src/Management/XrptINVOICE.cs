@@ -48,7 +48,7 @@ namespace kanban.Management
         private System.ComponentModel.IContainer components = null;
 
         /// <summary>
-        /// gpo_a_id -1: the declaration's own lines; otherwise the lines of that shipment (外销 INVOICE).
+        /// gpo_a_id -1: the declaration's own lines and totals; otherwise the lines and totals of that shipment (外销 INVOICE).
         /// </summary>
         public XrptINVOICE(int gop_a_id, int gpo_a_id)
         {
@@ -61,11 +61,17 @@ namespace kanban.Management
                 this.xrLabel1.Text = "外销 INVOICE";
                 this.xrLabel18.DataBindings.Clear();
                 this.xrLabel18.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "gh_outsource_operation.gh_outsource_operation_gh_product_outcomedetail.gpl_t_code", ""));
+                this.xrLabel19.DataBindings.Clear();
+                this.xrLabel19.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "gh_outsource_operation.gh_outsource_operation_gh_product_outcomedetail.gpod_n_QTY", "{0:n2}"));
                 this.xrLabel20.DataBindings.Clear();
                 this.xrLabel20.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "gh_outsource_operation.gh_outsource_operation_gh_product_outcomedetail.gpod_n_priceInTax", "{0:n2}"));
                 this.xrLabel21.DataBindings.Clear();
                 this.xrLabel21.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "gh_outsource_operation.gh_outsource_operation_gh_product_outcomedetail.gpod_n_amountInTax", "{0:n2}"));
                 this.DetailReport.DataMember = "gh_outsource_operation.gh_outsource_operation_gh_product_outcomedetail";
+                this.xrLabel23.DataBindings.Clear();
+                this.xrLabel23.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "gh_outsource_operation.gop_n_act_amount", "{0:n2}"));
+                this.xrLabel25.DataBindings.Clear();
+                this.xrLabel25.DataBindings.Add(new DevExpress.XtraReports.UI.XRBinding("Text", null, "gh_outsource_operation.gop_t_act_amount", ""));
             }
         }
 

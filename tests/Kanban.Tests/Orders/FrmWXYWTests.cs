@@ -27,6 +27,35 @@ namespace Kanban.Tests.Orders
             return screen;
         }
 
+        /// <summary>The print button pressed, the chooser's report at index chosen; the texts of the preview's laid-out pages.</summary>
+        static List<string> Printed(ErpSession erp, Form screen, int index)
+        {
+            List<string> printed = new List<string>();
+            EventHandler<PreviewShownEventArgs> shown = (s, e) =>
+            {
+                foreach (List<Brick> page in (List<List<Brick>>)typeof(PrintingSystem).GetMethod("BuildPages", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, null))
+                    foreach (Brick b in page)
+                        if (b is TextBrick) printed.Add(((TextBrick)b).Text);
+            };
+            PrintingSystem.PreviewShowing += shown;
+            try
+            {
+                IAsyncResult pressed = erp.Post(() => F<ToolStripButton>(screen, "com_btn_export_excel").PerformClick());
+                Form chooser = erp.WaitForForm("FrmSelectXrpt");
+                erp.Ui(() =>
+                {
+                    ErpSession.Find<ListBox>(chooser, "listBoxControl1").SelectedIndex = index;
+                    ErpSession.Find<SimpleButton>(chooser, "simpleButton1").PerformClick();
+                });
+                erp.Returned(pressed, "the print button's handler");
+            }
+            finally
+            {
+                PrintingSystem.PreviewShowing -= shown;
+            }
+            return printed;
+        }
+
         [Fact]
         public void A_declaration_is_saved_with_line_amounts_and_totals_in_words_and_printed_as_invoice()
         {
@@ -44,33 +73,44 @@ namespace Kanban.Tests.Orders
                 Assert.Equal("SAY TOTAL:ONE THOUSAND TWO HUNDRED AND THREE AND CENTS SEVENTY SIX ONLY", head.Rows[0]["gop_t_amountWords"]);
                 Assert.Equal("TOTAL PACKED IN TWELVE(12) CARTONS ONLY", head.Rows[0]["gop_t_caseWords"]);
 
-                List<string> printed = new List<string>();
-                EventHandler<PreviewShownEventArgs> shown = (s, e) =>
-                {
-                    foreach (List<Brick> page in (List<List<Brick>>)typeof(PrintingSystem).GetMethod("BuildPages", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, null))
-                        foreach (Brick b in page)
-                            if (b is TextBrick) printed.Add(((TextBrick)b).Text);
-                };
-                PrintingSystem.PreviewShowing += shown;
-                try
-                {
-                    IAsyncResult pressed = erp.Post(() => F<ToolStripButton>(screen, "com_btn_export_excel").PerformClick());
-                    Form chooser = erp.WaitForForm("FrmSelectXrpt");
-                    erp.Ui(() =>
-                    {
-                        ErpSession.Find<ListBox>(chooser, "listBoxControl1").SelectedIndex = 2;   // INVOICE
-                        ErpSession.Find<SimpleButton>(chooser, "simpleButton1").PerformClick();
-                    });
-                    erp.Returned(pressed, "the print button's handler");
-                }
-                finally
-                {
-                    PrintingSystem.PreviewShowing -= shown;
-                }
+                List<string> printed = Printed(erp, screen, 2);   // INVOICE
                 Assert.Contains("INVOICE", printed);
                 Assert.Contains("ACME TRADING LTD", printed);
                 Assert.Contains("TAPE", printed);
                 Assert.Contains("1,200.00", printed);
+            }
+        }
+
+        [Fact]
+        public void The_export_invoice_lists_the_shipments_lines_with_their_quantities_and_totals_the_shipment()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                // ACME's sales order of L1 and L2 (销售订单), shipped through 成品出库: 100 of L1 at 2.5 and 100 of L2 at 4.1
+                Click(erp, FrmXSDDTests.NewOrder(erp), "com_btn_save");
+                int goi = Convert.ToInt32(erp.Query("select goi_a_id from gh_order_info").Rows[0][0]);
+                Kanban.Tests.BasicData.BasicScreen issue = new Kanban.Tests.BasicData.BasicScreen(erp, "nav_0205");
+                Kanban.Tests.Stock.StockData.NewNote(issue, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", 1, "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                issue.AddRow("gridControl2", "gcl_a_id", 1, "goi_a_id", goi, "gpl_a_id", 1, "gpl_t_code", "L1", "gtm_a_id", 1, "gpod_n_QTY", 100m, "gpod_d_outcomeMeter", 100m, "gpod_n_priceInTax", 2.5m);
+                issue.AddRow("gridControl2", "gcl_a_id", 1, "goi_a_id", goi, "gpl_a_id", 2, "gpl_t_code", "L2", "gtm_a_id", 1, "gpod_n_QTY", 100m, "gpod_d_outcomeMeter", 100m, "gpod_n_priceInTax", 4.1m);
+                issue.Press("com_btn_save");
+                int gpo = Convert.ToInt32(erp.Query("select gpo_a_id from gh_product_outcome").Rows[0][0]);
+
+                // a declaration of one line (3 x 1.255) for that shipment
+                Form screen = erp.Open("nav_0108");
+                Click(erp, screen, "com_btn_new");
+                Enter(erp, screen, "gcl_t_name_lookUpEdit", 1);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "advBandedGridView1").AddNewRow());
+                SetCells(erp, screen, "advBandedGridView1", "gopd_t_prcname", "花边", "gopd_t_usname", "LACE", "gopd_i_QTY", 3m, "gopd_i_price", 1.255m, "gopd_i_packingcount", 2m);
+                Enter(erp, screen, "gpo_a_id_lookUpEdit", gpo);
+                Enter(erp, screen, "gop_t_invoiceNo_textEdit", "INV-4");
+                Click(erp, screen, "com_btn_save");
+
+                List<string> printed = Printed(erp, screen, 7);   // 外销 INVOICE
+                Assert.Contains("外销 INVOICE", printed);
+                Assert.Equal(new[] { "L1", "100.00", "2.50", "250.00", "L2", "100.00", "4.10", "410.00" }, printed.GetRange(printed.IndexOf("L1"), 8));
+                Assert.Contains("660.00", printed);
+                Assert.Contains("SAY TOTAL:SIX HUNDRED AND SIXTY ONLY", printed);
             }
         }
 

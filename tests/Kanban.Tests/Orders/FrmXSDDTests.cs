@@ -14,7 +14,7 @@ namespace Kanban.Tests.Orders
     public class FrmXSDDTests
     {
         /// <summary>Customer ACME in 人民币: L1 100 米 at 2.5, L2 sold as 50 码 at 4.</summary>
-        static Form NewOrder(ErpSession erp)
+        internal static Form NewOrder(ErpSession erp)
         {
             Materials(erp);
             erp.Execute("insert into gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_phone, gcl_t_fax, gcl_i_state) values ('C1', 'ACME', '021-1', '021-2', 0)");
