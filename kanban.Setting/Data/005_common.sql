@@ -517,7 +517,7 @@ GO
 -- Lines of purchase contracts with their materials, for the purchased-material picker (FrmSelectStockMaterial)
 CREATE VIEW v_gh_stock_material AS
 SELECT i.gsi_a_id, i.gpc_a_id, pc.gpc_t_name, i.gsi_t_code, i.gsi_da_purchase, i.gsi_i_verify_state, i.gsi_i_close_state, i.gsi_i_dyeorder,
-       d.gmc_a_id, mt.gmt_t_name, m.gmc_t_code, d.gmc_t_name, d.gmc_t_texture, d.gmc_t_spec, d.gmc_t_colorNo, d.gmc_t_color, d.gmc_t_unit, d.gmc_t_type,
+       d.gmc_a_id, mt.gmt_t_name, m.gmc_t_code, d.gmc_t_name, d.gmc_t_texture, d.gmc_t_spec, d.gmc_t_colorNo, d.gmc_t_color, d.gmc_t_unit, m.gmt_a_id AS gmc_t_type,
        m.gmc_i_cycle, m.gmc_i_batch, m.gmc_i_stocks, m.gmc_i_state, d.gtm_a_id, t.gtm_t_name, d.gsd_d_num, d.gsd_da_todate, d.gci_a_id, d.gsd_d_price,
        d.gmc_t_unit_factor, d.gmc_t_unit_b, d.gsd_d_yardnum
 FROM gh_stock_detail d

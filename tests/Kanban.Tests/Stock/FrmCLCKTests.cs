@@ -45,6 +45,19 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void A_line_picks_a_material_the_purchase_order_related_to_its_trade_mode()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.PurchaseOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0202");
+                StockData.NewNote(s, "gmo_t_outcomeType_lookUpEdit", "车间领用", "gmo_t_handler_textEdit", "王五", "gmo_da_outcome_dateEdit", DateTime.Today);
+                StockData.PickNewLine(s, "gridView2", "colgmc_t_name_ButtonEdit_ButtonClick", "FrmSelectRelationMaterial", 0);
+                Assert.Equal(new object[] { "涤纶丝:1" }, s.Column("gridControl2", "gmc_t_name").Select((n, i) => (object)(n + ":" + s.Column("gridControl2", "gtm_a_id")[i])).ToArray());
+            }
+        }
+
+        [Fact]
         public void Prints_the_approved_issue_note_to_the_preview()
         {
             using (ErpSession erp = ErpSession.LoggedIn())

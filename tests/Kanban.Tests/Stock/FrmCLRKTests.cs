@@ -38,6 +38,23 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void A_line_is_picked_from_the_audited_purchase_order()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.PurchaseOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0201");
+                StockData.NewNote(s, "gmi_t_incomeType_lookUpEdit", "采购商品入库", "gpc_a_id_lookUpEdit", 1, "gmi_t_handler_textEdit", "张三", "gmi_da_income_dateEdit", DateTime.Today);
+                StockData.PickNewLine(s, "gridView2", "colgmc_t_name_ButtonEdit_ButtonClick", "FrmSelectStockMaterial", 0);
+                StockData.Type(erp, s.View("gridControl2"), false, 0, "gmid_t_lotNumber", "L1", "gmid_d_yardnum", "20");
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "涤纶丝:纱线:L1:20:" + erp.Query("SELECT gsi_t_code FROM gh_stock_input").Rows[0][0] },
+                    s.Values("SELECT gmc_t_name, gmc_t_type, gmid_t_lotNumber, CAST(gmid_d_num AS int), gsi_t_code FROM gh_material_incomedetail"));
+            }
+        }
+
+        [Fact]
         public void A_note_without_supplier_is_refused_with_the_screens_message()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
@@ -100,6 +117,7 @@ namespace Kanban.Tests.Stock
                 Assert.NotNull(preview);
                 erp.Ui(() => preview.Close());
                 Assert.Contains("进货单", texts);
+                Assert.Contains("华纺供应", texts);   // 供应商
                 Assert.Contains("L1", texts);
                 Assert.Contains("L2", texts);
                 Assert.Contains("100.00", texts);

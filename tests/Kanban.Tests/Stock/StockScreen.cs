@@ -1,8 +1,13 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
 using Kanban.Tests.BasicData;
 using Kanban.Tests.Erp;
+using Xunit;
 
 namespace Kanban.Tests.Stock
 {
@@ -53,6 +58,83 @@ namespace Kanban.Tests.Stock
             s.Press("com_btn_save");
             Audit(s, "gmi_i_verify_state_checkEdit");
             return new[] { gtm, m1, m2 };
+        }
+
+        /// <summary>Through FrmCGDD 采购订单: an audited purchase order from supplier G1 for 20 公斤 of M1 涤纶丝 (the materials of OrderScreen.Materials).</summary>
+        public static void PurchaseOrdered(ErpSession erp)
+        {
+            Orders.OrderScreen.Materials(erp);
+            Form screen = erp.Open("nav_0107");
+            Orders.OrderScreen.Click(erp, screen, "com_btn_new");
+            Orders.OrderScreen.Enter(erp, screen, "gsi_da_purchase_dateEdit", DateTime.Today);
+            Orders.OrderScreen.Enter(erp, screen, "gpc_a_id_lookUpEdit", 1);
+            Orders.OrderScreen.Enter(erp, screen, "gci_a_id_lookUpEdit", "人民币");
+            Orders.OrderScreen.PickLine(erp, screen, "gridView2", "colgmc_t_name1_ButtonEdit_ButtonClick", "FrmSelectActiveMaterial", 0);
+            Orders.OrderScreen.SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "gsd_da_todate", DateTime.Today.AddDays(10), "gsd_d_yardnum", 20m, "gsd_d_priceInTax", 23.4m);
+            Orders.OrderScreen.Click(erp, screen, "com_btn_save");
+            Orders.OrderScreen.ClickCheck(erp, screen, "gsi_i_verify_state_checkEdit");
+            Assert.Equal(new[] { "1" }, BasicScreen.Rows(erp, "SELECT gsi_i_verify_state FROM gh_stock_input"));
+        }
+
+        /// <summary>Through FrmXSDD 销售订单: an audited sales order of customer C1 华达服饰 for 100 米 of P01 and 50 米 of P02.</summary>
+        public static void SalesOrdered(ErpSession erp)
+        {
+            Orders.OrderScreen.Materials(erp);
+            erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_t_phone, gcl_t_fax, gcl_i_state) VALUES ('C01', N'华达服饰', '021-1', '021-2', 0)");
+            erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_i_state) VALUES (1, 'P01', N'红', N'米', 0)");
+            erp.Execute("INSERT INTO gh_product_list (gpl_a_id, gpl_t_code, gpl_t_colorNo, gpl_t_unit, gpl_i_state) VALUES (2, 'P02', N'蓝', N'米', 0)");
+            Form screen = erp.Open("nav_0105");
+            Orders.OrderScreen.Click(erp, screen, "com_btn_new");
+            Orders.OrderScreen.Enter(erp, screen, "gcl_a_id_lookUpEdit", 1);
+            Orders.OrderScreen.Enter(erp, screen, "gci_a_id_lookUpEdit", 1);
+            for (int i = 0; i < 2; i++)
+            {
+                Orders.OrderScreen.PickLine(erp, screen, "gridView2", "colgpl_t_code1_ButtonEdit_ButtonClick", "FrmSelectActiveProduct", i);
+                Orders.OrderScreen.SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "god_da_delivery", DateTime.Today.AddDays(30), "god_d_piece", 100m / (i + 1), "god_d_price", 2.5m);
+            }
+            Orders.OrderScreen.Click(erp, screen, "com_btn_save");
+            Orders.OrderScreen.ClickCheck(erp, screen, "goi_i_verify_state_checkEdit");
+            Assert.Equal(new[] { "1" }, BasicScreen.Rows(erp, "SELECT goi_i_verify_state FROM gh_order_info"));
+        }
+
+        /// <summary>
+        /// On the view's new-item row (as the user is when adding a line) the cell button's handler is pressed, the
+        /// picker's row at index focused and confirmed; returns once the handler has filled the line.
+        /// </summary>
+        public static void PickNewLine(BasicScreen s, string view, string handler, string picker, int row)
+        {
+            GridView lines = ErpSession.Field<GridView>(s.Form, view);
+            s.Erp.Ui(() => lines.FocusedRowHandle = GridControl.NewItemRowHandle);
+            IAsyncResult pressed = s.Post(handler, null, null);
+            Form dlg = s.Erp.WaitForForm(picker);
+            s.Erp.Ui(() =>
+            {
+                ErpSession.Field<GridView>(dlg, "gridViewSelect").FocusedRowHandle = row;
+                ErpSession.Field<SimpleButton>(dlg, "com_btn_confirm").PerformClick();
+            });
+            s.Erp.Returned(pressed, picker + "'s caller");
+        }
+
+        /// <summary>
+        /// Types into the grid's table as a user does: the cells of one row (a table row index, -1 for the new-item row
+        /// at the bottom) entered and edited one by one, then the row left. detail: the detail table under the grid's
+        /// own table (a master row's packs).
+        /// </summary>
+        public static void Type(ErpSession erp, GridView view, bool detail, int row, params object[] fieldsAndTexts)
+        {
+            erp.Ui(() =>
+            {
+                DataGridView table = view.GridControl.Controls.OfType<DataGridView>().ElementAt(detail ? 1 : 0);
+                int r = row < 0 ? table.RowCount - 1 : row;
+                for (int i = 0; i < fieldsAndTexts.Length; i += 2)
+                {
+                    table.CurrentCell = table.Rows[r].Cells[view.Columns[(string)fieldsAndTexts[i]].Name];
+                    table.BeginEdit(true);
+                    table.EditingControl.Text = (string)fieldsAndTexts[i + 1];
+                    table.EndEdit();
+                }
+                view.UpdateCurrentRow();
+            });
         }
 
         /// <summary>Clicks the note's audit box (审核) as the user does.</summary>

@@ -155,30 +155,30 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[3];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT gh_material_relation.*, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmc_t_type, gh_material_catalogue.gmc_i_state, gh_material_catalogue.gmc_t_colorno1, gh_material_catalogue.gmc_t_colorgroup, gh_material_catalogue.gmc_t_remark, gh_material_catalogue.gmc_t_unit_factor, gh_material_type.gmt_t_name, gh_trade_mode.gtm_t_name FROM gh_material_relation INNER JOIN gh_material_catalogue ON gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id LEFT OUTER JOIN gh_material_type ON gh_material_catalogue.gmt_a_id = gh_material_type.gmt_a_id LEFT OUTER JOIN gh_trade_mode ON gh_material_relation.gtm_a_id = gh_trade_mode.gtm_a_id WHERE gh_material_relation.gmr_i_state = ?";
+            this._commandCollection[0].CommandText = "SELECT gh_material_relation.*, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmt_a_id AS gmc_t_type, gh_material_catalogue.gmc_i_state, gh_material_catalogue.gmc_t_colorno1, gh_material_catalogue.gmc_t_colorgroup, gh_material_catalogue.gmc_t_remark, gh_material_catalogue.gmc_t_unit_factor, gh_material_type.gmt_t_name, gh_trade_mode.gtm_t_name FROM gh_material_relation INNER JOIN gh_material_catalogue ON gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id LEFT OUTER JOIN gh_material_type ON gh_material_catalogue.gmt_a_id = gh_material_type.gmt_a_id LEFT OUTER JOIN gh_trade_mode ON gh_material_relation.gtm_a_id = gh_trade_mode.gtm_a_id WHERE gh_material_catalogue.gmc_i_state = ?";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmr_i_state", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmr_i_state", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[0].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmc_i_state", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmc_i_state", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[1] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT gh_material_relation.*, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmc_t_type, gh_material_catalogue.gmc_i_state, gh_material_catalogue.gmc_t_colorno1, gh_material_catalogue.gmc_t_colorgroup, gh_material_catalogue.gmc_t_remark, gh_material_catalogue.gmc_t_unit_factor, gh_material_type.gmt_t_name, gh_trade_mode.gtm_t_name FROM gh_material_relation INNER JOIN gh_material_catalogue ON gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id LEFT OUTER JOIN gh_material_type ON gh_material_catalogue.gmt_a_id = gh_material_type.gmt_a_id LEFT OUTER JOIN gh_trade_mode ON gh_material_relation.gtm_a_id = gh_trade_mode.gtm_a_id WHERE gh_material_relation.gmr_i_state = ? AND gh_material_catalogue.gmt_a_id = ?";
+            this._commandCollection[1].CommandText = "SELECT gh_material_relation.*, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmt_a_id AS gmc_t_type, gh_material_catalogue.gmc_i_state, gh_material_catalogue.gmc_t_colorno1, gh_material_catalogue.gmc_t_colorgroup, gh_material_catalogue.gmc_t_remark, gh_material_catalogue.gmc_t_unit_factor, gh_material_type.gmt_t_name, gh_trade_mode.gtm_t_name FROM gh_material_relation INNER JOIN gh_material_catalogue ON gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id LEFT OUTER JOIN gh_material_type ON gh_material_catalogue.gmt_a_id = gh_material_type.gmt_a_id LEFT OUTER JOIN gh_trade_mode ON gh_material_relation.gtm_a_id = gh_trade_mode.gtm_a_id WHERE gh_material_catalogue.gmc_i_state = ? AND gh_material_catalogue.gmt_a_id = ?";
             this._commandCollection[1].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmr_i_state", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmr_i_state", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmc_i_state", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmc_i_state", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[1].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmt_a_id", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmt_a_id", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT gh_material_relation.*, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmc_t_type, gh_material_catalogue.gmc_i_state, gh_material_catalogue.gmc_t_colorno1, gh_material_catalogue.gmc_t_colorgroup, gh_material_catalogue.gmc_t_remark, gh_material_catalogue.gmc_t_unit_factor, gh_material_type.gmt_t_name, gh_trade_mode.gtm_t_name FROM gh_material_relation INNER JOIN gh_material_catalogue ON gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id LEFT OUTER JOIN gh_material_type ON gh_material_catalogue.gmt_a_id = gh_material_type.gmt_a_id LEFT OUTER JOIN gh_trade_mode ON gh_material_relation.gtm_a_id = gh_trade_mode.gtm_a_id WHERE gh_material_relation.gmr_i_state = ? AND gh_material_catalogue.gmc_t_name LIKE '%' + ? + '%'";
+            this._commandCollection[2].CommandText = "SELECT gh_material_relation.*, gh_material_catalogue.gmc_t_code, gh_material_catalogue.gmc_t_name, gh_material_catalogue.gmc_t_texture, gh_material_catalogue.gmc_t_spec, gh_material_catalogue.gmc_t_colorNo, gh_material_catalogue.gmc_t_color, gh_material_catalogue.gmc_t_unit, gh_material_catalogue.gmt_a_id AS gmc_t_type, gh_material_catalogue.gmc_i_state, gh_material_catalogue.gmc_t_colorno1, gh_material_catalogue.gmc_t_colorgroup, gh_material_catalogue.gmc_t_remark, gh_material_catalogue.gmc_t_unit_factor, gh_material_type.gmt_t_name, gh_trade_mode.gtm_t_name FROM gh_material_relation INNER JOIN gh_material_catalogue ON gh_material_relation.gmc_a_id = gh_material_catalogue.gmc_a_id LEFT OUTER JOIN gh_material_type ON gh_material_catalogue.gmt_a_id = gh_material_type.gmt_a_id LEFT OUTER JOIN gh_trade_mode ON gh_material_relation.gtm_a_id = gh_trade_mode.gtm_a_id WHERE gh_material_catalogue.gmc_i_state = ? AND gh_material_catalogue.gmc_t_name LIKE '%' + ? + '%'";
             this._commandCollection[2].CommandType = global::System.Data.CommandType.Text;
-            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmr_i_state", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmr_i_state", global::System.Data.DataRowVersion.Current, false, null));
+            this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmc_i_state", global::System.Data.OleDb.OleDbType.Integer, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmc_i_state", global::System.Data.DataRowVersion.Current, false, null));
             this._commandCollection[2].Parameters.Add(new global::System.Data.OleDb.OleDbParameter("gmc_t_name", global::System.Data.OleDb.OleDbType.VarWChar, 0, global::System.Data.ParameterDirection.Input, ((byte)(0)), ((byte)(0)), "gmc_t_name", global::System.Data.DataRowVersion.Current, false, null));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int Fill(ds_COMMON.gh_material_relationDataTable dataTable, global::System.Nullable<int> gmr_i_state) {
+        public virtual int Fill(ds_COMMON.gh_material_relationDataTable dataTable, global::System.Nullable<int> gmc_i_state) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((gmr_i_state.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmr_i_state.Value));
+            if ((gmc_i_state.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmc_i_state.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -193,10 +193,10 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_COMMON.gh_material_relationDataTable GetData(global::System.Nullable<int> gmr_i_state) {
+        public virtual ds_COMMON.gh_material_relationDataTable GetData(global::System.Nullable<int> gmc_i_state) {
             this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((gmr_i_state.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmr_i_state.Value));
+            if ((gmc_i_state.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmc_i_state.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -209,10 +209,10 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillBy(ds_COMMON.gh_material_relationDataTable dataTable, global::System.Nullable<int> gmr_i_state, global::System.Nullable<int> gmt_a_id) {
+        public virtual int FillBy(ds_COMMON.gh_material_relationDataTable dataTable, global::System.Nullable<int> gmc_i_state, global::System.Nullable<int> gmt_a_id) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            if ((gmr_i_state.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmr_i_state.Value));
+            if ((gmc_i_state.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmc_i_state.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -233,10 +233,10 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_COMMON.gh_material_relationDataTable GetDataBy(global::System.Nullable<int> gmr_i_state, global::System.Nullable<int> gmt_a_id) {
+        public virtual ds_COMMON.gh_material_relationDataTable GetDataBy(global::System.Nullable<int> gmc_i_state, global::System.Nullable<int> gmt_a_id) {
             this.Adapter.SelectCommand = this.CommandCollection[1];
-            if ((gmr_i_state.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmr_i_state.Value));
+            if ((gmc_i_state.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmc_i_state.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -255,10 +255,10 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, false)]
-        public virtual int FillByName(ds_COMMON.gh_material_relationDataTable dataTable, global::System.Nullable<int> gmr_i_state, string gmc_t_name) {
+        public virtual int FillByName(ds_COMMON.gh_material_relationDataTable dataTable, global::System.Nullable<int> gmc_i_state, string gmc_t_name) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
-            if ((gmr_i_state.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmr_i_state.Value));
+            if ((gmc_i_state.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmc_i_state.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
@@ -279,10 +279,10 @@ namespace kanban.Common.DB.ds_COMMONTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
-        public virtual ds_COMMON.gh_material_relationDataTable GetDataByName(global::System.Nullable<int> gmr_i_state, string gmc_t_name) {
+        public virtual ds_COMMON.gh_material_relationDataTable GetDataByName(global::System.Nullable<int> gmc_i_state, string gmc_t_name) {
             this.Adapter.SelectCommand = this.CommandCollection[2];
-            if ((gmr_i_state.HasValue == true)) {
-                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmr_i_state.Value));
+            if ((gmc_i_state.HasValue == true)) {
+                this.Adapter.SelectCommand.Parameters[0].Value = ((int)(gmc_i_state.Value));
             }
             else {
                 this.Adapter.SelectCommand.Parameters[0].Value = global::System.DBNull.Value;
