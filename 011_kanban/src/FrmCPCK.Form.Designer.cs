@@ -594,6 +594,7 @@ namespace kanban {
             this.colgpod_t_remark} );
             this.gridView2.GridControl = this.gridControl2;
             this.gridView2.Name = "gridView2";
+            this.gridView2.OptionsView.NewItemRowPosition = global::DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView2.OptionsView.ShowGroupPanel = false;
             this.gridView2.InitNewRow += new global::DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler( this.gridView2_InitNewRow );
             this.gridView2.MasterRowExpanded += new global::DevExpress.XtraGrid.Views.Grid.CustomMasterRowEventHandler( this.gridView2_MasterRowExpanded );
@@ -1530,6 +1531,7 @@ namespace kanban {
             this.colgpl_t_unit2} );
             this.gridView3.GridControl = this.gridControl3;
             this.gridView3.Name = "gridView3";
+            this.gridView3.OptionsView.NewItemRowPosition = global::DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView3.OptionsView.ShowGroupPanel = false;
             this.gridView3.KeyDown += new global::System.Windows.Forms.KeyEventHandler( this.gridView3_KeyDown );
             // 
@@ -1860,6 +1862,7 @@ namespace kanban {
             this.colgpop_t_remark} );
             this.gridView4.GridControl = this.gridControl2;
             this.gridView4.Name = "gridView4";
+            this.gridView4.OptionsView.NewItemRowPosition = global::DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView4.OptionsView.ShowGroupPanel = false;
             this.gridView4.InitNewRow += new global::DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler( this.gridView4_InitNewRow );
             this.gridView4.CellValueChanged += new global::DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler( this.gridView4_CellValueChanged );

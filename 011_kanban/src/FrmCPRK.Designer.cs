@@ -477,6 +477,7 @@ namespace kanban {
             this.colgpid_t_remark} );
             this.gridView2.GridControl = this.gridControl2;
             this.gridView2.Name = "gridView2";
+            this.gridView2.OptionsView.NewItemRowPosition = global::DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView2.OptionsView.ShowGroupPanel = false;
             this.gridView2.InitNewRow += new global::DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler( this.gridView2_InitNewRow );
             // 
@@ -1289,6 +1290,7 @@ namespace kanban {
             this.colgpip_t_remark} );
             this.gridView3.GridControl = this.gridControl2;
             this.gridView3.Name = "gridView3";
+            this.gridView3.OptionsView.NewItemRowPosition = global::DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom;
             this.gridView3.OptionsView.ShowGroupPanel = false;
             this.gridView3.InitNewRow += new global::DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler( this.gridView3_InitNewRow );
             this.gridView3.CellValueChanged += new global::DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler( this.gridView3_CellValueChanged );

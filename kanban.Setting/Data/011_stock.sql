@@ -745,7 +745,15 @@ INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (206, '02
 GO
 
 -- the lot numbers a production arrangement sends out for an order's product; FrmCPRK's lot check
--- (ComInputForm.IsOrderProductLotNumberOk) reads them
+-- (ComInputForm.IsOrderProductLotNumberOk) reads them, and the order-product picker (FrmSelectOrderProduct) those of
+-- audited, open send notes (gh_arrange_send)
+CREATE TABLE gh_arrange_send (
+    gas_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gas_i_verify_state int DEFAULT 0,
+    gas_i_close_state int DEFAULT 0
+)
+GO
+
 CREATE TABLE gh_arrange_senddetail (
     gasd_a_id int IDENTITY(1,1) PRIMARY KEY,
     gas_a_id int,

@@ -203,6 +203,26 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void Two_receipt_lines_are_picked_from_the_sales_order_on_the_new_item_row()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.SalesOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0204");
+                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                for (int i = 0; i < 2; i++)
+                {
+                    StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", i);
+                    StockData.Type(erp, s.View("gridControl2"), false, i, "gpid_t_lotNumber", "B" + (i + 1), "gpid_n_qty", "" + (100 / (i + 1)), "gpid_d_incomeMeter", "" + (100 / (i + 1)));
+                }
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "华达服饰:P01:B1:100", "华达服饰:P02:B2:50" },
+                    s.Values("SELECT gcl_t_name, gpl_t_code, gpid_t_lotNumber, CAST(gpid_n_qty AS int) FROM gh_product_incomedetail ORDER BY gpl_t_code"));
+            }
+        }
+
+        [Fact]
         public void A_product_receipt_without_lines_is_refused_with_the_screens_message()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
