@@ -327,6 +327,8 @@ namespace kanban
             // pack row starts with gross metres equal to that detail row's length.
             GridView gridView4 = (GridView)gridView2.GetDetailView(gridView2.FocusedRowHandle, 0);
             gridView4.SetRowCellValue(e.RowHandle, colgpop_n_grossmeter, gridView2.GetFocusedRowCellValue(colgpod_n_LENGTH));
+            // A pack belongs to the issue note too: the pack adapter reads a note's packs by gpo_a_id.
+            gridView4.SetRowCellValue(e.RowHandle, colgpo_a_id3, gpo_a_id_textEdit.EditValue);
         }
         private void gridView4_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {

@@ -133,6 +133,8 @@ namespace kanban
             // A new pack starts with the material row's length as its gross length, and staff can
             // then edit it.
             detailView.SetRowCellValue(e.RowHandle, colgpip_n_grossmeter, gridView2.GetFocusedRowCellValue(colgpl_n_length));
+            // A pack belongs to the receipt too: the pack adapter reads a receipt's packs by gpi_a_id.
+            detailView.SetRowCellValue(e.RowHandle, colgpi_a_id2, gpi_a_id_textEdit.EditValue);
         }
 
         private void gridView3_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)

@@ -222,6 +222,45 @@ namespace Kanban.Tests.Stock
             }
         }
 
+        /// <summary>The packs the screen shows under its first line (after a save: what it read back), as "gross:remark"; prefix: the pack table's (gpip, gpop).</summary>
+        static string[] Packs(BasicScreen s, string prefix)
+        {
+            GridView lines = s.View("gridControl2");
+            return s.Erp.Ui(() =>
+            {
+                GridView packs = (GridView)lines.GetDetailView(0, 0);
+                return Enumerable.Range(0, packs.DataRowCount).Select(i => Convert.ToInt32(packs.GetRowCellValue(i, prefix + "_n_grossmeter")) + ":" + packs.GetRowCellValue(i, prefix + "_t_remark")).ToArray();
+            });
+        }
+
+        [Fact]
+        public void Packs_typed_under_a_receipt_line_and_an_issue_line_come_back_with_their_notes()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.SalesOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0204");
+                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", 0);
+                StockData.Type(erp, s.View("gridControl2"), false, 0, "gpid_t_lotNumber", "B1", "gpid_n_qty", "100", "gpid_d_incomeMeter", "100");
+                StockData.Type(erp, ErpSession.Field<GridView>(s.Form, "gridView3"), true, -1, "gpip_n_grossmeter", "60", "gpip_t_remark", "卷一");
+                StockData.Type(erp, ErpSession.Field<GridView>(s.Form, "gridView3"), true, -1, "gpip_n_grossmeter", "40", "gpip_t_remark", "卷二");
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "60:卷一", "40:卷二" }, Packs(s, "gpip"));
+                StockData.Audit(s, "gpi_i_verify_state_checkEdit");
+
+                BasicScreen issue = new BasicScreen(erp, "nav_0205");
+                StockData.NewNote(issue, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", 1, "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                StockData.PickNewLine(issue, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelProdctInCase", 0);
+                StockData.Type(erp, issue.View("gridControl2"), false, 0, "gpod_n_QTY", "60", "gpod_d_outcomeMeter", "60");
+                StockData.Type(erp, ErpSession.Field<GridView>(issue.Form, "gridView4"), true, -1, "gpop_n_grossmeter", "60", "gpop_t_remark", "卷一");
+                issue.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "60:卷一" }, Packs(issue, "gpop"));
+            }
+        }
+
         [Fact]
         public void A_product_receipt_without_lines_is_refused_with_the_screens_message()
         {

@@ -109,7 +109,9 @@ namespace Kanban.Tests.Stock
             Form dlg = s.Erp.WaitForForm(picker);
             s.Erp.Ui(() =>
             {
-                ErpSession.Field<GridView>(dlg, "gridViewSelect").FocusedRowHandle = row;
+                GridView offered = ErpSession.Field<GridView>(dlg, "gridViewSelect") ?? (GridView)ErpSession.Field<GridControl>(dlg, "gridControl1").MainView;
+                offered.FocusedRowHandle = row;
+                offered.SelectRow(row);
                 ErpSession.Field<SimpleButton>(dlg, "com_btn_confirm").PerformClick();
             });
             s.Erp.Returned(pressed, picker + "'s caller");
