@@ -29,6 +29,7 @@ namespace kanban
                         foreach (DataRow drow in dt.Rows)
                         {
                             kanban.Stock.DB.ds_CPCK.gh_product_outcomedetailRow ghRow = this.ds_CPCK.gh_product_outcomedetail.Newgh_product_outcomedetailRow();
+                            ghRow.gpod_a_id = GetDetailID();//从数据库中获取新增记录的ID, as gridView2_InitNewRow does
                             ghRow.gcl_a_id = int.Parse(drow["gcl_a_id"].ToString());
                             ghRow.goi_a_id = int.Parse(drow["goi_a_id"].ToString());
                             ghRow.goi_t_code = drow["goi_t_code"].ToString();
@@ -70,6 +71,7 @@ namespace kanban
                         foreach (DataRow drow in dt.Rows)
                         {
                             kanban.Stock.DB.ds_CPCK.gh_product_outcomedetailRow ghRow = this.ds_CPCK.gh_product_outcomedetail.Newgh_product_outcomedetailRow();
+                            ghRow.gpod_a_id = GetDetailID();//从数据库中获取新增记录的ID, as gridView2_InitNewRow does
                             ghRow.gcl_a_id = int.Parse(drow["gcl_a_id"].ToString());
                             ghRow.goi_a_id = int.Parse(drow["goi_a_id"].ToString());                            
                             ghRow.gpl_a_id = int.Parse(drow["gpl_a_id"].ToString());                            

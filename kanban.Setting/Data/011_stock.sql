@@ -200,6 +200,7 @@ GO
 CREATE TABLE gh_product_incomedetail (
     gpid_a_id int PRIMARY KEY,
     gpi_a_id int,
+    gpi_t_caseNo nvarchar(200),
     gpid_t_lotNumber nvarchar(200),
     gpid_t_principal nvarchar(200),
     gpid_n_grossmeter decimal(18,4),
@@ -606,8 +607,11 @@ GROUP BY d.gws_a_id, d.gmc_a_id
 GO
 
 CREATE VIEW v_gh_product_pack_select AS
-SELECT d.goi_a_id, d.gpl_a_id, d.gtm_a_id, d.gpl_t_RL, d.gpid_t_lotNumber, d.gpid_d_incomeMeter, NULL AS gpod_d_outcomeMeter, d.gpid_n_packs, NULL AS gpod_n_packs, NULL AS stock_meter, NULL AS stock_packs, d.gpl_t_code, NULL AS gpl_t_name, NULL AS gpl_t_coloName, d.gcl_a_id, d.gcl_t_name, d.gpl_t_colorNo, d.gpl_t_unit, d.gpl_n_coursePiece, NULL AS gpl_n_needlePiece, NULL AS gpl_n_courseWidth, d.gpl_n_length, d.gpid_n_grossmeter, d.gpid_i_badcount, d.gpid_n_badmeter, d.gpid_t_badmeter, d.gpid_t_badcount, NULL AS gtm_t_name, d.goi_t_code, NULL AS goi_da_order, d.gpl_t_custcolor, h.gpi_t_incomeType, d.gpid_n_qty, d.gpl_t_unit2, d.gpl_t_unit_factor, d.gpid_n_qty - IFNULL((SELECT SUM(o.gpod_n_QTY) FROM gh_product_outcomedetail o INNER JOIN gh_product_outcome oh ON o.gpo_a_id = oh.gpo_a_id WHERE oh.gpo_i_verify_state = 1 AND o.gcl_a_id = d.gcl_a_id AND IFNULL(o.goi_a_id, 0) = IFNULL(d.goi_a_id, 0) AND o.gpl_a_id = d.gpl_a_id AND o.gpod_t_lotNumber = d.gpid_t_lotNumber), 0) AS stock_qty
-FROM gh_product_incomedetail d INNER JOIN gh_product_income h ON d.gpi_a_id = h.gpi_a_id WHERE h.gpi_i_verify_state = 1
+SELECT d.goi_a_id, d.gpl_a_id, d.gtm_a_id, d.gpl_t_RL, d.gpid_t_lotNumber, d.gpid_d_incomeMeter, NULL AS gpod_d_outcomeMeter, d.gpid_n_packs, NULL AS gpod_n_packs, NULL AS stock_meter, NULL AS stock_packs, d.gpl_t_code, NULL AS gpl_t_name, NULL AS gpl_t_coloName, d.gcl_a_id, d.gcl_t_name, d.gpl_t_colorNo, d.gpl_t_unit, d.gpl_n_coursePiece, NULL AS gpl_n_needlePiece, NULL AS gpl_n_courseWidth, d.gpl_n_length, d.gpid_n_grossmeter, d.gpid_i_badcount, d.gpid_n_badmeter, d.gpid_t_badmeter, d.gpid_t_badcount, NULL AS gtm_t_name, d.goi_t_code, NULL AS goi_da_order, d.gpl_t_custcolor, h.gpi_t_incomeType, d.gpid_n_qty, d.gpl_t_unit2, d.gpl_t_unit_factor, d.gpid_n_qty - IFNULL((SELECT SUM(o.gpod_n_QTY) FROM gh_product_outcomedetail o INNER JOIN gh_product_outcome oh ON o.gpo_a_id = oh.gpo_a_id WHERE oh.gpo_i_verify_state = 1 AND o.gcl_a_id = d.gcl_a_id AND IFNULL(o.goi_a_id, 0) = IFNULL(d.goi_a_id, 0) AND o.gpl_a_id = d.gpl_a_id AND o.gpod_t_lotNumber = d.gpid_t_lotNumber), 0) AS stock_qty,
+       h.gpi_a_id, h.gpi_t_code, d.gpi_t_caseNo, mt.gmt_a_id, mt.gmt_t_name
+FROM gh_product_incomedetail d INNER JOIN gh_product_income h ON d.gpi_a_id = h.gpi_a_id
+     LEFT OUTER JOIN gh_material_type mt ON mt.gmt_a_id = (SELECT MAX(od.gmt_a_id) FROM gh_order_detail od WHERE od.goi_a_id = d.goi_a_id AND od.gpl_a_id = d.gpl_a_id)
+WHERE h.gpi_i_verify_state = 1
 GO
 
 CREATE VIEW v_gh_product_outcase_select AS

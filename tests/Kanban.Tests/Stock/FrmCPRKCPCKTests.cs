@@ -262,6 +262,31 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void A_case_picked_in_the_packing_list_brings_its_receipt_lines_into_the_issue()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.SalesOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0204");
+                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", 0);
+                StockData.Type(erp, s.View("gridControl2"), false, 0, "gpid_t_lotNumber", "B1", "gpl_n_width", "2", "gpl_n_length", "25", "gpid_n_qty", "100", "gpid_d_incomeMeter", "100");
+                s.Press("com_btn_save");
+                // the line's case number (no screen of this program keeps case numbers)
+                erp.Execute("UPDATE gh_product_incomedetail SET gpi_t_caseNo = 'X1'");
+                StockData.Audit(s, "gpi_i_verify_state_checkEdit");
+
+                BasicScreen issue = new BasicScreen(erp, "nav_0205");
+                StockData.NewNote(issue, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", 1, "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                StockData.PickNewLine(issue, "gridView3", "caseProduct_ItemButtonEdit_ButtonClick", "FrmSelProdctInCase", 0);
+                Assert.Equal(new object[] { "X1" }, issue.Column("gridControl3", "gpoc_t_case_set"));
+                issue.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "P01:B1:X1:100" }, issue.Values("SELECT gpl_t_code, gpod_t_lotNumber, gpod_C_NO, CAST(gpod_n_QTY AS int) FROM gh_product_outcomedetail"));
+            }
+        }
+
+        [Fact]
         public void A_product_receipt_without_lines_is_refused_with_the_screens_message()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
