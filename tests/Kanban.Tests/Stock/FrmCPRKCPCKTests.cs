@@ -252,12 +252,17 @@ namespace Kanban.Tests.Stock
 
                 BasicScreen issue = new BasicScreen(erp, "nav_0205");
                 StockData.NewNote(issue, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", 1, "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
-                StockData.PickNewLine(issue, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelProdctInCase", 0);
-                StockData.Type(erp, issue.View("gridControl2"), false, 0, "gpod_n_QTY", "60", "gpod_d_outcomeMeter", "60");
+                for (int i = 0; i < 2; i++)
+                {
+                    StockData.PickNewLine(issue, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelProdctInCase", 0);
+                    StockData.Type(erp, issue.View("gridControl2"), false, i, "gpod_n_QTY", "30", "gpod_d_outcomeMeter", "30");
+                }
+                issue.Focus("gridControl2", "gpod_n_QTY", 30m);
                 StockData.Type(erp, ErpSession.Field<GridView>(issue.Form, "gridView4"), true, -1, "gpop_n_grossmeter", "60", "gpop_t_remark", "卷一");
                 issue.Press("com_btn_save");
                 Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
                 Assert.Equal(new[] { "60:卷一" }, Packs(issue, "gpop"));
+                Assert.Equal(new[] { "B1:30", "B1:30" }, issue.Values("SELECT gpod_t_lotNumber, CAST(gpod_n_QTY AS int) FROM gh_product_outcomedetail"));
             }
         }
 
@@ -269,20 +274,23 @@ namespace Kanban.Tests.Stock
                 StockData.SalesOrdered(erp);
                 BasicScreen s = new BasicScreen(erp, "nav_0204");
                 StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
-                StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", 0);
-                StockData.Type(erp, s.View("gridControl2"), false, 0, "gpid_t_lotNumber", "B1", "gpl_n_width", "2", "gpl_n_length", "25", "gpid_n_qty", "100", "gpid_d_incomeMeter", "100");
+                for (int i = 0; i < 2; i++)
+                {
+                    StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", i);
+                    StockData.Type(erp, s.View("gridControl2"), false, i, "gpid_t_lotNumber", "B" + (i + 1), "gpl_n_width", "2", "gpl_n_length", "25", "gpid_n_qty", "" + (100 / (i + 1)));
+                }
                 s.Press("com_btn_save");
-                // the line's case number (no screen of this program keeps case numbers)
-                erp.Execute("UPDATE gh_product_incomedetail SET gpi_t_caseNo = 'X1'");
+                // the lines' case numbers (no screen of this program keeps case numbers)
+                erp.Execute("UPDATE gh_product_incomedetail SET gpi_t_caseNo = 'X' || SUBSTR(gpid_t_lotNumber, 2)");
                 StockData.Audit(s, "gpi_i_verify_state_checkEdit");
 
                 BasicScreen issue = new BasicScreen(erp, "nav_0205");
                 StockData.NewNote(issue, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", 1, "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
-                StockData.PickNewLine(issue, "gridView3", "caseProduct_ItemButtonEdit_ButtonClick", "FrmSelProdctInCase", 0);
-                Assert.Equal(new object[] { "X1" }, issue.Column("gridControl3", "gpoc_t_case_set"));
+                for (int i = 0; i < 2; i++) StockData.PickNewLine(issue, "gridView3", "caseProduct_ItemButtonEdit_ButtonClick", "FrmSelProdctInCase", i);
+                Assert.Equal(new object[] { "X1", "X2" }, issue.Column("gridControl3", "gpoc_t_case_set").OrderBy(c => c).ToArray());
                 issue.Press("com_btn_save");
                 Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
-                Assert.Equal(new[] { "P01:B1:X1:100" }, issue.Values("SELECT gpl_t_code, gpod_t_lotNumber, gpod_C_NO, CAST(gpod_n_QTY AS int) FROM gh_product_outcomedetail"));
+                Assert.Equal(new[] { "P01:B1:X1:100", "P02:B2:X2:50" }, issue.Values("SELECT gpl_t_code, gpod_t_lotNumber, gpod_C_NO, CAST(gpod_n_QTY AS int) FROM gh_product_outcomedetail ORDER BY gpl_t_code"));
             }
         }
 

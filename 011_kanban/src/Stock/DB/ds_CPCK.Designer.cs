@@ -5201,6 +5201,34 @@ namespace kanban.Stock.DB {
 
             private global::System.Data.DataColumn columngpoc_t_case_set;
 
+            private global::System.Data.DataColumn columngoi_a_id;
+
+            private global::System.Data.DataColumn columngoi_t_code;
+
+            private global::System.Data.DataColumn columngcl_a_id;
+
+            private global::System.Data.DataColumn columngmt_a_id;
+
+            private global::System.Data.DataColumn columngmt_t_name;
+
+            private global::System.Data.DataColumn columngpl_a_id;
+
+            private global::System.Data.DataColumn columngpl_t_code;
+
+            private global::System.Data.DataColumn columngpl_t_colorNo;
+
+            private global::System.Data.DataColumn columngtm_a_id;
+
+            private global::System.Data.DataColumn columngtm_t_name;
+
+            private global::System.Data.DataColumn columngpl_t_unit2;
+
+            private global::System.Data.DataColumn columngpoc_t_sum_meter;
+
+            private global::System.Data.DataColumn columngpi_a_id;
+
+            private global::System.Data.DataColumn columngpi_t_code;
+
             public gh_product_outcome_caseDataTable() {
                 this.TableName = "gh_product_outcome_case";
                 this.BeginInit();
@@ -5298,6 +5326,20 @@ namespace kanban.Stock.DB {
                 this.columngpoc_a_id = base.Columns["gpoc_a_id"];
                 this.columngpo_a_id = base.Columns["gpo_a_id"];
                 this.columngpoc_t_case_set = base.Columns["gpoc_t_case_set"];
+                this.columngoi_a_id = base.Columns["goi_a_id"];
+                this.columngoi_t_code = base.Columns["goi_t_code"];
+                this.columngcl_a_id = base.Columns["gcl_a_id"];
+                this.columngmt_a_id = base.Columns["gmt_a_id"];
+                this.columngmt_t_name = base.Columns["gmt_t_name"];
+                this.columngpl_a_id = base.Columns["gpl_a_id"];
+                this.columngpl_t_code = base.Columns["gpl_t_code"];
+                this.columngpl_t_colorNo = base.Columns["gpl_t_colorNo"];
+                this.columngtm_a_id = base.Columns["gtm_a_id"];
+                this.columngtm_t_name = base.Columns["gtm_t_name"];
+                this.columngpl_t_unit2 = base.Columns["gpl_t_unit2"];
+                this.columngpoc_t_sum_meter = base.Columns["gpoc_t_sum_meter"];
+                this.columngpi_a_id = base.Columns["gpi_a_id"];
+                this.columngpi_t_code = base.Columns["gpi_t_code"];
             }
 
             private void InitClass() {
@@ -5307,6 +5349,34 @@ namespace kanban.Stock.DB {
                 base.Columns.Add(this.columngpo_a_id);
                 this.columngpoc_t_case_set = new global::System.Data.DataColumn("gpoc_t_case_set", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columngpoc_t_case_set);
+                this.columngoi_a_id = new global::System.Data.DataColumn("goi_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_a_id);
+                this.columngoi_t_code = new global::System.Data.DataColumn("goi_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngoi_t_code);
+                this.columngcl_a_id = new global::System.Data.DataColumn("gcl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngcl_a_id);
+                this.columngmt_a_id = new global::System.Data.DataColumn("gmt_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmt_a_id);
+                this.columngmt_t_name = new global::System.Data.DataColumn("gmt_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngmt_t_name);
+                this.columngpl_a_id = new global::System.Data.DataColumn("gpl_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_a_id);
+                this.columngpl_t_code = new global::System.Data.DataColumn("gpl_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_code);
+                this.columngpl_t_colorNo = new global::System.Data.DataColumn("gpl_t_colorNo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_colorNo);
+                this.columngtm_a_id = new global::System.Data.DataColumn("gtm_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngtm_a_id);
+                this.columngtm_t_name = new global::System.Data.DataColumn("gtm_t_name", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngtm_t_name);
+                this.columngpl_t_unit2 = new global::System.Data.DataColumn("gpl_t_unit2", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpl_t_unit2);
+                this.columngpoc_t_sum_meter = new global::System.Data.DataColumn("gpoc_t_sum_meter", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpoc_t_sum_meter);
+                this.columngpi_a_id = new global::System.Data.DataColumn("gpi_a_id", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpi_a_id);
+                this.columngpi_t_code = new global::System.Data.DataColumn("gpi_t_code", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columngpi_t_code);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                             this.columngpoc_a_id}, true));
                 this.columngpoc_a_id.AutoIncrement = true;
