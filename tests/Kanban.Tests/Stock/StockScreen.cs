@@ -76,7 +76,7 @@ namespace Kanban.Tests.Stock
             Assert.Equal(new[] { "1" }, BasicScreen.Rows(erp, "SELECT gsi_i_verify_state FROM gh_stock_input"));
         }
 
-        /// <summary>Through FrmXSDD 销售订单: an audited sales order of customer C1 华达服饰 for 100 米 of P01 and 50 米 of P02.</summary>
+        /// <summary>Through FrmXSDD 销售订单: an audited sales order of customer C01 华达服饰 for 100 of P01 and 50 of P02 (products 1 and 2).</summary>
         public static void SalesOrdered(ErpSession erp)
         {
             Orders.OrderScreen.Materials(erp);
@@ -99,7 +99,8 @@ namespace Kanban.Tests.Stock
 
         /// <summary>
         /// On the view's new-item row (as the user is when adding a line) the cell button's handler is pressed, the
-        /// picker's row at index focused and confirmed; returns once the handler has filled the line.
+        /// picker's row at index focused and confirmed (its gridViewSelect, or FrmSelProdctInCase's own grid, which it
+        /// selects from without one); returns once the handler has filled the line.
         /// </summary>
         public static void PickNewLine(BasicScreen s, string view, string handler, string picker, int row)
         {
