@@ -200,6 +200,7 @@ GO
 CREATE TABLE gh_product_incomedetail (
     gpid_a_id int PRIMARY KEY,
     gpi_a_id int,
+    gpi_t_caseNo nvarchar(200),
     gpid_t_lotNumber nvarchar(200),
     gpid_t_principal nvarchar(200),
     gpid_n_grossmeter decimal(18,4),
@@ -507,7 +508,7 @@ FROM gh_material_income h LEFT OUTER JOIN gh_material_incomedetail d ON h.gmi_a_
 GO
 
 CREATE VIEW gh_material_income1 AS
-SELECT h.gpc_t_fax, h.gpc_t_address, (SELECT p.gpc_t_code FROM gh_provide_catalogue p WHERE p.gpc_a_id = h.gpc_a_id) AS gpc_t_code, h.gmi_a_id, h.gsi_a_id, h.gmi_t_code, h.gmi_da_income, h.gpc_a_id, h.gmi_t_customer_do, h.gmi_t_customer_confirm, h.gsl_a_id, h.gmi_t_charge, h.gmi_t_storager, h.gmi_t_handler, h.gmi_t_accounts, h.gmi_t_principal, h.gmi_t_minister, h.gmi_i_verify_state, h.gmi_t_remark, h.gmi_i_virtualoutcome_state, h.gmi_t_invoiceNo, h.gmi_n_taxRate, h.gmi_t_currenceType, h.gcc_a_id, h.gmi_t_incomeType, h.gpc_t_name, h.gpc_t_linkman, h.gpc_t_phone
+SELECT h.gpc_t_fax, h.gpc_t_address, (SELECT p.gpc_t_code FROM gh_provide_catalogue p WHERE p.gpc_a_id = h.gpc_a_id) AS gpc_t_code, h.gmi_a_id, h.gsi_a_id, h.gmi_t_code, h.gmi_da_income, h.gpc_a_id, h.gmi_t_customer_do, h.gmi_t_customer_confirm, h.gsl_a_id, h.gmi_t_charge, h.gmi_t_storager, h.gmi_t_handler, h.gmi_t_accounts, h.gmi_t_principal, h.gmi_t_minister, h.gmi_i_verify_state, h.gmi_t_remark, h.gmi_i_virtualoutcome_state, h.gmi_t_invoiceNo, h.gmi_n_taxRate, h.gmi_t_currenceType, h.gcc_a_id, h.gmi_t_incomeType, (SELECT p.gpc_t_name FROM gh_provide_catalogue p WHERE p.gpc_a_id = h.gpc_a_id) AS gpc_t_name, h.gpc_t_linkman, h.gpc_t_phone
 FROM gh_material_income h
 GO
 
@@ -606,8 +607,11 @@ GROUP BY d.gws_a_id, d.gmc_a_id
 GO
 
 CREATE VIEW v_gh_product_pack_select AS
-SELECT d.goi_a_id, d.gpl_a_id, d.gtm_a_id, d.gpl_t_RL, d.gpid_t_lotNumber, d.gpid_d_incomeMeter, NULL AS gpod_d_outcomeMeter, d.gpid_n_packs, NULL AS gpod_n_packs, NULL AS stock_meter, NULL AS stock_packs, d.gpl_t_code, NULL AS gpl_t_name, NULL AS gpl_t_coloName, d.gcl_a_id, d.gcl_t_name, d.gpl_t_colorNo, d.gpl_t_unit, d.gpl_n_coursePiece, NULL AS gpl_n_needlePiece, NULL AS gpl_n_courseWidth, d.gpl_n_length, d.gpid_n_grossmeter, d.gpid_i_badcount, d.gpid_n_badmeter, d.gpid_t_badmeter, d.gpid_t_badcount, NULL AS gtm_t_name, d.goi_t_code, NULL AS goi_da_order, d.gpl_t_custcolor, h.gpi_t_incomeType, d.gpid_n_qty, d.gpl_t_unit2, d.gpl_t_unit_factor, d.gpid_n_qty - IFNULL((SELECT SUM(o.gpod_n_QTY) FROM gh_product_outcomedetail o INNER JOIN gh_product_outcome oh ON o.gpo_a_id = oh.gpo_a_id WHERE oh.gpo_i_verify_state = 1 AND o.gcl_a_id = d.gcl_a_id AND IFNULL(o.goi_a_id, 0) = IFNULL(d.goi_a_id, 0) AND o.gpl_a_id = d.gpl_a_id AND o.gpod_t_lotNumber = d.gpid_t_lotNumber), 0) AS stock_qty
-FROM gh_product_incomedetail d INNER JOIN gh_product_income h ON d.gpi_a_id = h.gpi_a_id WHERE h.gpi_i_verify_state = 1
+SELECT d.goi_a_id, d.gpl_a_id, d.gtm_a_id, d.gpl_t_RL, d.gpid_t_lotNumber, d.gpid_d_incomeMeter, NULL AS gpod_d_outcomeMeter, d.gpid_n_packs, NULL AS gpod_n_packs, NULL AS stock_meter, NULL AS stock_packs, d.gpl_t_code, NULL AS gpl_t_name, NULL AS gpl_t_coloName, d.gcl_a_id, d.gcl_t_name, d.gpl_t_colorNo, d.gpl_t_unit, d.gpl_n_coursePiece, NULL AS gpl_n_needlePiece, NULL AS gpl_n_courseWidth, d.gpl_n_length, d.gpid_n_grossmeter, d.gpid_i_badcount, d.gpid_n_badmeter, d.gpid_t_badmeter, d.gpid_t_badcount, NULL AS gtm_t_name, d.goi_t_code, NULL AS goi_da_order, d.gpl_t_custcolor, h.gpi_t_incomeType, d.gpid_n_qty, d.gpl_t_unit2, d.gpl_t_unit_factor, d.gpid_n_qty - IFNULL((SELECT SUM(o.gpod_n_QTY) FROM gh_product_outcomedetail o INNER JOIN gh_product_outcome oh ON o.gpo_a_id = oh.gpo_a_id WHERE oh.gpo_i_verify_state = 1 AND o.gcl_a_id = d.gcl_a_id AND IFNULL(o.goi_a_id, 0) = IFNULL(d.goi_a_id, 0) AND o.gpl_a_id = d.gpl_a_id AND o.gpod_t_lotNumber = d.gpid_t_lotNumber), 0) AS stock_qty,
+       h.gpi_a_id, h.gpi_t_code, d.gpi_t_caseNo, mt.gmt_a_id, mt.gmt_t_name
+FROM gh_product_incomedetail d INNER JOIN gh_product_income h ON d.gpi_a_id = h.gpi_a_id
+     LEFT OUTER JOIN gh_material_type mt ON mt.gmt_a_id = (SELECT MAX(od.gmt_a_id) FROM gh_order_detail od WHERE od.goi_a_id = d.goi_a_id AND od.gpl_a_id = d.gpl_a_id)
+WHERE h.gpi_i_verify_state = 1
 GO
 
 CREATE VIEW v_gh_product_outcase_select AS
@@ -745,7 +749,15 @@ INSERT INTO gh_stock_type (gst_i_kind, gst_t_code, gst_t_value) VALUES (206, '02
 GO
 
 -- the lot numbers a production arrangement sends out for an order's product; FrmCPRK's lot check
--- (ComInputForm.IsOrderProductLotNumberOk) reads them
+-- (ComInputForm.IsOrderProductLotNumberOk) reads them, and the order-product picker (FrmSelectOrderProduct) those of
+-- audited, open send notes (gh_arrange_send)
+CREATE TABLE gh_arrange_send (
+    gas_a_id int IDENTITY(1,1) PRIMARY KEY,
+    gas_i_verify_state int DEFAULT 0,
+    gas_i_close_state int DEFAULT 0
+)
+GO
+
 CREATE TABLE gh_arrange_senddetail (
     gasd_a_id int IDENTITY(1,1) PRIMARY KEY,
     gas_a_id int,

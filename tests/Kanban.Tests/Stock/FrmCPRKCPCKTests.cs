@@ -203,6 +203,98 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void Two_receipt_lines_are_picked_from_the_sales_order_on_the_new_item_row()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.SalesOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0204");
+                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                for (int i = 0; i < 2; i++)
+                {
+                    StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", i);
+                    StockData.Type(erp, s.View("gridControl2"), false, i, "gpid_t_lotNumber", "B" + (i + 1), "gpid_n_qty", "" + (100 / (i + 1)), "gpid_d_incomeMeter", "" + (100 / (i + 1)));
+                }
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "华达服饰:P01:B1:100", "华达服饰:P02:B2:50" },
+                    s.Values("SELECT gcl_t_name, gpl_t_code, gpid_t_lotNumber, CAST(gpid_n_qty AS int) FROM gh_product_incomedetail ORDER BY gpl_t_code"));
+            }
+        }
+
+        /// <summary>The packs the screen shows under its first line (after a save: what it read back), as "gross:remark"; prefix: the pack table's (gpip, gpop).</summary>
+        static string[] Packs(BasicScreen s, string prefix)
+        {
+            GridView lines = s.View("gridControl2");
+            return s.Erp.Ui(() =>
+            {
+                GridView packs = (GridView)lines.GetDetailView(0, 0);
+                return Enumerable.Range(0, packs.DataRowCount).Select(i => Convert.ToInt32(packs.GetRowCellValue(i, prefix + "_n_grossmeter")) + ":" + packs.GetRowCellValue(i, prefix + "_t_remark")).ToArray();
+            });
+        }
+
+        [Fact]
+        public void Packs_typed_under_a_receipt_line_and_an_issue_line_come_back_with_their_notes()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.SalesOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0204");
+                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", 0);
+                StockData.Type(erp, s.View("gridControl2"), false, 0, "gpid_t_lotNumber", "B1", "gpid_n_qty", "100", "gpid_d_incomeMeter", "100");
+                StockData.Type(erp, ErpSession.Field<GridView>(s.Form, "gridView3"), true, -1, "gpip_n_grossmeter", "60", "gpip_t_remark", "卷一");
+                StockData.Type(erp, ErpSession.Field<GridView>(s.Form, "gridView3"), true, -1, "gpip_n_grossmeter", "40", "gpip_t_remark", "卷二");
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "60:卷一", "40:卷二" }, Packs(s, "gpip"));
+                StockData.Audit(s, "gpi_i_verify_state_checkEdit");
+
+                BasicScreen issue = new BasicScreen(erp, "nav_0205");
+                StockData.NewNote(issue, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", 1, "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                for (int i = 0; i < 2; i++)
+                {
+                    StockData.PickNewLine(issue, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelProdctInCase", 0);
+                    StockData.Type(erp, issue.View("gridControl2"), false, i, "gpod_n_QTY", "30", "gpod_d_outcomeMeter", "30");
+                }
+                issue.Focus("gridControl2", "gpod_n_QTY", 30m);
+                StockData.Type(erp, ErpSession.Field<GridView>(issue.Form, "gridView4"), true, -1, "gpop_n_grossmeter", "60", "gpop_t_remark", "卷一");
+                issue.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "60:卷一" }, Packs(issue, "gpop"));
+                Assert.Equal(new[] { "B1:30", "B1:30" }, issue.Values("SELECT gpod_t_lotNumber, CAST(gpod_n_QTY AS int) FROM gh_product_outcomedetail"));
+            }
+        }
+
+        [Fact]
+        public void A_case_picked_in_the_packing_list_brings_its_receipt_lines_into_the_issue()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.SalesOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0204");
+                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                for (int i = 0; i < 2; i++)
+                {
+                    StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", i);
+                    StockData.Type(erp, s.View("gridControl2"), false, i, "gpid_t_lotNumber", "B" + (i + 1), "gpl_n_width", "2", "gpl_n_length", "25", "gpid_n_qty", "" + (100 / (i + 1)));
+                }
+                s.Press("com_btn_save");
+                // the lines' case numbers (no screen of this program keeps case numbers)
+                erp.Execute("UPDATE gh_product_incomedetail SET gpi_t_caseNo = 'X' || SUBSTR(gpid_t_lotNumber, 2)");
+                StockData.Audit(s, "gpi_i_verify_state_checkEdit");
+
+                BasicScreen issue = new BasicScreen(erp, "nav_0205");
+                StockData.NewNote(issue, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", 1, "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                for (int i = 0; i < 2; i++) StockData.PickNewLine(issue, "gridView3", "caseProduct_ItemButtonEdit_ButtonClick", "FrmSelProdctInCase", i);
+                Assert.Equal(new object[] { "X1", "X2" }, issue.Column("gridControl3", "gpoc_t_case_set").OrderBy(c => c).ToArray());
+                issue.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "P01:B1:X1:100", "P02:B2:X2:50" }, issue.Values("SELECT gpl_t_code, gpod_t_lotNumber, gpod_C_NO, CAST(gpod_n_QTY AS int) FROM gh_product_outcomedetail ORDER BY gpl_t_code"));
+            }
+        }
+
+        [Fact]
         public void A_product_receipt_without_lines_is_refused_with_the_screens_message()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
