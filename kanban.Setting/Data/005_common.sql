@@ -595,7 +595,7 @@ GO
 CREATE VIEW v_gh_stock_material_ww AS
 SELECT i.gsi_a_id, i.gsi_t_code, i.gsi_da_purchase, i.gcc_a_id AS gpc_a_id, cc.gcc_t_code AS gpc_t_code, cc.gcc_t_name AS gpc_t_name,
        i.gsi_i_verify_state, i.gsi_i_close_state, i.gsi_i_dyeorder, i.gsi_n_taxRate, i.gsi_t_CurrencyType, d.gmc_a_id, m.gmc_t_code,
-       d.gmc_t_name, d.gmc_t_texture, d.gmc_t_spec, d.gmc_t_colorNo, d.gmc_t_color, d.gmc_t_unit, d.gmc_t_type, d.gmc_t_unit_b,
+       d.gmc_t_name, d.gmc_t_texture, d.gmc_t_spec, d.gmc_t_colorNo, d.gmc_t_color, d.gmc_t_unit, m.gmt_a_id AS gmc_t_type, d.gmc_t_unit_b,
        d.gmc_t_unit_factor, m.gmc_i_cycle, m.gmc_i_batch, m.gmc_i_stocks, m.gmc_i_state, mt.gmt_t_name, d.gtm_a_id, t.gtm_t_name,
        d.gsd_d_num, d.gci_a_id, d.gsd_d_price, d.gsd_d_priceInTax, d.gsd_da_todate, d.gcl_a_id, d.gcl_t_name, d.goi_a_id, d.goi_t_code,
        d.goi_t_principal, d.gpl_a_id, d.gpl_t_code, d.gpl_t_series, d.gpl_t_colorNo, d.gpl_t_unitType, d.gpl_t_unit

@@ -23,7 +23,7 @@ namespace Kanban.Tests.Common
                 // an audited, open outsourcing contract (gsi_i_dyeorder 1) with the dye works, and a purchase contract that is not offered
                 erp.Execute("INSERT INTO gh_stock_input (gsi_a_id, gsi_t_code, gcc_a_id, gsi_i_dyeorder, gsi_i_verify_state, gsi_i_close_state) VALUES (7, 'WW-001', " + gcc + ", 1, 1, 0)");
                 erp.Execute("INSERT INTO gh_stock_input (gsi_a_id, gsi_t_code, gcc_a_id, gsi_i_dyeorder, gsi_i_verify_state, gsi_i_close_state) VALUES (8, 'CG-001', " + gcc + ", 0, 1, 0)");
-                erp.Execute("INSERT INTO gh_stock_detail (gsi_a_id, gmc_a_id, gmc_t_name, gmc_t_unit, gsd_d_num) VALUES (7, " + m1 + ", N'涤纶丝', N'公斤', 30)");
+                erp.Execute("INSERT INTO gh_stock_detail (gsi_a_id, gmc_a_id, gmc_t_name, gmc_t_unit, gmc_t_type, gsd_d_num) VALUES (7, " + m1 + ", N'涤纶丝', N'公斤', N'原纱', 30)");
                 erp.Execute("INSERT INTO gh_stock_detail (gsi_a_id, gmc_a_id, gmc_t_name, gmc_t_unit, gsd_d_num) VALUES (8, " + m1 + ", N'涤纶丝', N'公斤', 50)");
 
                 BasicScreen s = new BasicScreen(erp, "nav_0201");
