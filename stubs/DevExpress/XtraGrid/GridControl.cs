@@ -73,7 +73,14 @@ namespace DevExpress.XtraGrid
             Table.KeyPress += delegate(object s, KeyPressEventArgs e) { if (mainView != null) mainView.RaiseKeyPress(e); if (!e.Handled) OnKeyPress(e); };
             Table.GotFocus += delegate(object s, EventArgs e) { if (mainView != null) mainView.RaiseGotFocus(e); };
             Table.LostFocus += delegate(object s, EventArgs e) { if (mainView != null) mainView.RaiseLostFocus(e); };
+            // Keys pressed in the detail table go to the detail view shown there.
+            DetailTable.KeyDown += delegate(object s, KeyEventArgs e) { BaseView v = DetailView; if (v != null) v.RaiseKeyDown(e); };
+            DetailTable.KeyUp += delegate(object s, KeyEventArgs e) { BaseView v = DetailView; if (v != null) v.RaiseKeyUp(e); };
+            DetailTable.KeyPress += delegate(object s, KeyPressEventArgs e) { BaseView v = DetailView; if (v != null) v.RaiseKeyPress(e); };
         }
+
+        /// <summary>The level's view whose rows the detail table shows.</summary>
+        internal BaseView DetailView;
 
         [DefaultValue(null), AttributeProvider(typeof(IListSource))]
         public object DataSource

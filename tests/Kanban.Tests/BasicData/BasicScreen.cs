@@ -145,6 +145,17 @@ namespace Kanban.Tests.BasicData
             Erp.Ui(() => ErpSession.Find<TabControl>(Form, "com_tabControl").SelectedIndex = 1);
         }
 
+        /// <summary>A key pressed in the table under the grid's rows where a master row's details are shown.</summary>
+        public void KeyInDetail(string gridControl, Keys key)
+        {
+            Erp.Ui(() =>
+            {
+                DataGridView detail = ErpSession.Find<GridControl>(Form, gridControl).Controls.OfType<DataGridView>().Single(t => t.Dock == DockStyle.Bottom);
+                detail.Focus();
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(detail, new object[] { new KeyEventArgs(key) });
+            });
+        }
+
         /// <summary>Calls one of the screen's own event handlers on the UI thread and waits for it.</summary>
         public void Invoke(string handler, params object[] args)
         {

@@ -147,6 +147,12 @@ namespace Kanban.Tests.BasicData
                 erp.Ui(() => receivables.FocusedRowHandle = 1);
                 s.Invoke("gridView2_KeyDown", receivables, new KeyEventArgs(Keys.Delete));
                 Assert.Equal(new[] { "1" }, s.Values("select gci_a_id from gh_customer_list_init"));
+
+                // Del pressed in the contacts shown under the customer: asked, then deleted.
+                erp.Ui(() => customers.GetDetailView(customers.FocusedRowHandle, 1));
+                s.KeyInDetail("gridControl1", Keys.Delete);
+                Assert.EndsWith("|请确认是否删除当前行(y/n)?", s.LastMessage);
+                Assert.Empty(s.Values("select gcpr_t_person from gh_customer_person"));
             }
         }
     }

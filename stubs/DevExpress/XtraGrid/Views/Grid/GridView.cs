@@ -256,6 +256,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             detailLevel = relationIndex;
             template.ParentView = this;
             grid.ShowDetailTable(true);
+            grid.DetailView = template;
             template.AttachCore(grid.DetailTable, children, "");
             return template;
         }
