@@ -6,8 +6,8 @@ namespace DevExpress.XtraPrinting
 {
     public class PreviewShownEventArgs : EventArgs
     {
-        public PreviewShownEventArgs(PrintPreviewDialog dialog, int pageCount) { Dialog = dialog; PageCount = pageCount; }
-        public PrintPreviewDialog Dialog { get; private set; }
+        public PreviewShownEventArgs(Form dialog, int pageCount) { Dialog = dialog; PageCount = pageCount; }
+        public Form Dialog { get; private set; }
         public int PageCount { get; private set; }
     }
 }

@@ -349,22 +349,30 @@ namespace DevExpress.XtraPrinting
         /// <summary>Shows the document in a print preview window.</summary>
         public void ShowPreview()
         {
-            PrintPreviewDialog dlg = CreatePreviewDialog();
+            PreviewWindow dlg = CreatePreviewDialog();
             dlg.Show();
         }
 
         public void ShowPreviewDialog()
         {
-            using (PrintPreviewDialog dlg = CreatePreviewDialog()) dlg.ShowDialog();
+            using (PreviewWindow dlg = CreatePreviewDialog()) dlg.ShowDialog();
         }
 
         /// <summary>The preview window that ShowPreview shows (tests may look at the pages through it).</summary>
         public static event EventHandler<PreviewShownEventArgs> PreviewShowing;
 
-        PrintPreviewDialog CreatePreviewDialog()
+        /// <summary>A window showing the document's pages as laid out (no printer needed).</summary>
+        PreviewWindow CreatePreviewDialog()
         {
-            PrintPreviewDialog dlg = new PrintPreviewDialog { Document = CreatePrintDocument(), Width = 900, Height = 700, UseAntiAlias = true };
-            if (PreviewShowing != null) PreviewShowing(this, new PreviewShownEventArgs(dlg, BuildPages().Count));
+            List<List<Brick>> pages = BuildPages();
+            int index = 0;
+            PreviewWindow dlg = new PreviewWindow(Document.Name, PaperSize(), Margins ?? new Margins(100, 100, 100, 100), (g, bounds) =>
+            {
+                if (index < pages.Count)
+                    foreach (Brick b in pages[index]) DrawBrick(g, b, bounds.Left, bounds.Top);
+                return ++index < pages.Count;
+            }, Print);
+            if (PreviewShowing != null) PreviewShowing(this, new PreviewShownEventArgs(dlg, pages.Count));
             return dlg;
         }
 

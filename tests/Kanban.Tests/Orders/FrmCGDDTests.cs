@@ -63,8 +63,10 @@ namespace Kanban.Tests.Orders
                 Assert.False(erp.Ui(() => F<ToolStripButton>(screen, "com_btn_save").Enabled));   // audited orders are locked
 
                 List<string> printed = new List<string>();
+                Form preview = null;
                 EventHandler<PreviewShownEventArgs> shown = (s, e) =>
                 {
+                    preview = e.Dialog;
                     foreach (List<Brick> page in (List<List<Brick>>)typeof(PrintingSystem).GetMethod("BuildPages", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(s, null))
                         foreach (Brick b in page)
                             if (b is TextBrick) printed.Add(((TextBrick)b).Text);
@@ -85,6 +87,7 @@ namespace Kanban.Tests.Orders
                 Assert.Contains("1,170.00", printed);
                 Assert.Contains("468.00", printed);
                 Assert.Contains("1,638.00", printed);    // the page footer's total of the lines
+                Assert.True(ShowsPage(erp, preview));     // on a machine without a printer too
             }
         }
 

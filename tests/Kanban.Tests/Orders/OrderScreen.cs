@@ -102,6 +102,31 @@ namespace Kanban.Tests.Orders
             });
         }
 
+        /// <summary>Whether a print preview window shows a page as the screen shows it: a white sheet with print on it.</summary>
+        public static bool ShowsPage(ErpSession erp, Form preview)
+        {
+            return erp.Ui(() =>
+            {
+                preview.Activate();
+                preview.Refresh();
+                Application.DoEvents();
+                System.Drawing.Rectangle r = preview.RectangleToScreen(preview.ClientRectangle);
+                using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(r.Width, r.Height))
+                {
+                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shot)) g.CopyFromScreen(r.Location, System.Drawing.Point.Empty, r.Size);
+                    int white = 0, dark = 0;
+                    for (int x = 0; x < r.Width; x += 2)
+                        for (int y = 0; y < r.Height; y += 2)
+                        {
+                            System.Drawing.Color c = shot.GetPixel(x, y);
+                            if (c.R > 250 && c.G > 250 && c.B > 250) white++;
+                            else if (c.R < 100 && c.G < 100 && c.B < 100) dark++;
+                        }
+                    return white > r.Width * r.Height / 40 && dark > 0;
+                }
+            });
+        }
+
         /// <summary>Materials (type 纱线; M3 bought in yards, kept in metres), a supplier, a currency and a trade mode, as the basic-data screens keep them.</summary>
         public static void Materials(ErpSession erp)
         {

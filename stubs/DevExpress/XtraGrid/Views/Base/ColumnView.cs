@@ -1664,12 +1664,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void ShowPrintPreview()
         {
-            using (System.Drawing.Printing.PrintDocument doc = CreatePrintDocument())
-            using (PrintPreviewDialog dlg = new PrintPreviewDialog())
-            {
-                dlg.Document = doc;
+            int next = 0;
+            using (DevExpress.XtraPrinting.PreviewWindow dlg = new DevExpress.XtraPrinting.PreviewWindow(ViewCaption, new Size(827, 1169),
+                new System.Drawing.Printing.Margins(100, 100, 100, 100), (g, m) => DrawPage(g, m, ref next), Print))
                 dlg.ShowDialog(shownTable == null ? null : shownTable.FindForm());
-            }
         }
 
         public override void Print()
@@ -1683,26 +1681,28 @@ namespace DevExpress.XtraGrid.Views.Base
             System.Drawing.Printing.PrintDocument doc = new System.Drawing.Printing.PrintDocument();
             int next = 0;
             doc.BeginPrint += delegate { next = 0; };
-            doc.PrintPage += delegate(object s, System.Drawing.Printing.PrintPageEventArgs e)
-            {
-                List<GridColumn> cols = ExportColumns();
-                Font f = Control.DefaultFont;
-                Rectangle m = e.MarginBounds;
-                float w = cols.Count == 0 ? m.Width : (float)m.Width / cols.Count;
-                float y = m.Top, lh = f.GetHeight(e.Graphics) + 4;
-                for (int i = 0; i < cols.Count; i++)
-                    e.Graphics.DrawString(cols[i].GetCaption(), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
-                y += lh;
-                while (next < RowCount && y + lh <= m.Bottom)
-                {
-                    for (int i = 0; i < cols.Count; i++)
-                        e.Graphics.DrawString(GetRowCellDisplayText(next, cols[i]), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
-                    y += lh;
-                    next++;
-                }
-                e.HasMorePages = next < RowCount;
-            };
+            doc.PrintPage += delegate(object s, System.Drawing.Printing.PrintPageEventArgs e) { e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds, ref next); };
             return doc;
+        }
+
+        /// <summary>Draws the column captions and the rows from next on within the margins; true while rows are left.</summary>
+        bool DrawPage(Graphics g, Rectangle m, ref int next)
+        {
+            List<GridColumn> cols = ExportColumns();
+            Font f = Control.DefaultFont;
+            float w = cols.Count == 0 ? m.Width : (float)m.Width / cols.Count;
+            float y = m.Top, lh = f.GetHeight(g) + 4;
+            for (int i = 0; i < cols.Count; i++)
+                g.DrawString(cols[i].GetCaption(), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
+            y += lh;
+            while (next < RowCount && y + lh <= m.Bottom)
+            {
+                for (int i = 0; i < cols.Count; i++)
+                    g.DrawString(GetRowCellDisplayText(next, cols[i]), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
+                y += lh;
+                next++;
+            }
+            return next < RowCount;
         }
 
         #endregion
