@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
@@ -66,6 +67,29 @@ namespace Kanban.Tests.Orders
                     PrintingSystem.PreviewShowing -= shown;
                 }
                 Assert.True(pages > 0);
+            }
+        }
+
+        [Fact]
+        public void A_trade_mode_picked_with_the_mouse_in_a_line_s_dropdown_stays_when_another_cell_is_clicked()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("insert into gh_trade_mode (gtm_t_code, gtm_t_name, gtm_i_state) values ('FOB', 'FOB', 0)");
+                Form screen = NewOrder(erp);                                 // the lines in FOB (1); 一般贸易 is 2
+                DevExpress.XtraGrid.Views.Grid.GridView lines = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                DataGridView table = erp.Ui(() => lines.GridControl.Controls.OfType<DataGridView>().First());
+                int col = erp.Ui(() => table.Columns.Cast<DataGridViewColumn>().First(c => c.HeaderText == "贸易方式").Index);
+                erp.Ui(() => { table.CurrentCell = table.Rows[0].Cells[col]; table.BeginEdit(true); });   // the cell clicked: its list drops down
+                System.Drawing.Rectangle cell = erp.Ui(() => table.RectangleToScreen(table.GetCellDisplayRectangle(col, 0, false)));
+                int item = erp.Ui(() => new ListBox { Font = table.Font }.ItemHeight);
+                erp.MouseClick(new System.Drawing.Point(cell.Left + 20, cell.Bottom + item * 3 / 2 + 1));
+                System.Drawing.Rectangle other = erp.Ui(() => table.RectangleToScreen(table.GetCellDisplayRectangle(col - 1, 1, false)));
+                erp.MouseClick(new System.Drawing.Point(other.Left + 10, other.Top + other.Height / 2));
+                erp.Ui(() => { });                                           // still running (else: Program.Main has ended with ...)
+                Assert.Equal(2, Convert.ToInt32(erp.Ui(() => lines.GetRowCellValue(0, "gtm_a_id"))));
+                Click(erp, screen, "com_btn_save");
+                Assert.Equal(2, Convert.ToInt32(erp.Query("select gtm_a_id from gh_order_detail where gpl_t_code = 'L1'").Rows[0][0]));
             }
         }
 

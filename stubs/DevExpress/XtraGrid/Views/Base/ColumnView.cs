@@ -1257,6 +1257,10 @@ namespace DevExpress.XtraGrid.Views.Base
             activeEditor = editor;
         }
 
+        /// <summary>Mono's ToolStrip.Dismiss: closes a dropdown and lets go of it as the keyboard capture (null elsewhere).</summary>
+        static readonly System.Reflection.MethodInfo DismissDropDown = typeof(ToolStrip).GetMethod("Dismiss",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ToolStripDropDownCloseReason) }, null);
+
         /// <summary>Drops the items of a lookup or combo box editor under a table cell; a pick (or a key handler changing the
         /// editor's value) hands the value on. Returns the editor the key handlers see as sender.</summary>
         internal static BaseEdit ShowListPopup(DataGridView t, int columnIndex, int rowIndex, RepositoryItem item, object current, Action<object> picked, Action<BaseEdit> closed)
@@ -1283,10 +1287,16 @@ namespace DevExpress.XtraGrid.Views.Base
             ToolStripDropDown drop = new ToolStripDropDown();
             drop.Padding = Padding.Empty;
             drop.Items.Add(host);
+            // Closed as a click outside closes it: Mono's Close alone keeps the dropdown as the application's keyboard capture.
+            Action close = delegate
+            {
+                if (DismissDropDown != null) DismissDropDown.Invoke(drop, new object[] { ToolStripDropDownCloseReason.ItemClicked });
+                else drop.Close();
+            };
             EventHandler pick = delegate
             {
                 int i = box.SelectedIndex;
-                drop.Close();
+                close();
                 if (i >= 0 && i < values.Count) picked(values[i]);
             };
             box.Click += pick;
@@ -1297,15 +1307,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 item.RaiseKeyDown(editor, ke);
                 if (!SameValue(editor.EditValue, current))
                 {
-                    drop.Close();
+                    close();
                     picked(editor.EditValue);
                     return;
                 }
                 if (ke.Handled) return;
                 if (ke.KeyCode == Keys.Enter) pick(box, EventArgs.Empty);
-                else if (ke.KeyCode == Keys.Escape) drop.Close();
+                else if (ke.KeyCode == Keys.Escape) close();
             };
-            drop.Closed += delegate { closed(editor); drop.Dispose(); };
+            // Disposed once the dismissal that raised Closed is done with it.
+            drop.Closed += delegate { closed(editor); t.BeginInvoke((MethodInvoker)drop.Dispose); };
             drop.Show(t, new Point(cell.Left, cell.Bottom));
             box.Focus();
             return editor;
