@@ -222,15 +222,21 @@ namespace DevExpress.XtraEditors
         {
             foreach (Binding b in DataBindings)
             {
-                if (b.PropertyName != "EditValue" || b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) continue;
-                System.Data.DataRowView row = b.BindingManagerBase.Current as System.Data.DataRowView;
-                if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) continue;
-                object bound = row[b.BindingMemberInfo.BindingField];
-                object shown = editValue ?? DBNull.Value;
-                if (Equals(bound, shown) || (bound != DBNull.Value && shown != DBNull.Value && bound.ToString() == shown.ToString())) continue;
+                if (b.PropertyName != "EditValue" || FieldHoldsValue(b) != false) continue;
                 try { b.WriteValue(); }
                 catch (Exception) { }
             }
+        }
+
+        /// <summary>Whether the bound row's field holds the editor's value (null: no data row field bound).</summary>
+        bool? FieldHoldsValue(Binding b)
+        {
+            if (b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) return null;
+            System.Data.DataRowView row = b.BindingManagerBase.Current as System.Data.DataRowView;
+            if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) return null;
+            object bound = row[b.BindingMemberInfo.BindingField];
+            object shown = editValue ?? DBNull.Value;
+            return Equals(bound, shown) || (bound != DBNull.Value && shown != DBNull.Value && bound.ToString() == shown.ToString());
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)
@@ -299,9 +305,19 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The bindings on EditValue write on validation only a value their field does not hold yet, as the editor
+        /// writes only what the user changed (Mono's Binding writes every time, marking an unchanged row modified).</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            base.OnValidating(e);
+            System.Collections.Generic.List<Binding> held = new System.Collections.Generic.List<Binding>();
+            foreach (Binding b in DataBindings)
+                if (b.PropertyName == "EditValue" && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && FieldHoldsValue(b) == true)
+                {
+                    b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                    held.Add(b);
+                }
+            try { base.OnValidating(e); }
+            finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
             properties.RaiseValidating(this, e);
         }
 

@@ -28,6 +28,7 @@ namespace Kanban.Tests.Orders
             using (ErpSession erp = ErpSession.LoggedIn())
             {
                 Form screen = NewInquiry(erp);
+                erp.Ui(() => F<Control>(screen, "gse_t_remark_memoEdit").Focus());   // saved with the focus in a header field
                 Click(erp, screen, "com_btn_save");
                 DataTable lines = erp.Query("select d.gmc_t_name, d.gsed_i_quote, d.gsed_i_minnum, e.gpc_a_id, e.gse_t_operator from gh_stock_enquerydetail d join gh_stock_enquiry e on e.gse_a_id = d.gse_a_id order by d.gsed_i_quote");
                 Assert.Equal(2, lines.Rows.Count);

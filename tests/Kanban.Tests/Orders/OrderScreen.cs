@@ -45,12 +45,13 @@ namespace Kanban.Tests.Orders
             });
         }
 
-        /// <summary>A check box clicked as a user clicks it.</summary>
+        /// <summary>A check box clicked as a user clicks it (it takes the focus, the editor left validates).</summary>
         public static void ClickCheck(ErpSession erp, Form screen, string editor)
         {
             erp.Ui(() =>
             {
                 Control box = F<CheckEdit>(screen, editor).Controls[0];
+                box.Focus();
                 typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { System.EventArgs.Empty });
             });
         }
