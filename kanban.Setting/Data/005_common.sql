@@ -184,7 +184,17 @@ CREATE TABLE gh_product_dyeProcess (
     gpdp_b_process13 bit DEFAULT 0,
     gpdp_b_process14 bit DEFAULT 0,
     gpdp_b_process15 bit DEFAULT 0,
-    gpdp_b_process22 bit DEFAULT 0
+    gpdp_b_process22 bit DEFAULT 0,
+    gpdp_b_process2 bit DEFAULT 0,
+    gpdp_b_process16 bit DEFAULT 0,
+    gpdp_b_process17 bit DEFAULT 0,
+    gpdp_b_process18 bit DEFAULT 0,
+    gpdp_b_process19 bit DEFAULT 0,
+    gpdp_b_process20 bit DEFAULT 0,
+    gpdp_b_process21 bit DEFAULT 0,
+    gpdp_b_process23 bit DEFAULT 0,
+    gpdp_t_dyeStantard nvarchar(200),
+    gpdp_t_remark ntext
 )
 GO
 

@@ -620,6 +620,7 @@ CREATE TABLE gh_sample_dyeprocess (
     gsdp_b_process7 bit,
     gsdp_b_process8 bit,
     gsdp_b_process11 bit,
+    gsdp_b_process12 bit,
     gsdp_b_process13 bit,
     gsdp_b_process14 bit,
     gsdp_b_process15 bit,

@@ -81,7 +81,10 @@ namespace SqlServerStandIn
         {
             if (state != ConnectionState.Open) throw new InvalidOperationException("Invalid operation. The connection is closed.");
             if (Tx != null) throw Error("Parallel transactions are not supported.");
-            Tx = NewTransaction(Sqlite.BeginTransaction());
+            // Read committed, as SQL Server's default: SQLite takes its write lock at the transaction's first write (not at
+            // BEGIN), so another connection may still write before that, as SQL Server lets it write rows the transaction
+            // has not touched.
+            Tx = NewTransaction(Sqlite.BeginTransaction(IsolationLevel.ReadCommitted));
             return Tx;
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
@@ -80,8 +81,8 @@ namespace Kanban.Tests.Sheet
                 Assert.Equal(2, erp.Query("select gsg_a_id from gh_sample_group where gps_a_id = 1").Rows.Count);
                 Assert.Equal(1, erp.Query("select gsdp_a_id from gh_sample_dyeprocess where gps_a_id = 1").Rows.Count);
 
-                // 打样审核 clicked (not imported into the product master): audited by the user, then refused for deletion
-                erp.Answers.Enqueue(DialogResult.No);
+                // 打样审核 clicked, the import into 样品资料 answered Yes: audited by the user, each colour group a product, then refused for deletion
+                erp.Answers.Enqueue(DialogResult.Yes);
                 erp.Ui(() =>
                 {
                     Control box = F<CheckEdit>(screen, "gps_b_auditflag_checkEdit").Controls[0];
@@ -90,7 +91,12 @@ namespace Kanban.Tests.Sheet
                 DataTable audited = erp.Query("select gps_b_auditflag, gps_t_minister from gh_product_sampling");
                 Assert.Equal(1, Convert.ToInt32(audited.Rows[0]["gps_b_auditflag"]));
                 Assert.Equal("Admin", audited.Rows[0]["gps_t_minister"]);
-                Assert.Equal(0, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
+                Form products = erp.Open("nav_0101");
+                erp.Ui(() => F<TabControl>(products, "com_tabControl").SelectedTab = F<TabPage>(products, "com_listTabPage"));
+                GridView listed = F<GridView>(products, "gridViewListData");
+                Assert.Equal(new[] { "L100/A", "L100/B" }, erp.Ui(() => System.Linq.Enumerable.Range(0, listed.DataRowCount)
+                    .Select(i => listed.GetRowCellValue(i, "gpl_t_code") + "/" + listed.GetRowCellValue(i, "gpl_t_colorNo")).OrderBy(t => t).ToArray()));
+                erp.Ui(() => products.Close());
                 erp.Ui(() =>
                 {
                     F<TabControl>(screen, "com_tabControl").SelectedTab = F<TabPage>(screen, "com_listTabPage");
