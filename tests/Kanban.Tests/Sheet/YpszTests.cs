@@ -41,35 +41,48 @@ namespace Kanban.Tests.Sheet
                 erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) select gdm_a_id, '1', '" + kind[1] + "' from gh_dictonary_main where gdm_t_code = '" + kind[0] + "'");
         }
 
+        /// <summary>A new order's header filled as a user fills it (product L100).</summary>
+        static Form NewOrder(ErpSession erp)
+        {
+            Seed(erp);
+            Form screen = erp.Open("nav_0102");
+            Click(erp, screen, "com_btn_new");
+            Enter(erp, screen, "gcl_a_id_lookUpEdit", 1);
+            Enter(erp, screen, "gpl_t_samplefrom_lookUpEdit", "客户来样");
+            Enter(erp, screen, "gpl_t_lacetype_lookUpEdit", "花边");
+            Enter(erp, screen, "gpl_t_needleDistance_comboBoxEdit", "8");
+            Enter(erp, screen, "gpl_t_rl_lookUpEdit", "配对");
+            Enter(erp, screen, "gps_t_sampling_type1_lookUpEdit", "新样");
+            Enter(erp, screen, "gpl_t_needlechange_lookUpEdit", "不变针");
+            Enter(erp, screen, "gpl_t_productiontype_lookUpEdit", "经编");
+            Enter(erp, screen, "gps_t_sampling_type_lookUpEdit", "打版");
+            Enter(erp, screen, "gpl_n_coursewidth_textEdit", 5m);
+            Enter(erp, screen, "deliverydate1dateEdit", DateTime.Today.AddDays(3));
+            Enter(erp, screen, "gpl_t_code_buttonEdit", "L100");
+            return screen;
+        }
+
+        /// <summary>A colour group typed on the group grid's new-item row and posted.</summary>
+        static void AddGroup(ErpSession erp, Form screen, string colour)
+        {
+            GridView groups = F<GridView>(screen, "gv_group");
+            erp.Ui(() =>
+            {
+                groups.AddNewRow();
+                groups.SetFocusedRowCellValue("gsg_t_drawingno", "T1");
+                groups.SetFocusedRowCellValue("gsg_t_colorno", colour);
+                groups.UpdateCurrentRow();
+            });
+        }
+
         [Fact]
         public void A_plate_order_with_two_colour_groups_is_saved_under_the_next_code_and_locked_once_audited()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
             {
-                Seed(erp);
-                Form screen = erp.Open("nav_0102");
-                Click(erp, screen, "com_btn_new");
-                Enter(erp, screen, "gcl_a_id_lookUpEdit", 1);
-                Enter(erp, screen, "gpl_t_samplefrom_lookUpEdit", "客户来样");
-                Enter(erp, screen, "gpl_t_lacetype_lookUpEdit", "花边");
-                Enter(erp, screen, "gpl_t_needleDistance_comboBoxEdit", "8");
-                Enter(erp, screen, "gpl_t_rl_lookUpEdit", "配对");
-                Enter(erp, screen, "gps_t_sampling_type1_lookUpEdit", "新样");
-                Enter(erp, screen, "gpl_t_needlechange_lookUpEdit", "不变针");
-                Enter(erp, screen, "gpl_t_productiontype_lookUpEdit", "经编");
-                Enter(erp, screen, "gps_t_sampling_type_lookUpEdit", "打版");
-                Enter(erp, screen, "gpl_n_coursewidth_textEdit", 5m);
-                Enter(erp, screen, "deliverydate1dateEdit", DateTime.Today.AddDays(3));
-                Enter(erp, screen, "gpl_t_code_buttonEdit", "L100");
-                GridView groups = F<GridView>(screen, "gv_group");
-                foreach (string spec in new[] { "A", "B" })
-                    erp.Ui(() =>
-                    {
-                        groups.AddNewRow();
-                        groups.SetFocusedRowCellValue("gsg_t_drawingno", "T1");
-                        groups.SetFocusedRowCellValue("gsg_t_colorno", spec);
-                        groups.UpdateCurrentRow();
-                    });
+                Form screen = NewOrder(erp);
+                AddGroup(erp, screen, "A");
+                AddGroup(erp, screen, "B");
                 Click(erp, screen, "com_btn_save");
                 Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
                 string code = DateTime.Today.ToString("yyyyMMdd") + "001";
@@ -105,6 +118,37 @@ namespace Kanban.Tests.Sheet
                 Click(erp, screen, "com_btn_delete");
                 Assert.Contains(erp.Messages, m => m.EndsWith("已审核，不能删除"));
                 Assert.Equal(1, erp.Query("select gps_a_id from gh_product_sampling").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void Materials_picked_for_each_colour_group_are_saved_under_that_group()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("insert into gh_material_type (gmt_t_code, gmt_t_name, gmt_i_state) values ('S', '纱线', 0)");
+                erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_i_state) values (1, 'M1', '涤纶丝', '纱线', '涤纶', '150D', '公斤', 0)");
+                erp.Execute("insert into gh_material_catalogue (gmt_a_id, gmc_t_code, gmc_t_name, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_unit, gmc_i_state) values (1, 'M2', '锦纶丝', '纱线', '锦纶', '70D', '公斤', 0)");
+                Form screen = NewOrder(erp);
+                GridView materials = F<GridView>(screen, "gv_material");
+                foreach (string colour in new[] { "A", "B" })
+                {
+                    AddGroup(erp, screen, colour);
+                    // the material grid's new-item row, its material button pressed, the group's material picked
+                    erp.Ui(() => materials.FocusedRowHandle = DevExpress.XtraGrid.GridControl.NewItemRowHandle);
+                    IAsyncResult pressed = erp.Post(() => screen.GetType().GetMethod("materialSelect_ItemButtonEdit_ButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+                    Form picker = erp.WaitForForm("FrmSelectActiveMaterial");
+                    erp.Ui(() =>
+                    {
+                        F<GridView>(picker, "gridViewSelect").FocusedRowHandle = colour == "A" ? 0 : 1;
+                        F<SimpleButton>(picker, "com_btn_confirm").PerformClick();
+                    });
+                    erp.Returned(pressed, "the material picker's caller");
+                    erp.Ui(() => materials.UpdateCurrentRow());
+                }
+                Click(erp, screen, "com_btn_save");
+                Assert.Equal(new[] { "A:涤纶丝", "B:锦纶丝" }, erp.Query("select gsg_t_colorno, gmc_t_name from gh_sample_groupmaterial order by gsg_t_colorno").Rows
+                    .Cast<DataRow>().Select(r => r[0] + ":" + r[1]).ToArray());
             }
         }
 

@@ -197,6 +197,8 @@ namespace Kanban.Tests.Stock
                 string[] offered = Offered(erp, picker, "gws_t_code", "gpl_t_code", "goi_t_code", "gul_t_code");
                 Assert.Equal(new[] { ":P01:SO01:", ":P02:SO01:", "WS01:P01:SO01:J01" }, offered.OrderBy(o => o));
                 Confirm(erp, picker, Array.IndexOf(offered, "WS01:P01:SO01:J01"), pressed);
+                GridView lines = s.View("gridControl2");
+                erp.Ui(() => lines.UpdateCurrentRow());                      // the new line posted as the user moves on
                 Assert.Equal(new[] { "P01:SO01:WS01:25" }, s.Column("gridControl2", "gpl_t_code").Select((c, i) => c + ":" + s.Column("gridControl2", "goi_t_code")[i]
                     + ":" + s.Column("gridControl2", "gws_t_code")[i] + ":" + Convert.ToInt32(s.Column("gridControl2", "gpod_n_LENGTH")[i])).ToArray());
             }

@@ -30,6 +30,7 @@ namespace DevExpress.XtraGrid.Views.Base
         PropertyDescriptorCollection props;
         List<int> map;              // row handle -> index in the bound list; null: the same index
         int focusedRowHandle = GridControl.InvalidRowHandle;
+        object newItem;             // the row AddNewRow added: its handle is NewItemRowHandle until it is posted
         GridColumn focusedColumn;
         string activeFilterString = "";
         bool activeFilterEnabled = true;
@@ -184,7 +185,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnPositionChanged(object sender, EventArgs e)
         {
-            if (inFocusChange || cm == null) return;
+            if (inFocusChange || cm == null || building) return;
             int handle = GetRowHandle(cm.Position);
             if (handle != focusedRowHandle && handle != GridControl.InvalidRowHandle)
             {
@@ -203,19 +204,25 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void RefreshRow(int rowHandle)
         {
+            if (rowHandle == GridControl.NewItemRowHandle) rowHandle = RowCount;
             if (shownTable != null && attached && rowHandle >= 0 && rowHandle < shownTable.RowCount) shownTable.InvalidateRow(rowHandle);
         }
 
-        /// <summary>Works out the row handles: the bound list's rows that pass the filter, in the sort order.</summary>
-        internal void RebuildRows()
+        internal void RebuildRows() { RebuildRows(null); }
+
+        /// <summary>Works out the row handles: the bound list's rows that pass the filter, in the sort order (the row being
+        /// added has none); the focus stays on focusItem, else on the row focused.</summary>
+        void RebuildRows(object focusItem)
         {
             GridControl grid = GridControl;
-            object focusedItem = GetRowItem(focusedRowHandle);
+            object focusedItem = focusItem ?? GetRowItem(focusedRowHandle);
+            // The row being added is posted (or gone) once its list no longer holds it as new.
+            if (newItem != null && (ListIndexOf(newItem) < 0 || (newItem is DataRowView && !((DataRowView)newItem).IsNew))) newItem = null;
             int count = list == null ? 0 : list.Count;
             List<int> rows = null;
             string filter = activeFilterEnabled ? ToRowFilter(CombinedFilter()) : "";
             List<SortKey> sort = GetSortKeys();
-            if (filter.Length > 0 || sort.Count > 0 || CustomRowFilter != null)
+            if (filter.Length > 0 || sort.Count > 0 || CustomRowFilter != null || newItem != null)
             {
                 rows = new List<int>(count);
                 HashSet<DataRow> passing = null;
@@ -223,6 +230,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 for (int i = 0; i < count; i++)
                 {
                     object item = list[i];
+                    if (SameItem(item, newItem)) continue;
                     bool visible = true;
                     if (passing != null)
                     {
@@ -250,7 +258,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     DataGridView t = shownTable;
                     if (t.IsCurrentCellInEditMode) t.CancelEdit();
-                    int n = RowCount + (ShowsNewItemRow ? 1 : 0);
+                    int n = RowCount + (ShowsNewItemRow || newItem != null ? 1 : 0);
                     if (t.RowCount != n)
                     {
                         if (n == 0) t.Rows.Clear();
@@ -423,6 +431,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal int GetListIndex(int rowHandle)
         {
+            if (rowHandle == GridControl.NewItemRowHandle && newItem != null) return ListIndexOf(newItem);
             if (!IsValidRowHandle(rowHandle)) return -1;
             return map != null ? map[rowHandle] : rowHandle;
         }
@@ -431,6 +440,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetRowHandle(int dataSourceIndex)
         {
             if (list == null || dataSourceIndex < 0 || dataSourceIndex >= list.Count) return GridControl.InvalidRowHandle;
+            if (newItem != null && SameItem(list[dataSourceIndex], newItem)) return GridControl.NewItemRowHandle;
             if (map == null) return dataSourceIndex;
             int h = map.IndexOf(dataSourceIndex);
             return h < 0 ? GridControl.InvalidRowHandle : h;
@@ -442,19 +452,32 @@ namespace DevExpress.XtraGrid.Views.Base
 
         int GetRowHandleByItem(object item)
         {
-            if (list == null) return GridControl.InvalidRowHandle;
-            int idx = list.IndexOf(item);
-            if (idx < 0)
-            {
-                DataRowView drv = item as DataRowView;
-                if (drv != null)
-                    for (int i = 0; i < list.Count; i++)
-                    {
-                        DataRowView o = list[i] as DataRowView;
-                        if (o != null && o.Row == drv.Row) { idx = i; break; }
-                    }
-            }
+            int idx = ListIndexOf(item);
             return idx < 0 ? GridControl.InvalidRowHandle : GetRowHandle(idx);
+        }
+
+        int ListIndexOf(object item)
+        {
+            if (list == null || item == null) return -1;
+            int idx = list.IndexOf(item);
+            if (idx < 0 && item is DataRowView)
+                for (int i = 0; i < list.Count; i++)
+                    if (SameItem(list[i], item)) { idx = i; break; }
+            return idx;
+        }
+
+        static bool SameItem(object a, object b)
+        {
+            if (a == null || b == null) return false;
+            DataRowView da = a as DataRowView, db = b as DataRowView;
+            return a == b || (da != null && db != null && da.Row == db.Row);
+        }
+
+        /// <summary>The handle of a line of the table: a data row, or the line of the row being added.</summary>
+        int LineHandle(int line)
+        {
+            if (IsValidRowHandle(line)) return line;
+            return line == RowCount && newItem != null ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
         }
 
         /// <summary>The bound list's item shown at the handle (a DataRowView for DataTable sources).</summary>
@@ -586,6 +609,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn c = columns.ColumnByFieldName(fieldName);
             if (c != null) { SetRowCellValue(rowHandle, c, value); return; }
+            StartNewItem(rowHandle);
             object item = GetRowItem(rowHandle);
             PropertyDescriptor pd = FindProperty(fieldName);
             if (item != null && pd != null) pd.SetValue(item, ToFieldValue(pd, value));
@@ -604,6 +628,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes a cell's value to the bound row and raises CellValueChanged (and CellValueChanging for edits).</summary>
         internal void SetRowCellValueCore(int rowHandle, GridColumn column, object value, bool fromEditor)
         {
+            StartNewItem(rowHandle);
             int idx = GetListIndex(rowHandle);
             if (idx < 0 || column == null) return;
             object item = list[idx];
@@ -632,6 +657,12 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateFooter();
         }
 
+        /// <summary>A value written to the new-item row starts a new row there, as a user typing in it does.</summary>
+        void StartNewItem(int rowHandle)
+        {
+            if (rowHandle == GridControl.NewItemRowHandle && newItem == null && CanAddRows) AddNewRow();
+        }
+
         static bool IsRowEditing(object item)
         {
             DataRowView drv = item as DataRowView;
@@ -649,7 +680,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (value == focusedRowHandle) return;
                 if (value == GridControl.AutoFilterRowHandle) { FocusAutoFilterRow(); return; }
-                if (value != GridControl.InvalidRowHandle && !(value == GridControl.NewItemRowHandle && ShowsNewItemRow) && !IsValidRowHandle(value))
+                if (value != GridControl.InvalidRowHandle && !(value == GridControl.NewItemRowHandle && (ShowsNewItemRow || newItem != null)) && !IsValidRowHandle(value))
                 {
                     if (value >= RowCount && RowCount > 0) value = RowCount - 1;
                     else if (value < 0 || RowCount == 0) return;
@@ -669,13 +700,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (shownTable != null && attached && !inPositionSync)
                 {
                     DataGridView t = shownTable;
-                    if (IsValidRowHandle(value) && value < t.RowCount)
+                    int line = value == GridControl.NewItemRowHandle ? RowCount : value;
+                    if ((IsValidRowHandle(value) || value == GridControl.NewItemRowHandle) && line < t.RowCount)
                     {
                         int col = CurrentTableColumn(t);
-                        if (col >= 0 && (t.CurrentCell == null || t.CurrentCell.RowIndex != value))
+                        if (col >= 0 && (t.CurrentCell == null || t.CurrentCell.RowIndex != line))
                         {
                             filling = true;
-                            try { t.CurrentCell = t.Rows[value].Cells[col]; }
+                            try { t.CurrentCell = t.Rows[line].Cells[col]; }
                             catch (InvalidOperationException) { }
                             finally { filling = false; }
                         }
@@ -732,11 +764,21 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             try { ((IEditableObject)item).EndEdit(); }
             finally { building = false; }
+            bool posted = SameItem(item, newItem);
+            if (posted) newItem = null;
             if (RowUpdated != null) RowUpdated(this, new RowObjectEventArgs(rowHandle, item));
-            needsRebuild = true;
-            if (!inFocusMove) FlushRebuild();
+            // A posted new row gets its data handle now (the table's own row validation lays it out after the event).
+            if (posted && inRowValidation) { object focus = item; shownTable.BeginInvoke((MethodInvoker)delegate { if (attached) RebuildRows(focus); }); }
+            else if (posted) RebuildRows(item);
+            else
+            {
+                needsRebuild = true;
+                if (!inFocusMove) FlushRebuild();
+            }
             return true;
         }
+
+        bool inRowValidation;
 
         bool needsRebuild, inFocusMove;
 
@@ -811,6 +853,7 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             try { cm.AddNew(); }
             finally { building = false; }
+            newItem = cm.Current;
             // The new row takes the focus (not the row focused before, whatever list events came meanwhile).
             focusedRowHandle = GridControl.InvalidRowHandle;
             RebuildRows();
@@ -1126,7 +1169,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool AllowsNewItemRow { get { return CanAddRows; } }
 
-        bool IsNewItemLine(int tableRow) { return ShowsNewItemRow && tableRow == RowCount; }
+        bool IsNewItemLine(int tableRow) { return (ShowsNewItemRow || newItem != null) && tableRow == RowCount; }
 
         internal static DataGridViewContentAlignment ToAlignment(HorzAlignment h)
         {
@@ -1156,12 +1199,13 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn c = TableColumn(e.ColumnIndex);
-            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
-            object v = GetRowCellValue(e.RowIndex, c);
+            int h = LineHandle(e.RowIndex);
+            if (c == null || h == GridControl.InvalidRowHandle) return;
+            object v = GetRowCellValue(h, c);
             DataGridViewColumn dc = shownColumns[e.ColumnIndex];
             if (dc is DataGridViewCheckBoxColumn) { e.Value = ToBool(v, c.ColumnEdit); return; }
             if (dc is DataGridViewImageColumn) { e.Value = ToImage(v); return; }
-            e.Value = GetDisplayText(e.RowIndex, c, v);
+            e.Value = GetDisplayText(h, c, v);
         }
 
         static bool ToBool(object v, RepositoryItem edit)
@@ -1187,11 +1231,12 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn c = TableColumn(e.ColumnIndex);
-            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            int h = LineHandle(e.RowIndex);
+            if (c == null || h == GridControl.InvalidRowHandle) return;
             object v = ParseEditValue(c, e.Value);
-            if (SameValue(v, GetRowCellValue(e.RowIndex, c))) return;
+            if (SameValue(v, GetRowCellValue(h, c))) return;
             if (activeEditor != null) activeEditor.EditValue = v;
-            SetRowCellValueCore(e.RowIndex, c, v, true);
+            SetRowCellValueCore(h, c, v, true);
         }
 
         static bool SameValue(object a, object b)
@@ -1248,10 +1293,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Drops a list of the editor's items (lookup rows or combo items) under the cell; a pick writes its value to the row.</summary>
-        void ShowListPopup(int rowHandle, int columnIndex, GridColumn column, RepositoryItem item)
+        void ShowListPopup(int line, int columnIndex, GridColumn column, RepositoryItem item)
         {
+            int rowHandle = LineHandle(line);
             object current = GetRowCellValue(rowHandle, column);
-            BaseEdit editor = ShowListPopup(shownTable, columnIndex, rowHandle, item, current,
+            BaseEdit editor = ShowListPopup(shownTable, columnIndex, line, item, current,
                 delegate(object v) { SetRowCellValueCore(rowHandle, column, v, true); },
                 delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; e.Dispose(); });
             activeEditor = editor;
@@ -1343,8 +1389,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (c == null || !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) { e.Cancel = true; return; }
             if (IsNewItemLine(e.RowIndex))
             {
-                AddNewRow();
-                if (focusedRowHandle != e.RowIndex) { e.Cancel = true; return; }
+                if (newItem == null) AddNewRow();
+                if (focusedRowHandle != GridControl.NewItemRowHandle) { e.Cancel = true; return; }
             }
             CancelEventArgs ce = new CancelEventArgs();
             if (ShowingEditor != null) ShowingEditor(this, ce);
@@ -1352,7 +1398,7 @@ namespace DevExpress.XtraGrid.Views.Base
             RepositoryItem item = c.ColumnEdit;
             if (CustomRowCellEditForEditing != null)
             {
-                CustomRowCellEditEventArgs ee = new CustomRowCellEditEventArgs(e.RowIndex, c, item ?? new RepositoryItemTextEdit());
+                CustomRowCellEditEventArgs ee = new CustomRowCellEditEventArgs(LineHandle(e.RowIndex), c, item ?? new RepositoryItemTextEdit());
                 CustomRowCellEditForEditing(this, ee);
                 item = ee.RepositoryItem;
             }
@@ -1363,7 +1409,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             activeEditor = (item ?? new RepositoryItemTextEdit()).CreateEditor();
-            object old = GetRowCellValue(e.RowIndex, c);
+            object old = GetRowCellValue(LineHandle(e.RowIndex), c);
             activeEditor.EditValue = old;
             if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
         }
@@ -1393,11 +1439,13 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (filling || building) return;
-            if (e.RowIndex != focusedRowHandle) return;
+            int h = LineHandle(e.RowIndex);
+            if (h != focusedRowHandle) return;
             bool was = inFocusMove;
             inFocusMove = true;
-            try { if (!CommitRow(e.RowIndex)) e.Cancel = true; }
-            finally { inFocusMove = was; }
+            inRowValidation = true;
+            try { if (!CommitRow(h)) e.Cancel = true; }
+            finally { inFocusMove = was; inRowValidation = false; }
         }
 
         void Table_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -1417,7 +1465,7 @@ namespace DevExpress.XtraGrid.Views.Base
             editingControl.KeyDown += EditingControl_KeyDown;
             if (tb != null && c != null)
             {
-                object v = GetRowCellValue(cell.RowIndex, c);
+                object v = GetRowCellValue(LineHandle(cell.RowIndex), c);
                 tb.Text = EditText(c.ColumnEdit, v);
             }
         }
