@@ -194,7 +194,9 @@ namespace DevExpress.XtraEditors
                 }
                 value = ce.NewValue;
             }
-            oldEditValue = editValue;
+            // OldEditValue is the last validated value: a user's change leaves it, a value set in code counts as validated
+            // once its change events are done.
+            if (!byUser) oldEditValue = editValue;
             editValue = value;
             if (byUser) IsModified = true;
             UpdateDisplay();
@@ -204,6 +206,7 @@ namespace DevExpress.XtraEditors
             // A value set in code on an editor the user is not in reaches its bound field at once.
             else if (!ContainsFocus) WriteChangedBindings();
             OnEditValueChanged();
+            if (!byUser) oldEditValue = editValue;
             if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
         }
@@ -319,6 +322,20 @@ namespace DevExpress.XtraEditors
             try { base.OnValidating(e); }
             finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
             properties.RaiseValidating(this, e);
+        }
+
+        /// <summary>A value typed into a grid cell's editor: OldEditValue stays the value the edit started from.</summary>
+        internal void SetCellEditValue(object value)
+        {
+            object validated = oldEditValue;
+            EditValue = value;
+            oldEditValue = validated;
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            oldEditValue = editValue;
+            base.OnValidated(e);
         }
 
         public virtual void SelectAll()

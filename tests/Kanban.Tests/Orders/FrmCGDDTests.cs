@@ -92,6 +92,45 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void A_saved_order_s_changed_line_price_is_kept_in_the_change_history_when_a_change_rule_is_set()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Click(erp, screen, "com_btn_save");
+                // 提醒设置: a 变更提醒 rule for the purchase orders, to Admin
+                object branch = erp.Query("select gbi_a_id from gh_emp_info where gei_t_code = 'Admin'").Rows[0][0];
+                IAsyncResult pressed = erp.Post(() => F<ToolStripButton>(screen, "com_btn_txsz").PerformClick());
+                Form txsz = erp.WaitForForm("FrmTXSZ");
+                erp.Ui(() =>
+                {
+                    F<ToolStripButton>(txsz, "com_btn_modi").PerformClick();
+                    DevExpress.XtraGrid.Views.Grid.GridView rules = F<DevExpress.XtraGrid.Views.Grid.GridView>(txsz, "gridView1");
+                    rules.AddNewRow();
+                    rules.SetFocusedRowCellValue("gbi_a_id", branch);
+                    rules.SetFocusedRowCellValue("gas_t_type", "变更提醒");
+                    rules.SetFocusedRowCellValue("gas_t_person", "Admin");
+                    rules.SetFocusedRowCellValue("gas_t_subject", "采购订单变更");
+                    rules.SetFocusedRowCellValue("gas_t_templet", "采购订单变更");
+                    rules.UpdateCurrentRow();
+                    F<ToolStripButton>(txsz, "com_bt_cal").PerformClick();
+                    txsz.Close();
+                });
+                erp.Returned(pressed, "the 提醒设置 button's handler");
+
+                // the first line's tax-inclusive price changed and the order saved again
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").FocusedRowHandle = 0);
+                SetCells(erp, screen, "gridView2", "gsd_d_priceInTax", 12.87m);
+                Click(erp, screen, "com_btn_save");
+                DataTable changes = erp.Query("select gsc_t_fieldCaption, gsc_t_oldValue, gsc_t_newValue from gh_system_changeMsg");
+                Assert.True(1 == changes.Rows.Count, string.Join(" / ", erp.Messages));
+                Assert.Equal("含税单价", changes.Rows[0][0]);
+                Assert.Equal(11.7m, Convert.ToDecimal(changes.Rows[0][1]));
+                Assert.Equal(12.87m, Convert.ToDecimal(changes.Rows[0][2]));
+            }
+        }
+
+        [Fact]
         public void A_line_is_deleted_an_audited_order_is_kept_and_after_un_audit_deleted()
         {
             using (ErpSession erp = ErpSession.LoggedIn())

@@ -204,7 +204,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void RefreshRow(int rowHandle)
         {
-            if (rowHandle == GridControl.NewItemRowHandle) rowHandle = RowCount;
+            if (rowHandle == GridControl.NewItemRowHandle) rowHandle = DataCount;
             if (shownTable != null && attached && rowHandle >= 0 && rowHandle < shownTable.RowCount) shownTable.InvalidateRow(rowHandle);
         }
 
@@ -258,7 +258,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     DataGridView t = shownTable;
                     if (t.IsCurrentCellInEditMode) t.CancelEdit();
-                    int n = RowCount + (ShowsNewItemRow || newItem != null ? 1 : 0);
+                    int n = DataCount + (ShowsNewItemRow || newItem != null ? 1 : 0);
                     if (t.RowCount != n)
                     {
                         if (n == 0) t.Rows.Clear();
@@ -271,7 +271,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int newFocus = GridControl.InvalidRowHandle;
             if (focusedItem != null) newFocus = GetRowHandleByItem(focusedItem);
             else if (focusedRowHandle == GridControl.NewItemRowHandle && ShowsNewItemRow) newFocus = GridControl.NewItemRowHandle;
-            if (newFocus == GridControl.InvalidRowHandle && RowCount > 0)
+            if (newFocus == GridControl.InvalidRowHandle && DataCount > 0)
             {
                 newFocus = cm != null && cm.Position >= 0 ? GetRowHandle(cm.Position) : GridControl.InvalidRowHandle;
                 if (newFocus == GridControl.InvalidRowHandle) newFocus = 0;
@@ -422,10 +422,12 @@ namespace DevExpress.XtraGrid.Views.Base
         #region row handles
 
         /// <summary>Number of data rows the view shows.</summary>
-        public virtual int RowCount { get { return map != null ? map.Count : (list == null ? 0 : list.Count); } }
-        public virtual int DataRowCount { get { return RowCount; } }
+        int DataCount { get { return map != null ? map.Count : (list == null ? 0 : list.Count); } }
+        /// <summary>Number of rows the view shows, the new-item row included.</summary>
+        public virtual int RowCount { get { return DataCount + (ShowsNewItemRow || newItem != null ? 1 : 0); } }
+        public virtual int DataRowCount { get { return DataCount; } }
 
-        public virtual bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
+        public virtual bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataCount; }
         public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
 
@@ -447,8 +449,17 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public int GetDataSourceRowIndex(int rowHandle) { return GetListIndex(rowHandle); }
-        public int GetVisibleRowHandle(int rowVisibleIndex) { return IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
+        public int GetVisibleRowHandle(int rowVisibleIndex)
+        {
+            if (IsValidRowHandle(rowVisibleIndex)) return rowVisibleIndex;
+            return rowVisibleIndex == DataCount && RowCount > DataCount ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
+        }
+
+        public int GetVisibleIndex(int rowHandle)
+        {
+            if (IsValidRowHandle(rowHandle)) return rowHandle;
+            return rowHandle == GridControl.NewItemRowHandle && RowCount > DataCount ? DataCount : -1;
+        }
 
         int GetRowHandleByItem(object item)
         {
@@ -477,7 +488,7 @@ namespace DevExpress.XtraGrid.Views.Base
         int LineHandle(int line)
         {
             if (IsValidRowHandle(line)) return line;
-            return line == RowCount && newItem != null ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
+            return line == DataCount && newItem != null ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
         }
 
         /// <summary>The bound list's item shown at the handle (a DataRowView for DataTable sources).</summary>
@@ -682,8 +693,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (value == GridControl.AutoFilterRowHandle) { FocusAutoFilterRow(); return; }
                 if (value != GridControl.InvalidRowHandle && !(value == GridControl.NewItemRowHandle && (ShowsNewItemRow || newItem != null)) && !IsValidRowHandle(value))
                 {
-                    if (value >= RowCount && RowCount > 0) value = RowCount - 1;
-                    else if (value < 0 || RowCount == 0) return;
+                    if (value >= DataCount && DataCount > 0) value = DataCount - 1;
+                    else if (value < 0 || DataCount == 0) return;
                 }
                 MoveFocus(value);
             }
@@ -700,7 +711,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (shownTable != null && attached && !inPositionSync)
                 {
                     DataGridView t = shownTable;
-                    int line = value == GridControl.NewItemRowHandle ? RowCount : value;
+                    int line = value == GridControl.NewItemRowHandle ? DataCount : value;
                     if ((IsValidRowHandle(value) || value == GridControl.NewItemRowHandle) && line < t.RowCount)
                     {
                         int col = CurrentTableColumn(t);
@@ -836,8 +847,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { if (RowCount > 0) FocusedRowHandle = RowCount - 1; }
-        public void MoveNext() { if (focusedRowHandle + 1 < RowCount) FocusedRowHandle = focusedRowHandle + 1; }
+        public void MoveLast() { if (DataCount > 0) FocusedRowHandle = DataCount - 1; }
+        public void MoveNext() { if (focusedRowHandle + 1 < DataCount) FocusedRowHandle = focusedRowHandle + 1; }
         public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
 
         #endregion
@@ -1169,7 +1180,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool AllowsNewItemRow { get { return CanAddRows; } }
 
-        bool IsNewItemLine(int tableRow) { return (ShowsNewItemRow || newItem != null) && tableRow == RowCount; }
+        bool IsNewItemLine(int tableRow) { return (ShowsNewItemRow || newItem != null) && tableRow == DataCount; }
 
         internal static DataGridViewContentAlignment ToAlignment(HorzAlignment h)
         {
@@ -1235,7 +1246,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (c == null || h == GridControl.InvalidRowHandle) return;
             object v = ParseEditValue(c, e.Value);
             if (SameValue(v, GetRowCellValue(h, c))) return;
-            if (activeEditor != null) activeEditor.EditValue = v;
+            if (activeEditor != null) activeEditor.SetCellEditValue(v);
             SetRowCellValueCore(h, c, v, true);
         }
 
@@ -1622,7 +1633,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal object CalcSummary(SummaryItemType type, string fieldName)
         {
             if (type == SummaryItemType.None || type == SummaryItemType.Custom) return null;
-            int n = RowCount;
+            int n = DataCount;
             if (type == SummaryItemType.Count) return n;
             decimal sum = 0; int cnt = 0; object min = null, max = null;
             for (int h = 0; h < n; h++)
@@ -1669,7 +1680,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 cell.CellStyle = bold;
                 sheet.SetColumnWidth(i, Math.Min(255 * 256, Math.Max(8, cols[i].Width / 7) * 256));
             }
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataCount; h++)
             {
                 NPOI.SS.UserModel.IRow row = sheet.CreateRow(h + 1);
                 for (int i = 0; i < cols.Count; i++)
@@ -1693,7 +1704,7 @@ namespace DevExpress.XtraGrid.Views.Base
             List<GridColumn> cols = ExportColumns();
             foreach (GridColumn c in cols) sb.Append("<th>").Append(System.Net.WebUtility.HtmlEncode(c.GetCaption())).Append("</th>");
             sb.Append("</tr>");
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataCount; h++)
             {
                 sb.Append("<tr>");
                 foreach (GridColumn c in cols) sb.Append("<td>").Append(System.Net.WebUtility.HtmlEncode(GetRowCellDisplayText(h, c))).Append("</td>");
@@ -1712,7 +1723,7 @@ namespace DevExpress.XtraGrid.Views.Base
             List<string> cells = new List<string>();
             foreach (GridColumn c in cols) cells.Add(c.GetCaption());
             sb.AppendLine(string.Join(sep, cells.ToArray()));
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataCount; h++)
             {
                 cells.Clear();
                 foreach (GridColumn c in cols) cells.Add(GetRowCellDisplayText(h, c).Replace(sep, " ").Replace("\r", " ").Replace("\n", " "));
@@ -1754,14 +1765,14 @@ namespace DevExpress.XtraGrid.Views.Base
             for (int i = 0; i < cols.Count; i++)
                 g.DrawString(cols[i].GetCaption(), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
             y += lh;
-            while (next < RowCount && y + lh <= m.Bottom)
+            while (next < DataCount && y + lh <= m.Bottom)
             {
                 for (int i = 0; i < cols.Count; i++)
                     g.DrawString(GetRowCellDisplayText(next, cols[i]), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
                 y += lh;
                 next++;
             }
-            return next < RowCount;
+            return next < DataCount;
         }
 
         #endregion
