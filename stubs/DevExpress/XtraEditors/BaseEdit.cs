@@ -194,7 +194,9 @@ namespace DevExpress.XtraEditors
                 }
                 value = ce.NewValue;
             }
-            oldEditValue = editValue;
+            // OldEditValue is the last validated value: a user's change leaves it, a value set in code counts as validated
+            // once its change events are done.
+            if (!byUser) oldEditValue = editValue;
             editValue = value;
             if (byUser) IsModified = true;
             UpdateDisplay();
@@ -204,6 +206,7 @@ namespace DevExpress.XtraEditors
             // A value set in code on an editor the user is not in reaches its bound field at once.
             else if (!ContainsFocus) WriteChangedBindings();
             OnEditValueChanged();
+            if (!byUser) oldEditValue = editValue;
             if (byUser && Modified != null) Modified(this, EventArgs.Empty);
             return true;
         }
@@ -222,15 +225,21 @@ namespace DevExpress.XtraEditors
         {
             foreach (Binding b in DataBindings)
             {
-                if (b.PropertyName != "EditValue" || b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) continue;
-                System.Data.DataRowView row = b.BindingManagerBase.Current as System.Data.DataRowView;
-                if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) continue;
-                object bound = row[b.BindingMemberInfo.BindingField];
-                object shown = editValue ?? DBNull.Value;
-                if (Equals(bound, shown) || (bound != DBNull.Value && shown != DBNull.Value && bound.ToString() == shown.ToString())) continue;
+                if (b.PropertyName != "EditValue" || FieldHoldsValue(b) != false) continue;
                 try { b.WriteValue(); }
                 catch (Exception) { }
             }
+        }
+
+        /// <summary>Whether the bound row's field holds the editor's value (null: no data row field bound).</summary>
+        bool? FieldHoldsValue(Binding b)
+        {
+            if (b.BindingManagerBase == null || b.BindingManagerBase.Position < 0) return null;
+            System.Data.DataRowView row = b.BindingManagerBase.Current as System.Data.DataRowView;
+            if (row == null || !row.Row.Table.Columns.Contains(b.BindingMemberInfo.BindingField)) return null;
+            object bound = row[b.BindingMemberInfo.BindingField];
+            object shown = editValue ?? DBNull.Value;
+            return Equals(bound, shown) || (bound != DBNull.Value && shown != DBNull.Value && bound.ToString() == shown.ToString());
         }
 
         protected virtual void OnEditValueChanging(ChangingEventArgs e)
@@ -299,10 +308,34 @@ namespace DevExpress.XtraEditors
             }
         }
 
+        /// <summary>The bindings on EditValue write on validation only a value their field does not hold yet, as the editor
+        /// writes only what the user changed (Mono's Binding writes every time, marking an unchanged row modified).</summary>
         protected override void OnValidating(CancelEventArgs e)
         {
-            base.OnValidating(e);
+            System.Collections.Generic.List<Binding> held = new System.Collections.Generic.List<Binding>();
+            foreach (Binding b in DataBindings)
+                if (b.PropertyName == "EditValue" && b.DataSourceUpdateMode == DataSourceUpdateMode.OnValidation && FieldHoldsValue(b) == true)
+                {
+                    b.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                    held.Add(b);
+                }
+            try { base.OnValidating(e); }
+            finally { foreach (Binding b in held) b.DataSourceUpdateMode = DataSourceUpdateMode.OnValidation; }
             properties.RaiseValidating(this, e);
+        }
+
+        /// <summary>A value typed into a grid cell's editor: OldEditValue stays the value the edit started from.</summary>
+        internal void SetCellEditValue(object value)
+        {
+            object validated = oldEditValue;
+            EditValue = value;
+            oldEditValue = validated;
+        }
+
+        protected override void OnValidated(EventArgs e)
+        {
+            oldEditValue = editValue;
+            base.OnValidated(e);
         }
 
         public virtual void SelectAll()

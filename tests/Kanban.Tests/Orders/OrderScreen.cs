@@ -45,12 +45,13 @@ namespace Kanban.Tests.Orders
             });
         }
 
-        /// <summary>A check box clicked as a user clicks it.</summary>
+        /// <summary>A check box clicked as a user clicks it (it takes the focus, the editor left validates).</summary>
         public static void ClickCheck(ErpSession erp, Form screen, string editor)
         {
             erp.Ui(() =>
             {
                 Control box = F<CheckEdit>(screen, editor).Controls[0];
+                box.Focus();
                 typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { System.EventArgs.Empty });
             });
         }
@@ -99,6 +100,31 @@ namespace Kanban.Tests.Orders
                     grid.SetFocusedRowCellValue((string)fieldValues[i], fieldValues[i + 1]);
                 }
                 grid.UpdateCurrentRow();
+            });
+        }
+
+        /// <summary>Whether a print preview window shows a page as the screen shows it: a white sheet with print on it.</summary>
+        public static bool ShowsPage(ErpSession erp, Form preview)
+        {
+            return erp.Ui(() =>
+            {
+                preview.Activate();
+                preview.Refresh();
+                Application.DoEvents();
+                System.Drawing.Rectangle r = preview.RectangleToScreen(preview.ClientRectangle);
+                using (System.Drawing.Bitmap shot = new System.Drawing.Bitmap(r.Width, r.Height))
+                {
+                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(shot)) g.CopyFromScreen(r.Location, System.Drawing.Point.Empty, r.Size);
+                    int white = 0, dark = 0;
+                    for (int x = 0; x < r.Width; x += 2)
+                        for (int y = 0; y < r.Height; y += 2)
+                        {
+                            System.Drawing.Color c = shot.GetPixel(x, y);
+                            if (c.R > 250 && c.G > 250 && c.B > 250) white++;
+                            else if (c.R < 100 && c.G < 100 && c.B < 100) dark++;
+                        }
+                    return white > r.Width * r.Height / 40 && dark > 0;
+                }
             });
         }
 

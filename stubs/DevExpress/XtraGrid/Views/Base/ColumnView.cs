@@ -30,6 +30,7 @@ namespace DevExpress.XtraGrid.Views.Base
         PropertyDescriptorCollection props;
         List<int> map;              // row handle -> index in the bound list; null: the same index
         int focusedRowHandle = GridControl.InvalidRowHandle;
+        object newItem;             // the row AddNewRow added: its handle is NewItemRowHandle until it is posted
         GridColumn focusedColumn;
         string activeFilterString = "";
         bool activeFilterEnabled = true;
@@ -184,7 +185,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         void OnPositionChanged(object sender, EventArgs e)
         {
-            if (inFocusChange || cm == null) return;
+            if (inFocusChange || cm == null || building) return;
             int handle = GetRowHandle(cm.Position);
             if (handle != focusedRowHandle && handle != GridControl.InvalidRowHandle)
             {
@@ -203,19 +204,25 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public virtual void RefreshRow(int rowHandle)
         {
+            if (rowHandle == GridControl.NewItemRowHandle) rowHandle = DataCount;
             if (shownTable != null && attached && rowHandle >= 0 && rowHandle < shownTable.RowCount) shownTable.InvalidateRow(rowHandle);
         }
 
-        /// <summary>Works out the row handles: the bound list's rows that pass the filter, in the sort order.</summary>
-        internal void RebuildRows()
+        internal void RebuildRows() { RebuildRows(null); }
+
+        /// <summary>Works out the row handles: the bound list's rows that pass the filter, in the sort order (the row being
+        /// added has none); the focus stays on focusItem, else on the row focused.</summary>
+        void RebuildRows(object focusItem)
         {
             GridControl grid = GridControl;
-            object focusedItem = GetRowItem(focusedRowHandle);
+            object focusedItem = focusItem ?? GetRowItem(focusedRowHandle);
+            // The row being added is posted (or gone) once its list no longer holds it as new.
+            if (newItem != null && (ListIndexOf(newItem) < 0 || (newItem is DataRowView && !((DataRowView)newItem).IsNew))) newItem = null;
             int count = list == null ? 0 : list.Count;
             List<int> rows = null;
             string filter = activeFilterEnabled ? ToRowFilter(CombinedFilter()) : "";
             List<SortKey> sort = GetSortKeys();
-            if (filter.Length > 0 || sort.Count > 0 || CustomRowFilter != null)
+            if (filter.Length > 0 || sort.Count > 0 || CustomRowFilter != null || newItem != null)
             {
                 rows = new List<int>(count);
                 HashSet<DataRow> passing = null;
@@ -223,6 +230,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 for (int i = 0; i < count; i++)
                 {
                     object item = list[i];
+                    if (SameItem(item, newItem)) continue;
                     bool visible = true;
                     if (passing != null)
                     {
@@ -250,7 +258,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 {
                     DataGridView t = shownTable;
                     if (t.IsCurrentCellInEditMode) t.CancelEdit();
-                    int n = RowCount + (ShowsNewItemRow ? 1 : 0);
+                    int n = DataCount + (ShowsNewItemRow || newItem != null ? 1 : 0);
                     if (t.RowCount != n)
                     {
                         if (n == 0) t.Rows.Clear();
@@ -263,7 +271,7 @@ namespace DevExpress.XtraGrid.Views.Base
             int newFocus = GridControl.InvalidRowHandle;
             if (focusedItem != null) newFocus = GetRowHandleByItem(focusedItem);
             else if (focusedRowHandle == GridControl.NewItemRowHandle && ShowsNewItemRow) newFocus = GridControl.NewItemRowHandle;
-            if (newFocus == GridControl.InvalidRowHandle && RowCount > 0)
+            if (newFocus == GridControl.InvalidRowHandle && DataCount > 0)
             {
                 newFocus = cm != null && cm.Position >= 0 ? GetRowHandle(cm.Position) : GridControl.InvalidRowHandle;
                 if (newFocus == GridControl.InvalidRowHandle) newFocus = 0;
@@ -414,15 +422,18 @@ namespace DevExpress.XtraGrid.Views.Base
         #region row handles
 
         /// <summary>Number of data rows the view shows.</summary>
-        public virtual int RowCount { get { return map != null ? map.Count : (list == null ? 0 : list.Count); } }
-        public virtual int DataRowCount { get { return RowCount; } }
+        int DataCount { get { return map != null ? map.Count : (list == null ? 0 : list.Count); } }
+        /// <summary>Number of rows the view shows, the new-item row included.</summary>
+        public virtual int RowCount { get { return DataCount + (ShowsNewItemRow || newItem != null ? 1 : 0); } }
+        public virtual int DataRowCount { get { return DataCount; } }
 
-        public virtual bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < RowCount; }
+        public virtual bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataCount; }
         public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
         public bool IsNewItemRow(int rowHandle) { return rowHandle == GridControl.NewItemRowHandle; }
 
         internal int GetListIndex(int rowHandle)
         {
+            if (rowHandle == GridControl.NewItemRowHandle && newItem != null) return ListIndexOf(newItem);
             if (!IsValidRowHandle(rowHandle)) return -1;
             return map != null ? map[rowHandle] : rowHandle;
         }
@@ -431,30 +442,53 @@ namespace DevExpress.XtraGrid.Views.Base
         public int GetRowHandle(int dataSourceIndex)
         {
             if (list == null || dataSourceIndex < 0 || dataSourceIndex >= list.Count) return GridControl.InvalidRowHandle;
+            if (newItem != null && SameItem(list[dataSourceIndex], newItem)) return GridControl.NewItemRowHandle;
             if (map == null) return dataSourceIndex;
             int h = map.IndexOf(dataSourceIndex);
             return h < 0 ? GridControl.InvalidRowHandle : h;
         }
 
         public int GetDataSourceRowIndex(int rowHandle) { return GetListIndex(rowHandle); }
-        public int GetVisibleRowHandle(int rowVisibleIndex) { return IsValidRowHandle(rowVisibleIndex) ? rowVisibleIndex : GridControl.InvalidRowHandle; }
-        public int GetVisibleIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : -1; }
+        public int GetVisibleRowHandle(int rowVisibleIndex)
+        {
+            if (IsValidRowHandle(rowVisibleIndex)) return rowVisibleIndex;
+            return rowVisibleIndex == DataCount && RowCount > DataCount ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
+        }
+
+        public int GetVisibleIndex(int rowHandle)
+        {
+            if (IsValidRowHandle(rowHandle)) return rowHandle;
+            return rowHandle == GridControl.NewItemRowHandle && RowCount > DataCount ? DataCount : -1;
+        }
 
         int GetRowHandleByItem(object item)
         {
-            if (list == null) return GridControl.InvalidRowHandle;
-            int idx = list.IndexOf(item);
-            if (idx < 0)
-            {
-                DataRowView drv = item as DataRowView;
-                if (drv != null)
-                    for (int i = 0; i < list.Count; i++)
-                    {
-                        DataRowView o = list[i] as DataRowView;
-                        if (o != null && o.Row == drv.Row) { idx = i; break; }
-                    }
-            }
+            int idx = ListIndexOf(item);
             return idx < 0 ? GridControl.InvalidRowHandle : GetRowHandle(idx);
+        }
+
+        int ListIndexOf(object item)
+        {
+            if (list == null || item == null) return -1;
+            int idx = list.IndexOf(item);
+            if (idx < 0 && item is DataRowView)
+                for (int i = 0; i < list.Count; i++)
+                    if (SameItem(list[i], item)) { idx = i; break; }
+            return idx;
+        }
+
+        static bool SameItem(object a, object b)
+        {
+            if (a == null || b == null) return false;
+            DataRowView da = a as DataRowView, db = b as DataRowView;
+            return a == b || (da != null && db != null && da.Row == db.Row);
+        }
+
+        /// <summary>The handle of a line of the table: a data row, or the line of the row being added.</summary>
+        int LineHandle(int line)
+        {
+            if (IsValidRowHandle(line)) return line;
+            return line == DataCount && newItem != null ? GridControl.NewItemRowHandle : GridControl.InvalidRowHandle;
         }
 
         /// <summary>The bound list's item shown at the handle (a DataRowView for DataTable sources).</summary>
@@ -586,6 +620,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             GridColumn c = columns.ColumnByFieldName(fieldName);
             if (c != null) { SetRowCellValue(rowHandle, c, value); return; }
+            StartNewItem(rowHandle);
             object item = GetRowItem(rowHandle);
             PropertyDescriptor pd = FindProperty(fieldName);
             if (item != null && pd != null) pd.SetValue(item, ToFieldValue(pd, value));
@@ -604,6 +639,7 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Writes a cell's value to the bound row and raises CellValueChanged (and CellValueChanging for edits).</summary>
         internal void SetRowCellValueCore(int rowHandle, GridColumn column, object value, bool fromEditor)
         {
+            StartNewItem(rowHandle);
             int idx = GetListIndex(rowHandle);
             if (idx < 0 || column == null) return;
             object item = list[idx];
@@ -632,6 +668,12 @@ namespace DevExpress.XtraGrid.Views.Base
             UpdateFooter();
         }
 
+        /// <summary>A value written to the new-item row starts a new row there, as a user typing in it does.</summary>
+        void StartNewItem(int rowHandle)
+        {
+            if (rowHandle == GridControl.NewItemRowHandle && newItem == null && CanAddRows) AddNewRow();
+        }
+
         static bool IsRowEditing(object item)
         {
             DataRowView drv = item as DataRowView;
@@ -649,10 +691,10 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (value == focusedRowHandle) return;
                 if (value == GridControl.AutoFilterRowHandle) { FocusAutoFilterRow(); return; }
-                if (value != GridControl.InvalidRowHandle && !(value == GridControl.NewItemRowHandle && ShowsNewItemRow) && !IsValidRowHandle(value))
+                if (value != GridControl.InvalidRowHandle && !(value == GridControl.NewItemRowHandle && (ShowsNewItemRow || newItem != null)) && !IsValidRowHandle(value))
                 {
-                    if (value >= RowCount && RowCount > 0) value = RowCount - 1;
-                    else if (value < 0 || RowCount == 0) return;
+                    if (value >= DataCount && DataCount > 0) value = DataCount - 1;
+                    else if (value < 0 || DataCount == 0) return;
                 }
                 MoveFocus(value);
             }
@@ -669,13 +711,14 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (shownTable != null && attached && !inPositionSync)
                 {
                     DataGridView t = shownTable;
-                    if (IsValidRowHandle(value) && value < t.RowCount)
+                    int line = value == GridControl.NewItemRowHandle ? DataCount : value;
+                    if ((IsValidRowHandle(value) || value == GridControl.NewItemRowHandle) && line < t.RowCount)
                     {
                         int col = CurrentTableColumn(t);
-                        if (col >= 0 && (t.CurrentCell == null || t.CurrentCell.RowIndex != value))
+                        if (col >= 0 && (t.CurrentCell == null || t.CurrentCell.RowIndex != line))
                         {
                             filling = true;
-                            try { t.CurrentCell = t.Rows[value].Cells[col]; }
+                            try { t.CurrentCell = t.Rows[line].Cells[col]; }
                             catch (InvalidOperationException) { }
                             finally { filling = false; }
                         }
@@ -732,11 +775,21 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             try { ((IEditableObject)item).EndEdit(); }
             finally { building = false; }
+            bool posted = SameItem(item, newItem);
+            if (posted) newItem = null;
             if (RowUpdated != null) RowUpdated(this, new RowObjectEventArgs(rowHandle, item));
-            needsRebuild = true;
-            if (!inFocusMove) FlushRebuild();
+            // A posted new row gets its data handle now (the table's own row validation lays it out after the event).
+            if (posted && inRowValidation) { object focus = item; shownTable.BeginInvoke((MethodInvoker)delegate { if (attached) RebuildRows(focus); }); }
+            else if (posted) RebuildRows(item);
+            else
+            {
+                needsRebuild = true;
+                if (!inFocusMove) FlushRebuild();
+            }
             return true;
         }
+
+        bool inRowValidation;
 
         bool needsRebuild, inFocusMove;
 
@@ -794,8 +847,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { if (RowCount > 0) FocusedRowHandle = RowCount - 1; }
-        public void MoveNext() { if (focusedRowHandle + 1 < RowCount) FocusedRowHandle = focusedRowHandle + 1; }
+        public void MoveLast() { if (DataCount > 0) FocusedRowHandle = DataCount - 1; }
+        public void MoveNext() { if (focusedRowHandle + 1 < DataCount) FocusedRowHandle = focusedRowHandle + 1; }
         public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
 
         #endregion
@@ -811,6 +864,7 @@ namespace DevExpress.XtraGrid.Views.Base
             building = true;
             try { cm.AddNew(); }
             finally { building = false; }
+            newItem = cm.Current;
             // The new row takes the focus (not the row focused before, whatever list events came meanwhile).
             focusedRowHandle = GridControl.InvalidRowHandle;
             RebuildRows();
@@ -1126,7 +1180,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool AllowsNewItemRow { get { return CanAddRows; } }
 
-        bool IsNewItemLine(int tableRow) { return ShowsNewItemRow && tableRow == RowCount; }
+        bool IsNewItemLine(int tableRow) { return (ShowsNewItemRow || newItem != null) && tableRow == DataCount; }
 
         internal static DataGridViewContentAlignment ToAlignment(HorzAlignment h)
         {
@@ -1156,12 +1210,13 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn c = TableColumn(e.ColumnIndex);
-            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
-            object v = GetRowCellValue(e.RowIndex, c);
+            int h = LineHandle(e.RowIndex);
+            if (c == null || h == GridControl.InvalidRowHandle) return;
+            object v = GetRowCellValue(h, c);
             DataGridViewColumn dc = shownColumns[e.ColumnIndex];
             if (dc is DataGridViewCheckBoxColumn) { e.Value = ToBool(v, c.ColumnEdit); return; }
             if (dc is DataGridViewImageColumn) { e.Value = ToImage(v); return; }
-            e.Value = GetDisplayText(e.RowIndex, c, v);
+            e.Value = GetDisplayText(h, c, v);
         }
 
         static bool ToBool(object v, RepositoryItem edit)
@@ -1187,11 +1242,12 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_CellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {
             GridColumn c = TableColumn(e.ColumnIndex);
-            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            int h = LineHandle(e.RowIndex);
+            if (c == null || h == GridControl.InvalidRowHandle) return;
             object v = ParseEditValue(c, e.Value);
-            if (SameValue(v, GetRowCellValue(e.RowIndex, c))) return;
-            if (activeEditor != null) activeEditor.EditValue = v;
-            SetRowCellValueCore(e.RowIndex, c, v, true);
+            if (SameValue(v, GetRowCellValue(h, c))) return;
+            if (activeEditor != null) activeEditor.SetCellEditValue(v);
+            SetRowCellValueCore(h, c, v, true);
         }
 
         static bool SameValue(object a, object b)
@@ -1248,14 +1304,19 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Drops a list of the editor's items (lookup rows or combo items) under the cell; a pick writes its value to the row.</summary>
-        void ShowListPopup(int rowHandle, int columnIndex, GridColumn column, RepositoryItem item)
+        void ShowListPopup(int line, int columnIndex, GridColumn column, RepositoryItem item)
         {
+            int rowHandle = LineHandle(line);
             object current = GetRowCellValue(rowHandle, column);
-            BaseEdit editor = ShowListPopup(shownTable, columnIndex, rowHandle, item, current,
+            BaseEdit editor = ShowListPopup(shownTable, columnIndex, line, item, current,
                 delegate(object v) { SetRowCellValueCore(rowHandle, column, v, true); },
                 delegate(BaseEdit e) { if (activeEditor == e) activeEditor = null; e.Dispose(); });
             activeEditor = editor;
         }
+
+        /// <summary>Mono's ToolStrip.Dismiss: closes a dropdown and lets go of it as the keyboard capture (null elsewhere).</summary>
+        static readonly System.Reflection.MethodInfo DismissDropDown = typeof(ToolStrip).GetMethod("Dismiss",
+            System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(ToolStripDropDownCloseReason) }, null);
 
         /// <summary>Drops the items of a lookup or combo box editor under a table cell; a pick (or a key handler changing the
         /// editor's value) hands the value on. Returns the editor the key handlers see as sender.</summary>
@@ -1283,10 +1344,16 @@ namespace DevExpress.XtraGrid.Views.Base
             ToolStripDropDown drop = new ToolStripDropDown();
             drop.Padding = Padding.Empty;
             drop.Items.Add(host);
+            // Closed as a click outside closes it: Mono's Close alone keeps the dropdown as the application's keyboard capture.
+            Action close = delegate
+            {
+                if (DismissDropDown != null) DismissDropDown.Invoke(drop, new object[] { ToolStripDropDownCloseReason.ItemClicked });
+                else drop.Close();
+            };
             EventHandler pick = delegate
             {
                 int i = box.SelectedIndex;
-                drop.Close();
+                close();
                 if (i >= 0 && i < values.Count) picked(values[i]);
             };
             box.Click += pick;
@@ -1297,15 +1364,16 @@ namespace DevExpress.XtraGrid.Views.Base
                 item.RaiseKeyDown(editor, ke);
                 if (!SameValue(editor.EditValue, current))
                 {
-                    drop.Close();
+                    close();
                     picked(editor.EditValue);
                     return;
                 }
                 if (ke.Handled) return;
                 if (ke.KeyCode == Keys.Enter) pick(box, EventArgs.Empty);
-                else if (ke.KeyCode == Keys.Escape) drop.Close();
+                else if (ke.KeyCode == Keys.Escape) close();
             };
-            drop.Closed += delegate { closed(editor); drop.Dispose(); };
+            // Disposed once the dismissal that raised Closed is done with it.
+            drop.Closed += delegate { closed(editor); t.BeginInvoke((MethodInvoker)drop.Dispose); };
             drop.Show(t, new Point(cell.Left, cell.Bottom));
             box.Focus();
             return editor;
@@ -1332,8 +1400,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (c == null || !Editable || !c.OptionsColumn.AllowEdit || c.OptionsColumn.ReadOnly) { e.Cancel = true; return; }
             if (IsNewItemLine(e.RowIndex))
             {
-                AddNewRow();
-                if (focusedRowHandle != e.RowIndex) { e.Cancel = true; return; }
+                if (newItem == null) AddNewRow();
+                if (focusedRowHandle != GridControl.NewItemRowHandle) { e.Cancel = true; return; }
             }
             CancelEventArgs ce = new CancelEventArgs();
             if (ShowingEditor != null) ShowingEditor(this, ce);
@@ -1341,7 +1409,7 @@ namespace DevExpress.XtraGrid.Views.Base
             RepositoryItem item = c.ColumnEdit;
             if (CustomRowCellEditForEditing != null)
             {
-                CustomRowCellEditEventArgs ee = new CustomRowCellEditEventArgs(e.RowIndex, c, item ?? new RepositoryItemTextEdit());
+                CustomRowCellEditEventArgs ee = new CustomRowCellEditEventArgs(LineHandle(e.RowIndex), c, item ?? new RepositoryItemTextEdit());
                 CustomRowCellEditForEditing(this, ee);
                 item = ee.RepositoryItem;
             }
@@ -1352,7 +1420,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             activeEditor = (item ?? new RepositoryItemTextEdit()).CreateEditor();
-            object old = GetRowCellValue(e.RowIndex, c);
+            object old = GetRowCellValue(LineHandle(e.RowIndex), c);
             activeEditor.EditValue = old;
             if (ShownEditor != null) ShownEditor(this, EventArgs.Empty);
         }
@@ -1382,11 +1450,13 @@ namespace DevExpress.XtraGrid.Views.Base
         void Table_RowValidating(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (filling || building) return;
-            if (e.RowIndex != focusedRowHandle) return;
+            int h = LineHandle(e.RowIndex);
+            if (h != focusedRowHandle) return;
             bool was = inFocusMove;
             inFocusMove = true;
-            try { if (!CommitRow(e.RowIndex)) e.Cancel = true; }
-            finally { inFocusMove = was; }
+            inRowValidation = true;
+            try { if (!CommitRow(h)) e.Cancel = true; }
+            finally { inFocusMove = was; inRowValidation = false; }
         }
 
         void Table_CurrentCellDirtyStateChanged(object sender, EventArgs e)
@@ -1406,7 +1476,7 @@ namespace DevExpress.XtraGrid.Views.Base
             editingControl.KeyDown += EditingControl_KeyDown;
             if (tb != null && c != null)
             {
-                object v = GetRowCellValue(cell.RowIndex, c);
+                object v = GetRowCellValue(LineHandle(cell.RowIndex), c);
                 tb.Text = EditText(c.ColumnEdit, v);
             }
         }
@@ -1563,7 +1633,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal object CalcSummary(SummaryItemType type, string fieldName)
         {
             if (type == SummaryItemType.None || type == SummaryItemType.Custom) return null;
-            int n = RowCount;
+            int n = DataCount;
             if (type == SummaryItemType.Count) return n;
             decimal sum = 0; int cnt = 0; object min = null, max = null;
             for (int h = 0; h < n; h++)
@@ -1610,7 +1680,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 cell.CellStyle = bold;
                 sheet.SetColumnWidth(i, Math.Min(255 * 256, Math.Max(8, cols[i].Width / 7) * 256));
             }
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataCount; h++)
             {
                 NPOI.SS.UserModel.IRow row = sheet.CreateRow(h + 1);
                 for (int i = 0; i < cols.Count; i++)
@@ -1634,7 +1704,7 @@ namespace DevExpress.XtraGrid.Views.Base
             List<GridColumn> cols = ExportColumns();
             foreach (GridColumn c in cols) sb.Append("<th>").Append(System.Net.WebUtility.HtmlEncode(c.GetCaption())).Append("</th>");
             sb.Append("</tr>");
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataCount; h++)
             {
                 sb.Append("<tr>");
                 foreach (GridColumn c in cols) sb.Append("<td>").Append(System.Net.WebUtility.HtmlEncode(GetRowCellDisplayText(h, c))).Append("</td>");
@@ -1653,7 +1723,7 @@ namespace DevExpress.XtraGrid.Views.Base
             List<string> cells = new List<string>();
             foreach (GridColumn c in cols) cells.Add(c.GetCaption());
             sb.AppendLine(string.Join(sep, cells.ToArray()));
-            for (int h = 0; h < RowCount; h++)
+            for (int h = 0; h < DataCount; h++)
             {
                 cells.Clear();
                 foreach (GridColumn c in cols) cells.Add(GetRowCellDisplayText(h, c).Replace(sep, " ").Replace("\r", " ").Replace("\n", " "));
@@ -1664,12 +1734,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public override void ShowPrintPreview()
         {
-            using (System.Drawing.Printing.PrintDocument doc = CreatePrintDocument())
-            using (PrintPreviewDialog dlg = new PrintPreviewDialog())
-            {
-                dlg.Document = doc;
+            int next = 0;
+            using (DevExpress.XtraPrinting.PreviewWindow dlg = new DevExpress.XtraPrinting.PreviewWindow(ViewCaption, new Size(827, 1169),
+                new System.Drawing.Printing.Margins(100, 100, 100, 100), (g, m) => DrawPage(g, m, ref next), Print))
                 dlg.ShowDialog(shownTable == null ? null : shownTable.FindForm());
-            }
         }
 
         public override void Print()
@@ -1683,26 +1751,28 @@ namespace DevExpress.XtraGrid.Views.Base
             System.Drawing.Printing.PrintDocument doc = new System.Drawing.Printing.PrintDocument();
             int next = 0;
             doc.BeginPrint += delegate { next = 0; };
-            doc.PrintPage += delegate(object s, System.Drawing.Printing.PrintPageEventArgs e)
-            {
-                List<GridColumn> cols = ExportColumns();
-                Font f = Control.DefaultFont;
-                Rectangle m = e.MarginBounds;
-                float w = cols.Count == 0 ? m.Width : (float)m.Width / cols.Count;
-                float y = m.Top, lh = f.GetHeight(e.Graphics) + 4;
-                for (int i = 0; i < cols.Count; i++)
-                    e.Graphics.DrawString(cols[i].GetCaption(), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
-                y += lh;
-                while (next < RowCount && y + lh <= m.Bottom)
-                {
-                    for (int i = 0; i < cols.Count; i++)
-                        e.Graphics.DrawString(GetRowCellDisplayText(next, cols[i]), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
-                    y += lh;
-                    next++;
-                }
-                e.HasMorePages = next < RowCount;
-            };
+            doc.PrintPage += delegate(object s, System.Drawing.Printing.PrintPageEventArgs e) { e.HasMorePages = DrawPage(e.Graphics, e.MarginBounds, ref next); };
             return doc;
+        }
+
+        /// <summary>Draws the column captions and the rows from next on within the margins; true while rows are left.</summary>
+        bool DrawPage(Graphics g, Rectangle m, ref int next)
+        {
+            List<GridColumn> cols = ExportColumns();
+            Font f = Control.DefaultFont;
+            float w = cols.Count == 0 ? m.Width : (float)m.Width / cols.Count;
+            float y = m.Top, lh = f.GetHeight(g) + 4;
+            for (int i = 0; i < cols.Count; i++)
+                g.DrawString(cols[i].GetCaption(), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
+            y += lh;
+            while (next < DataCount && y + lh <= m.Bottom)
+            {
+                for (int i = 0; i < cols.Count; i++)
+                    g.DrawString(GetRowCellDisplayText(next, cols[i]), f, Brushes.Black, new RectangleF(m.Left + i * w, y, w, lh));
+                y += lh;
+                next++;
+            }
+            return next < DataCount;
         }
 
         #endregion
