@@ -116,6 +116,7 @@ namespace Kanban.Tests.Stock
                 ErpSession.Field<SimpleButton>(dlg, "com_btn_confirm").PerformClick();
             });
             s.Erp.Returned(pressed, picker + "'s caller");
+            s.Erp.Ui(() => lines.UpdateCurrentRow());                      // the new line posted as the user moves on
         }
 
         /// <summary>
