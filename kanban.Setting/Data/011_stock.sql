@@ -508,8 +508,8 @@ FROM gh_material_income h LEFT OUTER JOIN gh_material_incomedetail d ON h.gmi_a_
 GO
 
 CREATE VIEW gh_material_income1 AS
-SELECT h.gpc_t_fax, h.gpc_t_address, (SELECT p.gpc_t_code FROM gh_provide_catalogue p WHERE p.gpc_a_id = h.gpc_a_id) AS gpc_t_code, h.gmi_a_id, h.gsi_a_id, h.gmi_t_code, h.gmi_da_income, h.gpc_a_id, h.gmi_t_customer_do, h.gmi_t_customer_confirm, h.gsl_a_id, h.gmi_t_charge, h.gmi_t_storager, h.gmi_t_handler, h.gmi_t_accounts, h.gmi_t_principal, h.gmi_t_minister, h.gmi_i_verify_state, h.gmi_t_remark, h.gmi_i_virtualoutcome_state, h.gmi_t_invoiceNo, h.gmi_n_taxRate, h.gmi_t_currenceType, h.gcc_a_id, h.gmi_t_incomeType, (SELECT p.gpc_t_name FROM gh_provide_catalogue p WHERE p.gpc_a_id = h.gpc_a_id) AS gpc_t_name, h.gpc_t_linkman, h.gpc_t_phone
-FROM gh_material_income h
+SELECT h.gpc_t_fax, h.gpc_t_address, p.gpc_t_code, h.gmi_a_id, h.gsi_a_id, h.gmi_t_code, h.gmi_da_income, h.gpc_a_id, h.gmi_t_customer_do, h.gmi_t_customer_confirm, h.gsl_a_id, h.gmi_t_charge, h.gmi_t_storager, h.gmi_t_handler, h.gmi_t_accounts, h.gmi_t_principal, h.gmi_t_minister, h.gmi_i_verify_state, h.gmi_t_remark, h.gmi_i_virtualoutcome_state, h.gmi_t_invoiceNo, h.gmi_n_taxRate, h.gmi_t_currenceType, h.gcc_a_id, h.gmi_t_incomeType, p.gpc_t_name, h.gpc_t_linkman, h.gpc_t_phone
+FROM gh_material_income h LEFT OUTER JOIN gh_provide_catalogue p ON p.gpc_a_id = h.gpc_a_id
 GO
 
 CREATE VIEW gh_material_incomedetail1 AS

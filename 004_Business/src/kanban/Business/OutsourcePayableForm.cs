@@ -1298,9 +1298,8 @@ namespace kanban.Business {
                 iYear--;
             }
             // Selecting the newest year fills it through TextChanged (Mono's Text setter would raise it with an
-            // empty text first); the call after it fills it once more.
+            // empty text first).
             toolStripComboBox1.SelectedIndex = 0;
-            this.toolStripComboBox1_TextChanged(null, null);
 
             this.SetGVFormat(this.gridView1);
             this.SetGVFormat(this.gridView2);
