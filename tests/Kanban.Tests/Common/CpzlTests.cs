@@ -218,28 +218,34 @@ namespace Kanban.Tests.Common
             }
         }
 
+        /// <summary>In the open 提醒设置 (FrmTXSZ): 修改, a rule of the type for Admin's department to Admin, saved.</summary>
+        internal static void AddReminderRule(ErpSession erp, Form txsz, string type, string subject, string templet)
+        {
+            object branch = erp.Query("select gbi_a_id from gh_emp_info where gei_t_code = 'Admin'").Rows[0][0];
+            erp.Ui(() =>
+            {
+                F<ToolStripButton>(txsz, "com_btn_modi").PerformClick();
+                DevExpress.XtraGrid.Views.Grid.GridView rules = F<DevExpress.XtraGrid.Views.Grid.GridView>(txsz, "gridView1");
+                rules.AddNewRow();
+                rules.SetFocusedRowCellValue("gbi_a_id", branch);
+                rules.SetFocusedRowCellValue("gas_t_type", type);
+                rules.SetFocusedRowCellValue("gas_t_person", "Admin");
+                rules.SetFocusedRowCellValue("gas_t_subject", subject);
+                rules.SetFocusedRowCellValue("gas_t_templet", templet);
+                rules.UpdateCurrentRow();
+                F<ToolStripButton>(txsz, "com_bt_cal").PerformClick();
+            });
+        }
+
         [Fact]
         public void Reminder_settings_open_from_the_product_screen_and_save()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
             {
-                object branch = erp.Query("select gbi_a_id from gh_emp_info where gei_t_code = 'Admin'").Rows[0][0];
                 Form screen = erp.Open("nav_0101");
                 System.IAsyncResult pressed = Post(erp, () => F<ToolStripButton>(screen, "com_btn_txsz").PerformClick());
                 Form txsz = erp.WaitForForm("FrmTXSZ");
-                erp.Ui(() =>
-                {
-                    F<ToolStripButton>(txsz, "com_btn_modi").PerformClick();
-                    DevExpress.XtraGrid.Views.Grid.GridView rules = F<DevExpress.XtraGrid.Views.Grid.GridView>(txsz, "gridView1");
-                    rules.AddNewRow();
-                    rules.SetFocusedRowCellValue("gbi_a_id", branch);
-                    rules.SetFocusedRowCellValue("gas_t_type", "审批提醒");
-                    rules.SetFocusedRowCellValue("gas_t_person", "Admin");
-                    rules.SetFocusedRowCellValue("gas_t_subject", "样品审核");
-                    rules.SetFocusedRowCellValue("gas_t_templet", "[品号]待审核");
-                    rules.UpdateCurrentRow();
-                    F<ToolStripButton>(txsz, "com_bt_cal").PerformClick();
-                });
+                AddReminderRule(erp, txsz, "审批提醒", "样品审核", "[品号]待审核");
                 DataTable t = erp.Query("select gas_t_function, gas_t_type, gas_t_templet, gas_t_first_days, gas_i_state from gh_awake_set");
                 Assert.Equal(1, t.Rows.Count);
                 Assert.Equal("FrmCPZL", t.Rows[0]["gas_t_function"]);

@@ -99,23 +99,10 @@ namespace Kanban.Tests.Orders
                 Form screen = NewOrder(erp);
                 Click(erp, screen, "com_btn_save");
                 // 提醒设置: a 变更提醒 rule for the purchase orders, to Admin
-                object branch = erp.Query("select gbi_a_id from gh_emp_info where gei_t_code = 'Admin'").Rows[0][0];
                 IAsyncResult pressed = erp.Post(() => F<ToolStripButton>(screen, "com_btn_txsz").PerformClick());
                 Form txsz = erp.WaitForForm("FrmTXSZ");
-                erp.Ui(() =>
-                {
-                    F<ToolStripButton>(txsz, "com_btn_modi").PerformClick();
-                    DevExpress.XtraGrid.Views.Grid.GridView rules = F<DevExpress.XtraGrid.Views.Grid.GridView>(txsz, "gridView1");
-                    rules.AddNewRow();
-                    rules.SetFocusedRowCellValue("gbi_a_id", branch);
-                    rules.SetFocusedRowCellValue("gas_t_type", "变更提醒");
-                    rules.SetFocusedRowCellValue("gas_t_person", "Admin");
-                    rules.SetFocusedRowCellValue("gas_t_subject", "采购订单变更");
-                    rules.SetFocusedRowCellValue("gas_t_templet", "采购订单变更");
-                    rules.UpdateCurrentRow();
-                    F<ToolStripButton>(txsz, "com_bt_cal").PerformClick();
-                    txsz.Close();
-                });
+                Kanban.Tests.Common.CpzlTests.AddReminderRule(erp, txsz, "变更提醒", "采购订单变更", "采购订单变更");
+                erp.Ui(() => txsz.Close());
                 erp.Returned(pressed, "the 提醒设置 button's handler");
 
                 // the first line's tax-inclusive price changed and the order saved again

@@ -28,10 +28,17 @@ namespace Kanban.Tests.Stock
             return new[] { gcl, StockData.Id(erp, "SELECT gtm_a_id FROM gh_trade_mode WHERE gtm_t_code = '01'") };
         }
 
-        static BasicScreen Receive(ErpSession erp, int gcl, int gtm)
+        /// <summary>A new 生产完工入库 receipt on FrmCPRK, into the product warehouse.</summary>
+        static BasicScreen NewReceipt(ErpSession erp)
         {
             BasicScreen s = new BasicScreen(erp, "nav_0204");
             StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+            return s;
+        }
+
+        static BasicScreen Receive(ErpSession erp, int gcl, int gtm)
+        {
+            BasicScreen s = NewReceipt(erp);
             s.AddRow("gridControl2", "gcl_a_id", gcl, "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 1, "gpl_t_code", "P01", "gtm_a_id", gtm, "gpid_t_lotNumber", "B1", "gpid_n_qty", 100m, "gpid_d_incomeMeter", 100m);
             s.AddRow("gridControl2", "gcl_a_id", gcl, "goi_a_id", 1, "goi_t_code", "SO01", "gpl_a_id", 2, "gpl_t_code", "P02", "gtm_a_id", gtm, "gpid_t_lotNumber", "B2", "gpid_n_qty", 50m, "gpid_d_incomeMeter", 50m);
             s.Press("com_btn_save");
@@ -210,8 +217,7 @@ namespace Kanban.Tests.Stock
             using (ErpSession erp = ErpSession.LoggedIn())
             {
                 StockData.SalesOrdered(erp);
-                BasicScreen s = new BasicScreen(erp, "nav_0204");
-                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                BasicScreen s = NewReceipt(erp);
                 for (int i = 0; i < 2; i++)
                 {
                     StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", i);
@@ -241,8 +247,7 @@ namespace Kanban.Tests.Stock
             using (ErpSession erp = ErpSession.LoggedIn())
             {
                 StockData.SalesOrdered(erp);
-                BasicScreen s = new BasicScreen(erp, "nav_0204");
-                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                BasicScreen s = NewReceipt(erp);
                 StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", 0);
                 StockData.Type(erp, s.View("gridControl2"), false, 0, "gpid_t_lotNumber", "B1", "gpid_n_qty", "100", "gpid_d_incomeMeter", "100");
                 StockData.Type(erp, ErpSession.Field<GridView>(s.Form, "gridView3"), true, -1, "gpip_n_grossmeter", "60", "gpip_t_remark", "卷一");
@@ -274,8 +279,7 @@ namespace Kanban.Tests.Stock
             using (ErpSession erp = ErpSession.LoggedIn())
             {
                 StockData.SalesOrdered(erp);
-                BasicScreen s = new BasicScreen(erp, "nav_0204");
-                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                BasicScreen s = NewReceipt(erp);
                 for (int i = 0; i < 2; i++)
                 {
                     StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", i);
