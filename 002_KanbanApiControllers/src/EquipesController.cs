@@ -3,6 +3,8 @@ namespace Kanban.Api.Controllers
     #region Using
 
     using System.Collections.Generic;
+    using System.Net;
+    using System.Net.Http;
     using System.Web;
     using System.Web.Http;
     using Kanban.Business;
@@ -45,6 +47,7 @@ namespace Kanban.Api.Controllers
         public Equipe Get(int id)
         {
             EquipeBusiness business = new EquipeBusiness();
+            this.VerificarAcesso(business, id);
             Equipe equipe = business.ObterPorId(id);
             return equipe;
         }
@@ -58,6 +61,7 @@ namespace Kanban.Api.Controllers
         public Equipe Put(Equipe equipe)
         {
             EquipeBusiness business = new EquipeBusiness();
+            this.VerificarAcesso(business, equipe.Id);
             business.Atualizar(equipe);
             return equipe;
         }
@@ -78,6 +82,7 @@ namespace Kanban.Api.Controllers
                 throw new System.Exception(string.Format("A equipe {0} não existe.", id));
             }
 
+            this.VerificarAcesso(business, id);
             UsuarioBusiness usuarioBusiness = new UsuarioBusiness();
             List<Usuario> usuariosEquipe = usuarioBusiness.ListarPorEquipe(id);
             if (usuariosEquipe != null)
@@ -122,6 +127,7 @@ namespace Kanban.Api.Controllers
         public Equipe Delete(int id)
         {
             EquipeBusiness business = new EquipeBusiness();
+            this.VerificarAcesso(business, id);
             Equipe equipe = business.ObterPorId(id);
             business.Excluir(equipe.Id);
             equipe.Excluido = true;
@@ -138,9 +144,24 @@ namespace Kanban.Api.Controllers
         public void RemoverUsuarios([FromUri] int idEquipe, [FromBody] IList<int> idUsuarios)
         {
             EquipeBusiness equipeBusiness = new EquipeBusiness();
+            this.VerificarAcesso(equipeBusiness, idEquipe);
             foreach (int idUsuario in idUsuarios)
             {
                 equipeBusiness.ExcluirUsuarioPorEquipe(idEquipe, idUsuario);
+            }
+        }
+
+        /// <summary>
+        /// Garante que a equipe informada é do usuário autenticado (criada por ele; qualquer uma, se for Master).
+        /// </summary>
+        /// <param name="business">Objeto de negócio das equipes.</param>
+        /// <param name="id">ID da equipe.</param>
+        private void VerificarAcesso(EquipeBusiness business, int id)
+        {
+            List<Equipe> equipes = business.ListarPorUsuario(User.Identity.Name);
+            if (equipes == null || !equipes.Exists(e => e.Id == id))
+            {
+                throw new HttpResponseException(new HttpResponseMessage(HttpStatusCode.Forbidden));
             }
         }
     }

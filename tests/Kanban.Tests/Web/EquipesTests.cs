@@ -64,6 +64,34 @@ namespace Kanban.Tests.Web
         }
 
         [Fact]
+        public void OnlyTheOwnerChangesOrReadsATeam()
+        {
+            using (var site = new WebSite())
+            {
+                Client admin = site.LoggedIn("admin", "admin123");
+                int id = Kanban.NovaEquipe(admin, "Fiação");
+                Client pedro = Kanban.NovoUsuario(site, admin, "pedro", "pedro123");
+                Kanban.AdicionarMembro(admin, id, "pedro");
+                Kanban.AdicionarMembro(admin, id, "admin");
+
+                // A member who did not create the team.
+                Assert.Equal(403, pedro.Api("PUT", "equipes", new { Id = id, Nome = "Outra" }).Status);
+                Assert.Equal(403, pedro.Api("GET", "equipes/" + id).Status);
+                Assert.Equal(403, Kanban.AdicionarMembro(pedro, id, "ana").Status);
+                Assert.Equal(403, pedro.Api("DELETE", "equipes?idEquipe=" + id, new[] { 1 }).Status);
+                Assert.Equal(403, pedro.Api("DELETE", "equipes/" + id).Status);
+                var fiacao = admin.Api("GET", "equipes").Array.Cast<Dictionary<string, object>>().Single(e => (string)e["Nome"] == "Fiação");
+                Assert.Equal(id, Convert.ToInt32(fiacao["Id"]));
+                Assert.Equal(new[] { "admin", "pedro" }, ((object[])fiacao["Usuarios"]).Cast<Dictionary<string, object>>().Select(u => (string)u["Nome"]).OrderBy(n => n).ToArray());
+
+                // The team he creates is his.
+                int sua = Kanban.NovaEquipe(pedro, "Tinturaria");
+                Assert.Equal(200, pedro.Api("PUT", "equipes", new { Id = sua, Nome = "Tinturaria 2" }).Status);
+                Assert.Equal("Tinturaria 2", pedro.Api("GET", "equipes/" + sua).Object["Nome"]);
+            }
+        }
+
+        [Fact]
         public void EquipesPageIsRefusedToAUserWithoutAdminOrMasterRole()
         {
             using (var site = new WebSite())
