@@ -203,12 +203,12 @@ namespace Kanban.Api.Controllers
                 if (IdsJava == string.Empty)
                 {
                     IdsJava = quadro.Id.ToString();
-                    nomesJava = "'" + quadro.Nome + "'";
+                    nomesJava = "'" + HttpUtility.JavaScriptStringEncode(quadro.Nome) + "'";
                 }
                 else
                 {
                     IdsJava += ", " + quadro.Id.ToString();
-                    nomesJava += ", '" + quadro.Nome + "'";
+                    nomesJava += ", '" + HttpUtility.JavaScriptStringEncode(quadro.Nome) + "'";
                 }
             }
 
@@ -250,8 +250,14 @@ namespace Kanban.Api.Controllers
         /// </summary>
         /// <param name="id">ID do quadro.</param>
         /// <returns>View da página.</returns>
+        [Authorize]
         public ActionResult Burndown(int id)
         {
+            if (!new UsuarioBusiness().ConsultarSePodeVerQuadro(User.Identity.Name, id))
+            {
+                return View("Forbidden");
+            }
+
             QuadroBusiness business = new QuadroBusiness();
             List<BurndownItem> data = business.GerarGraficoBurndown(id);
            

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Web.Script.Serialization;
 using Xunit;
 
 namespace Kanban.Tests.Web
@@ -20,6 +21,7 @@ namespace Kanban.Tests.Web
                 Kanban.NovaEquipe(admin, "Sem mim");
                 Kanban.NovoQuadro(admin, "Sprint 1", equipe);
                 Kanban.NovoQuadro(admin, "Pessoal", 0);
+                Kanban.NovoQuadro(admin, "Caixa d'água", 0);
 
                 Response index = admin.Get("/Home/Index");
                 Assert.Equal(200, index.Status);
@@ -29,6 +31,9 @@ namespace Kanban.Tests.Web
                 Assert.DoesNotContain("<li>Sem mim</li>", index.Text);
                 Response play = admin.Get("/Home/Play");
                 Assert.Contains("'Pessoal', 'Sprint 1'", play.Text);
+                // The page's script reads the names back as they were typed.
+                string nomes = Regex.Match(play.Body, @"var quadrosNome = (\[.*\]);").Groups[1].Value;
+                Assert.Equal(new object[] { "Caixa d'água", "Pessoal", "Sprint 1" }, new JavaScriptSerializer().DeserializeObject(nomes));
             }
         }
 
@@ -144,10 +149,17 @@ namespace Kanban.Tests.Web
                 Assert.Contains("Acesso negado", r.Text);
                 Assert.DoesNotContain("Metas", r.Text);
                 Assert.DoesNotContain(">Metas</a>", pedro.Get("/Home/Index").Text);
+                r = pedro.Get("/Home/Burndown/" + quadro);
+                Assert.Contains("Acesso negado", r.Text);
+                Assert.DoesNotContain("var dados", r.Text);
+                r = site.NewClient().Get("/Home/Burndown/" + quadro);
+                Assert.Equal(302, r.Status);
+                Assert.Contains("/Home/Login", r.Location);
 
                 Kanban.AdicionarMembro(admin, equipe, "pedro");
                 Assert.Contains("<h1>Metas</h1>", pedro.Get("/Home/Quadro/" + quadro).Text);
                 Assert.Contains(">Metas</a>", pedro.Get("/Home/Index").Text);
+                Assert.Contains("var dados = [[", pedro.Get("/Home/Burndown/" + quadro).Text);
             }
         }
     }
