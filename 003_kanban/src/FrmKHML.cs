@@ -1680,12 +1680,24 @@ namespace kanban
         {
             this.Validate();
             this.ghcustomerlistBindingSource.EndEdit();
-            // Only the changed customer rows are sent to the adapter. The child tables are then
-            // always updated and reloaded, which also picks up ids assigned by the database.
+            // When customer rows changed, the customer table is sent to the adapter, which writes
+            // the changed rows and gives new ones their database ids. The init and contact rows of
+            // a new customer, which hold its temporary id, then take that id. The child tables are
+            // then always updated and reloaded.
             ds_KHML.gh_customer_listDataTable changes = (ds_KHML.gh_customer_listDataTable) this.ds_KHML.gh_customer_list.GetChanges();
             if ((!base.IsObjectNullOrEmpty(changes) && (changes.Rows.Count > 0)))
             {
-                this.gh_customer_listTableAdapter.Update(changes);
+                Hashtable parents = new Hashtable();
+                foreach (System.Data.DataRow customer in this.ds_KHML.gh_customer_list.Select("", "", System.Data.DataViewRowState.Added))
+                {
+                    foreach (System.Data.DataRow child in customer.GetChildRows("gh_customer_list_gh_customer_list_init")) parents[child] = customer;
+                    foreach (System.Data.DataRow child in customer.GetChildRows("gh_customer_list_gh_customer_person")) parents[child] = customer;
+                }
+                this.gh_customer_listTableAdapter.Update(this.ds_KHML.gh_customer_list);
+                foreach (DictionaryEntry entry in parents)
+                {
+                    ((System.Data.DataRow) entry.Key)["gcl_a_id"] = ((System.Data.DataRow) entry.Value)["gcl_a_id"];
+                }
             }
             // The init and contact rows are saved after their parent customer rows so that new
             // customers already exist when their children are written.

@@ -155,5 +155,35 @@ namespace Kanban.Tests.BasicData
                 Assert.Empty(s.Values("select gcpr_t_person from gh_customer_person"));
             }
         }
+
+        [Fact]
+        public void A_new_customer_s_opening_receivable_and_contact_are_saved_under_it()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                BasicScreen s = new BasicScreen(erp, "nav_0701");
+                s.Press("允许修改");
+                s.AddRow("gridControl1", Customer1);
+                GridView customers = s.View("gridControl1");
+                GridView receivables = erp.Ui(() => (GridView)customers.GetDetailView(customers.FocusedRowHandle, 0));
+                erp.Ui(() =>
+                {
+                    receivables.AddNewRow();
+                    receivables.SetFocusedRowCellValue("gci_a_id", 1);
+                    receivables.SetFocusedRowCellValue("gcli_n_receivables", 1000m);
+                    receivables.UpdateCurrentRow();
+                });
+                GridView contacts = erp.Ui(() => (GridView)customers.GetDetailView(customers.FocusedRowHandle, 1));
+                erp.Ui(() =>
+                {
+                    contacts.AddNewRow();
+                    contacts.SetFocusedRowCellValue("gcpr_t_person", "张三");
+                    contacts.UpdateCurrentRow();
+                });
+                s.Press("保存");
+                Assert.Equal(new[] { "C001:1000" }, s.Values("select c.gcl_t_code, cast(i.gcli_n_receivables as int) from gh_customer_list_init i inner join gh_customer_list c on i.gcl_a_id = c.gcl_a_id"));
+                Assert.Equal(new[] { "C001:张三" }, s.Values("select c.gcl_t_code, p.gcpr_t_person from gh_customer_person p inner join gh_customer_list c on p.gcl_a_id = c.gcl_a_id"));
+            }
+        }
     }
 }
