@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid;
 using Kanban.Tests.Erp;
 using Xunit;
 
@@ -58,6 +59,53 @@ namespace Kanban.Tests.Finance
                 Assert.Contains("客户一", cells);
                 Assert.Contains("370.94", cells);
             }
+        }
+
+        [Fact]
+        public void The_customer_analysis_shows_the_year_picked_for_the_customer_kept_selected()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                // 客户一 bought last year and this year; 客户二 less, last December, invoiced this January.
+                int year = DateTime.Now.Year;
+                erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_i_state) VALUES ('C01', '客户一', 0)");
+                erp.Execute("INSERT INTO gh_customer_list (gcl_t_code, gcl_t_name, gcl_i_state) VALUES ('C02', '客户二', 0)");
+                DocumentScreen s = new DocumentScreen(erp, "nav_0501");
+                AuditedStatement(s, 1, 1, new DateTime(year - 1, 6, 10), 300, new DateTime(year - 1, 6, 10));
+                AuditedStatement(s, 2, 1, new DateTime(year, 1, 10), 500, new DateTime(year, 1, 10));
+                AuditedStatement(s, 3, 2, new DateTime(year - 1, 12, 10), 200, new DateTime(year, 1, 5));
+
+                Form f = erp.Open("nav_0601");
+                TabControl tabs = erp.Ui(() => ErpSession.Field<TabControl>(f, "tabControl1"));
+                GridView ranking = erp.Ui(() => ErpSession.Field<GridView>(f, "gridView2"));
+                GridView analysis = erp.Ui(() => ErpSession.Field<GridView>(f, "gridView4"));
+                Func<string> shown = () => erp.Ui(() => string.Join(" ", Enumerable.Range(0, analysis.DataRowCount)
+                    .Select(i => analysis.GetRowCellValue(i, "gcl_t_name") + ":" + analysis.GetRowCellValue(i, "order_nd"))));
+                erp.Ui(() => ranking.FocusedRowHandle = 1);
+                erp.Ui(() => tabs.SelectedIndex = 1);   // 客户销售分析
+                Assert.Equal("客户二:" + year, shown());
+                erp.Ui(() => tabs.SelectedIndex = 0);
+                erp.Ui(() => ErpSession.Field<ToolStripComboBox>(f, "nd_ComboBox").SelectedIndex = 1);
+                Assert.Equal("客户二", erp.Ui(() => ranking.GetRowCellValue(1, "gcl_t_name")));
+                erp.Ui(() => ranking.FocusedRowHandle = 1);
+                erp.Ui(() => tabs.SelectedIndex = 1);
+                Assert.Equal("客户二:" + (year - 1), shown());
+            }
+        }
+
+        /// <summary>A shipment of one line to the customer (as the stock screens leave it), reconciled, invoiced and audited in 销售发票对账.</summary>
+        static void AuditedStatement(DocumentScreen s, int id, int customer, DateTime day, decimal amount, DateTime invoiced)
+        {
+            s.Erp.Execute("INSERT INTO gh_product_outcome (gpo_a_id, gpo_t_code, gpo_da_outcome, gcl_a_id, gpo_i_verify_state) VALUES (" + id + ", 'CK00" + id + "', '" + day.ToString("yyyy-MM-dd") + "', " + customer + ", 1)");
+            s.Erp.Execute("INSERT INTO gh_product_outcomedetail (gpo_a_id, gcl_a_id, goi_a_id, goi_t_code, gpl_a_id, gpl_t_code, gpl_t_name, gpl_t_unit, gpod_n_QTY, gpod_n_priceInTax, gpod_n_amountInTax, gci_a_id) VALUES (" + id + ", " + customer + ", 31, 'DD001', 21, 'P21', '花边一', 'M', 10, " + amount / 10 + ", " + amount + ", 1)");
+            s.Press("com_btn_new");
+            s.Set("gcl_a_id_lookUpEdit", customer);
+            s.Set("gsi_da_apply_date_dateEdit", day);
+            s.Set("gsi_da_lastdate_date_dateEdit", day);
+            s.Menu("导入对账明细");
+            s.AddRow("gridView4", "gsii_t_invoice", "XS00" + id, "gsii_da_invoice_date", invoiced, "gci_a_id", 1, "gsii_n_invoice_amount", amount);
+            s.Press("com_btn_save");
+            s.Click("gsi_i_audit_flag_checkEdit");
         }
 
         static string[] Cells(string path)

@@ -342,6 +342,9 @@ namespace kanban.Business
                 v_gh_sale_ndsum_nyTableAdapter.Fill(dS_YYTJ.v_gh_sale_ndsum_ny, order_nd);
                 v_gh_sale_ndsumTableAdapter.Fill(dS_YYTJ.v_gh_sale_ndsum, order_nd);
                 v_gh_sale_ndsum1TableAdapter.Fill(dS_YYTJ.v_gh_sale_ndsum1, order_nd);
+                // The 客户销售分析 table is refilled for the new year as well, for the current customer.
+                if (this.custId > 0)
+                    v_gh_sale_ndsum_ny1TableAdapter.Fill(dS_YYTJ.v_gh_sale_ndsum_ny1, order_nd, custId);
 
                 if (tjlb_ComboBox.Text == "按年统计")
                 {
@@ -353,8 +356,8 @@ namespace kanban.Business
                     this.gridView1.Columns["order_yd"].Visible = false;
                     this.gridView2.Columns["order_yd"].Visible = false;
 
-                    // v_gh_sale_ndsum_ny1 is filled only when the 客户销售分析 tab is selected. On the
-                    // first run it is empty, so custId keeps its value.
+                    // v_gh_sale_ndsum_ny1 is empty while no customer is set (or the customer sold
+                    // nothing that year), so custId keeps its value.
                     if (dS_YYTJ.v_gh_sale_ndsum_ny1.Count > 0)
                     {
                         this.custId = int.Parse(dS_YYTJ.v_gh_sale_ndsum_ny1.Rows[0]["gcl_a_id"].ToString());
