@@ -99,6 +99,26 @@ namespace Kanban.Tests.Finance
         }
 
         [Fact]
+        public void A_statement_whose_invoices_differ_from_its_lines_is_not_audited()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                SeedStockIn(erp);
+                DocumentScreen s = new DocumentScreen(erp, "nav_0401");
+                s.Press("com_btn_new");
+                s.Set("gpc_a_id_lookUpEdit", 1);
+                s.Set("gpi_da_operate_dateEdit", new DateTime(2026, 12, 10));
+                s.Set("gpi_da_lastdate_dateEdit", new DateTime(2026, 12, 10));
+                s.Menu("导入对账明细");
+                s.AddRow("gridView4", "gpii_t_invoice", "FP001", "gpii_da_invoice_date", new DateTime(2026, 12, 10), "gpii_n_invoice_amount", 350m);
+                s.Press("com_btn_save");
+                s.Click("gpi_i_audit_flag_checkEdit");
+                Assert.EndsWith("|应开发票金额合计与已开发票金额合计不一致,请检查！", s.LastMessage);
+                Assert.Equal(new[] { "0" }, s.Values("select gpi_i_audit_flag from gh_provide_invoice"));
+            }
+        }
+
+        [Fact]
         public void A_statement_without_supplier_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())

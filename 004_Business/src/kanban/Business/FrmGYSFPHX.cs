@@ -322,15 +322,16 @@ namespace kanban.Business
         }
 
         /// <summary>
-        /// colgss_a_id is bound to field gpi_a_id, so the value passed to DeleteQuery is the header
-        /// key stored on the focused line.
+        /// Only the focused detail row is marked deleted and written back, so the other lines of
+        /// the statement stay in the database.
         /// </summary>
         protected override void DeleteDetailTable()
         {
-            int ss_a_id = int.Parse(gridView2.GetFocusedRowCellValue(colgss_a_id).ToString());
+            DataRow ss_row = gridView2.GetDataRow(gridView2.FocusedRowHandle);
             Validate();
             ghprovideinvoicedetailBindingSource.EndEdit();
-            gh_provide_invoice_detailTableAdapter.DeleteQuery(ss_a_id);
+            ss_row.Delete();
+            gh_provide_invoice_detailTableAdapter.Update(new DataRow[] { ss_row });
             
         }
 
@@ -406,6 +407,7 @@ namespace kanban.Business
             if (IsObjectNullOrEmpty(colgpid_n_invoice_amount.SummaryItem.SummaryValue) || IsObjectNullOrEmpty(colgpii_n_invoice_amount.SummaryItem.SummaryValue))
             {
                 ShowWarninggMessage("应开发票金额或已开发票金额为空,请检查！");
+                ret = false;
             }
             else
             {
@@ -416,11 +418,10 @@ namespace kanban.Business
                 if (IsObjectNullOrEmpty(colgpid_n_invoice_amount.SummaryItem.SummaryValue) || IsObjectNullOrEmpty(colgpii_n_invoice_amount.SummaryItem.SummaryValue) || decimal.Parse(colgpid_n_invoice_amount.SummaryItem.SummaryValue.ToString()) != decimal.Parse(colgpii_n_invoice_amount.SummaryItem.SummaryValue.ToString()))
                 {
                     ShowWarninggMessage("应开发票金额合计与已开发票金额合计不一致,请检查！");                
+                    ret = false;
                 }
             }
 
-            // Both total checks only show a warning. Once the operator check has passed, every
-            // path returns true.
             return ret;
         }
 
