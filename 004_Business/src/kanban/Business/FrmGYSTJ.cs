@@ -73,9 +73,14 @@ namespace kanban.Business
 
         private void toolStripComboBox1_TextChanged(object sender, EventArgs e)
         {
-            // The combo box accepts typed text; anything that is not a whole number makes
-            // int.Parse throw here.
-            iNd = int.Parse(toolStripComboBox1.Text);
+            // The combo box accepts typed text; anything that is not a whole number is ignored
+            // until the text becomes a valid year.
+            int nd;
+            if (!int.TryParse(toolStripComboBox1.Text, out nd))
+            {
+                return;
+            }
+            iNd = nd;
             gh_provide_sumyear_1TableAdapter.Fill(ds_GYSFKHX._gh_provide_sumyear_1, iNd);
             // The monthly level (gridView5) reads these rows through the relation to the yearly
             // table, so both tables must be filled with the same year.
@@ -100,8 +105,8 @@ namespace kanban.Business
                 gridControl2.Refresh();
 
                 // Right after the fill, gridView2 focuses its first row; the invoice detail is
-                // loaded for that row only when it carries an order id.
-                if (gridView2.RowCount > 0 && !IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue("gsi_a_id")))
+                // loaded for that row only when it carries both ids.
+                if (gridView2.RowCount > 0 && !IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue("gmc_a_id")) && !IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue("gsi_a_id")))
                 {
                     iGsiId = int.Parse(gridView2.GetFocusedRowCellValue("gsi_a_id").ToString());
                     int gmc_a_id = int.Parse(gridView2.GetFocusedRowCellValue("gmc_a_id").ToString());
@@ -139,7 +144,7 @@ namespace kanban.Business
             {
                 invoice_paymentTableAdapter.Fill(ds_GYSFKHX.invoice_payment, iGpcId);
             }
-            if (tabControl1.SelectedIndex == 2 && iGsiId != oGsiId)
+            if (tabControl1.SelectedIndex == 2 && iGsiId != oGsiId && !IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue("gmc_a_id")))
             {
                 int gmc_a_id = int.Parse(gridView2.GetFocusedRowCellValue("gmc_a_id").ToString());
                 gh_provide_invoice_detailTableAdapter.FillBy(ds_GYSFKHX.gh_provide_invoice_detail, iGsiId, gmc_a_id);
