@@ -90,6 +90,26 @@ namespace Kanban.Tests.Finance
         }
     
         [Fact]
+        public void A_statement_whose_invoices_differ_from_its_lines_is_not_audited()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("INSERT INTO gh_coloring_catalogue (gcc_t_code, gcc_t_name, gcc_t_type, gcc_i_state) VALUES ('R01', '染厂一', '染色', 0)");
+                DocumentScreen s = new DocumentScreen(erp, "nav_0404");
+                s.Press("com_btn_new");
+                s.Set("gcc_a_id_lookUpEdit", 1);
+                s.Set("goi_da_operate_dateEdit", new DateTime(2026, 12, 10));
+                s.Set("goi_da_lastdate_dateEdit", new DateTime(2026, 12, 10));
+                s.AddRow("gridView2", "gpl_t_code", "P21", "goid_n_QTY", 50m, "goid_n_amount", 500m, "goid_i_invoice_QTY", 50m, "goid_n_invoice_amount", 500m);
+                s.AddRow("gridView4", "goii_t_invoice", "WW001", "goii_da_invoice_date", new DateTime(2026, 12, 10), "goii_n_invoice_amount", 450m);
+                s.Press("com_btn_save");
+                s.Click("goi_i_auditflag_checkEdit");
+                Assert.EndsWith("|应开发票金额合计与已开发票金额合计不一致,请检查！", s.LastMessage);
+                Assert.Equal(new[] { "0" }, s.Values("select goi_i_auditflag from gh_outside_invoice"));
+            }
+        }
+
+        [Fact]
         public void A_statement_without_partner_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())

@@ -539,6 +539,7 @@ namespace kanban.Business
             if (IsObjectNullOrEmpty(colgoid_n_invoice_amount.SummaryItem.SummaryValue) || IsObjectNullOrEmpty(colgoii_n_invoice_amount.SummaryItem.SummaryValue))
             {
                 this.ShowWarninggMessage("应开发票金额或已开发票金额为空,请检查！");
+                result = false;
             }
             else if ((!IsObjectNullOrEmpty(colgoid_n_invoice_amount.SummaryItem.SummaryValue)
                 && !IsObjectNullOrEmpty(colgoii_n_invoice_amount.SummaryItem.SummaryValue))
@@ -546,6 +547,7 @@ namespace kanban.Business
                 != decimal.Parse(colgoii_n_invoice_amount.SummaryItem.SummaryValue.ToString()))
             {
                 this.ShowWarninggMessage("应开发票金额合计与已开发票金额合计不一致,请检查！");
+                result = false;
             }
                 
             return result;
