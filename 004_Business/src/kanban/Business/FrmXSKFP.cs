@@ -74,11 +74,13 @@ namespace kanban.Business
             if (IsObjectNullOrEmpty(colgsid_n_invoice_amount.SummaryItem.SummaryValue) || IsObjectNullOrEmpty(colgsii_n_invoice_amount.SummaryItem.SummaryValue))
             {
                 ShowWarninggMessage("应开发票金额与已开发票金额为空,请检查！");
+                bState = false;
             }
             else if (!(IsObjectNullOrEmpty(colgsid_n_invoice_amount.SummaryItem.SummaryValue) || IsObjectNullOrEmpty(colgsii_n_invoice_amount.SummaryItem.SummaryValue))
                 && decimal.Parse(colgsid_n_invoice_amount.SummaryItem.SummaryValue.ToString()) != decimal.Parse(colgsii_n_invoice_amount.SummaryItem.SummaryValue.ToString()))
             {
                 ShowWarninggMessage("应开发票金额合计与已开发票金额合计不一致,请检查！");
+                bState = false;
             }
 
             return bState;
