@@ -72,6 +72,26 @@ namespace Kanban.Tests.Finance
         }
 
         [Fact]
+        public void A_statement_keeps_its_sums_when_its_screen_is_activated_again_and_is_not_audited_while_its_invoices_differ()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                DocumentScreen s = MakeStatement(erp);
+                Assert.Equal(new object[] { "P21", "P22" }, s.Column("gridView3", "gpl_t_code"));
+                // The user works in another screen and comes back.
+                erp.Open("nav_0601");
+                erp.Ui(() => s.Form.Activate());
+                Assert.Equal(new object[] { "P21", "P22" }, s.Column("gridView3", "gpl_t_code"));
+
+                s.SetCell("gridView4", 0, "gsii_n_invoice_amount", 300m);
+                s.Press("com_btn_save");
+                s.Click("gsi_i_audit_flag_checkEdit");
+                Assert.EndsWith("|应开发票金额合计与已开发票金额合计不一致,请检查！", s.LastMessage);
+                Assert.Equal(new[] { "0" }, s.Values("select gsi_i_audit_flag from gh_sale_invoice"));
+            }
+        }
+
+        [Fact]
         public void A_receipt_writes_off_part_of_the_audited_invoice_and_the_year_shows_the_totals()
         {
             using (ErpSession erp = ErpSession.LoggedIn())

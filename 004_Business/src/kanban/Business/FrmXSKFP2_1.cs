@@ -253,7 +253,8 @@ namespace kanban.Business
 
             // The key 0 loads the sum table before any application is open. FreshRelationPageData
             // reloads it with the real key.
-            gh_sale_invoice_sumTableAdapter.Fill(ds_XSKFP.gh_sale_invoice_sum, 0);
+            if (ds_XSKFP.gh_sale_invoice_sum.Count == 0)
+                gh_sale_invoice_sumTableAdapter.Fill(ds_XSKFP.gh_sale_invoice_sum, 0);
            
             this.gh_dictionary_detailTableAdapter.Fill(this.ds_XSKFP.gh_dictionary_detail);
         }
