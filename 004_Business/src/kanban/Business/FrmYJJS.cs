@@ -668,8 +668,8 @@ namespace kanban.Business {
         #region 明细表格自动选择代理商价
         /// <summary>
         /// On every focus change, agent prices for this partner, product and statement date are
-        /// loaded into the cell's combo list. The first price then replaces the row's agent price,
-        /// which recalculates the agent fee through CellValueChanged. Nothing is loaded while
+        /// loaded into the cell's combo list. The first price then fills the row's agent price when
+        /// it is empty or zero, which recalculates the agent fee through CellValueChanged. Nothing is loaded while
         /// either id is zero or missing.
         /// </summary>
         private void gridView2_FocusedRowChanged(object sender, FocusedRowChangedEventArgs e) {
@@ -679,7 +679,7 @@ namespace kanban.Business {
                 int pl_index = 0;
                 if (!cur_row.Isgpl_a_idNull()) pl_index = int.Parse(gridView2.GetFocusedRowCellValue("gpl_a_id").ToString());
                 int cl_index = 0;
-                if (!IsObjectNullOrEmpty(gcc_a_id_lookUpEdit.EditValue.ToString())) cl_index = int.Parse(gcc_a_id_lookUpEdit.EditValue.ToString());
+                if (!IsObjectNullOrEmpty(gcc_a_id_lookUpEdit.EditValue)) cl_index = int.Parse(gcc_a_id_lookUpEdit.EditValue.ToString());
                 if ((pl_index > 0) && (cl_index > 0)) {
                     // The statement date must be set, since DateTime.Parse throws on an empty
                     // value.
@@ -688,7 +688,7 @@ namespace kanban.Business {
                     foreach (DesignFeeDataSet.agent_priceRow row in agent_table.Rows) {
                         this.agent_priceItemComboBox.Items.Add(row.gpfd_n_agentprice);
                     }
-                    if (this.agent_priceItemComboBox.Items.Count > 0) gridView2.SetFocusedRowCellValue(colgdfd_n_agent_price, this.agent_priceItemComboBox.Items[0]);
+                    if (this.agent_priceItemComboBox.Items.Count > 0 && IsObjectNullOrEmptyOrZero(gridView2.GetFocusedRowCellValue(colgdfd_n_agent_price))) gridView2.SetFocusedRowCellValue(colgdfd_n_agent_price, this.agent_priceItemComboBox.Items[0]);
                 }
             }
         }
@@ -727,7 +727,7 @@ namespace kanban.Business {
                 // If the header rate or fee rate is empty or zero, neither converted profit nor
                 // commission is recomputed, and both keep their previous values.
                 if (!IsObjectNullOrEmptyOrZero(gci_n_exchange_rate.EditValue) && !IsObjectNullOrEmptyOrZero(gdf_n_fee_rate_textEdit.EditValue) &&
-                        !IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgdfg_n_profit_c1)) && !IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgdfg_n_exchange_rate))) {
+                        !IsObjectNullOrEmpty(gridView2.GetRowCellValue(e.RowHandle, colgdfg_n_profit_c1)) && !IsObjectNullOrEmpty(gridView2.GetRowCellValue(e.RowHandle, colgdfg_n_exchange_rate))) {
                     decimal gci_n_exchange_rate_old = GetObjectDecimal(gci_n_exchange_rate.EditValue.ToString());
                     decimal gdfg_n_profit_c1 = GetObjectDecimal(gridView2.GetRowCellValue(e.RowHandle, colgdfg_n_profit_c1).ToString());
                     decimal gdfg_n_exchange_rate = GetObjectDecimal(gridView2.GetRowCellValue(e.RowHandle, colgdfg_n_exchange_rate).ToString());
@@ -792,7 +792,7 @@ namespace kanban.Business {
                 ds_YJJS.gh_design_fee.Rows[0]["gcc_t_acount"] = gcc_a_id_lookUpEdit.GetColumnValue("gcc_t_acount");
                 ds_YJJS.gh_design_fee.Rows[0]["gcc_t_bank"] = gcc_a_id_lookUpEdit.GetColumnValue("gcc_t_bank");
                 ds_YJJS.gh_design_fee.Rows[0]["gcc_t_type"] = gcc_a_id_lookUpEdit.GetColumnValue("gcc_t_type");
-                s_gcc_t_type = gcc_a_id_lookUpEdit.GetColumnValue("gcc_t_type").ToString();
+                s_gcc_t_type = Convert.ToString(gcc_a_id_lookUpEdit.GetColumnValue("gcc_t_type"));
                 ShowGridCol();
             }
         }
@@ -852,7 +852,7 @@ namespace kanban.Business {
         private void gci_a_id_lookUpEdit_EditValueChanged(object sender, EventArgs e) {
             if (gci_a_id_lookUpEdit.EditValue != gci_a_id_lookUpEdit.OldEditValue) {
                 ds_YJJS.gh_design_fee.Rows[0].BeginEdit();
-                this.gci_n_exchange_rate.EditValue = this.gci_a_id_lookUpEdit.GetColumnValue("gci_i_exchange_rate").ToString();
+                this.gci_n_exchange_rate.EditValue = Convert.ToString(this.gci_a_id_lookUpEdit.GetColumnValue("gci_i_exchange_rate"));
                 ds_YJJS.gh_design_fee.Rows[0]["gci_t_name"] = gci_a_id_lookUpEdit.GetColumnValue("gci_t_name");
             }
         }
