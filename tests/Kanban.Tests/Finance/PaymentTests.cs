@@ -132,6 +132,8 @@ namespace Kanban.Tests.Finance
                 p.Press("com_btn_save");
                 // 应付 = the lines' 300 less the 100 paid in advance.
                 Assert.Equal(new[] { "预付登记::0:", "付款核销:300:100:200" }, p.Values("select gpp_t_billtype, gpp_n_total_amount, gpp_n_prepaid, gpp_n_apply_amount from gh_provide_payment order by gpp_a_id"));
+                // The line is the invoice's: its statement and the payment that pays it.
+                Assert.Equal(new[] { "1:2" }, p.Values("select gpi_a_id, gpp_a_id from gh_provide_payment_detail"));
             }
         }
     }

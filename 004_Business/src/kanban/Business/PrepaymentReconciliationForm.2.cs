@@ -46,9 +46,9 @@ namespace kanban.Business
                         foreach (DataRow dr in t.Rows)
                         {
                             PaymentDataSet.gh_provide_payment_detailRow row = this.paymentDataSet.gh_provide_payment_detail.Newgh_provide_payment_detailRow();
-                            // Every imported line is tied to the current bill id; Int32.Parse
-                            // throws if that id box is empty.
-                            row.gpi_a_id = Int32.Parse(this.gpp_a_id_textEdit.EditValue.ToString());
+                            // Every imported line is tied to its source invoice id; Int32.Parse
+                            // throws if that id is empty.
+                            row.gpi_a_id = Int32.Parse(dr["gpi_a_id"].ToString());
                             // Optional invoice fields are set only when the source value is
                             // present, so missing ones stay unset on the new row.
                             if (!IsObjectNullOrEmpty(dr["gpii_t_invoice"]))
