@@ -85,6 +85,8 @@ namespace Kanban.Tests.Finance
                 p.Click("gpp_i_check_flag_checkEdit");
                 p.Click("gpp_i_audit_flag_checkEdit");
                 Assert.Equal(new[] { "0:0:0" }, p.Values("select gpp_i_audit_flag, gpp_i_check_flag, gpp_i_manager_flag from gh_provide_payment"));
+                // Unaudited again, the payment takes a prepayment again.
+                Assert.True(erp.Ui(() => ErpSession.Field<DevExpress.XtraEditors.BaseEdit>(p.Form, "gpp_n_prepaid_textEdit").Enabled));
 
                 p.Focus("gridView2", 0);
                 p.Press("com_btn_deleteDetail");
@@ -108,6 +110,7 @@ namespace Kanban.Tests.Finance
             using (ErpSession erp = ErpSession.LoggedIn())
             {
                 erp.Execute("INSERT INTO gh_provide_catalogue (gpc_t_code, gpc_t_name, gpc_i_state) VALUES ('S01', '供方一', 0)");
+                erp.Execute("INSERT INTO gh_provide_catalogue (gpc_t_code, gpc_t_name, gpc_i_state) VALUES ('S02', '供方二', 0)");
                 erp.Execute("INSERT INTO gh_provide_invoice (gpi_a_id, gpi_t_code, gpc_a_id, gpi_da_operate, gpi_i_audit_flag) VALUES (1, '20261210001', 1, '2026-12-10', 1)");
                 erp.Execute("INSERT INTO gh_provide_invoice_detail (gpi_a_id, gci_a_id, gpid_n_invoice_amount) VALUES (1, 1, 300)");
                 erp.Execute("INSERT INTO gh_provide_invoice_invoice (gpi_a_id, gpii_t_invoice, gpii_da_invoice_date, gpii_n_invoice_amount) VALUES (1, 'FP001', '2026-12-10', 300)");
@@ -134,6 +137,14 @@ namespace Kanban.Tests.Finance
                 Assert.Equal(new[] { "预付登记::0:", "付款核销:300:100:200" }, p.Values("select gpp_t_billtype, gpp_n_total_amount, gpp_n_prepaid, gpp_n_apply_amount from gh_provide_payment order by gpp_a_id"));
                 // The line is the invoice's: its statement and the payment that pays it.
                 Assert.Equal(new[] { "1:2" }, p.Values("select gpi_a_id, gpp_a_id from gh_provide_payment_detail"));
+
+                // Another supplier, who paid nothing in advance, offers no prepayment.
+                p.Press("com_btn_new");
+                p.Set("gpp_t_billtype_comboBoxEdit", "付款核销");
+                p.Set("gpc_a_id_lookUpEdit", 1);
+                p.Set("gci_a_id_lookUpEdit", 1);
+                p.Set("gpc_a_id_lookUpEdit", 2);
+                Assert.Equal(0, erp.Ui(() => ErpSession.Field<DevExpress.XtraEditors.ComboBoxEdit>(p.Form, "gpp_n_prepaid_textEdit").Properties.Items.Count));
             }
         }
     }

@@ -241,8 +241,8 @@ namespace kanban.Business
                 gpp_t_contact_textEdit.Enabled = false;
                 gci_a_id_lookUpEdit.Enabled = false;
                 gpc_t_phone_textEdit.Enabled = false;
-                // The prepayment editor is disabled here but not re-enabled in the unaudited
-                // branch below.
+                // The prepayment editor is disabled here and re-enabled in the unaudited branch
+                // below.
                 gpp_n_prepaid_textEdit.Enabled = false;
                 gpp_n_total_amount_textEdit.Enabled = false;
                 gpp_n_apply_amount_textEdit.Properties.ReadOnly = true;
@@ -259,6 +259,7 @@ namespace kanban.Business
                 gpp_t_contact_textEdit.Enabled = true;
                 gci_a_id_lookUpEdit.Enabled = true;
                 gpc_t_phone_textEdit.Enabled = true;
+                gpp_n_prepaid_textEdit.Enabled = true;
                 gpp_n_total_amount_textEdit.Enabled = true;
                 gpp_n_apply_amount_textEdit.Properties.ReadOnly = false;
                 SetGridEditState(gridView2, true, false);
@@ -401,11 +402,11 @@ namespace kanban.Business
         #region 基础界面删除检查
         protected override bool IsBasicDetailDeleteOk()
         {
-            // Checks that the focused list row has an audit flag, but then reads the flag from the
-            // first row of the loaded payment table, which may not be the focused one.
+            // Checks that the focused list row has an audit flag, then reads the flag from that
+            // same focused row.
             if (false == IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgpp_i_audit_flag)))
             {
-                if (int.Parse(paymentDataSet.gh_provide_payment.Rows[0]["gpp_i_audit_flag"].ToString()) == 1)
+                if (int.Parse(gridView1.GetFocusedRowCellValue(colgpp_i_audit_flag).ToString()) == 1)
                 {
                     ShowWarninggMessage("已审核，不能删除");
                     return false;
@@ -427,16 +428,16 @@ namespace kanban.Business
         //预付款查询
         private void GetPrePaid()
         {
-            // Prepayments depend on both supplier and currency. If either one is empty, or the
-            // query returns nothing, the existing list is kept.
+            // Prepayments depend on both supplier and currency. If either one is empty, the
+            // existing list is kept.
             if (false == IsObjectNullOrEmpty(this.gpc_a_id_lookUpEdit.EditValue) && false == IsObjectNullOrEmpty(gci_a_id_lookUpEdit.EditValue))
             {
                 int catalog = int.Parse(this.gpc_a_id_lookUpEdit.EditValue.ToString());
                 int gci_id = int.Parse(this.gci_a_id_lookUpEdit.EditValue.ToString());
                 prepaid_Adapter.Fill(prepaid_table, catalog, gci_id);
+                this.gpp_n_prepaid_textEdit.Properties.Items.Clear();
                 if (prepaid_table.Rows.Count >0)
                 {
-                    this.gpp_n_prepaid_textEdit.Properties.Items.Clear();
                     for (int i = 0; i < prepaid_table.Rows.Count;i++)
                     {
                         this.gpp_n_prepaid_textEdit.Properties.Items.Add(prepaid_table.Rows[i]["prepaid_amount"]);
