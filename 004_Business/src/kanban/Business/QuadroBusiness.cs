@@ -54,7 +54,12 @@ namespace Kanban.Business
         public Quadro ObterPorId(int id)
         {
             var quadro = RepositoryQuadro.ObterPorId(id);
-            // Throws a NullReferenceException inside ObterColunas when no board has this id.
+            // Returns null when no board has this id.
+            if (quadro == null)
+            {
+                return null;
+            }
+
             ObterColunas(quadro);
             return quadro;
         }
@@ -86,7 +91,7 @@ namespace Kanban.Business
 
         public Quadro ObterPorChave(string chave)
         {
-            // Same as ObterPorId: an unknown key causes an exception while the columns are loaded.
+            // An unknown key causes an exception while the columns are loaded.
             var quadro =  RepositoryQuadro.ObterPorChave(chave);
             ObterColunas(quadro);
             return quadro;
