@@ -973,6 +973,7 @@ namespace kanban.Common
                 return;
             }
             this.gridViewListData.PostEditor();
+            this.gridViewDetailData.PostEditor();
             // tabControlSelectedIndex still holds the tab being left, because SelectedIndexChanged
             // only updates it after Selecting. Leaving the relation or special tab with unsaved
             // edits asks for confirmation.
@@ -1231,12 +1232,12 @@ namespace kanban.Common
 
         protected virtual bool IsPositiveFloat(string sInput)
         {
-            return this.IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return this.IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         protected virtual bool IsNegativeFloat(string sInput)
         {
-            return this.IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return this.IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         //Show An Infomation Message
@@ -1385,7 +1386,7 @@ namespace kanban.Common
                             ritemTemp.DisplayFormat.FormatString = "p";
                             ritemTemp.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
                             ritemTemp.Properties.EditFormat.FormatString = "p";
-                            ritemTemp.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
+                            ritemTemp.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
                             ritemTemp.Mask.EditMask = "p";
                             gridView.GridControl.RepositoryItems.Add(ritemTemp);
                             col.ColumnEdit = ritemTemp;
@@ -1658,7 +1659,7 @@ namespace kanban.Common
                                 this.CreateMsg(m_date1, m_date2, m_p, m_person, GlobalManager.UserName, dr.gas_t_subject, filter);
                             }
                             //生成第二提醒消息
-                            if (!(dr.gas_t_second_days < 0))
+                            if (!(dr.gas_t_second_days < 0 || !isOk))
                             {
                                 DateTime dt = DateTime.Parse(m_p1);
                                 dt = dt.AddDays(-dr.gas_t_second_days);
@@ -1769,14 +1770,14 @@ namespace kanban.Common
         protected virtual int GetRowHandleByColumnValue(DevExpress.XtraGrid.Views.Grid.GridView view, string ColumnFieldName, object value)
         {
             int defaultValue = -1;
-            // This returns the visible index i, not the row handle. The comparison is between the
+            // This returns the row handle of the matching visible row. The comparison is between the
             // ToString() forms of the values, so 1 and "1" match. Returns -1 if no row matches.
             for (int i = 0; i < view.RowCount; i++)
             {
                 int rowVisibleIndex = view.GetVisibleRowHandle(i);
                 string strV = view.GetDataRow(rowVisibleIndex)[ColumnFieldName].ToString();
                 if (view.GetDataRow(rowVisibleIndex)[ColumnFieldName].ToString() == value.ToString())
-                    return i;
+                    return rowVisibleIndex;
             }
             return defaultValue;
         }

@@ -122,6 +122,25 @@ namespace Kanban.Tests.Common
                 Assert.Equal("Admin", msgs.Rows[0]["goa_t_awakeperson"]);
             }
         }
+
+        [Fact]
+        public void A_reminder_rule_whose_condition_does_not_hold_makes_no_second_reminder_either()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                Form screen = NewProduct(erp, "L100", "19.8");
+                // 提醒设置: an approval rule with a second reminder (提前天数2 0), for the product L999 only
+                System.IAsyncResult pressed = Post(erp, () => F<ToolStripButton>(screen, "com_btn_txsz").PerformClick());
+                Form txsz = erp.WaitForForm("FrmTXSZ");
+                AddReminderRule(erp, txsz, "审批提醒", "样品审核", "[品号]待审核", "'[品号]' == 'L999'", 0);
+                erp.Ui(() => txsz.Close());
+                erp.Returned(pressed, "the 提醒设置 button's handler");
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
+                Assert.Equal(0, erp.Query("select goa_t_infor from gh_operation_awake").Rows.Count);
+            }
+        }
     
         /// <summary>Starts a handler that opens a modal dialog and returns at once (the dialog runs on the UI thread); erp.Returned waits for it.</summary>
         static System.IAsyncResult Post(ErpSession erp, System.Action a)
@@ -218,8 +237,8 @@ namespace Kanban.Tests.Common
             }
         }
 
-        /// <summary>In the open 提醒设置 (FrmTXSZ): 修改, a rule of the type for Admin's department to Admin, saved.</summary>
-        internal static void AddReminderRule(ErpSession erp, Form txsz, string type, string subject, string templet)
+        /// <summary>In the open 提醒设置 (FrmTXSZ): 修改, a rule of the type for Admin's department to Admin (with its 满足条件 and 提前天数2 when given), saved.</summary>
+        internal static void AddReminderRule(ErpSession erp, Form txsz, string type, string subject, string templet, string condition = null, int? secondDays = null)
         {
             object branch = erp.Query("select gbi_a_id from gh_emp_info where gei_t_code = 'Admin'").Rows[0][0];
             erp.Ui(() =>
@@ -232,6 +251,8 @@ namespace Kanban.Tests.Common
                 rules.SetFocusedRowCellValue("gas_t_person", "Admin");
                 rules.SetFocusedRowCellValue("gas_t_subject", subject);
                 rules.SetFocusedRowCellValue("gas_t_templet", templet);
+                if (condition != null) rules.SetFocusedRowCellValue("gas_t_condition", condition);
+                if (secondDays != null) rules.SetFocusedRowCellValue("gas_t_second_days", secondDays.Value);
                 rules.UpdateCurrentRow();
                 F<ToolStripButton>(txsz, "com_bt_cal").PerformClick();
             });
