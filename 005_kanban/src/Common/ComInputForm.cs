@@ -2475,7 +2475,7 @@ namespace kanban.Common
                                         bill_code = edit1.EditValue.ToString();
 
                                     // 非修改项只要有一个变化不允许修改
-                                    if (!ht_main_chang.ContainsKey(fname) && edit1.OldEditValue != edit1.EditValue)
+                                    if (!ht_main_chang.ContainsKey(fname) && !object.Equals(edit1.OldEditValue, edit1.EditValue))
                                     {
                                         // The save handler treats an empty list on a used bill as
                                         // "modification forbidden".
@@ -2483,7 +2483,7 @@ namespace kanban.Common
                                         return dif_list;
                                     }
                                     // 记录修改项修改前后
-                                    if (ht_main_chang.ContainsKey(fname) && edit1.OldEditValue != edit1.EditValue)
+                                    if (ht_main_chang.ContainsKey(fname) && !object.Equals(edit1.OldEditValue, edit1.EditValue))
                                     {
                                         string fe = fname + ";" + edit1.OldEditValue.ToString() + ";" + edit1.EditValue.ToString();
                                         dif_list.Add(fe);
@@ -2601,7 +2601,7 @@ namespace kanban.Common
                                     if (billCodeName.Length > 0 && bill_code.Length == 0 && edit1.Name.Contains(billCodeName))
                                         bill_code = edit1.EditValue.ToString();
 
-                                    if (edit1.OldEditValue != edit1.EditValue)
+                                    if (!object.Equals(edit1.OldEditValue, edit1.EditValue))
                                     {
                                         string fe = "表头[" + item.Text + "]:从 " + edit1.OldEditValue + " 修改为 " + edit1.EditValue + "; ";
                                         dif_list.Add(fe);
@@ -2965,6 +2965,7 @@ namespace kanban.Common
             else
             {
                 DialogResult dr;
+                gridViewDetailData.PostEditor();
                 // 如果数据表中的数据发生了变更则退出
                 if (IsBasicTableChanged() || IsDetailTableChanged())
                 {
@@ -4253,7 +4254,7 @@ namespace kanban.Common
             {
                 rt = decimal.Parse(pro.Rows[0]["gpl_n_coursePiece"].ToString());
             }
-            if (unit.Rows.Count > 0)
+            if (unit != null && unit.Rows.Count > 0)
             {
                 // For "m" products the result is coursePiece times the unit's product length.
                 if (pro.Rows[0]["gpl_t_unit"].ToString().ToLower().Equals("m"))
@@ -4265,9 +4266,9 @@ namespace kanban.Common
                     if (str.Contains("/"))
                     {
                         str = str.Substring(0, str.IndexOf('/'));
-                        // Integer division happens before rounding. Example: "18/..." gives 18 / 4
-                        // = 4, not 4.5.
-                        tmp = decimal.Round((decimal)(int.Parse(str) / 4), 2);
+                        // Decimal division happens before rounding. Example: "18/..." gives 18 / 4
+                        // = 4.5.
+                        tmp = decimal.Round(int.Parse(str) / 4m, 2);
                     }
                     else
                     {
@@ -4291,9 +4292,9 @@ namespace kanban.Common
             {
                 rt = decimal.Parse(pro.Rows[0]["gpl_n_coursePiece"].ToString());
             }
-            // Read before the row-count check, so an empty or null unit table throws here.
-            decimal unitLength = decimal.Parse(unit.Rows[0]["gul_n_product_length"].ToString());
-            if (unit.Rows.Count > 0)
+            // Read only when the unit table exists and has a row.
+            decimal unitLength = (unit != null && unit.Rows.Count > 0) ? decimal.Parse(unit.Rows[0]["gul_n_product_length"].ToString()) : 0;
+            if (unit != null && unit.Rows.Count > 0)
             {
                 if (pro.Rows[0]["gpl_t_unit"].ToString().ToLower().Equals("m"))
                     rt = rt * length;
@@ -4304,7 +4305,7 @@ namespace kanban.Common
                     if (str.Contains("/"))
                     {
                         str = str.Substring(0, str.IndexOf('/'));
-                        tmp = decimal.Round((decimal)(int.Parse(str) / 4), 2);
+                        tmp = decimal.Round(int.Parse(str) / 4m, 2);
                     }
                     else
                     {
@@ -4748,8 +4749,8 @@ namespace kanban.Common
                                     if (cdn.Contains("#PERSON#"))
                                         cdn = cdn.Replace("#PERSON#", _to);
                                     eval = new Expression(cdn);
-                                    // A condition that fails to parse or evaluate suppresses the
-                                    // first reminder only. The second reminder is still created.
+                                    // A condition that is not met, or fails to parse or evaluate,
+                                    // suppresses both reminders.
                                     bool.TryParse(eval.Evaluate().ToString(), out blEval);
                                 }
                                 catch
@@ -4766,7 +4767,7 @@ namespace kanban.Common
                                 CreateMsg(msg_date, msg_date1, msg, _to, GlobalManager.UserName, rw.gas_t_subject, filter);
                             }
                             // A negative second_days disables the second reminder.
-                            if (rw.gas_t_second_days >= 0)
+                            if (rw.gas_t_second_days >= 0 && blEval == true)
                             {
                                 msg_date = DateTime.Parse(date_str).AddDays(-rw.gas_t_second_days).ToString("yyyy-MM-dd");
                                 msg_date1 = DateTime.Parse(date_str).AddDays(5 - rw.gas_t_second_days).ToString("yyyy-MM-dd");
@@ -4836,9 +4837,9 @@ namespace kanban.Common
                             string msg_date = DateTime.Today.ToString("yyyy-MM-dd");
                             string msg_date1 = DateTime.Today.AddDays(5).ToString("yyyy-MM-dd");
                             string cdn = string.Empty;
-                            // Indexes value_list by the change index, so it expects at least as
-                            // many value sets as changes.
-                            Hashtable ht = (Hashtable)value_list[j];
+                            // A single value set (header fields only) serves every change;
+                            // otherwise value_list is indexed by the change index.
+                            Hashtable ht = (Hashtable)value_list[value_list.Count == 1 ? 0 : j];
                             foreach (DictionaryEntry de in ht)
                             {
                                 msg = msg.Replace("[" + de.Key.ToString() + "]", de.Value.ToString());
@@ -5088,10 +5089,9 @@ namespace kanban.Common
             {
                 int vr = view.GetVisibleRowHandle(r);
                 DataRow dr = view.GetDataRow(vr);
-                // Returns the visible index r, not the row handle. Refocusing relies on the two
-                // being equal.
-                if (dr[ColumnFieldName].Equals(value))
-                    return r;
+                // Group rows have no data row and are skipped. Returns the row handle.
+                if (dr != null && dr[ColumnFieldName].Equals(value))
+                    return vr;
             }
             return rt;
         }

@@ -90,5 +90,44 @@ namespace Kanban.Tests.Common
                 Assert.Equal("客户要求", erp.Query("select gsc_t_remark from gh_system_changeMsg where gsc_t_billCode = '" + code + "'").Rows[0][0]);
             }
         }
+
+        [Fact]
+        public void Both_changed_lines_of_a_saved_purchase_order_are_kept_in_the_change_history()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                // 采购订单 (FrmCGDD, nav_0107), whose 含税单价 may change on a saved order: two lines saved
+                Kanban.Tests.Orders.OrderScreen.Materials(erp);
+                Form screen = erp.Open("nav_0107");
+                Click(erp, screen, "com_btn_new");
+                Kanban.Tests.Orders.OrderScreen.Enter(erp, screen, "gsi_da_purchase_dateEdit", System.DateTime.Today);
+                Kanban.Tests.Orders.OrderScreen.Enter(erp, screen, "gpc_a_id_lookUpEdit", 1);
+                Kanban.Tests.Orders.OrderScreen.Enter(erp, screen, "gci_a_id_lookUpEdit", "人民币");
+                for (int i = 0; i < 2; i++)
+                {
+                    Kanban.Tests.Orders.OrderScreen.PickLine(erp, screen, "gridView2", "colgmc_t_name1_ButtonEdit_ButtonClick", "FrmSelectActiveMaterial", i);
+                    Kanban.Tests.Orders.OrderScreen.SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "gsd_da_todate", System.DateTime.Today.AddDays(10), "gsd_d_yardnum", 10m, "gsd_d_priceInTax", 11.7m);
+                }
+                Click(erp, screen, "com_btn_save");
+
+                // a 变更提醒 rule (its message names the order's fields only), then both lines' prices changed and saved
+                System.IAsyncResult pressed = erp.Post(() => ErpSession.Field<ToolStripButton>(screen, "com_btn_txsz").PerformClick());
+                Form txsz = erp.WaitForForm("FrmTXSZ");
+                CpzlTests.AddReminderRule(erp, txsz, "变更提醒", "采购订单变更", "采购订单[订单号]变更");
+                erp.Ui(() => txsz.Close());
+                erp.Returned(pressed, "the 提醒设置 button's handler");
+                DevExpress.XtraGrid.Views.Grid.GridView lines = ErpSession.Field<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                for (int i = 0; i < 2; i++)
+                {
+                    int row = i;
+                    erp.Ui(() => lines.FocusedRowHandle = row);
+                    Kanban.Tests.Orders.OrderScreen.SetCells(erp, screen, "gridView2", "gsd_d_priceInTax", 12.87m);
+                }
+                Click(erp, screen, "com_btn_save");
+                Assert.DoesNotContain(erp.Messages, m => m.EndsWith("保存时发生错误"));
+                Assert.Equal(2, erp.Query("select gsc_t_newValue from gh_system_changeMsg where gsc_t_fieldCaption = '含税单价'").Rows.Count);
+                Assert.Equal(2, erp.Query("select goa_t_infor from gh_operation_awake").Rows.Count);
+            }
+        }
     }
 }
