@@ -974,6 +974,7 @@ namespace kanban.Common
             else
             {
                 gridViewListData.PostEditor();
+                gridViewDetailData.PostEditor();
 
                 // tabControlSelectedIndex still holds the page being left, because
                 // com_tabControl_SelectedIndexChanged updates it only after this event. Only
@@ -1553,9 +1554,7 @@ namespace kanban.Common
         /// <returns></returns>
         protected virtual Boolean IsPositiveFloat(String sInput)
         {
-            // Zero in any accepted form, such as "0" or "0.0", also passes, so
-            // IsPositiveNumber("0") is true.
-            return IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         /// <summary>
@@ -1565,8 +1564,7 @@ namespace kanban.Common
         /// <returns></returns>
         protected virtual Boolean IsNegativeFloat(String sInput)
         {
-            // Likewise, "-0" and "-0.0" pass as negative.
-            return IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         /// <summary>
