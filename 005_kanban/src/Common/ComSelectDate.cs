@@ -347,12 +347,12 @@ namespace kanban.Common
 
 		protected virtual bool IsPositiveFloat(String sInput)
 		{
-			return IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+			return IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
 		}
 
 		protected virtual bool IsNegativeFloat(string sInput)
 		{
-			return IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+			return IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
 		}
 		#endregion
 		#endregion
