@@ -225,7 +225,7 @@ namespace kanban.Common
             // Hashtable from the caller, keyed by warehouse id as a string, holding each
             // warehouse's last closing date. A warehouse with no entry falls to the default
             // branch.
-            if (tmphash.Count > 0 && tmphash.ContainsKey((lookUpEdit1.EditValue).ToString()))
+            if (tmphash != null && lookUpEdit1.EditValue != null && tmphash.Count > 0 && tmphash.ContainsKey((lookUpEdit1.EditValue).ToString()))
             {
                 var keynum = (lookUpEdit1.EditValue).ToString();
                 com_dateEdit_start.EditValue = DateTime.Parse(tmphash[keynum].ToString()).AddDays(1);
