@@ -108,7 +108,10 @@ namespace kanban.Common
             }
             else
             {
-                dtCom = ds_COMMON.v_gh_stock_material_ww;
+                if (iBillType == 1)
+                    dtCom = ds_COMMON.v_gh_stock_material_ww;
+                else
+                    dtCom = ds_COMMON.v_gh_stock_material_ww_raw;
             }
             
             if (dtCom != null)
