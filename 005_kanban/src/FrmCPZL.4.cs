@@ -478,14 +478,13 @@ namespace kanban
     
         protected override bool IsRelationInputOk()
         {
-            bool hasError = true;    
-            // Once a picture is present, every other check is skipped and the input counts as
-            // valid.
+            bool hasError = false;    
+            // A picture being present does not skip the other checks.
             if (!IsObjectNullOrEmpty(gpl_o_picture_pictureEdit.EditValue))
             {
-                return true;
+                hasError = false;
             }
-            else if (IsObjectNullOrEmpty(gpl_t_lacetype_lookUpEdit.EditValue) || !gpl_t_lacetype_lookUpEdit.EditValue.ToString().Contains("花"))
+            if (IsObjectNullOrEmpty(gpl_t_lacetype_lookUpEdit.EditValue) || !gpl_t_lacetype_lookUpEdit.EditValue.ToString().Contains("花"))
             {
                 ShowWarninggMessage("花边类型不能为空"); return false;
             }
@@ -583,7 +582,7 @@ namespace kanban
                 else if (isAdd.Contains(gmcAid.ToString() + color.ToString()))//针序与物料是否冲突
                 {
                     ShowWarninggMessage("针序号与商品不能完全相同");
-                    hasError = false;
+                    hasError = true;
                     break;
                 }
                 else if (IsObjectNullOrEmpty(cost))//再判断成本不能为空
@@ -595,13 +594,13 @@ namespace kanban
                 else if (decimal.Parse(cost.ToString()) <= 0)//然后判断成本不能小于或等于零
                 {
                     ShowWarninggMessage("一匹耗用量必须大于零");
-                    return true;
+                    return false;
                 }
                 isAdd.Add(gmcAid.ToString() + color.ToString());
             }
-            // The result comes from hasError, which starts out true, so a form that passes every
-            // check also returns true.
-            return hasError;
+            // The result is the negation of hasError, so a form that passes every check returns
+            // true.
+            return !hasError;
         }
         
         protected override void SetRelationInfoDefaultValue()

@@ -11,11 +11,24 @@ namespace Kanban.Tests.Common
     /// <summary>FrmCPZL 样品资料 (nav_0101): add, save and audit a product through the program.</summary>
     public class CpzlTests
     {
-        /// <summary>The dictionary entries the product page's lookups offer (lace type 20, pairing 23), as FrmTYZD keeps them.</summary>
+        /// <summary>The dictionary entries the product page's lookups offer (lace type 20, pairing 23, the salary types 28-32 of 生产工艺), as FrmTYZD keeps them.</summary>
         static void Dictionary(ErpSession erp)
         {
             erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) values (20, 'L', '花边')");
             erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) values (23, 'P', '配对')");
+            for (int kind = 28; kind <= 32; kind++)
+                erp.Execute("insert into gh_dictionary_detail (gdm_a_id, gdd_t_code, gdd_t_value) values (" + kind + ", 'A', '普通')");
+        }
+
+        /// <summary>The product's 生产工艺 (the required salary types 3-7, rows 生胚检验* ... 绣补*) chosen in their lookups.</summary>
+        static void Process(ErpSession erp, Form screen)
+        {
+            erp.Ui(() =>
+            {
+                DevExpress.XtraVerticalGrid.VGridControl process = F<DevExpress.XtraVerticalGrid.VGridControl>(screen, "vGridControl3");
+                for (int i = 3; i <= 7; i++)
+                    process.SetCellValue(F<DevExpress.XtraVerticalGrid.Rows.BaseRow>(screen, "rowgpl_t_salaryItemType_" + i), 0, "普通");
+            });
         }
 
         static T F<T>(object screen, string name)
@@ -40,6 +53,7 @@ namespace Kanban.Tests.Common
             Enter(erp, screen, "gpl_t_rl_lookUpEdit", "配对");
             Enter(erp, screen, "coursepiece_textEdit", 4m);
             Enter(erp, screen, "gpl_n_length_textEdit", length);
+            Process(erp, screen);
             return screen;
         }
 
@@ -96,6 +110,28 @@ namespace Kanban.Tests.Common
                 Assert.Equal(0, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
             }
         }
+
+        [Fact]
+        public void A_product_whose_consumption_row_has_no_material_is_refused()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                Form screen = NewProduct(erp, "L600", "19.8");
+                DevExpress.XtraGrid.Views.Grid.GridView used = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                erp.Ui(() =>
+                {
+                    used.AddNewRow();
+                    used.SetFocusedRowCellValue("gpu_t_color", "1");
+                    used.SetFocusedRowCellValue("gpu_n_cost", 2.5m);
+                    used.UpdateCurrentRow();
+                });
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("商品不能为空"));
+                Assert.DoesNotContain(erp.Messages, m => m.EndsWith("保存成功"));
+                Assert.Equal(0, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
+            }
+        }
     
         [Fact]
         public void An_approval_reminder_is_made_only_when_its_condition_holds()
@@ -114,6 +150,7 @@ namespace Kanban.Tests.Common
                 Enter(erp, screen, "gpl_t_unitTextEdit", "米");
                 Enter(erp, screen, "gpl_t_rl_lookUpEdit", "配对");
                 Enter(erp, screen, "coursepiece_textEdit", 4m);
+                Process(erp, screen);
                 Click(erp, screen, "com_btn_save");
                 Assert.Equal(2, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
                 DataTable msgs = erp.Query("select goa_t_infor, goa_t_awakeperson, goa_t_subject from gh_operation_awake");
