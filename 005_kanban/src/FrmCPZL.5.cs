@@ -40,7 +40,7 @@ namespace kanban {
                     // integer throws here.
                     if (needledistance.Contains("/")) {
                         needledistance = needledistance.Substring(0, needledistance.IndexOf('/'));
-                        fraction = decimal.Round(int.Parse(needledistance) / 4, 2);
+                        fraction = decimal.Round(int.Parse(needledistance) / (decimal)4, 2);
                     } else {
                         fraction = int.Parse(needledistance);
                     }
@@ -52,10 +52,10 @@ namespace kanban {
                 }
             }
 
-            if (fee != 0) {
+            if (fee != 0 && !Convert.IsDBNull(tableRow["gpl_n_duometer"]) && tableRow.gpl_n_duometer != 0) {
                 // The unit cost is the summed fee divided by the row's flowers-per-metre. With
-                // unit "m" the divisor is 1, so the cost equals the fee. When every fee is zero
-                // the cost field is left as it was.
+                // unit "m" the divisor is 1, so the cost equals the fee. When every fee is zero,
+                // or flowers-per-metre is empty or zero, the cost field is left as it was.
                 gpl_n_calcost_textEdit.EditValue = fee / tableRow.gpl_n_duometer;
             }
         }

@@ -132,6 +132,22 @@ namespace Kanban.Tests.Common
                 Assert.Equal(0, erp.Query("select gpl_a_id from gh_product_list").Rows.Count);
             }
         }
+
+        [Fact]
+        public void A_product_in_metres_with_a_production_cost_is_saved()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Dictionary(erp);
+                Form screen = NewProduct(erp, "L700", "19.8");
+                // on the 成本单价 page: a fee, so the cost is worked out at save; 米 gives no flowers per metre
+                erp.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(screen, "xtraTabPage6"));
+                Enter(erp, screen, "gpl_n_workfee_textEdit", 1.5m);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
+                Assert.Equal(1.5m, System.Convert.ToDecimal(erp.Query("select gpl_n_workfee from gh_product_list").Rows[0][0]));
+            }
+        }
     
         [Fact]
         public void An_approval_reminder_is_made_only_when_its_condition_holds()
