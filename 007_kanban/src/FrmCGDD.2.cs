@@ -21,16 +21,16 @@ namespace kanban
             com_provide_catalogueTableAdapter.Fill(ds_COMMON.gh_provide_catalogue, 0);
             com_currency_infoTableAdapter.Fill(ds_COMMON.gh_currency_info, 0);
             com_trade_modeTableAdapter.Fill(ds_COMMON.gh_trade_mode,0);
-            // This overwrites the shared IsAdRole flag for the rest of the session. After this
-            // line it stays true only when all three role flags are true.
-            GlobalManager.IsAdRole = GlobalManager.IsAdRole && GlobalManager.IsAdRole2 &&GlobalManager.IsAdRole4;
+            // This combined flag is local to this form and leaves the shared IsAdRole flag as is.
+            // It is true only when all three role flags are true.
+            bool isAdRole = GlobalManager.IsAdRole && GlobalManager.IsAdRole2 &&GlobalManager.IsAdRole4;
             colgsd_d_priceInTax.Visible = false;
             colgsd_d_sumInTax.Visible = false;
             this.colgpc_t_name1.Visible = false;
             // The tax-inclusive price columns and the second supplier-name column appear only for
             // users without either of these roles and who are not "admin". Every other user sees
             // them hidden by the lines above.
-            if (!GlobalManager.IsAdRole && !GlobalManager.IsAdRole2 && GlobalManager.UserCode.ToLower() != "admin")
+            if (!isAdRole && !GlobalManager.IsAdRole2 && GlobalManager.UserCode.ToLower() != "admin")
             {
                 colgpc_t_name1.Visible = true;
                 colgsd_d_priceInTax.Visible = true;
@@ -371,8 +371,8 @@ namespace kanban
             this.gh_stock_request_detailTableAdapter.Update(this.ds_CGDD.gh_stock_request_detail);
 
             // After saving, any material and trade-mode pair used on any stock detail line gains a
-            // relation row with state 1. The NOT EXISTS clause keeps this from adding duplicates.
-            string sql = @"insert into gh_material_relation (gmc_a_id,gtm_a_id,gmr_i_state)  SELECT     gmc_a_id,gtm_a_id,1   FROM        dbo.gh_stock_detail   where  not exists  (select * from gh_material_relation a  where a.gmc_a_id =  gh_stock_detail.gmc_a_id and a.gtm_a_id = gh_stock_detail.gtm_a_id)";
+            // relation row with state 1. DISTINCT and the NOT EXISTS clause keep this from adding duplicates.
+            string sql = @"insert into gh_material_relation (gmc_a_id,gtm_a_id,gmr_i_state)  SELECT DISTINCT    gmc_a_id,gtm_a_id,1   FROM        dbo.gh_stock_detail   where  not exists  (select * from gh_material_relation a  where a.gmc_a_id =  gh_stock_detail.gmc_a_id and a.gtm_a_id = gh_stock_detail.gtm_a_id)";
 
             ExecuteUpdate(sql);
         }
@@ -459,8 +459,8 @@ namespace kanban
             {
                 this.gpc_t_linkman_textEdit.EditValue = this.gpc_a_id_lookUpEdit.GetColumnValue("gpc_t_linkman");
                 this.gpc_t_phone_textEdit.EditValue = this.gpc_a_id_lookUpEdit.GetColumnValue("gpc_t_phone");
-                dr["gpc_t_fax"] = this.gpc_a_id_lookUpEdit.GetColumnValue("gpc_t_fax").ToString();
-                dr["gpc_t_address"] = this.gpc_a_id_lookUpEdit.GetColumnValue("gpc_t_address").ToString();
+                dr["gpc_t_fax"] = Convert.ToString(this.gpc_a_id_lookUpEdit.GetColumnValue("gpc_t_fax"));
+                dr["gpc_t_address"] = Convert.ToString(this.gpc_a_id_lookUpEdit.GetColumnValue("gpc_t_address"));
                 if ((GlobalManager.IsAdRole || GlobalManager.IsAdRole4 || GlobalManager.UserCode == "Admin") && !IsObjectNullOrEmpty(this.gpc_a_id_lookUpEdit.GetColumnValue("gpc_t_name")))
                this.layoutControlItem4.OptionsToolTip.ToolTip = this.gpc_a_id_lookUpEdit.GetColumnValue("gpc_t_name").ToString();
                else this.layoutControlItem4.OptionsToolTip.ToolTip =string.Empty;

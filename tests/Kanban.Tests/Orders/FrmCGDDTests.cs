@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
 using Kanban.Tests.Erp;
 using Xunit;
@@ -88,6 +89,50 @@ namespace Kanban.Tests.Orders
                 Assert.Contains("468.00", printed);
                 Assert.Contains("1,638.00", printed);    // the page footer's total of the lines
                 Assert.True(ShowsPage(erp, preview));     // on a machine without a printer too
+            }
+        }
+
+        [Fact]
+        public void An_employee_with_the_management_role_keeps_it_after_opening_the_purchase_orders()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                // 组织结构: 张三 of 采购部 gets 操作管理 (its check box clicked); 权限设置: 采购订单 and 成品入库 granted to him
+                Kanban.Tests.Setting.SettingUi.SeedDepartment(erp, "采购部", "E001", "张三");
+                Form zzjg = erp.Open("nav_0801");
+                erp.Ui(() => { DevExpress.XtraTreeList.TreeList tree = ErpSession.Find<DevExpress.XtraTreeList.TreeList>(zzjg, "treels_Branch"); tree.FocusedNode = tree.FindNodeByFieldValue("gbi_t_name", "采购部"); });
+                DataGridView emps = erp.Ui(() => ErpSession.Find<DataGridView>(zzjg, "dgv_Emp"));
+                System.Drawing.Rectangle box = erp.Ui(() =>
+                {
+                    DataGridViewColumn role = emps.Columns["gei_b_adRole"];
+                    emps.FirstDisplayedScrollingColumnIndex = role.Index;
+                    return emps.RectangleToScreen(emps.GetCellDisplayRectangle(role.Index, 0, false));
+                });
+                erp.MouseClick(new System.Drawing.Point(box.Left + box.Width / 2, box.Top + box.Height / 2));
+                Kanban.Tests.Setting.SettingUi.Click(erp, zzjg, "tsbtn_EmpSave");
+                Form qxsz = erp.Open("nav_0802");
+                erp.Ui(() =>
+                {
+                    DevExpress.XtraTreeList.TreeList tree = ErpSession.Find<DevExpress.XtraTreeList.TreeList>(qxsz, "branchTreeList");
+                    tree.FocusedNode = tree.FindNodeByFieldValue("gbi_t_name", "采购部");
+                    DataGridView grid = ErpSession.Find<DataGridView>(qxsz, "dgv_Emp");
+                    grid.CurrentCell = grid.Rows[0].Cells[0];
+                    CheckedListBoxControl functions = ErpSession.Find<CheckedListBoxControl>(qxsz, "chkc_Function");
+                    for (int i = 0; i < functions.ItemCount; i++)
+                        if ("nav_0107".Equals(functions.GetItemValue(i)) || "nav_0204".Equals(functions.GetItemValue(i))) functions.SetItemChecked(i, true);
+                });
+                Kanban.Tests.Setting.SettingUi.Click(erp, qxsz, "tbtn_Save");
+            }
+            using (ErpSession erp = new ErpSession(keepDatabase: true))
+            {
+                erp.PressTrial();
+                erp.Login("E001", "123456");
+                erp.WaitForMain();
+                erp.Open("nav_0107");
+                // 成品入库 shows its customer to the management role, editable
+                LookUpEdit customer = F<LookUpEdit>(erp.Open("nav_0204"), "gcc_a_id_lookUpEdit");
+                Assert.False(erp.Ui(() => customer.Properties.ReadOnly));
+                Assert.Equal('\0', erp.Ui(() => customer.Properties.PasswordChar));
             }
         }
 
@@ -213,6 +258,21 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void Two_lines_of_one_material_in_one_trade_mode_relate_the_material_to_the_trade_mode_once()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                PickLine(erp, screen, "gridView2", "colgmc_t_name1_ButtonEdit_ButtonClick", "FrmSelectActiveMaterial", 0);
+                SetCells(erp, screen, "gridView2", "gtm_a_id", 1, "gsd_da_todate", DateTime.Today.AddDays(20), "gsd_d_yardnum", 5m, "gsd_d_priceInTax", 23.4m);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
+                Assert.Equal(3, erp.Query("select gsd_a_id from gh_stock_detail").Rows.Count);
+                Assert.Equal(1, erp.Query("select gmr_a_id from gh_material_relation where gmc_a_id = 1 and gtm_a_id = 1").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void The_trace_of_an_audited_order_shows_each_lines_material_type_and_the_amount_received()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
@@ -244,6 +304,19 @@ namespace Kanban.Tests.Orders
                 int m3 = erp.Ui(() => "涤纶带".Equals(trace.GetRowCellValue(0, "gmc_t_name")) ? 0 : 1);
                 Assert.Equal("纱线", erp.Ui(() => trace.GetRowCellValue(m3, "gmt_t_name")));
                 Assert.Equal(500m, Convert.ToDecimal(erp.Ui(() => trace.GetRowCellValue(m3, "materialincomeSum"))));   // 50 码 at the order's 10
+            }
+        }
+
+        [Fact]
+        public void An_order_whose_supplier_is_cleared_is_refused()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Enter(erp, screen, "gpc_a_id_lookUpEdit", null);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("供应商不能为空"));
+                Assert.Equal(0, erp.Query("select gsi_a_id from gh_stock_input").Rows.Count);
             }
         }
 
