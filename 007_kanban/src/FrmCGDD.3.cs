@@ -78,7 +78,7 @@ namespace kanban
                         
                            num = GlobalManager.ConvUnits(from, to,
                             decimal.Round
-                            (decimal.Parse(gridView2.GetFocusedRowCellValue(colgsd_d_yardnum).ToString()), 3)
+                            (GetObjectDecimal(gridView2.GetFocusedRowCellValue(colgsd_d_yardnum)), 3)
                             
                             );
                         gridView2.SetFocusedRowCellValue
@@ -96,7 +96,7 @@ namespace kanban
 
                         num = GlobalManager.ConvUnits(from, to,
                          decimal.Round
-                         (decimal.Parse(gridView2.GetFocusedRowCellValue(colgsd_d_yardnum).ToString()), 3)
+                         (GetObjectDecimal(gridView2.GetFocusedRowCellValue(colgsd_d_yardnum)), 3)
 
                          );
                         // A zero from ConvUnits is taken to mean the pair of units is not
@@ -105,8 +105,8 @@ namespace kanban
                         // ends up with 0 / factor = 0, the same result.
                         if (num == 0)
                         {
-                            num = decimal.Round(decimal.Parse
-                                                (gridView2.GetFocusedRowCellValue(colgsd_d_yardnum).ToString())
+                            num = decimal.Round(GetObjectDecimal
+                                                (gridView2.GetFocusedRowCellValue(colgsd_d_yardnum))
                                                 /
                                                 decimal.Parse
                                                 (gridView2.GetFocusedRowCellValue(colgmc_t_unit_factor1).ToString())
@@ -480,6 +480,7 @@ namespace kanban
                 // Both snapshots are reset, so a stale table from an earlier pick is not merged
                 // again.
                 addkey = delkey = null;
+                add_table = del_table = null;
                 if (DialogResult.OK == dlg.ShowDialog())
                 {
                     FormResults.Clear();

@@ -257,6 +257,50 @@ namespace Kanban.Tests.Orders
             }
         }
 
+        /// <summary>The requisition cell's button pressed on the requisition grid's row (NewItemRowHandle: the new-item row), the picker's line of the material confirmed.</summary>
+        static void PickRequisition(ErpSession erp, Form screen, int rowHandle, string material)
+        {
+            erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView6").FocusedRowHandle = rowHandle);
+            IAsyncResult pressed = erp.Post(() => screen.GetType().GetMethod("repositoryItemButtonEdit2_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(screen, new object[] { null, null }));
+            Form dlg = erp.WaitForForm("FrmSelectCLQG");
+            erp.Ui(() =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView rows = F<DevExpress.XtraGrid.Views.Grid.GridView>(dlg, "gridViewSelect");
+                for (int i = 0; i < rows.DataRowCount; i++)
+                    if (material.Equals(rows.GetRowCellValue(i, "gmc_t_name"))) rows.FocusedRowHandle = i;
+                F<DevExpress.XtraEditors.SimpleButton>(dlg, "com_btn_confirm").PerformClick();
+            });
+            erp.Returned(pressed, "FrmSelectCLQG's caller");
+        }
+
+        [Fact]
+        public void A_requisition_line_replaced_by_another_and_then_picked_again_is_on_the_order_once()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Materials(erp);
+                erp.Execute("insert into gh_requisition_order (gro_t_code, gro_t_person, gro_b_verify_flag) values ('QG01', '李工', 1)");
+                erp.Execute("insert into gh_requisition_ordermaterial (gro_a_id, gmc_a_id, grom_i_requisitionnum, grom_n_yardnums) values (1, 1, 30, 30)");
+                erp.Execute("insert into gh_requisition_ordermaterial (gro_a_id, gmc_a_id, grom_i_requisitionnum, grom_n_yardnums) values (1, 3, 91.44, 100)");
+                Form screen = erp.Open("nav_0107");
+                Click(erp, screen, "com_btn_new");
+                PickRequisition(erp, screen, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "涤纶丝");
+                PickRequisition(erp, screen, 0, "涤纶带");       // the first requisition line changed to the other one: its material leaves the order
+                PickRequisition(erp, screen, DevExpress.XtraGrid.GridControl.NewItemRowHandle, "涤纶丝");
+
+                DevExpress.XtraGrid.Views.Grid.GridView lines = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2");
+                Dictionary<object, object> yards = erp.Ui(() =>
+                {
+                    Dictionary<object, object> shown = new Dictionary<object, object>();
+                    for (int i = 0; i < lines.DataRowCount; i++) shown[lines.GetRowCellValue(i, "gmc_t_name")] = Convert.ToDecimal(lines.GetRowCellValue(i, "gsd_d_yardnum"));
+                    return shown;
+                });
+                Assert.Equal(2, yards.Count);
+                Assert.Equal(100m, yards["涤纶带"]);
+                Assert.Equal(30m, yards["涤纶丝"]);
+            }
+        }
+
         [Fact]
         public void Two_lines_of_one_material_in_one_trade_mode_relate_the_material_to_the_trade_mode_once()
         {
@@ -269,6 +313,21 @@ namespace Kanban.Tests.Orders
                 Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
                 Assert.Equal(3, erp.Query("select gsd_a_id from gh_stock_detail").Rows.Count);
                 Assert.Equal(1, erp.Query("select gmr_a_id from gh_material_relation where gmc_a_id = 1 and gtm_a_id = 1").Rows.Count);
+            }
+        }
+
+        [Fact]
+        public void A_line_s_quantity_in_a_purchase_unit_cleared_and_typed_again_is_converted()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                erp.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gridView2").FocusedRowHandle = 0);   // M3, bought in 码
+                SetCells(erp, screen, "gridView2", "gsd_d_yardnum", null);
+                SetCells(erp, screen, "gridView2", "gsd_d_yardnum", 50m);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("保存成功"));
+                Assert.Equal(45.72m, Convert.ToDecimal(erp.Query("select gsd_d_num from gh_stock_detail where gmc_a_id = 3").Rows[0][0]));
             }
         }
 
