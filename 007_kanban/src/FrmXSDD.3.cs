@@ -34,7 +34,7 @@ namespace kanban
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmXSDD));
             DevExpress.XtraGrid.GridLevelNode gridLevelNode1 = new DevExpress.XtraGrid.GridLevelNode();
             DevExpress.XtraEditors.Controls.EditorButtonCollection _EditorButtonCollection = this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons;
-            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[551];
+            DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < vistaTimeButtons.Length; i++)
             {
                 vistaTimeButtons[i] = new DevExpress.XtraEditors.Controls.EditorButton();
