@@ -525,7 +525,7 @@ namespace kanban.Management
             // header. The full name is copied only when the customer has one, so an existing value
             // is kept otherwise.
             int rowCount = ds_WXYW.gh_outsource_operation.Rows.Count;
-            if (gcl_t_name_lookUpEdit.EditValue != gcl_t_name_lookUpEdit.OldEditValue)
+            if (gcl_t_name_lookUpEdit.EditValue != gcl_t_name_lookUpEdit.OldEditValue && !IsObjectNullOrEmpty(gcl_t_name_lookUpEdit.EditValue))
             {
                 ds_WXYW.gh_outsource_operation.Rows[0].BeginEdit();
                 ds_WXYW.gh_outsource_operation.Rows[0]["gcl_t_fax"] = this.gcl_t_name_lookUpEdit.GetColumnValue("gcl_t_fax").ToString();
@@ -542,7 +542,7 @@ namespace kanban.Management
         {
             // Notify-party details are copied into the header only when the selection actually
             // changes. The corporation name is copied only when it is present.
-            if (gcl_t_name_notifier_lookUpEdit.EditValue != gcl_t_name_notifier_lookUpEdit.OldEditValue)
+            if (gcl_t_name_notifier_lookUpEdit.EditValue != gcl_t_name_notifier_lookUpEdit.OldEditValue && !IsObjectNullOrEmpty(gcl_t_name_notifier_lookUpEdit.EditValue))
             {
                 DB.ds_WXYW.gh_outsource_operationRow dataRow = (DB.ds_WXYW.gh_outsource_operationRow)ds_WXYW.gh_outsource_operation.Rows[0];
 
@@ -565,7 +565,7 @@ namespace kanban.Management
         {
             // Shipper details are copied into the header only when the selection changes. The full
             // name is copied only when it is present.
-            if (gop_t_senderId_lookUpEdit.EditValue != gop_t_senderId_lookUpEdit.OldEditValue)
+            if (gop_t_senderId_lookUpEdit.EditValue != gop_t_senderId_lookUpEdit.OldEditValue && !IsObjectNullOrEmpty(gop_t_senderId_lookUpEdit.EditValue))
             {
                 DB.ds_WXYW.gh_outsource_operationRow dataRow = (DB.ds_WXYW.gh_outsource_operationRow)ds_WXYW.gh_outsource_operation.Rows[0];
 

@@ -133,6 +133,21 @@ namespace Kanban.Tests.Orders
         }
 
         [Fact]
+        public void A_customer_cleared_and_picked_again_is_saved_with_its_details()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewDeclaration(erp);
+                Enter(erp, screen, "gcl_t_name_lookUpEdit", null);
+                Enter(erp, screen, "gcl_t_name_lookUpEdit", 1);
+                Enter(erp, screen, "gop_t_invoiceNo_textEdit", "INV-5");
+                Click(erp, screen, "com_btn_save");
+                DataTable head = erp.Query("select gcl_t_name, gcl_t_fullname, gcl_t_address from gh_outsource_operation");
+                Assert.Equal(new object[] { "ACME", "ACME TRADING LTD", "HAMBURG" }, head.Rows[0].ItemArray);
+            }
+        }
+
+        [Fact]
         public void A_declaration_without_invoice_number_is_refused_until_it_has_one()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
