@@ -659,7 +659,7 @@ namespace kanban.Management
             }
             if (null != this.com_dateEdit_end.EditValue)
             {
-                dateEnd = this.com_dateEdit_end.DateTime;
+                dateEnd = this.com_dateEdit_end.DateTime.AddDays(1.0);
             }
             this.gh_product_offerqueryTableAdapter.Fill(this.ds_YPBJ.gh_product_offerquery, dateStart, dateEnd);
         }
@@ -832,17 +832,17 @@ namespace kanban.Management
         private void gpf_i_customerid_lookUpEdit_EditValueChanged(object sender, EventArgs e)
         {
             // The object != operator compares references, so any newly boxed value counts as a
-            // change. The linkman is then copied from the selected customer's gcl_t_person, which
-            // needs a customer to be selected.
+            // change. The linkman is then copied from the selected customer's gcl_t_person, or
+            // left empty when no customer is selected.
             if (this.gpf_i_customerid_lookUpEdit.EditValue != this.gpf_i_customerid_lookUpEdit.OldEditValue)
             {
                 this.ds_YPBJ.gh_product_offer.Rows[0].BeginEdit();
-                this.ds_YPBJ.gh_product_offer.Rows[0]["gpf_t_linkman"] = this.gpf_i_customerid_lookUpEdit.GetColumnValue("gcl_t_person").ToString();
+                this.ds_YPBJ.gh_product_offer.Rows[0]["gpf_t_linkman"] = Convert.ToString(this.gpf_i_customerid_lookUpEdit.GetColumnValue("gcl_t_person"));
             } 
             // The full customer name is shown as a tooltip only to the admin role or the Admin
             // user code. Everyone else gets no tooltip.
             if (kanban.Common.GlobalManager.IsAdRole || kanban.Common.GlobalManager.UserCode == "Admin")
-                this.layoutControlItem42.OptionsToolTip.ToolTip = this.gpf_i_customerid_lookUpEdit.GetColumnValue("gcl_t_name").ToString();
+                this.layoutControlItem42.OptionsToolTip.ToolTip = Convert.ToString(this.gpf_i_customerid_lookUpEdit.GetColumnValue("gcl_t_name"));
             else this.layoutControlItem42.OptionsToolTip.ToolTip = string.Empty;
         }
 
