@@ -483,13 +483,19 @@ namespace kanban
                     // Cleared before saving; SaveFun sets it back to true if the save fails.
                     changed = false;
                     this.SaveFun();
-                    currentUser = dgv_Emp.CurrentRow.Index;
+                    if (dgv_Emp.CurrentRow != null)
+                    {
+                        currentUser = dgv_Emp.CurrentRow.Index;
+                    }
                 }
 
                 if (r == DialogResult.No)
                 {
                     changed = false;
-                    currentUser = dgv_Emp.CurrentRow.Index;
+                    if (dgv_Emp.CurrentRow != null)
+                    {
+                        currentUser = dgv_Emp.CurrentRow.Index;
+                    }
                 } 
             }
         }
@@ -500,7 +506,7 @@ namespace kanban
         private void GetUserFun(
             )
         {
-            if (dgv_Emp.RowCount > 0)
+            if (dgv_Emp.CurrentRow != null)
             {
                 try
                 {

@@ -70,6 +70,26 @@ namespace Kanban.Tests.Setting
         }
 
         [Fact]
+        public void Ticks_saved_on_moving_to_a_department_without_employees_leave_its_list_empty_and_locked()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                SettingUi.SeedDepartment(erp, "车间", "E001", "张三");
+                SettingUi.SeedDepartment(erp, "仓库", null, null);
+                Form f = Open(erp);
+                PickEmployee(erp, f, "E001");
+                Tick(erp, f, "nav_0801");
+                TreeList tree = erp.Ui(() => ErpSession.Find<TreeList>(f, "branchTreeList"));
+                erp.Ui(() => tree.FocusedNode = tree.FindNodeByFieldValue("gbi_t_name", "仓库"));   // the save question answered Yes
+
+                Assert.Equal(new[] { "系统确认|[权限设置]记录已更改,是否保存已做的修改？", "系统提示|权限保存成功！" }, erp.Messages.Where(m => m.StartsWith("系统")));
+                Assert.Empty(Ticked(erp, f));
+                CheckedListBoxControl list = Functions(erp, f);
+                Assert.False(erp.Ui(() => list.Enabled));
+            }
+        }
+
+        [Fact]
         public void At_the_next_login_the_employee_opens_only_the_granted_screens()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
