@@ -630,6 +630,10 @@ namespace kanban
                     dgv_Emp.SelectedRows[0].Cells["geiticDataGridViewTextBoxColumn"].Value = newCode;
                     //点击保存
                     this.tsbtn_EmpSave_Click(sender, e);
+                    if (ds_ZZJG.gh_branemp_view.GetChanges() != null)
+                    {
+                        return;
+                    }
 
                     //修改产量数据
                     ZZJGAdapter.updatePersonalQuantityIC(this.dataManager, oldCode, newCode);
@@ -685,15 +689,15 @@ namespace kanban
         {
             //树节点被拖拽，重新进行排序
             TreeListNode parentNode = e.Node.ParentNode;
-            TreeListNodes childNodes = parentNode.Nodes;
-            for (int i = 0; i < parentNode.Nodes.Count; i++)
+            TreeListNodes childNodes = (parentNode == null) ? this.treels_Branch.Nodes : parentNode.Nodes;
+            for (int i = 0; i < childNodes.Count; i++)
             {
                 //重新初始化排序字段
                 string strIndex = (i + 1).ToString().PadLeft(2, '0');
                 // Sort keys are zero-padded to two characters, e.g. the 3rd child gets "03" and
                 // the 12th gets "12". Text order matches numeric order only up to 99 children,
                 // since "100" sorts before "11".
-                TreeListNode childNode = parentNode.Nodes[i];
+                TreeListNode childNode = childNodes[i];
                 //赋值
                 childNode.SetValue(2, strIndex);
             }

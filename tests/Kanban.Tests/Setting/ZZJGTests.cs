@@ -81,6 +81,21 @@ namespace Kanban.Tests.Setting
         }
 
         [Fact]
+        public void A_department_dragged_to_the_top_level_is_numbered_after_the_company_and_saved()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                SettingUi.SeedDepartment(erp, "车间", null, null);
+                Form f = erp.Open("nav_0801");
+                TreeList tree = Tree(erp, f);
+                erp.Ui(() => tree.MoveNode(tree.FindNodeByFieldValue("gbi_t_name", "车间"), null));   // dropped beside the company, at the top level
+
+                Assert.Equal(new object[] { "公司|0|01", "车间|0|02" }, erp.Query("select gbi_t_name, gbi_i_prior, gbi_t_sortindex from gh_branch_info order by gbi_t_sortindex")
+                    .Rows.Cast<DataRow>().Select(r => r[0] + "|" + r[1] + "|" + r[2]).ToArray());
+            }
+        }
+
+        [Fact]
         public void Employees_are_shown_edited_deleted_and_saved_in_the_grid()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
