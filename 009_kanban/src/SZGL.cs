@@ -91,7 +91,7 @@ namespace kanban
         }
         public static void InsertFunEmp(DataManager dm, string chkItem, string userid)
         {
-            // Each lookup replaces odr with a new reader, and the first one is never closed here.
+            // Each lookup replaces odr with a new reader, and each reader is closed after its read.
             OleDbDataReader odr=dm.GetOleDbDataReader("select gsf_a_id from gh_system_function where gsf_t_code='"+SqlText.Quote(chkItem)+"'",true);
             string DM_GSF_Coll = "";
             
@@ -99,12 +99,14 @@ namespace kanban
             {
                 DM_GSF_Coll=odr[0].ToString();
             }
+            odr.Close();
             odr = dm.GetOleDbDataReader("select gei_a_id from gh_emp_info where gei_t_code='"+SqlText.Quote(userid)+"'",true);
             string DM_GEI_Coll="";
             if(odr.Read())
             {
                 DM_GEI_Coll=odr[0].ToString();
             }
+            odr.Close();
             // Both ids are written as quoted literals; if either lookup found no row, an empty
             // string is inserted for that id.
             string sqlQuery = "insert into gh_relation_funemp(gsf_a_id,gei_a_id) values('" + SqlText.Quote(DM_GSF_Coll) + "','" + SqlText.Quote(DM_GEI_Coll) + "')";
