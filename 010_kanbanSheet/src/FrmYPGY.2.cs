@@ -112,10 +112,9 @@ namespace kanban.Sheet
             this.ghdesignsheetdetailBindingSource.EndEdit();
             this.ghdesignsheetgroupBindingSource.EndEdit();
             this.ghdesignsheetMaterialBindingSource.EndEdit();
-            // Every one of the three detail tables must have pending changes for this to report
-            // true. An edit to only one of them returns false.
-            if (null != ds_YPGY.gh_design_sheetdetail.GetChanges() && null != ds_YPGY.gh_design_sheetgroup.GetChanges()
-                && null != ds_YPGY.gh_design_sheetMaterial.GetChanges())
+            // Pending changes in any one of the three detail tables make this report true.
+            if (null != ds_YPGY.gh_design_sheetdetail.GetChanges() || null != ds_YPGY.gh_design_sheetgroup.GetChanges()
+                || null != ds_YPGY.gh_design_sheetMaterial.GetChanges())
             {
                 return true;
             }

@@ -103,6 +103,31 @@ namespace Kanban.Tests.Sheet
         }
 
         [Fact]
+        public void Closing_a_saved_sheet_with_a_designer_line_added_asks_before_dropping_it()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Seed(erp);
+                Form screen = NewSheet(erp, "设计");
+                GridView lines = F<GridView>(screen, "gridView2");
+                Action<string> addLine = designer => erp.Ui(() =>
+                {
+                    lines.AddNewRow();
+                    lines.SetFocusedRowCellValue("gdsd_t_designer", designer);
+                    lines.UpdateCurrentRow();
+                });
+                addLine("李四");
+                Click(erp, screen, "com_btn_save");
+                addLine("王五");   // only a designer line changed since the save
+                erp.Answers.Enqueue(DialogResult.No);
+                erp.Ui(() => screen.Close());
+
+                Assert.Contains(erp.Messages, m => m.EndsWith("页面信息已修改，确定放弃？"));
+                Assert.False(erp.Ui(() => screen.IsDisposed));
+            }
+        }
+
+        [Fact]
         public void A_sheet_without_kind_of_work_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
