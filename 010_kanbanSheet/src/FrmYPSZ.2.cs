@@ -252,7 +252,7 @@ namespace kanban.Sheet
             // BranchCode must parse as an integer, otherwise int.Parse throws. As written, only a
             // non-admin user in branch 0x20 gets the extra argument 1 passed to FillBy, and every
             // other user gets the plain Fill.
-            if (!((((int.Parse(GlobalManager.BranchCode) != 0x19) && (int.Parse(GlobalManager.BranchCode) != 0x20)) && ((int.Parse(GlobalManager.BranchCode) != 2) && (0x28 != int.Parse(GlobalManager.BranchCode)))) && ((0x20 == int.Parse(GlobalManager.BranchCode)) && (GlobalManager.UserCode.ToUpper() != "admin".ToUpper()))))
+            if (!((((int.Parse(GlobalManager.BranchCode) != 0x19) && (int.Parse(GlobalManager.BranchCode) == 0x20)) && ((int.Parse(GlobalManager.BranchCode) != 2) && (0x28 != int.Parse(GlobalManager.BranchCode)))) && ((0x20 == int.Parse(GlobalManager.BranchCode)) && (GlobalManager.UserCode.ToUpper() != "admin".ToUpper()))))
             {
                 this.gh_product_samplingqueryTableAdapter.Fill(this.ds_YPSZ.gh_product_samplingquery, new DateTime?(defaultStartTime), new DateTime?(defaultEndTime));
             }
@@ -339,7 +339,7 @@ namespace kanban.Sheet
             // The plate-checked rule runs after the audit rule and overrides it for tab index 0–15
             // and the edits listed here. On an audited order whose plate is not checked, this
             // branch re-enables those fields.
-            if (this.ds_YPSZ.gh_product_sampling.Rows[0]["gps_i_plate_checked"].Equals(true))
+            if ("1".Equals(this.ds_YPSZ.gh_product_sampling.Rows[0]["gps_i_plate_checked"].ToString()))
             {
                 this.SetLayoutEdit(0, 15, false);
                 this.gps_t_platedemand_memoEdit.Properties.ReadOnly = true;
@@ -347,7 +347,7 @@ namespace kanban.Sheet
                 this.deliverydate1dateEdit.Enabled = false;
                 this.gps_n_flowerheight_textEdit.Enabled = false;
             }
-            else if (this.ds_YPSZ.gh_product_sampling.Rows[0]["gps_i_plate_checked"].Equals(false))
+            else if ("0".Equals(this.ds_YPSZ.gh_product_sampling.Rows[0]["gps_i_plate_checked"].ToString()))
             {
                 this.SetLayoutEdit(0, 15, true);
                 this.gps_t_platedemand_memoEdit.Properties.ReadOnly = false;

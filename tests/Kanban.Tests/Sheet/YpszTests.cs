@@ -125,6 +125,24 @@ namespace Kanban.Tests.Sheet
         }
 
         [Fact]
+        public void The_plate_audit_locks_the_plate_demand_and_its_withdrawal_unlocks_it()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                AddGroup(erp, screen, "A");
+                Click(erp, screen, "com_btn_save");
+                MemoEdit demand = F<MemoEdit>(screen, "gps_t_platedemand_memoEdit");
+
+                Kanban.Tests.Orders.OrderScreen.ClickCheck(erp, screen, "gps_i_plate_checked_checkEdit");   // 打版审核
+                Assert.Equal("1|Admin", string.Join("|", erp.Query("select gps_i_plate_checked, gps_i_plate_auditor from gh_product_sampling").Rows[0].ItemArray));
+                Assert.True(erp.Ui(() => demand.Properties.ReadOnly));
+                Kanban.Tests.Orders.OrderScreen.ClickCheck(erp, screen, "gps_i_plate_checked_checkEdit");   // withdrawn
+                Assert.False(erp.Ui(() => demand.Properties.ReadOnly));
+            }
+        }
+
+        [Fact]
         public void Materials_picked_for_each_colour_group_are_saved_under_that_group()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
