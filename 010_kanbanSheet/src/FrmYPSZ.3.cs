@@ -285,9 +285,10 @@ namespace kanban.Sheet
                     transaction.Commit();
                    
                 }
-                catch 
+                catch (Exception ex)
                 {
                     transaction.Rollback();
+                    this.ShowWarninggMessage("导入样品资料失败：" + ex.Message);
                 }
                 finally
                 {
