@@ -128,7 +128,11 @@ namespace kanban.Sheet
 
         private void gcl_a_id_lookUpEdit_EditValueChanged(object sender, EventArgs e)
         {
-            // Throws if the lookup is cleared, because the value is parsed as a number.
+            // The value is parsed as a number, so a cleared lookup is skipped.
+            if (IsObjectNullOrEmpty(gcl_a_id_lookUpEdit.EditValue))
+            {
+                return;
+            }
             int gcl_a_idKey = int.Parse(gcl_a_id_lookUpEdit.EditValue.ToString());
             this.gh_design_sheetTableAdapter.Fill(this.ds_YPSZ.gh_design_sheet, gcl_a_idKey);
             // Only administrators, by role or by the user code Admin, see the customer name as a
@@ -162,6 +166,11 @@ namespace kanban.Sheet
             DateTime planDate;
             object obj;
             
+            // The value is parsed as a number, so a cleared lookup is skipped.
+            if (IsObjectNullOrEmpty(gul_a_id_lookUpEdit.EditValue))
+            {
+                return;
+            }
             // Takes the sample id from the first row of the sampling table, so that table must
             // already hold a row or this throws; the same rule holds in SetLastDate, RePlan,
             // DelOldProd and the Leave handler.
@@ -370,6 +379,10 @@ namespace kanban.Sheet
                 if (this.gpl_t_code_buttonEdit.OldEditValue != this.gpl_t_code_buttonEdit.EditValue)
                 {
                     this.DelOldProd();
+                }
+                if (this.ds_YPSZ.gh_sample_group.Rows.Count > 0)
+                {
+                    return;
                 }
 
                 if (FormResults.Count > 0)

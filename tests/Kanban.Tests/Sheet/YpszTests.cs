@@ -189,6 +189,19 @@ namespace Kanban.Tests.Sheet
         }
 
         [Fact]
+        public void An_order_whose_customer_is_cleared_again_is_refused_on_saving()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form screen = NewOrder(erp);
+                Enter(erp, screen, "gcl_a_id_lookUpEdit", null);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("客户不能为空"));
+                Assert.Equal(0, erp.Query("select gps_a_id from gh_product_sampling").Rows.Count);
+            }
+        }
+
+        [Fact]
         public void The_material_picker_paints_a_colour_number_in_its_Pantone_colour()
         {
             using (ErpSession erp = new ErpSession())
