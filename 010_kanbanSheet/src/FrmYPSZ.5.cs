@@ -52,11 +52,11 @@ namespace kanban.Sheet
                 {
                     int rowhandle = gv_material.GetVisibleRowHandle(i);
                     if (rowhandle < 0) continue;
-                    // The cell is read with the loop index i, not the visible handle just
+                    // The cell is read with the visible handle just
                     // computed. When several rows match, each adds another "gmc_a_id" parameter.
-                    if (gv_material.GetRowCellDisplayText(i, "gdsm_t_needleorder").Equals(order) && !IsObjectNullOrEmpty(gv_material.GetRowCellValue(i, "gmc_a_id")))
+                    if (gv_material.GetRowCellDisplayText(rowhandle, "gdsm_t_needleorder").Equals(order) && !IsObjectNullOrEmpty(gv_material.GetRowCellValue(rowhandle, "gmc_a_id")))
                     {
-                        frmSelect.formParameters.Add("gmc_a_id", gv_material.GetRowCellValue(i, "gmc_a_id").ToString());
+                        frmSelect.formParameters.Add("gmc_a_id", gv_material.GetRowCellValue(rowhandle, "gmc_a_id").ToString());
                     }
                 }
             }
