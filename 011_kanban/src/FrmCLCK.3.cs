@@ -368,8 +368,8 @@ namespace kanban
             // If the id text is not a number, TryParse leaves outcomeId at 0 and the query looks
             // for slip 0.
             int.TryParse(gmo_a_id_textEdit.Text, out outcomeId);
-            // isnull turns a missing quantity or a missing limit into a difference of 0. Rows are
-            // listed based on what the view returns, not only when the difference is positive.
+            // isnull turns a missing quantity or a missing limit into a difference of 0. Only rows
+            // whose difference is positive are listed.
             String result = " SELECT   "
           + "gws_a_id,gws_t_code, gmc_a_id,gmc_t_name, gmc_t_type, gmc_t_texture, gmc_t_spec, gmc_t_colorNo,gmc_t_unit, isnull(gmod_d_num - gwpu_n_limituseNum,0) outcome_defference  "
         + "FROM v_worksheet_material_total  AS a  "
@@ -381,7 +381,8 @@ namespace kanban
                +"gh_material_outcomedetail AS b  "
                +"WHERE   "
                    +"(a.gws_a_id = gws_a_id) AND (a.gmc_a_id = gmc_a_id) "
-                   +"AND (gmo_a_id = "  + outcomeId.ToString() + " ))";
+                   +"AND (gmo_a_id = "  + outcomeId.ToString() + " )) "
+             +"AND isnull(gmod_d_num - gwpu_n_limituseNum,0) > 0";
             
             DataTable dtWSLimit = GetDataSetFromDB(result, "table0").Tables[0];
             StringBuilder WSLimit = new StringBuilder();

@@ -58,6 +58,35 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void A_work_sheet_line_not_over_its_limit_gets_no_limit_warning()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.PurchaseOrdered(erp);
+                StockData.SalesOrdered(erp);
+                erp.Execute("INSERT INTO gh_unit_list (gul_t_code, gul_t_name) VALUES ('J01', N'一号机')");
+                erp.Execute("INSERT INTO gh_worksheet_main (gws_t_code, gws_i_state, goi_a_id, god_a_id, gcl_a_id, gpl_a_id, gul_a_id) VALUES ('WS01', 1, 1, 1, 1, 1, 1)");
+                erp.Execute("INSERT INTO gh_worksheet_prodcused (gws_a_id, gmc_a_id) VALUES (1, 1)");
+                BasicScreen s = new BasicScreen(erp, "nav_0202");
+                StockData.NewNote(s, "gmo_t_outcomeType_lookUpEdit", "车间领用", "gmo_t_handler_textEdit", "王五", "gmo_da_outcome_dateEdit", DateTime.Today);
+                StockData.PickNewLine(s, "gridView2", "colgmc_t_name_ButtonEdit_ButtonClick", "FrmSelectRelationMaterial", 0);
+                // the line's work sheet, from those that use its material
+                IAsyncResult pressed = s.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelectWSProduct");
+                erp.Ui(() =>
+                {
+                    ErpSession.Field<GridView>(picker, "gridViewSelect").FocusedRowHandle = 0;
+                    ErpSession.Field<DevExpress.XtraEditors.SimpleButton>(picker, "com_btn_confirm").PerformClick();
+                });
+                erp.Returned(pressed, "the work sheet picker's caller");
+                StockData.Type(erp, s.View("gridControl2"), false, 0, "gmod_t_lotNumber", "L1", "gmod_d_num", "30");
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功" && !erp.Messages.Any(m => m.Contains("超过商品限额")), string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "WS01:30" }, s.Values("SELECT gws_t_code, CAST(gmod_d_num AS int) FROM gh_material_outcomedetail"));
+            }
+        }
+
+        [Fact]
         public void Prints_the_approved_issue_note_to_the_preview()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
