@@ -163,12 +163,9 @@ namespace kanban
                         gridView2.SetFocusedRowCellValue(colgmod_d_requestnum, FormResults["instocknum"]);
                     }
                 }
-                catch (Exception Exc)
+                catch (Exception)
                 {
                     ShowErrorMessage("获取商品货位批号时出错");
-                    // The exception is rethrown after the message, so the caller still sees the
-                    // failure. Rethrowing the variable resets its stack trace.
-                    throw Exc;
                 }
             }
         }
@@ -218,9 +215,10 @@ namespace kanban
                 //判断其有否未全部转完商品
                 StringBuilder sQuery = new StringBuilder();
                 // The filter is built from the copied header's source id. The query row must
-                // belong to the source document and the same material.
+                // belong to the source document and the same material; a header without a source
+                // id or a line without a material has none.
                 sQuery = sQuery.Append("( gmo_a_id =").Append(mainCopyTable.Rows[0]["gmo_a_sourceId"].ToString()).Append(") and (gmc_a_id = ").Append(row["gmc_a_id"].ToString()).Append(")");
-                DataRow[] tempRow = ds_CLCK.gh_material_outcome_query.Select(sQuery.ToString());
+                DataRow[] tempRow = string.IsNullOrEmpty(mainCopyTable.Rows[0]["gmo_a_sourceId"].ToString()) || string.IsNullOrEmpty(row["gmc_a_id"].ToString()) ? new DataRow[0] : ds_CLCK.gh_material_outcome_query.Select(sQuery.ToString());
                 // For a reissue, a detail line is copied only when the source document's matching
                 // query row still owes quantity, meaning requested is greater than total issued.
                 // Without a reissue, every detail line is copied unchanged.

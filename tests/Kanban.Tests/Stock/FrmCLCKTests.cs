@@ -87,6 +87,22 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void Copies_a_draft_note_whose_line_has_no_material_yet()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                BasicScreen s = new BasicScreen(erp, "nav_0202");
+                StockData.NewNote(s, "gmo_t_outcomeType_lookUpEdit", "车间领用", "gmo_t_handler_textEdit", "王五", "gmo_da_outcome_dateEdit", DateTime.Today);
+                StockData.Type(erp, s.View("gridControl2"), false, -1, "gmod_t_lotNumber", "L1", "gmod_d_num", "30");
+                erp.Answers.Enqueue(DialogResult.No);    // not a reissue
+                erp.Answers.Enqueue(DialogResult.Yes);   // the draft is given up for the copy
+                s.Press("com_btn_copy");
+                Assert.True(erp.Messages.Last().EndsWith("出库单复制已完成！"), string.Join(" / ", erp.Messages));
+                Assert.Equal(new object[] { "L1" }, s.Column("gridControl2", "gmod_t_lotNumber"));
+            }
+        }
+
+        [Fact]
         public void Prints_the_approved_issue_note_to_the_preview()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
