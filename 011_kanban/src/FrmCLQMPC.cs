@@ -1741,8 +1741,12 @@ namespace kanban
 
             DateTime startTime = gim_da_inventoryStart_dateEdit.DateTime;
             DateTime endTime = gim_da_inventoryEnd_dateEdit.DateTime;
-            // EditValue is read without a null check, so a sheet with no warehouse selected throws
-            // here rather than showing a warning.
+            // A sheet with no warehouse selected shows a warning instead of being saved.
+            if (IsObjectNullOrEmpty(gsl_a_id_lookUpEdit.EditValue))
+            {
+                ShowWarninggMessage("仓库不能为空");
+                return false;
+            }
             string storageId = gsl_a_id_lookUpEdit.EditValue.ToString();
             DateTime lastEndTime = GetLastInventoryMaterialEndTime(storageId);//获得上次原辅料盘点期间的结束时间
             // A sheet may be saved only when no earlier sheet exists for this warehouse
