@@ -497,9 +497,8 @@ namespace kanban
             {
                 DateTime income = DateTime.Parse(gridView1.GetFocusedRowCellValue(colgmi_da_income).ToString());
 
-                // The stock-count cutoff is looked up for the warehouse in the editor, not for the
-                // one in the focused list row.
-                DateTime endDate = GetLastInventoryMaterialEndTime(gsl_a_id_lookUpEdit.EditValue.ToString());
+                // The stock-count cutoff is looked up for the warehouse in the focused list row.
+                DateTime endDate = GetLastInventoryMaterialEndTime(Convert.ToString(gridView1.GetFocusedRowCellValue("gsl_a_id")));
                 if (income.CompareTo(endDate) <= 0)
                 {
                     ShowWarninggMessage("已盘存，不能删除");
@@ -535,8 +534,11 @@ namespace kanban
                 ShowWarninggMessage("请选择供货单位");
                 return;
             }
-            // EditValue is dereferenced directly, so an income type must be chosen before the
-            // button is used.
+            if (IsObjectNullOrEmpty(this.gmi_t_incomeType_lookUpEdit.EditValue))
+            {
+                ShowWarninggMessage("请选择入库类型");
+                return;
+            }
             string commodityType =((this.gmi_t_incomeType_lookUpEdit.EditValue).ToString());
             // For customer-supplied goods, location adjustments, or the supplier shown as
             // "商品初始导入", items are picked from the relation material list. All other types pick

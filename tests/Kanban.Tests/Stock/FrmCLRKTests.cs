@@ -55,6 +55,29 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void A_saved_note_is_deleted_from_the_list_without_opening_it()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.PurchaseOrdered(erp);
+                BasicScreen s = new BasicScreen(erp, "nav_0201");
+                StockData.NewNote(s, "gmi_t_incomeType_lookUpEdit", "采购商品入库", "gpc_a_id_lookUpEdit", 1, "gmi_t_handler_textEdit", "张三", "gmi_da_income_dateEdit", DateTime.Today);
+                StockData.PickNewLine(s, "gridView2", "colgmc_t_name_ButtonEdit_ButtonClick", "FrmSelectStockMaterial", 0);
+                StockData.Type(erp, s.View("gridControl2"), false, 0, "gmid_t_lotNumber", "L1", "gmid_d_yardnum", "20");
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+
+                // the screen opened again: the note is deleted from the list without opening it first
+                erp.Ui(() => s.Form.Close());
+                BasicScreen list = new BasicScreen(erp, "nav_0201");
+                list.Focus("gridControl1", "gmid_t_lotNumber", "L1");
+                list.Press("com_btn_delete");
+                Assert.True(erp.Messages.Last() == "系统信息|删除成功", string.Join(" / ", erp.Messages));
+                Assert.Empty(list.Values("SELECT * FROM gh_material_income"));
+            }
+        }
+
+        [Fact]
         public void A_note_without_supplier_is_refused_with_the_screens_message()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
