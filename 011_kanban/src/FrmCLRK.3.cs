@@ -150,12 +150,14 @@ namespace kanban
                 }
                 else
                 {
+                    if (IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgmid_d_yardnum)))
+                        return;
                     // Empty, null and zero factors all choose the name-based conversion. This also
                     // keeps the division in the other branch from ever dividing by zero.
                     if (IsObjectNullOrEmptyOrZero(gridView2.GetFocusedRowCellValue(colgmc_t_unit_factor)))
                     {
-                        strSourceUnit = (gridView2.GetFocusedRowCellValue(colgmc_t_unit_b)).ToString().ToLower();
-                        strDestUnit = (gridView2.GetFocusedRowCellValue(colgmc_t_unit)).ToString().ToLower();
+                        strSourceUnit = Convert.ToString(gridView2.GetFocusedRowCellValue(colgmc_t_unit_b)).ToLower();
+                        strDestUnit = Convert.ToString(gridView2.GetFocusedRowCellValue(colgmc_t_unit)).ToLower();
                         // There is no factor, so the named unit conversion gives the base
                         // quantity. The input is rounded to 3 decimals before conversion and the
                         // result is rounded to 3 decimals again.
@@ -167,8 +169,8 @@ namespace kanban
                     else
                     {
                         decimal dQty = 0;
-                        strSourceUnit = (gridView2.GetFocusedRowCellValue(colgmc_t_unit_b)).ToString().ToLower();
-                        strDestUnit = (gridView2.GetFocusedRowCellValue(colgmc_t_unit)).ToString().ToLower();
+                        strSourceUnit = Convert.ToString(gridView2.GetFocusedRowCellValue(colgmc_t_unit_b)).ToLower();
+                        strDestUnit = Convert.ToString(gridView2.GetFocusedRowCellValue(colgmc_t_unit)).ToLower();
                         dQty = kanban.Common.GlobalManager.ConvUnits(strSourceUnit, strDestUnit, decimal.Round(decimal.Parse(gridView2.GetFocusedRowCellValue(colgmid_d_yardnum).ToString()), 3));
                         // A result of 0 from the unit conversion is treated as "units not
                         // convertible", and the row's own factor is used instead. For example, a
@@ -325,7 +327,8 @@ namespace kanban
         {
             // The new issue key is the stored sequence value plus one. For example, a stored ID of
             // 57 gives issue 58, and 58 is written back before any insert, so the next caller
-            // starts from 58.
+            // starts from 58. The write succeeds only while the sequence still holds 57; when
+            // another user has taken a key meanwhile, the key is taken again from the new value.
             int nKeyCode = GetRelationPageRelationKeyCode();
             int nOutcome = -1;
             string sSql = string.Empty;
@@ -336,8 +339,12 @@ namespace kanban
             if (dsOutcomeId.Tables.Count > 0 && dsOutcomeId.Tables[0].Rows.Count > 0 && !IsObjectNullOrEmpty(dsOutcomeId.Tables[0].Rows[0]["ID"]))
             {
                 nOutcome = int.Parse(dsOutcomeId.Tables[0].Rows[0]["ID"].ToString()) + 1;
-                sSql = "update gh_material_outcome_seq set ID = " + nOutcome.ToString();
-                ExecuteUpdate(sSql);
+                sSql = "update gh_material_outcome_seq set ID = " + nOutcome.ToString() + " where ID = " + (nOutcome - 1).ToString();
+                if (0 == ExecuteUpdate(sSql))
+                {
+                    VirtualOutcome();
+                    return;
+                }
 
                 // The header must be inserted before the detail rows, because every detail row
                 // carries the same nOutcome key. Its code is the receipt code with a virtual-issue
@@ -626,10 +633,9 @@ namespace kanban
                         gridView2.SetFocusedRowCellValue(colgmid_t_lotNumber, FormResults["lotnumber"]);
                     }
                 }
-                catch (Exception Err)
+                catch (Exception)
                 {
                     ShowErrorMessage("获取商品货位批号时出错");
-                    throw Err;
                 }
             }
         }
