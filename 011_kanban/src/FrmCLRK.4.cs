@@ -58,12 +58,12 @@ namespace kanban
                         gridView2.SetFocusedRowCellValue(this.colgmid_d_num, FormResults["instocknum"]);
                     }
                 }
-                catch (Exception ex)
+                catch (Exception)
                 {
                     ShowErrorMessage("获取商品货位批号时出错");
-                    // The error is both shown to the user and rethrown, so the caller still
-                    // receives it.
-                    throw ex;
+                    // The error is shown to the user and handled here, so the click handler
+                    // does not let it escape.
+                    return;
                 }
             }
         }
