@@ -271,7 +271,7 @@ namespace kanban {
             // com_dateEdit_start
             // 
             this.com_dateEdit_start.EditValue = null;
-            global::DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new global::DevExpress.XtraEditors.Controls.EditorButton[124];
+            global::DevExpress.XtraEditors.Controls.EditorButton[] vistaTimeButtons = new global::DevExpress.XtraEditors.Controls.EditorButton[1];
             for ( int i = 0; i < vistaTimeButtons.Length; i++ ) {
                 vistaTimeButtons[i] = new global::DevExpress.XtraEditors.Controls.EditorButton();
             }
@@ -280,7 +280,7 @@ namespace kanban {
             // com_dateEdit_end
             // 
             this.com_dateEdit_end.EditValue = null;
-            vistaTimeButtons = new global::DevExpress.XtraEditors.Controls.EditorButton[124];
+            vistaTimeButtons = new global::DevExpress.XtraEditors.Controls.EditorButton[1];
             for ( int i = 0; i < vistaTimeButtons.Length; i++ ) {
                 vistaTimeButtons[i] = new global::DevExpress.XtraEditors.Controls.EditorButton();
             }
