@@ -120,9 +120,9 @@ namespace kanban
             gridView2.SetFocusedRowCellValue(colgpl_t_colorNo, htable["gpl_t_colorNo"]);
             gridView2.SetFocusedRowCellValue(colgpl_t_custcolor, htable["gpl_t_custcolor"]);
             gridView2.SetFocusedRowCellValue(colgpl_t_unit, htable["gpl_t_unit"]);
-            // This value is read from the form-level FormResults, not from htable, so in the
-            // multi-result loop every row gets the unit of the last single result.
-            gridView2.SetFocusedRowCellValue(colgpl_t_unit21, FormResults["gpl_t_unit2"]);
+            // This value is read from htable, so in the multi-result loop each row gets its
+            // own second unit.
+            gridView2.SetFocusedRowCellValue(colgpl_t_unit21, htable["gpl_t_unit2"]);
             gridView2.SetFocusedRowCellValue(colgpl_t_unit_factor, htable["gpl_t_unit_factor"]);
             gridView2.SetFocusedRowCellValue(colgpl_t_RL, htable["gpl_t_RL"]);
             gridView2.SetFocusedRowCellValue(colgpl_n_WIDTH, htable["gpl_n_courseWidth"]);
