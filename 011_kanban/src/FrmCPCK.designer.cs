@@ -263,10 +263,11 @@ namespace kanban
             if (this.gcl_a_id_lookUpEdit.OldEditValue != this.gcl_a_id_lookUpEdit.EditValue)
             {
                 createRow.BeginEdit();
-                createRow.gpo_b_export_flag = bool.Parse(this.gcl_a_id_lookUpEdit.GetColumnValue("gcl_b_export_flag").ToString());
-                createRow.gcl_t_phone = this.gcl_a_id_lookUpEdit.GetColumnValue("gcl_t_phone").ToString();
-                createRow.gcl_t_fax = this.gcl_a_id_lookUpEdit.GetColumnValue("gcl_t_fax").ToString();
-                createRow.gcl_t_address = this.gcl_a_id_lookUpEdit.GetColumnValue("gcl_t_address").ToString();
+                object exportFlag = this.gcl_a_id_lookUpEdit.GetColumnValue("gcl_b_export_flag");
+                createRow.gpo_b_export_flag = !IsObjectNullOrEmpty(exportFlag) && bool.Parse(exportFlag.ToString());
+                createRow.gcl_t_phone = Convert.ToString(this.gcl_a_id_lookUpEdit.GetColumnValue("gcl_t_phone"));
+                createRow.gcl_t_fax = Convert.ToString(this.gcl_a_id_lookUpEdit.GetColumnValue("gcl_t_fax"));
+                createRow.gcl_t_address = Convert.ToString(this.gcl_a_id_lookUpEdit.GetColumnValue("gcl_t_address"));
             }
         }
         #endregion

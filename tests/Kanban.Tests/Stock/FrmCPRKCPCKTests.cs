@@ -301,6 +301,46 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void Lots_picked_together_for_an_issue_keep_each_its_sales_unit()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.SalesOrdered(erp);
+                BasicScreen s = NewReceipt(erp);
+                for (int i = 0; i < 2; i++)
+                {
+                    StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", i);
+                    StockData.Type(erp, s.View("gridControl2"), false, i, "gpid_t_lotNumber", "B" + (i + 1), "gpl_t_unit2", i == 0 ? "米" : "码", "gpid_n_qty", "" + (100 / (i + 1)), "gpid_d_incomeMeter", "" + (100 / (i + 1)));
+                }
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                StockData.Audit(s, "gpi_i_verify_state_checkEdit");
+
+                BasicScreen issue = new BasicScreen(erp, "nav_0205");
+                StockData.NewNote(issue, "gpo_t_outcomeType_lookUpEdit1", "产品销售出库", "gpo_da_outcome_dateEdit", DateTime.Today, "gcl_a_id_lookUpEdit", 1, "gsl_a_id_lookUpEdit", 2, "gpo_t_handler_textEdit", "王五");
+                // the customer cleared and chosen again
+                StockData.Set(issue, "gcl_a_id_lookUpEdit", null);
+                StockData.Set(issue, "gcl_a_id_lookUpEdit", 1);
+                GridView lines = issue.View("gridControl2");
+                erp.Ui(() => lines.FocusedRowHandle = GridControl.NewItemRowHandle);
+                IAsyncResult pressed = issue.Post("colgpl_t_code_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelProdctInCase");
+                erp.Ui(() =>
+                {
+                    GridView v = (GridView)ErpSession.Field<GridControl>(picker, "gridControl1").MainView;
+                    v.SelectRow(0);
+                    v.SelectRow(1);
+                    ErpSession.Field<SimpleButton>(picker, "com_btn_confirm").PerformClick();
+                });
+                erp.Returned(pressed, "the product picker's caller");
+                Assert.Equal(new[] { "P01:米", "P02:码" }, issue.Column("gridControl2", "gpl_t_code").Select((c, i) => c + ":" + issue.Column("gridControl2", "gpl_t_unit2")[i]).OrderBy(c => c));
+                issue.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "021-1" }, issue.Values("SELECT gcl_t_phone FROM gh_product_outcome"));
+            }
+        }
+
+        [Fact]
         public void A_product_receipt_without_lines_is_refused_with_the_screens_message()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
