@@ -270,7 +270,10 @@ namespace kanban
             // commits any pending pack edit before the pack rows are read.
             this.gridView2.ExpandMasterRow(this.gridView2.FocusedRowHandle);
             GridView visibleDetailView = (GridView)this.gridView2.GetVisibleDetailView(this.gridView2.FocusedRowHandle);
-            visibleDetailView.UpdateCurrentRow();
+            if (visibleDetailView != null)
+            {
+                visibleDetailView.UpdateCurrentRow();
+            }
             if (this.ds_CPRK.gh_product_income_pack.Rows.Count > 0)
             {
                 ArrayList list = new ArrayList();
@@ -290,11 +293,11 @@ namespace kanban
                         {
                             foreach (DataRow row in rowArray)
                             {
-                                list.Add(row["gpip_n_badmeter"]);
-                                list2.Add(row["gpip_i_badcount"]);
+                                list.Add(Convert.IsDBNull(row["gpip_n_badmeter"]) ? null : row["gpip_n_badmeter"]);
+                                list2.Add(Convert.IsDBNull(row["gpip_i_badcount"]) ? null : row["gpip_i_badcount"]);
                             }
-                            // ArrayList.Sort needs mutually comparable items. A DBNull mixed with
-                            // numbers makes the sort throw.
+                            // ArrayList.Sort needs mutually comparable items, so an empty value is
+                            // kept as null, which sorts first and joins as an empty entry.
                             list.Sort();
                             list2.Sort();
                         }
