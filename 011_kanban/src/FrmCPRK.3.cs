@@ -211,7 +211,7 @@ namespace kanban
 				{
 					this.FormResults.Clear();
 					this.FormResults = fsp.FormResults;
-					this.gridView2.SetFocusedRowCellValue(this.colgpid_t_lotNumber,this.FormResults["gard_t_lotNumber"]); 
+					this.gridView2.SetFocusedRowCellValue(this.colgpid_t_lotNumber,this.FormResults["gpid_t_lotNumber"]); 
 				}
 			}
 			catch(Exception ex)
@@ -380,7 +380,7 @@ namespace kanban
 				{
 					string strOldUnit = this.gridView2.GetFocusedRowCellValue(this.colgpl_t_unit2).ToString().ToLower();
 					string strNewUnit = this.gridView2.GetFocusedRowCellValue(this.colgpl_t_unit).ToString().ToLower();
-					decimal money = kanban.Common.GlobalManager.ConvUnits(strOldUnit,strNewUnit,decimal.Round(decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgpid_n_qty).ToString()),3));
+					decimal money = kanban.Common.GlobalManager.ConvUnits(strOldUnit,strNewUnit,decimal.Round(IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgpid_n_qty))?0:decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgpid_n_qty).ToString()),3));
 					this.gridView2.SetFocusedRowCellValue(this.colgpid_d_incomeMeter,decimal.Round(money,3));
 				}
 				else
@@ -394,7 +394,7 @@ namespace kanban
 						// With a factor, income meter = qty / factor, rounded to 3 places; e.g.
 						// qty 100 and factor 0.9144 give 109.361. The branch above means the
 						// factor is never zero here.
-						decMeter = decimal.Round(decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgpid_n_qty).ToString())/decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgpl_t_unit_factor).ToString()),3); 
+						decMeter = decimal.Round((IsObjectNullOrEmpty(this.gridView2.GetFocusedRowCellValue(this.colgpid_n_qty))?0:decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgpid_n_qty).ToString()))/decimal.Parse(this.gridView2.GetFocusedRowCellValue(this.colgpl_t_unit_factor).ToString()),3); 
 					}
 					this.gridView2.SetFocusedRowCellValue(this.colgpid_d_incomeMeter,decMeter);
 				}
@@ -527,9 +527,10 @@ namespace kanban
         protected override void com_btn_copydetail_Click(object sender, EventArgs e)
         {
             // Ends the pending edit on the focused row first so the base copy sees its current
-            // values. With no focused row, dr is null and this throws.
+            // values. With no focused row, dr is null and there is no edit to end.
             DataRow dr = this.gridView2.GetDataRow(this.gridView2.FocusedRowHandle);
-            dr.EndEdit();
+            if (dr != null)
+                dr.EndEdit();
 
             base.com_btn_copydetail_Click(sender, e);
 
