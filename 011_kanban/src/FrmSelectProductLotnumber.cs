@@ -76,7 +76,7 @@ namespace kanban
 // colgpid_t_lotNumber
 // 
             this.colgpid_t_lotNumber.Caption = "批号";
-            this.colgpid_t_lotNumber.FieldName = "gard_t_lotNumber";
+            this.colgpid_t_lotNumber.FieldName = "gpid_t_lotNumber";
             this.colgpid_t_lotNumber.Name = "colgpid_t_lotNumber";
             this.colgpid_t_lotNumber.OptionsColumn.AllowEdit = false;
             this.colgpid_t_lotNumber.OptionsColumn.AllowFocus = false;

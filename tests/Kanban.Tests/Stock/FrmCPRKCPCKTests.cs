@@ -301,6 +301,39 @@ namespace Kanban.Tests.Stock
         }
 
         [Fact]
+        public void Packs_with_and_without_bad_metres_are_saved_under_a_receipt_line_whose_lot_the_next_receipt_picks()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                StockData.SalesOrdered(erp);
+                BasicScreen s = NewReceipt(erp);
+                StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", 0);
+                StockData.Type(erp, s.View("gridControl2"), false, 0, "gpid_t_lotNumber", "B1", "gpid_n_qty", "100", "gpid_d_incomeMeter", "100");
+                StockData.Type(erp, ErpSession.Field<GridView>(s.Form, "gridView3"), true, -1, "gpip_n_grossmeter", "60", "gpip_n_badmeter", "2");
+                StockData.Type(erp, ErpSession.Field<GridView>(s.Form, "gridView3"), true, -1, "gpip_n_grossmeter", "40");
+                s.Press("com_btn_save");
+                Assert.True(erp.Messages.Last() == "系统信息|保存成功", string.Join(" / ", erp.Messages));
+                Assert.Equal(new[] { "B1:;2;:100" }, s.Values("SELECT gpid_t_lotNumber, gpid_t_badmeter, CAST(gpid_n_qty AS int) FROM gh_product_incomedetail"));
+
+                // the next receipt's line of the same product picks that lot
+                StockData.NewNote(s, "gpi_t_incomeType_lookUpEdit", "生产完工入库", "gpi_da_income_dateEdit", DateTime.Today, "gsl_a_id_lookUpEdit", 2, "gpi_t_handler_textEdit", "张三");
+                StockData.PickNewLine(s, "gridView2", "colgpl_t_code_ButtonEdit_ButtonClick", "FrmSelectOrderProduct", 0);
+                s.Focus("gridControl2", "gpl_t_code", "P01");
+                IAsyncResult pressed = s.Post("colgpid_t_lotNumber_ButtonEdit_ButtonClick", null, null);
+                Form picker = erp.WaitForForm("FrmSelectProductLotnumber");
+                object[] shown = erp.Ui(() =>
+                {
+                    GridView v = ErpSession.Field<GridView>(picker, "gridView1");
+                    DevExpress.XtraGrid.Columns.GridColumn lot = ErpSession.Field<DevExpress.XtraGrid.Columns.GridColumn>(picker, "colgpid_t_lotNumber");
+                    return Enumerable.Range(0, v.DataRowCount).Select(i => v.GetRowCellValue(i, lot)).ToArray();
+                });
+                Assert.Equal(new object[] { "B1" }, shown);
+                Confirm(erp, picker, 0, pressed);
+                Assert.Equal(new object[] { "B1" }, s.Column("gridControl2", "gpid_t_lotNumber"));
+            }
+        }
+
+        [Fact]
         public void Lots_picked_together_for_an_issue_keep_each_its_sales_unit()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
