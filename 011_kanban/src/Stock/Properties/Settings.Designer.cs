@@ -37,8 +37,8 @@ namespace kanban.Stock.Properties {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
-        [global::System.Configuration.DefaultSettingValueAttribute("Provider=SQLOLEDB;Data Source=.\\sqlexpress;Persist Security Info=True;Password=<password>;User ID=" +
-            "sa;Initial Catalog=valdefen_sale")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Provider=SQLOLEDB;Data Source=.\\sqlexpress;Integrated Security=SSPI;" +
+            "Initial Catalog=valdefen_sale")]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         public string ConnectionString {
             get {
