@@ -53,7 +53,7 @@ namespace kanban
                     {
                         string fromunit = gridView2.GetFocusedRowCellValue(colgpl_t_unit21).ToString().ToLower();
                         string tounit = gridView2.GetFocusedRowCellValue(colgpl_t_unit).ToString().ToLower();
-                        decimal fromnum = decimal.Round(decimal.Parse(gridView2.GetFocusedRowCellValue(colgpod_n_QTY).ToString()), 3);
+                        decimal fromnum = decimal.Round(IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpod_n_QTY)) ? 0 : decimal.Parse(gridView2.GetFocusedRowCellValue(colgpod_n_QTY).ToString()), 3);
                         decimal davale = GlobalManager.ConvUnits(fromunit, tounit, fromnum);
                         gridView2.SetFocusedRowCellValue(colgpod_d_outcomeMeter, Decimal.Round(davale, 3));
                     }
@@ -65,7 +65,7 @@ namespace kanban
                         string fromunit = gridView2.GetFocusedRowCellValue(colgpl_t_unit21).ToString().ToLower();
                         string tounit = gridView2.GetFocusedRowCellValue(colgpl_t_unit).ToString().ToLower();
                         if (tmpVal == 0)
-                            tmpVal = decimal.Round(decimal.Parse(gridView2.GetFocusedRowCellValue(colgpod_n_QTY).ToString()) / decimal.Parse(gridView2.GetFocusedRowCellValue(colgpl_t_unit_factor).ToString()), 3);
+                            tmpVal = decimal.Round((IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgpod_n_QTY)) ? 0 : decimal.Parse(gridView2.GetFocusedRowCellValue(colgpod_n_QTY).ToString())) / decimal.Parse(gridView2.GetFocusedRowCellValue(colgpl_t_unit_factor).ToString()), 3);
                         gridView2.SetFocusedRowCellValue(colgpod_d_outcomeMeter, tmpVal);
                     }
                 }
