@@ -117,7 +117,19 @@ namespace kanban
         {
             this.Validate();
             this.ghprovidecatalogueBindingSource.EndEdit();
+            // The initial-value and contact rows of a new supplier hold its temporary id until the
+            // update gives the supplier its database id; they take that id after the update.
+            System.Collections.Hashtable parents = new System.Collections.Hashtable();
+            foreach (System.Data.DataRow supplier in this.ds_GYSML.gh_provide_catalogue.Select("", "", System.Data.DataViewRowState.Added))
+            {
+                foreach (System.Data.DataRow child in supplier.GetChildRows("gh_provide_catalogue_gh_provide_catalogue_init")) parents[child] = supplier;
+                foreach (System.Data.DataRow child in supplier.GetChildRows("gh_provide_catalogue_gh_provide_catalogue_person")) parents[child] = supplier;
+            }
             this.gh_provide_catalogueTableAdapter.Update(this.ds_GYSML.gh_provide_catalogue);
+            foreach (System.Collections.DictionaryEntry entry in parents)
+            {
+                ((System.Data.DataRow) entry.Key)["gpc_a_id"] = ((System.Data.DataRow) entry.Value)["gpc_a_id"];
+            }
 
             // Child tables are written only after the supplier rows, so a newly added supplier
             // exists before its initial-value rows that point to it through gpc_a_id.
