@@ -107,8 +107,19 @@ namespace kanban
             this.Validate();
             this.ghcoloringcatalogueBindingSource.EndEdit();
             // Partners are written before their opening payables and contact people, which refer
-            // to a partner through gcc_a_id.
+            // to a partner through gcc_a_id. Those of a new partner hold its temporary id until
+            // the update gives the partner its database id; they take that id after the update.
+            Hashtable parents = new Hashtable();
+            foreach (System.Data.DataRow partner in this.ds_RSGCML.gh_coloring_catalogue.Select("", "", System.Data.DataViewRowState.Added))
+            {
+                foreach (System.Data.DataRow child in partner.GetChildRows("gh_coloring_catalogue_gh_coloring_catalogue_init")) parents[child] = partner;
+                foreach (System.Data.DataRow child in partner.GetChildRows("gh_coloring_catalogue_gh_coloring_catalogue_person")) parents[child] = partner;
+            }
             this.gh_coloring_catalogueTableAdapter.Update(this.ds_RSGCML.gh_coloring_catalogue);
+            foreach (DictionaryEntry entry in parents)
+            {
+                ((System.Data.DataRow) entry.Key)["gcc_a_id"] = ((System.Data.DataRow) entry.Value)["gcc_a_id"];
+            }
             
             this.gh_coloring_catalogue_initTableAdapter.Update(this.ds_RSGCML.gh_coloring_catalogue_init);
             // Each child table is reloaded after its update so the grid shows the rows as the
