@@ -49,6 +49,34 @@ namespace Kanban.Tests.Finance
         }
     
         [Fact]
+        public void A_partner_without_prepayments_offers_none_of_another_partner()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("INSERT INTO gh_coloring_catalogue (gcc_t_code, gcc_t_name, gcc_t_type, gcc_i_state) VALUES ('R01', '染厂一', '染色', 0)");
+                erp.Execute("INSERT INTO gh_coloring_catalogue (gcc_t_code, gcc_t_name, gcc_t_type, gcc_i_state) VALUES ('R02', '染厂二', '染色', 0)");
+                DocumentScreen p = new DocumentScreen(erp, "nav_0405");
+                p.Press("com_btn_new");
+                p.Set("gop_t_billtype_comboBoxEdit", "预付登记");
+                p.Set("gcc_a_id_lookUpEdit", 1);
+                p.Set("gci_a_id_lookUpEdit", 1);
+                p.Set("gop_da_operate_dateEdit", new DateTime(2026, 12, 5));
+                p.Set("gop_n_payment_amount_textEdit", 100m);
+                p.Press("com_btn_save");
+                p.Click("gop_i_audit_flag_checkEdit");
+
+                p.Press("com_btn_new");
+                p.Set("gop_t_billtype_comboBoxEdit", "付款核销");
+                p.Set("gcc_a_id_lookUpEdit", 1);
+                p.Set("gci_a_id_lookUpEdit", 1);
+                DevExpress.XtraEditors.ComboBoxEdit prepaid = erp.Ui(() => ErpSession.Field<DevExpress.XtraEditors.ComboBoxEdit>(p.Form, "gop_n_prepaid_textEdit"));
+                Assert.Equal(new object[] { 100m }, erp.Ui(() => prepaid.Properties.Items.Cast<object>().ToArray()));
+                p.Set("gcc_a_id_lookUpEdit", 2);
+                Assert.Empty(erp.Ui(() => prepaid.Properties.Items.Cast<object>().ToArray()));
+            }
+        }
+
+        [Fact]
         public void A_payment_of_two_invoices_is_refused_without_partner_approved_withdrawn_listed_and_deleted_line_by_line()
         {
             using (ErpSession erp = ErpSession.LoggedIn())

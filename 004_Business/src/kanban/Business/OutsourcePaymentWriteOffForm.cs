@@ -791,11 +791,11 @@ namespace kanban.Business
 
 
                 prepaid_Adapter.Fill(prepaid_table, cc, cur);
-                // The item list is replaced only when the query returns rows. With no rows, the
-                // previous items stay in the drop-down.
+                // The item list is replaced by the rows the query returns; with no rows it is
+                // left empty.
+                gop_n_prepaid_textEdit.Properties.Items.Clear();
                 if (prepaid_table.Rows.Count > 0)
                 {
-                    gop_n_prepaid_textEdit.Properties.Items.Clear();
                     for (int i = 0; i < prepaid_table.Rows.Count; i++)
                     {
                         this.gop_n_prepaid_textEdit.Properties.Items.Add(prepaid_table.Rows[i]["prepaid_amount"]);
