@@ -749,12 +749,12 @@ namespace kanban.Business
 
                 prepaid_Adapter.Fill(prepaid_table, gcl_a_id, gci_a_id);
 
-                // The combo list is rebuilt only when rows come back. With no rows, the previous
-                // list stays as it was.
+                // The combo list is rebuilt from the rows that come back; with no rows it is left
+                // empty.
+                gsr_n_prepayment_textEdit1.Properties.Items.Clear();
                 if (prepaid_table.Rows.Count > 0)
                 {
 
-                    gsr_n_prepayment_textEdit1.Properties.Items.Clear();
                     for (int i = 0; i < prepaid_table.Rows.Count; i++)
                     {
                         gsr_n_prepayment_textEdit1.Properties.Items.Add(prepaid_table.Rows[i]["prepayment_amount"]);
