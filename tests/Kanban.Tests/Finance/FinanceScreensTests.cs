@@ -29,5 +29,23 @@ namespace Kanban.Tests.Finance
                 Assert.Empty(erp.Messages);
             }
         }
+
+        [Theory]
+        [InlineData("nav_0403")]
+        [InlineData("nav_0504")]
+        public void The_year_box_takes_a_year_typed_over_its_text(string navId)
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                Form f = erp.Open(navId);
+                ToolStripComboBox year = erp.Ui(() => ErpSession.Field<ToolStripComboBox>(f, "toolStripComboBox1"));
+                // The user clears the box and types last year.
+                string last = (System.DateTime.Now.Year - 1).ToString();
+                erp.Ui(() => year.Text = "");
+                erp.Ui(() => year.Text = last);
+                Assert.Equal(last, erp.Ui(() => year.Text));
+                Assert.Empty(erp.Messages);
+            }
+        }
     }
 }

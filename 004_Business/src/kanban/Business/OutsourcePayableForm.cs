@@ -1322,8 +1322,13 @@ namespace kanban.Business {
         }
 
         private void toolStripComboBox1_TextChanged(object sender, System.EventArgs e) {
-            // Every item is a four-digit year, so the parse holds for the listed values.
-            iNd = int.Parse(toolStripComboBox1.Text);
+            // The combo box accepts typed text; anything that is not a whole number is ignored
+            // until the text becomes a valid year.
+            int nd;
+            if (!int.TryParse(toolStripComboBox1.Text, out nd)) {
+                return;
+            }
+            iNd = nd;
             // ClearBeforeFill is true on both adapters, so picking a year replaces the rows rather
             // than adding to them. Both tables use the same year so the monthly rows under each
             // yearly row match it.
