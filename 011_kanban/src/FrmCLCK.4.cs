@@ -539,6 +539,8 @@ namespace kanban
                 }
                 else
                 {
+                    if (IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgmod_d_yardnum)))
+                        return;
                     // A missing or zero unit factor means the converter's result is taken as it
                     // stands, even when it is 0. Dividing by the factor is only possible on the
                     // other branch.
