@@ -417,6 +417,7 @@ namespace kanban
                     {
                         //如果没有聚焦,添加一条新记录,否则直接使用聚焦的记录
                         gridView3.AddNewRow();
+                        delKeyCode = null;
                     }
                     else
                         delKeyCode = NewKeyCodes();
@@ -458,9 +459,8 @@ namespace kanban
                     {
                         addKeyCode = delKeyCode = null;
                     }
-                    // A new row leaves delKeyCode at whatever it held before this call, because it
-                    // is only assigned when a focused row is reused; addKeyCode is always freshly
-                    // computed above.
+                    // A new row has no old key to take out; addKeyCode is always freshly computed
+                    // above.
                     if (addKeyCode != null || delKeyCode != null)
                     {
                         ChangeDetailView(addKeyCode, delKeyCode);
