@@ -2391,13 +2391,13 @@ namespace kanban.Sheet
             if (gpf_i_customerid_lookUpEdit.EditValue != gpf_i_customerid_lookUpEdit.OldEditValue)
             {
                 this.ds_YPBJ.gh_product_offer.Rows[0].BeginEdit();
-                this.ds_YPBJ.gh_product_offer.Rows[0]["gpf_t_linkman"] = gpf_i_customerid_lookUpEdit.GetColumnValue("gcl_t_person").ToString();
+                this.ds_YPBJ.gh_product_offer.Rows[0]["gpf_t_linkman"] = Convert.ToString(gpf_i_customerid_lookUpEdit.GetColumnValue("gcl_t_person"));
             }
 
             // Only the admin role or the Admin user sees the customer's full name as a tooltip.
             // Everyone else gets no tooltip.
             if (GlobalManager.IsAdRole || GlobalManager.UserCode == "Admin")
-                this.layoutControlItem42.OptionsToolTip.ToolTip = gpf_i_customerid_lookUpEdit.GetColumnValue("gcl_t_name").ToString();
+                this.layoutControlItem42.OptionsToolTip.ToolTip = Convert.ToString(gpf_i_customerid_lookUpEdit.GetColumnValue("gcl_t_name"));
             else
                 this.layoutControlItem42.OptionsToolTip.ToolTip = String.Empty;
         }

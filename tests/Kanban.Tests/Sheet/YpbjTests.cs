@@ -122,7 +122,7 @@ namespace Kanban.Tests.Sheet
         }
 
         [Fact]
-        public void A_line_without_customer_price_is_refused()
+        public void A_line_without_customer_price_or_a_quotation_without_customer_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
             {
@@ -131,6 +131,11 @@ namespace Kanban.Tests.Sheet
                 Click(erp, screen, "com_btn_save");
                 Assert.Contains(erp.Messages, m => m.EndsWith("客户报价不能为空或小于等于0"));
                 Assert.Equal(0, erp.Query("select gpf_a_id from gh_product_offer").Rows.Count);
+
+                // the customer cleared again: refused on saving, not a crash of the customer box
+                Enter(erp, screen, "gpf_i_customerid_lookUpEdit", null);
+                Click(erp, screen, "com_btn_save");
+                Assert.Contains(erp.Messages, m => m.EndsWith("客户不能为空"));
             }
         }
     }
