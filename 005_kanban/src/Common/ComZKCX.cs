@@ -513,13 +513,13 @@ namespace kanban.Common
         //是否正小数
         protected virtual bool IsPositiveFloat(string sInput)
         {
-            return IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         //是否负小数
         protected virtual bool IsNegativeFloat(string sInput)
         {
-            return IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
         
         protected virtual System.Windows.Forms.DialogResult ShowMessage(string message)
