@@ -718,8 +718,7 @@ namespace kanban.Common
         /// <returns>检查标识</returns>
         protected virtual bool IsPositiveFloat(string sInput)
         {
-            // Zero forms such as "0" and "0.0" pass here, so zero counts as positive.
-            return this.IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return this.IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         /// <summary>
@@ -729,7 +728,7 @@ namespace kanban.Common
         /// <returns>检查标识</returns>
         protected virtual bool IsNegativeFloat(string sInput)
         {
-            return this.IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return this.IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         protected virtual DialogResult ShowMessage(string message)
