@@ -720,7 +720,7 @@ namespace kanban.Common
         /// <param name="sInput">需要判断的字符串</param>
         protected virtual bool IsPositiveInt(string sInput)
         {
-            // Zero is not matched; IsPositiveNumber("0") is true only through IsPositiveFloat.
+            // Zero is not matched.
             return this.IsRegexMatch(sInput, @"^[1-9]\d*$");
         }
 
@@ -750,8 +750,7 @@ namespace kanban.Common
         /// <param name="sInput">需要判断的字符串</param>
         protected virtual bool IsPositiveFloat(string sInput)
         {
-            // "0" and "0.0" match, so zero counts as positive for IsPositiveNumber.
-            return this.IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return this.IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         /// <summary>
@@ -760,8 +759,7 @@ namespace kanban.Common
         /// <param name="sInput">需要判断的字符串</param>
         protected virtual bool IsNegativeFloat(string sInput)
         {
-            // "-0" and "-0.0" match, so zero counts as negative for IsNegativeNumber.
-            return this.IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return this.IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         /// <summary>
