@@ -996,14 +996,12 @@ namespace kanban.Common
 
         protected virtual bool IsPositiveFloat(string sInput)
         {
-            // "0" and "0.0" match here, so IsPositiveNumber("0") is true. Likewise "-0" counts as
-            // a negative float.
-            return this.IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return this.IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         protected virtual bool IsNegativeFloat(string sInput)
         {
-            return this.IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return this.IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         protected virtual DialogResult ShowMessage(string message)
