@@ -331,12 +331,11 @@ namespace kanban.Common
         }
         protected virtual bool IsPositiveFloat(string sInput)
         {
-            // "0" and ".0" pass, so IsPositiveNumber("0") is true.
-            return IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return IsRegexMatch(sInput, @"^([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
         protected virtual bool IsNegativeFloat(string sInput)
         {
-            return IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*|0?\.0+|0)$");
+            return IsRegexMatch(sInput, @"^-([1-9]\d*\.\d*|0\.\d*[1-9]\d*)$");
         }
 
         //messageBox的弹出信息
