@@ -50,8 +50,8 @@ namespace kanban.Sheet.Properties {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Provider=SQLOLEDB;Data Source=.\\sqlexpress;Persist Security Info=True;Password=<password>;" +
-            "User ID=sa;Initial Catalog=valdefen_sale")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Provider=SQLOLEDB;Data Source=.\\sqlexpress;Integrated Security=SSPI;" +
+            "Initial Catalog=valdefen_sale")]
         public string ConnectionString {
             get {
                 return ((string)(this["ConnectionString"]));
