@@ -40,9 +40,6 @@ namespace kanban.Common
             this.com_dateEdit_end.EditValue = null;
             this.com_dateEdit_end.Location = new System.Drawing.Point(247, 12);
             this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(),
-            new DevExpress.XtraEditors.Controls.EditorButton(),
-            new DevExpress.XtraEditors.Controls.EditorButton(),
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.com_dateEdit_end.Visible = false;
             // 
@@ -51,9 +48,6 @@ namespace kanban.Common
             this.com_dateEdit_start.EditValue = null;
             this.com_dateEdit_start.Location = new System.Drawing.Point(148, 51);
             this.com_dateEdit_start.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(),
-            new DevExpress.XtraEditors.Controls.EditorButton(),
-            new DevExpress.XtraEditors.Controls.EditorButton(),
             new DevExpress.XtraEditors.Controls.EditorButton()});
             // 
             // com_label1
