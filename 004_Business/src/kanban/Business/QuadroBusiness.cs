@@ -91,8 +91,13 @@ namespace Kanban.Business
 
         public Quadro ObterPorChave(string chave)
         {
-            // An unknown key causes an exception while the columns are loaded.
             var quadro =  RepositoryQuadro.ObterPorChave(chave);
+            // Returns null when no board has this key.
+            if (quadro == null)
+            {
+                return null;
+            }
+
             ObterColunas(quadro);
             return quadro;
         }
