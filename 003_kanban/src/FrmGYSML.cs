@@ -160,13 +160,13 @@ namespace kanban
         {
             // Uses the focused supplier row. int.Parse throws if no row is focused or the id is
             // still empty.
-            int changeid = int.Parse(((Object)gridView1.GetFocusedRowCellValue(colgpc_a_id)).ToString());
+            int changeid = int.Parse(gridView1.GetFocusedRowCellValue(colgpc_a_id).ToString());
             gh_provide_catalogueTableAdapter.UpdateState(1, changeid);
         }
 
         protected override void ActiveBasicInfo()
         {
-            int changeid = int.Parse(((Object)gridView1.GetFocusedRowCellValue(colgpc_a_id)).ToString());
+            int changeid = int.Parse(gridView1.GetFocusedRowCellValue(colgpc_a_id).ToString());
             gh_provide_catalogueTableAdapter.UpdateState(0, changeid);
         }
 

@@ -451,7 +451,7 @@ namespace kanban
             {
                 // For unit "M" the yardage is converted to metres, since 1 yard is 0.9144 m: 100
                 // yards gives 91.44, rounded to 4 places. The unit check ignores case.
-                result = decimal.Round(decimal.Parse(gridView2.GetFocusedRowCellValue(colgpu_n_yardnum).ToString()) * (decimal)9144 / (decimal)10000, 4);
+                result = decimal.Round(decimal.Parse(gridView2.GetFocusedRowCellValue(colgpu_n_yardnum).ToString()) * 9144 / 10000, 4);
                 gridView2.SetFocusedRowCellValue(colgpu_n_calCost, result);
             }
             else if (e.Column == colgpu_n_yardnum && !IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgmc_t_unit)) && !IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(colgmc_t_unit_factor))

@@ -167,7 +167,7 @@ namespace kanban
                 xtraTabPage2.PageVisible = false;
                 xtraTabPage4.PageVisible = false;
 
-                ((RepositoryItemTextEdit)gcc_a_id_lookUpEdit.Properties).PasswordChar = '#';
+                gcc_a_id_lookUpEdit.Properties.PasswordChar = '#';
                 //设置密码字符属性
                 SetLayoutPassChar('#');
                 com_tabControl.TabPages.Remove(com_specialTabPage);
@@ -182,7 +182,7 @@ namespace kanban
                     xtraTabPage2.PageVisible = true;
                     xtraTabPage4.PageVisible = true;
                     xtraTabPage6.PageVisible = true;
-                    ((RepositoryItemTextEdit)gcc_a_id_lookUpEdit.Properties).PasswordChar = '\0';
+                    gcc_a_id_lookUpEdit.Properties.PasswordChar = '\0';
                 }
                 if ((kanban.Common.GlobalManager.IsAdRole7) || kanban.Common.GlobalManager.UserCode == "Admin")
                 {
@@ -191,7 +191,7 @@ namespace kanban
                     xtraTabPage2.PageVisible = true;
                     xtraTabPage4.PageVisible = true;
                     com_tabControl.TabPages.Add(com_specialTabPage);
-                    ((RepositoryItemTextEdit)gcc_a_id_lookUpEdit.Properties).PasswordChar = '\0';
+                    gcc_a_id_lookUpEdit.Properties.PasswordChar = '\0';
                     SetLayoutPassChar('\0');
                 }
                 // Outside branches 1, 2, 32 and 40, tabs 3 and 6 are always hidden, whatever the

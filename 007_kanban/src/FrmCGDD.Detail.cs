@@ -282,7 +282,7 @@ namespace kanban
                 if (DialogResult.OK == dlgPr.ShowDialog())
                 {
                     FormResults.Clear();
-                    FormResults = ((ComSelectFrom)dlgPr).FormResults;
+                    FormResults = dlgPr.FormResults;
                     // A new row is added only when nothing is focused and nothing is being edited.
                     // Otherwise the selected product overwrites the focused row.
                     if (!(gridView2.FocusedRowHandle >= 0 || gridView2.FocusedRowModified))
@@ -484,7 +484,7 @@ namespace kanban
                 if (DialogResult.OK == dlg.ShowDialog())
                 {
                     FormResults.Clear();
-                    FormResults = ((ComSelectFrom)dlg).FormResults;
+                    FormResults = dlg.FormResults;
                     // An empty grid gets a new row. Otherwise the focused row is snapshotted
                     // before it is overwritten, so its old quantities can be taken back out of the
                     // order details.

@@ -18,7 +18,7 @@ namespace kanban
         /// </summary>
         private void InitializeComponentPart2()
         {
-            DevExpress.XtraEditors.Controls.EditorButtonCollection kb = ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)com_dateEdit_start.Properties.VistaTimeProperties).Buttons;
+            DevExpress.XtraEditors.Controls.EditorButtonCollection kb = com_dateEdit_start.Properties.VistaTimeProperties.Buttons;
             DevExpress.XtraEditors.Controls.EditorButton[] by = new DevExpress.XtraEditors.Controls.EditorButton[1];
             for (int i = 0; i < by.Length; i++)
             {

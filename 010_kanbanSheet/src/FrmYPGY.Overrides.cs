@@ -598,12 +598,12 @@ namespace kanban.Sheet
             {
                 // Each part score is parsed as an int, so a fractional value from the query throws
                 // here rather than being truncated.
-                decimal dcf = (decimal)int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["cf_score"].ToString());
-                decimal ddf = (decimal)int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["df_score"].ToString());
-                decimal dpf = (decimal)int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["pf_score"].ToString());
-                decimal dtiaof = (decimal)int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["lcf_score"].ToString());
-                decimal dduo = (decimal)int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["ddf_score"].ToString());
-                decimal dps = (decimal)int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["ps_score"].ToString());
+                decimal dcf = int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["cf_score"].ToString());
+                decimal ddf = int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["df_score"].ToString());
+                decimal dpf = int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["pf_score"].ToString());
+                decimal dtiaof = int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["lcf_score"].ToString());
+                decimal dduo = int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["ddf_score"].ToString());
+                decimal dps = int.Parse(ds_YPGY._calDesignScore_1.Rows[i]["ps_score"].ToString());
                 // The total is the sum of the six part scores. For example, 2+0+3+1+0+4 gives 13.
                 ds_YPGY._calDesignScore_1.Rows[i]["t_score"] = dcf + ddf + dpf + dtiaof + dduo + dps;
 

@@ -346,7 +346,7 @@ namespace kanban
             // The outcome date is taken from the list only when the list's focused row is the same
             // slip as the one being edited. lastTime and newTime are computed but do not affect
             // the result.
-            if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgmo_da_outcome)) && ((Object)gridView1.GetFocusedRowCellValue(colgmo_a_id)).Equals(gmo_a_id_textEdit.EditValue))
+            if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgmo_da_outcome)) && gridView1.GetFocusedRowCellValue(colgmo_a_id).Equals(gmo_a_id_textEdit.EditValue))
             {
                 lastTime = System.DateTime.Parse(gridView1.GetFocusedRowCellValue(colgmo_da_outcome).ToString());
             }
@@ -445,7 +445,7 @@ namespace kanban
             // The date of the slip comes from the list when the focused row is this slip,
             // otherwise from the date editor. If neither has a value it stays at
             // DateTime.MinValue, which is never later than a count date, so deletion is refused.
-            if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgmo_da_outcome)) && ((Object)gridView1.GetFocusedRowCellValue(colgmo_a_id)).Equals(gmo_a_id_textEdit.EditValue))
+            if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgmo_da_outcome)) && gridView1.GetFocusedRowCellValue(colgmo_a_id).Equals(gmo_a_id_textEdit.EditValue))
             {
                 lastTime = System.DateTime.Parse(gridView1.GetFocusedRowCellValue(colgmo_da_outcome).ToString());
             }
@@ -454,7 +454,7 @@ namespace kanban
                 lastTime = gmo_da_outcome_dateEdit.DateTime;
             }
 
-            DateTime inventoryTime = GetLastInventoryMaterialEndTime(((Object)gsl_a_id_lookUpEdit.EditValue).ToString());
+            DateTime inventoryTime = GetLastInventoryMaterialEndTime(gsl_a_id_lookUpEdit.EditValue.ToString());
             DateTime LastPInventoryTime = GetLastInventoryPMaterialEndTime();
             // A slip dated on or before the last stock count of its warehouse, or on or before the
             // last general count, cannot have lines deleted. Equal dates count as already counted.
@@ -498,7 +498,7 @@ namespace kanban
             if (!IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue(colgmo_da_outcome)))
             {
                 DateTime lastTime = System.DateTime.Parse(gridView1.GetFocusedRowCellValue(colgmo_da_outcome).ToString());
-                DateTime inventoryTime = GetLastInventoryMaterialEndTime(((Object)gridView1.GetFocusedRowCellValue(colgsl_a_id)).ToString());
+                DateTime inventoryTime = GetLastInventoryMaterialEndTime(gridView1.GetFocusedRowCellValue(colgsl_a_id).ToString());
                 DateTime LastPInventoryTime = GetLastInventoryPMaterialEndTime();
                 // This uses the same rule as deleting a line, applied to the slip's own date and
                 // warehouse taken from the list row.

@@ -702,8 +702,8 @@ namespace kanban
             this.colgmc_i_state_CheckEdit.AutoHeight = false;
             this.colgmc_i_state_CheckEdit.Name = "colgmc_i_state_CheckEdit";
             this.colgmc_i_state_CheckEdit.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
-            this.colgmc_i_state_CheckEdit.ValueChecked = ((object)(1));
-            this.colgmc_i_state_CheckEdit.ValueUnchecked = ((object)(0));
+            this.colgmc_i_state_CheckEdit.ValueChecked = 1;
+            this.colgmc_i_state_CheckEdit.ValueUnchecked = 0;
             // 
             // colgmr_i_state
             // 
@@ -719,8 +719,8 @@ namespace kanban
             this.colgmr_i_state_CheckEdit.AutoHeight = false;
             this.colgmr_i_state_CheckEdit.Name = "colgmr_i_state_CheckEdit";
             this.colgmr_i_state_CheckEdit.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
-            this.colgmr_i_state_CheckEdit.ValueChecked = ((object)(1));
-            this.colgmr_i_state_CheckEdit.ValueUnchecked = ((object)(0));
+            this.colgmr_i_state_CheckEdit.ValueChecked = 1;
+            this.colgmr_i_state_CheckEdit.ValueUnchecked = 0;
             // 
             // gridControl1
             // 
@@ -834,8 +834,8 @@ namespace kanban
             this.repositoryItemCheckEdit1.AutoHeight = false;
             this.repositoryItemCheckEdit1.Name = "repositoryItemCheckEdit1";
             this.repositoryItemCheckEdit1.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
-            this.repositoryItemCheckEdit1.ValueChecked = ((object)(1));
-            this.repositoryItemCheckEdit1.ValueUnchecked = ((object)(0));
+            this.repositoryItemCheckEdit1.ValueChecked = 1;
+            this.repositoryItemCheckEdit1.ValueUnchecked = 0;
             // 
             // colgim_t_remark
             // 
@@ -1024,8 +1024,8 @@ namespace kanban
             this.gim_i_verify_state_checkEdit.Name = "gim_i_verify_state_checkEdit";
             this.gim_i_verify_state_checkEdit.Properties.Caption = "已审核";
             this.gim_i_verify_state_checkEdit.Properties.NullStyle = DevExpress.XtraEditors.Controls.StyleIndeterminate.Unchecked;
-            this.gim_i_verify_state_checkEdit.Properties.ValueChecked = ((object)(1));
-            this.gim_i_verify_state_checkEdit.Properties.ValueUnchecked = ((object)(0));
+            this.gim_i_verify_state_checkEdit.Properties.ValueChecked = 1;
+            this.gim_i_verify_state_checkEdit.Properties.ValueUnchecked = 0;
             this.gim_i_verify_state_checkEdit.Size = new System.Drawing.Size(105, 19);
             this.gim_i_verify_state_checkEdit.StyleController = this.layoutControl1;
             this.gim_i_verify_state_checkEdit.TabIndex = 14;

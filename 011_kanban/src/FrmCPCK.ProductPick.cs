@@ -391,13 +391,13 @@ namespace kanban
                         }
                         // Each of these values is read with ToString and no null check, so an
                         // existing row lacking order code, gpi_a_id or gpl_a_id throws here.
-                        string strOrderID_begin = ((object)gridView3.GetRowCellValue(i_str, "goi_t_code")).ToString();
-                        string strProdID_begin = ((object)gridView3.GetRowCellValue(i_str, "gpi_a_id")).ToString();
-                        string strPdtInstoreID_begin = ((object)gridView3.GetRowCellValue(i_str, "gpl_a_id")).ToString();
+                        string strOrderID_begin = gridView3.GetRowCellValue(i_str, "goi_t_code").ToString();
+                        string strProdID_begin = gridView3.GetRowCellValue(i_str, "gpi_a_id").ToString();
+                        string strPdtInstoreID_begin = gridView3.GetRowCellValue(i_str, "gpl_a_id").ToString();
                         string strCaseSet_begin = "";
                         if (!IsObjectNullOrEmpty(gridView3.GetRowCellValue(i_str, "gpoc_t_case_set")))
                         {
-                            strCaseSet_begin = ((object)gridView3.GetRowCellValue(i_str, "gpoc_t_case_set")).ToString();
+                            strCaseSet_begin = gridView3.GetRowCellValue(i_str, "gpoc_t_case_set").ToString();
                         }
 
                         // A selection counts as a duplicate only when order code, gpi_a_id,
@@ -491,13 +491,13 @@ namespace kanban
                 StringBuilder sb = new StringBuilder();
                 // gmt_a_id and gpl_a_id are read without a null check, so a row with goi_a_id set
                 // but either of these empty makes ToString throw.
-                sb = sb.Append(((object)gridView3.GetFocusedRowCellValue(colgoi_a_id)).ToString())
-                    .Append(",").Append(((object)gridView3.GetFocusedRowCellValue(colgmt_a_id)).ToString()).Append(",").Append(((object)gridView3.GetFocusedRowCellValue(colgpl_a_id)).ToString());
+                sb = sb.Append(gridView3.GetFocusedRowCellValue(colgoi_a_id).ToString())
+                    .Append(",").Append(gridView3.GetFocusedRowCellValue(colgmt_a_id).ToString()).Append(",").Append(gridView3.GetFocusedRowCellValue(colgpl_a_id).ToString());
                 if (!IsObjectNullOrEmpty(gridView3.GetFocusedRowCellValue(colgpi_a_id)))
-                    sb = sb.Append(",").Append(((object)gridView3.GetFocusedRowCellValue(colgpi_a_id)).ToString());
+                    sb = sb.Append(",").Append(gridView3.GetFocusedRowCellValue(colgpi_a_id).ToString());
 
                 if (!IsObjectNullOrEmpty(gridView3.GetFocusedRowCellValue(colgpoc_t_case_set)))
-                    sb = sb.Append(",").Append(((object)gridView3.GetFocusedRowCellValue(colgpoc_t_case_set)).ToString());
+                    sb = sb.Append(",").Append(gridView3.GetFocusedRowCellValue(colgpoc_t_case_set).ToString());
 
                 result = sb.ToString();
             }

@@ -28,20 +28,20 @@ namespace kanban.BasicData
 
         private void gridView1_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            string h1 = ((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellDisplayText(e.RowHandle, "NO");
+            string h1 = this.gridView1.GetRowCellDisplayText(e.RowHandle, "NO");
 
 
             // Negative row handles, such as the auto-filter row, are skipped. A row is painted
             // only when it has a new code and all three of MR, MG and MB, so the "255" fallbacks
             // below never apply here.
-            if (e.RowHandle >= 0 && !String.IsNullOrEmpty(h1) && !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colR)) && !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colG)) && !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colB)))
+            if (e.RowHandle >= 0 && !String.IsNullOrEmpty(h1) && !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(e.RowHandle, colR)) && !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(e.RowHandle, colG)) && !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(e.RowHandle, colB)))
             {
                 // MR, MG and MB are stored encrypted and must decrypt to whole numbers from 0 to
                 // 255. For example, "200", "30" and "30" give a red background. Any non-numeric or
                 // out-of-range value throws while painting.
-                string r = !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colR).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colR).ToString()) : "255";
-                string g = !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colG).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colG).ToString()) : "255";
-                string b = !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colB).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(e.RowHandle, colB).ToString()) : "255";
+                string r = !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(e.RowHandle, colR).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(this.gridView1.GetRowCellValue(e.RowHandle, colR).ToString()) : "255";
+                string g = !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(e.RowHandle, colG).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(this.gridView1.GetRowCellValue(e.RowHandle, colG).ToString()) : "255";
+                string b = !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(e.RowHandle, colB).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(this.gridView1.GetRowCellValue(e.RowHandle, colB).ToString()) : "255";
                 int R = Convert.ToInt32(r);
                 int G = Convert.ToInt32(g);
                 int B = Convert.ToInt32(b);
@@ -72,10 +72,10 @@ namespace kanban.BasicData
             // component counts as 255.
             for (int i = 0; i < this.gridView1.DataRowCount; i++)
             {
-                string NO = ((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(i, colNO).ToString();
-                string r = !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(i, colR).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(i, colR).ToString()) : "255";
-                string g = !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(i, colG).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(i, colG).ToString()) : "255";
-                string b = !IsObjectNullOrEmpty(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(i, colB).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(((DevExpress.XtraGrid.Views.Grid.GridView)this.gridView1).GetRowCellValue(i, colB).ToString()) : "255";
+                string NO = this.gridView1.GetRowCellValue(i, colNO).ToString();
+                string r = !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(i, colR).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(this.gridView1.GetRowCellValue(i, colR).ToString()) : "255";
+                string g = !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(i, colG).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(this.gridView1.GetRowCellValue(i, colG).ToString()) : "255";
+                string b = !IsObjectNullOrEmpty(this.gridView1.GetRowCellValue(i, colB).ToString()) ? kanban.Common.EncryptionHelper.Decrypt(this.gridView1.GetRowCellValue(i, colB).ToString()) : "255";
                 int R = Convert.ToInt32(r);
                 int G = Convert.ToInt32(g);
                 int B = Convert.ToInt32(b);

@@ -108,7 +108,7 @@ namespace kanban.Common
 
                 for (int i = 0; i < gridView.Columns.Count; i++)
                 {
-                    GridColumn oColumn = ((GridColumn)gridView.Columns[i]);
+                    GridColumn oColumn = gridView.Columns[i];
 
                     // Only visible decimal columns with no format of their own and an empty Tag
                     // get the default format; a non-empty Tag or an existing FormatString keeps a

@@ -1081,7 +1081,7 @@ namespace kanban.Common
                     convert = (DevExpress.XtraLayout.LayoutControlItem)item;
                     // Items with an empty caption or no data binding are skipped. Only the first
                     // binding of each control is examined.
-                    itemText = (convert.Text as string).Trim();
+                    itemText = convert.Text.Trim();
                     if (itemText == null
                         || itemText.Length <= 0
                         || convert.Control.DataBindings.Count <= 0)

@@ -627,7 +627,7 @@ namespace kanban.Common
 
                                 if (litem.Control is DevExpress.XtraEditors.DateEdit)
                                     str.Append(sdetemp).Append(";");
-                                Binding b = (Binding)litem.Control.DataBindings[0];
+                                Binding b = litem.Control.DataBindings[0];
                                 string m_fldName = b.BindingMemberInfo.BindingMember.Trim();
                                 BindingSource tempBS = (BindingSource)b.DataSource;
                                 // A duplicate caption keeps its first binding, so ht_fields and
@@ -1340,7 +1340,7 @@ namespace kanban.Common
                     string sdetemp = litem.Text.Trim();
                     if (sdetemp != null && sdetemp.Length > 0 && litem.Control.DataBindings.Count > 0)
                     {
-                        Binding b = (Binding)litem.Control.DataBindings[0];
+                        Binding b = litem.Control.DataBindings[0];
                         string m_fldName = b.BindingMemberInfo.BindingMember.Trim();
                         BindingSource tempBS = (BindingSource)b.DataSource;
                         DataSet ds = (DataSet)tempBS.DataSource;

@@ -1012,7 +1012,7 @@ namespace kanban.Common
             }
             gridViewListData.OptionsMenu.EnableColumnMenu = false;
             gridViewDetailData.OptionsMenu.EnableColumnMenu = false;
-            foreach (GridColumn c in ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewListData).Columns)
+            foreach (GridColumn c in gridViewListData.Columns)
             {
                 if (c.Visible == true)
                 {
@@ -1021,12 +1021,12 @@ namespace kanban.Common
                     c.OptionsColumn.ReadOnly = true;
                 }
             }
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewListData).GroupCount > 0)
+            if (gridViewListData.GroupCount > 0)
             {
-                for (int cn = 0; cn < ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewListData).GroupCount; cn++)
+                for (int cn = 0; cn < gridViewListData.GroupCount; cn++)
                 {
                     // Remembers the designer grouping so the group button can restore it.
-                    groupcolumns = groupcolumns + ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewListData).GroupedColumns[cn].FieldName + ";";
+                    groupcolumns = groupcolumns + gridViewListData.GroupedColumns[cn].FieldName + ";";
                 }
             }
             copyColumns = GetCopyColumns1(detail_table);
@@ -1062,7 +1062,7 @@ namespace kanban.Common
                     }
                 }
                 string pk = pkig.ToString();
-                foreach (GridColumn gc in ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).Columns)
+                foreach (GridColumn gc in gridViewDetailData.Columns)
                 {
                     // Copies every column not in the key/decimal list. Matching is by substring of
                     // the ';' list, so a field whose name is contained in a listed name is also
@@ -1223,9 +1223,9 @@ namespace kanban.Common
             // 获得列表的所有名称
             BindingSource bs1;
             bs1 = (BindingSource)gridViewDetailData.GridControl.DataSource;
-            for (int k1 = 0; k1 < ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).Columns.Count; k1++)
+            for (int k1 = 0; k1 < gridViewDetailData.Columns.Count; k1++)
             {
-                GridColumn cl = ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).Columns[k1];
+                GridColumn cl = gridViewDetailData.Columns[k1];
                 if (cl.Visible == true)
                 {
                     if (cl.ColumnEdit != null && cl.ColumnEdit is RepositoryItemLookUpEdit)
@@ -2796,7 +2796,7 @@ namespace kanban.Common
         {
             // Export requires a verified bill unless enable_print is set. A null verify value
             // throws here.
-            if (!((BaseEdit)verifyStateCheckEdit).EditValue.Equals(1) && enable_print == false)
+            if (!verifyStateCheckEdit.EditValue.Equals(1) && enable_print == false)
             {
                 ShowWarninggMessage("提示:未经审核确认,系统不能导出报表!");
                 return;
@@ -4505,25 +4505,25 @@ namespace kanban.Common
         {
             FrmQualityStandard qs = new FrmQualityStandard();
             qs.func_name = this.Name;
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).Columns.Count > 0 && ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).FocusedRowHandle >= 0)
+            if (gridViewDetailData.Columns.Count > 0 && gridViewDetailData.FocusedRowHandle >= 0)
             {
-                foreach (GridColumn gc in ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).Columns)
+                foreach (GridColumn gc in gridViewDetailData.Columns)
                 {
                     if (gc.FieldName == "goi_a_id")
                     {
-                        qs.goiId = GetObjectInt(((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).GetFocusedRowCellValue(gc).ToString());
+                        qs.goiId = GetObjectInt(gridViewDetailData.GetFocusedRowCellValue(gc).ToString());
                     }
                     if (gc.FieldName == "god_a_id")
                     {
-                        qs.godId = GetObjectInt(((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).GetFocusedRowCellValue(gc).ToString());
+                        qs.godId = GetObjectInt(gridViewDetailData.GetFocusedRowCellValue(gc).ToString());
                     }
                     if (gc.FieldName == "gpl_a_id")
                     {
-                        qs.gplId = GetObjectInt(((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).GetFocusedRowCellValue(gc).ToString());
+                        qs.gplId = GetObjectInt(gridViewDetailData.GetFocusedRowCellValue(gc).ToString());
                     }
                     if (gc.FieldName == "gws_a_id")
                     {
-                        qs.gwsId = GetObjectInt(((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).GetFocusedRowCellValue(gc).ToString());
+                        qs.gwsId = GetObjectInt(gridViewDetailData.GetFocusedRowCellValue(gc).ToString());
                     }
                 }
                 if (verifyStateCheckEdit.Checked)
@@ -4983,13 +4983,13 @@ namespace kanban.Common
         {
             FrmCPZL fcpzl = new FrmCPZL();
             fcpzl.func_name = this.Name;
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).Columns.Count > 0 && ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).FocusedRowHandle >= 0)
+            if (gridViewDetailData.Columns.Count > 0 && gridViewDetailData.FocusedRowHandle >= 0)
             {
-                foreach (GridColumn gc in ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).Columns)
+                foreach (GridColumn gc in gridViewDetailData.Columns)
                 {
                     if (gc.FieldName == "gpl_a_id")
                     {
-                        fcpzl.gplId = GetObjectInt(((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewDetailData).GetFocusedRowCellValue(gc).ToString());
+                        fcpzl.gplId = GetObjectInt(gridViewDetailData.GetFocusedRowCellValue(gc).ToString());
                         break;
                     }
                 }
@@ -5051,10 +5051,10 @@ namespace kanban.Common
         protected virtual void simpleButton1_Click_1(object sender, EventArgs e)
         {
             GridColumn gc;
-            if (((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewListData).GroupCount > 0)
+            if (gridViewListData.GroupCount > 0)
             {
                 gridViewListData.ClearGrouping();
-                foreach (Object o in ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewListData).Columns)
+                foreach (Object o in gridViewListData.Columns)
                 {
                     gc = (GridColumn)o;
                     // groupcolumns holds field names joined by ';'. Grouped columns are hidden
@@ -5067,7 +5067,7 @@ namespace kanban.Common
             else
             {
                 int k = 0;
-                foreach (Object o in ((DevExpress.XtraGrid.Views.Base.ColumnView)gridViewListData).Columns)
+                foreach (Object o in gridViewListData.Columns)
                 {
                     gc = (GridColumn)o;
                     if (groupcolumns.Contains(gc.FieldName + ";"))

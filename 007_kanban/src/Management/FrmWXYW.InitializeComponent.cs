@@ -407,12 +407,12 @@ namespace kanban.Management
             // com_dateEdit_start
             //
             this.com_dateEdit_start.EditValue = null;
-            DevExpress.XtraEditors.Controls.EditorButtonCollection startButtons = ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.com_dateEdit_start.Properties.VistaTimeProperties)).Buttons;
+            DevExpress.XtraEditors.Controls.EditorButtonCollection startButtons = this.com_dateEdit_start.Properties.VistaTimeProperties.Buttons;
             DevExpress.XtraEditors.Controls.EditorButton[] buttons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             buttons[0] = new DevExpress.XtraEditors.Controls.EditorButton();
             startButtons.AddRange(buttons);
             this.com_dateEdit_end.EditValue = null;
-            DevExpress.XtraEditors.Controls.EditorButtonCollection endButtons = ((DevExpress.XtraEditors.Repository.RepositoryItemButtonEdit)(this.com_dateEdit_end.Properties.VistaTimeProperties)).Buttons;
+            DevExpress.XtraEditors.Controls.EditorButtonCollection endButtons = this.com_dateEdit_end.Properties.VistaTimeProperties.Buttons;
             buttons = new DevExpress.XtraEditors.Controls.EditorButton[1];
             buttons[0] = new DevExpress.XtraEditors.Controls.EditorButton();
             endButtons.AddRange(buttons);

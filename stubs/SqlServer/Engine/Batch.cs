@@ -367,7 +367,7 @@ namespace SqlServerStandIn
             {
                 Variable v = Var(u);
                 // a DECIMAL variable stays a decimal in SQLite's arithmetic (4 / 14 is 0.2857, not 0)
-                ps[u] = v.Type == typeof(decimal) && v.Value is decimal ? (object)(double)(decimal)v.Value : TypeMap.ToSqlite(v.Value);
+                ps[u] = v.Type == typeof(decimal) && v.Value is decimal ? (double)(decimal)v.Value : TypeMap.ToSqlite(v.Value);
             }
             return Sqlite(sql, ps, keep);
         }

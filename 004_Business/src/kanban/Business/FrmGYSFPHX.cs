@@ -572,10 +572,10 @@ namespace kanban.Business
                 {
                     // The cut-off is reduced to its date part, and receipts dated on or before it
                     // are selected, oldest first.
-                    DateTime o_date = DateTime.Parse(((object)gpi_da_lastdate_dateEdit.EditValue).ToString());
+                    DateTime o_date = DateTime.Parse(gpi_da_lastdate_dateEdit.EditValue.ToString());
                     o_date = o_date.Date;
                     string invoice_date = o_date.ToString("yyyy-MM-dd");
-                    string gcl_a_id = ((object)gpc_a_id_lookUpEdit.EditValue).ToString();
+                    string gcl_a_id = gpc_a_id_lookUpEdit.EditValue.ToString();
                     string strSQL = " select gsi_a_id, gsi_t_code, gmi_a_id, gmi_t_code, gmc_a_id, gmc_t_type, gmc_t_name, gmc_t_texture, " +
                         " gmc_t_spec, gmc_t_colorNo, gmc_t_color,gmi_da_income, gmc_t_unit_b,gmid_d_yardnum, gmid_d_amount,gpid_n_nonverify_QTY," +
                         "gsd_d_priceInTax, gpid_n_nonverify_amount,gci_a_id" +
@@ -588,7 +588,7 @@ namespace kanban.Business
                         foreach (DataRow dr in oDatatable.Rows)
                         {
                             ds_GYSFPHX.gh_provide_invoice_detailRow row = ds_GYSFPHX.gh_provide_invoice_detail.Newgh_provide_invoice_detailRow();
-                            row.InvoiceId = int.Parse(((object)gpi_a_id_textEdit.EditValue).ToString());
+                            row.InvoiceId = int.Parse(gpi_a_id_textEdit.EditValue.ToString());
                             row.MaterialId = int.Parse(dr["gmi_a_id"].ToString());
                             row.gmi_t_code = dr["gmi_t_code"].ToString();
                             row.gmi_da_income_date = DateTime.Parse(dr["gmi_da_income"].ToString());
@@ -694,7 +694,7 @@ namespace kanban.Business
         {
             // Exporting is refused until the statement is approved, that is, until the check
             // editor holds 1.
-            if ( !((object)verifyStateCheckEdit.EditValue).Equals(1))
+            if ( !verifyStateCheckEdit.EditValue.Equals(1))
             {
                 ShowWarninggMessage("提示:未经审核确认,系统不能导出报表!");
                 return;

@@ -737,9 +737,9 @@ namespace kanban.Business
                 // partner up to the cutoff, and every row found becomes a new detail line.
                 // Existing lines are kept, so running the import twice appends the same lines
                 // again.
-                if (((object)this.goi_da_lastdate_dateEdit.EditValue).ToString() != "" && ((object)this.gcc_a_id_lookUpEdit.EditValue).ToString() != "")
+                if (this.goi_da_lastdate_dateEdit.EditValue.ToString() != "" && this.gcc_a_id_lookUpEdit.EditValue.ToString() != "")
                 {
-                    DateTime dt = DateTime.Parse(((object)this.goi_da_lastdate_dateEdit.EditValue).ToString());
+                    DateTime dt = DateTime.Parse(this.goi_da_lastdate_dateEdit.EditValue.ToString());
                     // The bound is the day after the cutoff, tested with <=. A cutoff of the 10th
                     // gives midnight of the 11th, so entries timed at any point on the 10th are
                     // included.
@@ -748,14 +748,14 @@ namespace kanban.Business
                     //销售订单
                     string strQuerywgsd = " select gws_a_id, gws_t_code, gpr_a_id, gpr_t_code, gpl_a_id, gmt_t_name, gpl_t_code,    gpl_t_colorNo, gpr_da_date, gprd_d_num, gprd_d_amount,goid_n_nonverify_QTY1, goid_n_nonverify_amount1,gws_n_workprice from v_gh_outside_invoice_select1 " +
                             " where gpr_da_date <= '" + dtString + "' " +
-                            " and gcc_a_id = " + ((object)this.gcc_a_id_lookUpEdit.EditValue).ToString();
+                            " and gcc_a_id = " + this.gcc_a_id_lookUpEdit.EditValue.ToString();
                     DataTable dtwgsd = this.GetDataSetFromDB(strQuerywgsd, "query").Tables[0];
                     if (dtwgsd != null)
                     {
                         foreach (DataRow drNew1 in dtwgsd.Rows)
                         {
                             InvoiceDataSet.gh_outside_invoice_detailRow drNew = ds_WWFPHX.gh_outside_invoice_detail.Newgh_outside_invoice_detailRow();
-                            drNew.goi_a_id = int.Parse(((object)this.goi_a_id_textEdit.EditValue).ToString());
+                            drNew.goi_a_id = int.Parse(this.goi_a_id_textEdit.EditValue.ToString());
 
                             ////外协订单号	
                             drNew.gdo_a_code = drNew1["gws_t_code"].ToString();
@@ -802,14 +802,14 @@ namespace kanban.Business
                     ////入库表
                     string strQueryrk = " select gws_a_id, gws_t_code, gpi_a_id, gpi_t_code, gpl_a_id, gmt_t_name, gpl_t_code,    gpl_t_colorNo, gpi_da_income, gpid_d_incomeMeter, gpid_d_amount,goid_n_nonverify_QTY1, goid_n_nonverify_amount1,gws_n_workprice from v_gh_outside_invoice_select4 " +
                         " where gpi_da_income <= '" + dtString + "' " +
-                        " and gcc_a_id = " + ((object)this.gcc_a_id_lookUpEdit.EditValue).ToString();
+                        " and gcc_a_id = " + this.gcc_a_id_lookUpEdit.EditValue.ToString();
                     DataTable dtrk = this.GetDataSetFromDB(strQueryrk, "query").Tables[0];
                     if (dtrk != null)
                     {
                         foreach (DataRow drNew1 in dtrk.Rows)
                         {
                             InvoiceDataSet.gh_outside_invoice_detailRow drNew = ds_WWFPHX.gh_outside_invoice_detail.Newgh_outside_invoice_detailRow();
-                            drNew.goi_a_id = int.Parse(((object)this.goi_a_id_textEdit.EditValue).ToString());
+                            drNew.goi_a_id = int.Parse(this.goi_a_id_textEdit.EditValue.ToString());
 
                             ////外协订单号	
                             drNew.gdo_a_code = drNew1["gws_t_code"].ToString();
@@ -851,14 +851,14 @@ namespace kanban.Business
                     ////加工单
                     string strQueryjgd = " select gsi_a_id, gsi_t_code, gmi_t_code, gmc_a_id, gmc_t_type, gmc_t_name, gmc_t_texture,  gmc_t_spec, gmc_t_colorno, gmi_da_income, gmid_d_num, gmid_d_amount,goid_n_nonverify_QTY1, goid_n_nonverify_amount1,gsd_d_priceInTax from v_gh_outside_invoice_select2 " +
                     " where gmi_da_income <= '" + dtString + "' " +
-                    " and gcc_a_id = " + ((object)this.gcc_a_id_lookUpEdit.EditValue).ToString();
+                    " and gcc_a_id = " + this.gcc_a_id_lookUpEdit.EditValue.ToString();
                     DataTable dtjgd = this.GetDataSetFromDB(strQueryjgd, "query").Tables[0];
                     if (dtjgd != null)
                     {
                         foreach (DataRow drNew1 in dtjgd.Rows)
                         {
                             InvoiceDataSet.gh_outside_invoice_detailRow drNew = ds_WWFPHX.gh_outside_invoice_detail.Newgh_outside_invoice_detailRow();
-                            drNew.goi_a_id = int.Parse(((object)this.goi_a_id_textEdit.EditValue).ToString());
+                            drNew.goi_a_id = int.Parse(this.goi_a_id_textEdit.EditValue.ToString());
 
                             ////外协订单号	
                             drNew.gdo_a_code = drNew1["gsi_t_code"].ToString();
@@ -905,14 +905,14 @@ namespace kanban.Business
 
                     string strQueryzzwwdd = " select gao_a_id, gao_a_code, gar_a_id, gar_t_code, gpl_a_id, gmt_t_name, gpl_t_code, gpl_t_name,   gpl_t_colorNo, gar_da_receive, gard_t_receivemeter, gard_n_amount,goid_n_nonverify_QTY1, goid_n_nonverify_amount1,gad_n_price from v_gh_outside_invoice_select3 " +
                         " where gar_da_receive <= '" + dtString + "' " +
-                        " and gcc_a_id = " + ((object)this.gcc_a_id_lookUpEdit.EditValue).ToString();
+                        " and gcc_a_id = " + this.gcc_a_id_lookUpEdit.EditValue.ToString();
                     DataTable dtzzwwdd = this.GetDataSetFromDB(strQueryzzwwdd, "query").Tables[0];
                     if (dtzzwwdd != null)
                     {
                         foreach (DataRow drNew1 in dtzzwwdd.Rows)
                         {
                             InvoiceDataSet.gh_outside_invoice_detailRow drNew = ds_WWFPHX.gh_outside_invoice_detail.Newgh_outside_invoice_detailRow();
-                            drNew.goi_a_id = int.Parse(((object)this.goi_a_id_textEdit.EditValue).ToString());
+                            drNew.goi_a_id = int.Parse(this.goi_a_id_textEdit.EditValue.ToString());
 
                             ////外协订单号	
                             drNew.gdo_a_code = drNew1["gao_a_code"].ToString();
@@ -979,16 +979,16 @@ namespace kanban.Business
         /// </summary>
         protected override void CalDetailCellValueChangedMoney(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            decimal goid_n_dock_QTY = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("goid_n_dock_QTY")).ToString());
-            decimal gad_n_price = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("gad_n_price")).ToString());
-            decimal goid_n_QTY = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("goid_n_QTY")).ToString());
-            decimal goid_n_amount = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("goid_n_amount")).ToString());
-            decimal goid_n_nonverify_QTY = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("goid_n_nonverify_QTY")).ToString());
-            decimal goid_n_nonverify_amount = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("goid_n_nonverify_amount")).ToString());
-            decimal goid_n_dock_amount = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("goid_n_dock_amount")).ToString());
+            decimal goid_n_dock_QTY = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("goid_n_dock_QTY").ToString());
+            decimal gad_n_price = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("gad_n_price").ToString());
+            decimal goid_n_QTY = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("goid_n_QTY").ToString());
+            decimal goid_n_amount = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("goid_n_amount").ToString());
+            decimal goid_n_nonverify_QTY = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("goid_n_nonverify_QTY").ToString());
+            decimal goid_n_nonverify_amount = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("goid_n_nonverify_amount").ToString());
+            decimal goid_n_dock_amount = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("goid_n_dock_amount").ToString());
 
-            decimal goid_n_disconter_amount = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("goid_n_disconter_amount")).ToString());
-            decimal goid_n_elsefee = GetObjectDecimal(((object)this.gridView2.GetFocusedRowCellValue("goid_n_elsefee")).ToString());
+            decimal goid_n_disconter_amount = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("goid_n_disconter_amount").ToString());
+            decimal goid_n_elsefee = GetObjectDecimal(this.gridView2.GetFocusedRowCellValue("goid_n_elsefee").ToString());
             if (e.Column == this.colgoid_n_nonverify_QTY || e.Column == this.colgoid_n_dock_QTY)
             {
                 // The two amounts are recalculated only when both the deduction quantity and the

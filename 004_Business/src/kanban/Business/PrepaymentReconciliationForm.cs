@@ -644,11 +644,11 @@ namespace kanban.Business
                 FormResults = frmsel.FormResults;
                 // A new detail row is added only when no row is focused and no edit is pending;
                 // otherwise the picked invoice overwrites the focused row.
-                if (((ColumnView)gridView2).FocusedRowHandle < 0 && !((ColumnView)gridView2).FocusedRowModified)
+                if (gridView2.FocusedRowHandle < 0 && !gridView2.FocusedRowModified)
                 {
-                    ((ColumnView)gridView2).AddNewRow();
+                    gridView2.AddNewRow();
                 }
-                PaymentDataSet.gh_provide_payment_detailRow d_row = (PaymentDataSet.gh_provide_payment_detailRow)((ColumnView)gridView2).GetFocusedDataRow();
+                PaymentDataSet.gh_provide_payment_detailRow d_row = (PaymentDataSet.gh_provide_payment_detailRow)gridView2.GetFocusedDataRow();
                 // Links the detail row to the current payment key, which is read from the header
                 // edit box.
                 d_row.gpi_a_id = int.Parse(this.gpp_a_id_textEdit.EditValue.ToString());
@@ -657,7 +657,7 @@ namespace kanban.Business
                 d_row.gpii_t_tax = decimal.Parse(FormResults["gpii_t_tax"].ToString());
                 d_row.gppd_n_invoice_amount = decimal.Parse(FormResults["gpii_n_invoice_amount"].ToString());
                 d_row.gppd_n_nonverify_amount = decimal.Parse(FormResults["gppd_n_nonverify_amount"].ToString());
-                ((ColumnView)gridView2).RefreshRow(((ColumnView)gridView2).FocusedRowHandle);
+                gridView2.RefreshRow(gridView2.FocusedRowHandle);
             }
              }
                  catch (Exception ex)
