@@ -14,25 +14,24 @@ namespace kanban
         /// <summary>
         /// 流程导航方框(nav id) -> 功能窗口。第二列即 gh_system_function.gsf_t_name，
         /// 用户有该功能(MainAdapter.GetEmpFun)时才能打开。
-        /// A screen joins when it compiles: its part un-comments its row (namespace-qualify the type as needed).
         /// </summary>
         private static readonly Dictionary<string, NavScreen> navScreens = new Dictionary<string, NavScreen>
         {
-            // 005_kanban
+            // product data
             { "nav_0101", new NavScreen("FrmCPZL", typeof(FrmCPZL)) },    // 样品资料
 
-            // 010_kanbanSheet
+            // sample sheets
             { "nav_0102", new NavScreen("FrmYPSZ", typeof(kanban.Sheet.FrmYPSZ)) },    // 打样单
             { "nav_0103", new NavScreen("FrmYPGY", typeof(kanban.Sheet.FrmYPGY)) },    // 设计单
             { "nav_0104", new NavScreen("FrmYPBJ", typeof(kanban.Sheet.FrmYPBJ)) },    // 样品报价
 
-            // 007_kanban
+            // orders
             { "nav_0105", new NavScreen("FrmXSDD", typeof(FrmXSDD)) },    // 销售订单
             { "nav_0106", new NavScreen("FrmCGXJ", typeof(kanban.Management.FrmCGXJ)) },    // 商品询价
             { "nav_0107", new NavScreen("FrmCGDD", typeof(FrmCGDD)) },    // 采购订单
             { "nav_0108", new NavScreen("FrmWXYW", typeof(kanban.Management.FrmWXYW)) },    // 外销报关管理
 
-            // 011_kanban
+            // stock
             { "nav_0201", new NavScreen("FrmCLRK", typeof(FrmCLRK)) },    // 商品入库单
             { "nav_0202", new NavScreen("FrmCLCK", typeof(FrmCLCK)) },    // 商品出库单
             { "nav_0203", new NavScreen("FrmCLQMPC", typeof(FrmCLQMPC)) },    // 商品期末盘存
@@ -40,7 +39,7 @@ namespace kanban
             { "nav_0205", new NavScreen("FrmCPCK", typeof(FrmCPCK)) },    // 成品出库
             { "nav_0206", new NavScreen("FrmCPQMPC", typeof(FrmCPQMPC)) },    // 成品期末盘存
 
-            // 004_Business
+            // finance
             { "nav_0401", new NavScreen("FrmGYSFPHX", typeof(kanban.Business.FrmGYSFPHX)) },    // 采购发票对账
             { "nav_0402", new NavScreen("PrepaymentReconciliationForm", typeof(kanban.Business.PrepaymentReconciliationForm)) },    // 采购付款核销单
             { "nav_0403", new NavScreen("FrmGYSTJ", typeof(kanban.Business.FrmGYSTJ)) },    // 供应商应付统计
@@ -53,7 +52,7 @@ namespace kanban
             { "nav_0505", new NavScreen("FrmYJJS", typeof(kanban.Business.FrmYJJS)) },    // 佣金计算
             { "nav_0601", new NavScreen("BusinessStatisticsForm", typeof(kanban.Business.BusinessStatisticsForm)) },    // 营业统计
 
-            // 003_kanban
+            // basic data
             { "nav_0701", new NavScreen("FrmKHML", typeof(FrmKHML)) },    // 客户目录
             { "nav_0702", new NavScreen("FrmGYSML", typeof(FrmGYSML)) },    // 供应商目录
             { "nav_0703", new NavScreen("FrmRSGCML", typeof(FrmRSGCML)) },    // 委外方目录
@@ -63,7 +62,7 @@ namespace kanban
             { "nav_0707", new NavScreen("FrmGXJTML", typeof(FrmGXJTML)) },    // 工序机台目录
             { "nav_0708", new NavScreen("FrmTYZD", typeof(FrmTYZD)) },    // 通用字典
 
-            // 009_kanban
+            // settings
             { "nav_0801", new NavScreen("FrmZZJG", typeof(FrmZZJG)) },    // 组织结构
             { "nav_0802", new NavScreen("FrmQXSZ", typeof(FrmQXSZ)) },    // 权限设置
             { "nav_0803", new NavScreen("FrmXGKL", typeof(FrmXGKL)) },    // 修改口令

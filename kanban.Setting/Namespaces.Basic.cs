@@ -1,3 +1,3 @@
-// Namespaces the basic-data files (003_kanban) name in using directives while no type in the build lives there.
+// Namespaces the basic-data files name in using directives while no type in the build lives there.
 namespace kanban.Common.Utility { }
 namespace DevExpress.XtraGrid.Repository { }

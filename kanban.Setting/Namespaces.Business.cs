@@ -1,2 +1,2 @@
-// Namespaces the finance files (004_Business kanban.Business) name in using directives while no type in the build lives there.
+// Namespaces the finance files (kanban.Business) name in using directives while no type in the build lives there.
 namespace kanban.Common.Report { }

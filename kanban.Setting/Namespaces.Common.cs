@@ -1,4 +1,4 @@
-// Namespaces the common framework's files (005_kanban) name in using directives while no type in the build lives there.
+// Namespaces the common framework's files name in using directives while no type in the build lives there.
 namespace kanban.Common.ConstSetting { }
 namespace kanban.Common.Utils { }
 namespace kanban.Common.BLL { }

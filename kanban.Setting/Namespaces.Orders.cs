@@ -1,4 +1,4 @@
-// Namespaces that 007_kanban's using directives name and that hold nothing the code uses.
+// Namespaces that the order screens' using directives name and that hold nothing the code uses.
 namespace SoftwareLocker.Tools { }
 namespace kanban.Entity { }
 namespace kanban.SoftLock { }

@@ -1,4 +1,4 @@
-// Namespaces that 010_kanbanSheet's using directives name and that hold nothing the code uses.
+// Namespaces that the sheet screens' using directives name and that hold nothing the code uses.
 namespace kanban.Common.Base { }
 namespace kanban.Common.Report { }
 namespace kanban.Common.Util { }

@@ -1,4 +1,4 @@
-// Namespaces the stock files (011_kanban) name in using directives while no type in the build lives there.
+// Namespaces the stock files name in using directives while no type in the build lives there.
 namespace kanban.Common.Utlis { }
 namespace kanban.Common.Utility { }
 namespace kanban.Common.Report { }

@@ -1,4 +1,4 @@
--- 003_kanban basic-data screens (FrmKHML, FrmGYSML, FrmRSGCML, FrmGXJTML, FrmTYZD, FrmMYFS, FrmRSJG, FrmPTSK): the
+-- Basic-data screens (FrmKHML, FrmGYSML, FrmRSGCML, FrmGXJTML, FrmTYZD, FrmMYFS, FrmRSJG, FrmPTSK): the
 -- tables their DataSets (kanban.BasicData.DB) read and write beyond 005_common.sql and 009_start.sql. Seed: the
 -- currencies and machine types the catalogues pick from, and the two dictionaries the catalogues read their types from.
 
@@ -300,7 +300,7 @@ INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VA
 GO
 -- The kinds the product screen (FrmCPZL: dye standard, work standard, lace type, needle change, pairing, production
 -- type, sample source, the piece-rate types of its seven processes) and the quality standard (FrmQualityStandard, 33-41)
--- read by id, named as their captions name them, so that 通用字典 offers them for entries. Where the sheets (010) read
+-- read by id, named as their captions name them, so that 通用字典 offers them for entries. Where the sheets (kanban.Sheet) read
 -- the same list by code (花边类型, 变针, 配对, 生产方式, 样品来源, the dye standard), the row carries that code.
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (16, 'dic_dyeStandard', N'染色质量标准', 0)
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (19, 'ZYBZ', N'作业标准', 0)

@@ -1,4 +1,4 @@
--- 004_Business finance screens (kanban.Business: purchase/sales/outsourcing invoice reconciliation, payment and
+-- Finance screens (kanban.Business: purchase/sales/outsourcing invoice reconciliation, payment and
 -- receipt write-off, commission, and the payables/receivables/business statistics): the document tables their
 -- DataSets (kanban.Business.DB) read and write, the numbering tables, the views and procedures the screens query.
 -- The dictionaries they pick from are seeded by 099_finance_dictionaries.sql.

@@ -1,4 +1,4 @@
--- Schema of the common framework (005_kanban): product data, reminders, change history, colour card, output statistics.
+-- Schema of the common framework (kanban.Common and the product screen): product data, reminders, change history, colour card, output statistics.
 
 CREATE TABLE gh_product_list (
     gpl_b_isdrill nvarchar(200),

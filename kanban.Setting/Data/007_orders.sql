@@ -1,4 +1,4 @@
--- 007_kanban: purchase orders, purchase inquiries, sales orders, export customs declarations (orders helper)
+-- Orders: purchase orders, purchase inquiries, sales orders, export customs declarations
 
 CREATE TABLE gh_stock_input (
     gsi_i_close_state int,

@@ -1,4 +1,4 @@
--- 009_kanban settings screens (FrmZZJG, FrmQXSZ, FrmXGKL, FrmCZLS): the tables and views their DataSets and adapters
+-- Settings screens (FrmZZJG, FrmQXSZ, FrmXGKL, FrmCZLS): the tables and views their DataSets and adapters
 -- use beyond 009_start.sql (gh_emp_info, gh_branch_info, gh_system_function, gh_relation_funemp) and 003_basic.sql
 -- (gh_sequence_ing, gh_unit_list).
 

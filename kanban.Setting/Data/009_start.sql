@@ -1,4 +1,4 @@
--- 009_kanban start path (FrmLogin, FrmMain, FrmBackground, LoginAdapter, MainAdapter, GlobalManager's start-up
+-- Start path (FrmLogin, FrmMain, FrmBackground, LoginAdapter, MainAdapter, GlobalManager's start-up
 -- routines): departments, employees, functions and their grants, the general dictionary's entries, and the
 -- download marks LoginAdapter.GetCommandZSK updates. Seed: the company (top department), Admin in it (password
 -- 123456 as Security.Encrypt stores it), one function per box of the navigation diagram, all granted to Admin.

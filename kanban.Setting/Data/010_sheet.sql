@@ -1,4 +1,4 @@
--- 010_kanbanSheet: sample quotations, sample-making orders, design sheets (sheet helper)
+-- Sheets (kanban.Sheet): sample quotations, sample-making orders, design sheets
 
 CREATE TABLE gh_product_offer (
     gpf_t_type nvarchar(200),

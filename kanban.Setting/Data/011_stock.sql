@@ -1,4 +1,4 @@
--- Schema of the stock part (011_kanban): material and product receipts/issues, their packs, period-end counts,
+-- Schema of the stock screens: material and product receipts/issues, their packs, period-end counts,
 -- the stock views the pickers read and the stored procedures the screens EXEC.
 
 CREATE TABLE gh_storage_list (

@@ -1,4 +1,4 @@
--- 004_Business finance screens: the invoice-type and payment-style dictionaries their lookups read (gh_dictonary_main is
+-- Finance screens: the invoice-type and payment-style dictionaries their lookups read (gh_dictonary_main is
 -- made by 003_basic.sql, gh_dictionary_detail by 009_start.sql, so these rows come after both scripts).
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (90, 'FPLX', N'发票类型', 0)
 INSERT INTO gh_dictonary_main (gdm_a_id, gdm_t_code, gdm_t_name, gdm_i_state) VALUES (91, 'FKFS', N'付款方式', 0)

@@ -252,7 +252,7 @@ namespace Kanban.Tests.Common
                 Form screen = erp.Open("nav_0101");
                 Assert.Equal(new[] { "花边" }, erp.Ui(() => F<kanban.Common.DB.ds_CPZL>(screen, "ds_CPZL").lace_type.Rows.Cast<DataRow>().Select(r => r["gdd_t_value"].ToString()).ToArray()));
 
-                // the sample order (010) reads the same kind by its code lace_type
+                // the sample order (kanban.Sheet) reads the same kind by its code lace_type
                 Form order = erp.Open("nav_0102");
                 Assert.Equal(new[] { "花边" }, erp.Ui(() => F<kanban.Sheet.DB.ds_YPSZ>(order, "ds_YPSZ").lace_type.Rows.Cast<DataRow>().Select(r => r["gdd_t_value"].ToString()).ToArray()));
             }

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Kanban.Tests.Finance
 {
-    /// <summary>The finance screens (004_Business) open from their diagram boxes.</summary>
+    /// <summary>The finance screens (kanban.Business) open from their diagram boxes.</summary>
     public class FinanceScreensTests
     {
         [Theory]

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace Kanban.Tests.Installer
 {
-	// 001_InstallDB: the install run by its host against a fresh install folder, checking the config it leaves.
+	// InstallDB: the install run by its host against a fresh install folder, checking the config it leaves.
 	public class InstallerTests
 	{
 		const string Key = "kanban.Setting.Properties.Settings.ConnectionString";

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace Kanban.Tests.Stock
 {
-    /// <summary>The stock screens (011): each opens from its diagram box through FrmMain's dispatch.</summary>
+    /// <summary>The stock screens: each opens from its diagram box through FrmMain's dispatch.</summary>
     public class StockTests
     {
         [Theory]
