@@ -479,11 +479,6 @@ namespace kanban
         protected override bool IsRelationInputOk()
         {
             bool hasError = false;    
-            // A picture being present does not skip the other checks.
-            if (!IsObjectNullOrEmpty(gpl_o_picture_pictureEdit.EditValue))
-            {
-                hasError = false;
-            }
             if (IsObjectNullOrEmpty(gpl_t_lacetype_lookUpEdit.EditValue) || !gpl_t_lacetype_lookUpEdit.EditValue.ToString().Contains("花"))
             {
                 ShowWarninggMessage("花边类型不能为空"); return false;
