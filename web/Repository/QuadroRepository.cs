@@ -28,7 +28,7 @@ namespace Kanban.Repository
 
                     SELECT @IdAcaoMover = Id FROM [PREFIXO_TABELA]LogAcao WHERE Mnemonico = 'TAREFA_MOVER'
                     SELECT @DataInicio = CONVERT(VARCHAR(10), DataInicio, 101), @DataFim = CONVERT(VARCHAR(10), DataFim, 101) FROM [PREFIXO_TABELA]Quadro WHERE Id = @IdQuadro
-                    SELECT @TotalPontos = COUNT(*) * @UltimoStatus FROM [PREFIXO_TABELA]Tarefa WHERE IdQuadro = @IdQuadro
+                    SELECT @TotalPontos = COUNT(*) * @UltimoStatus FROM [PREFIXO_TABELA]Tarefa WHERE IdQuadro = @IdQuadro AND Excluido = 0
 
                     SELECT CONVERT(VARCHAR(10), l.DataCadastro, 101) AS Data, SUM(CAST(ValorNovo AS DECIMAL(10, 4)) - 1) AS Executado 
                     INTO #Log

@@ -116,11 +116,13 @@ namespace Kanban.Tests.Web
                 int a = Kanban.NovaTarefa(admin, quadro, "A");
                 int b = Kanban.NovaTarefa(admin, quadro, "B");
                 Kanban.NovaTarefa(admin, quadro, "C");
+                int d = Kanban.NovaTarefa(admin, quadro, "D");
                 Kanban.Mover(admin, a, 2);
                 Kanban.Mover(admin, a, 3);
                 Kanban.Mover(admin, b, 2);
+                Assert.Equal(200, admin.Api("DELETE", "tarefas/" + d).Status);
 
-                // 3 tasks x 2 steps = 6 points planned; A done (2) and B doing (1) burn 3 today.
+                // 3 tasks left (D deleted) x 2 steps = 6 points planned; A done (2) and B doing (1) burn 3 today.
                 string dados = Regex.Match(admin.Get("/Home/Burndown/" + quadro).Text, @"var dados = (.*);").Groups[1].Value;
                 string hoje = DateTime.Now.ToString("dd/MM");
                 Assert.StartsWith("[['Data', 'Planejado', 'A queimar'],['" + hoje + "', 6", dados);
