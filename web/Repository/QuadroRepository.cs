@@ -58,7 +58,9 @@ namespace Kanban.Repository
 	                    BEGIN
 		                    IF (SELECT Executado FROM #Log WHERE Data = @Data) IS NOT NULL 
 		                    BEGIN
-			                    SELECT @Valor = Executado FROM #Log WHERE Data = @Data
+			                    SELECT @Valor = SUM(CAST(l.ValorNovo AS DECIMAL(10, 4)) - 1) FROM [PREFIXO_TABELA]LogTarefa l INNER JOIN [PREFIXO_TABELA]Tarefa t ON t.Id = l.IdTarefa
+			                    WHERE t.IdQuadro = @IdQuadro AND t.Excluido = 0
+			                    AND l.Id = (SELECT MAX(m.Id) FROM [PREFIXO_TABELA]LogTarefa m WHERE m.IdTarefa = t.Id AND m.IdLogAcao = @IdAcaoMover AND m.Excluido = 0 AND m.DataCadastro < DATEADD(d, 1, @Data))
 		                    END
 	                    END
 

@@ -137,6 +137,29 @@ namespace Kanban.Tests.Web
         }
 
         [Fact]
+        public void BurndownCountsEarlierDaysMoves()
+        {
+            using (var site = new WebSite())
+            {
+                Client admin = site.LoggedIn("admin", "admin123");
+                int quadro = Kanban.NovoQuadro(admin, "Sprint 3", 0);
+                int a = Kanban.NovaTarefa(admin, quadro, "A");
+                int b = Kanban.NovaTarefa(admin, quadro, "B");
+                Kanban.Mover(admin, a, 2);
+                Kanban.Mover(admin, b, 3);
+                // No page moves time: the board and these moves are dated back a day, then A is moved on today.
+                site.Execute("UPDATE TB_DY_KB_LogTarefa SET DataCadastro = DATETIME(DataCadastro, '-1 day'); UPDATE TB_DY_KB_Quadro SET DataInicio = DATETIME(DataInicio, '-1 day')");
+                Kanban.Mover(admin, a, 3);
+
+                // 4 points: yesterday A doing (1) and B done (2) left 1 to burn; today A is done too, so none is left.
+                string dados = Regex.Match(admin.Get("/Home/Burndown/" + quadro).Text, @"var dados = (.*);").Groups[1].Value;
+                Func<int, string> aQueimar = dia => Regex.Match(dados, @"\['" + DateTime.Now.AddDays(dia).ToString("dd/MM") + @"', [0-9.]+, (-?[0-9.]+)\]").Groups[1].Value;
+                Assert.Equal(1m, decimal.Parse(aQueimar(-1), System.Globalization.CultureInfo.InvariantCulture));
+                Assert.Equal(0m, decimal.Parse(aQueimar(0), System.Globalization.CultureInfo.InvariantCulture));
+            }
+        }
+
+        [Fact]
         public void BoardOfAnotherTeamIsForbidden()
         {
             using (var site = new WebSite())

@@ -10,6 +10,7 @@ using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web;
 using System.Web.Script.Serialization;
+using Mono.Data.Sqlite;
 
 namespace Kanban.Tests.Web
 {
@@ -68,6 +69,16 @@ namespace Kanban.Tests.Web
             if (r.Status != 302 || r.Location != "/")
                 throw new Exception("login refused for " + nome + ": " + r.Status + " " + r.Text);
             return client;
+        }
+
+        /// <summary>Changes the site's database (App_Data/Kanban.mdf, the stand-in's SQLite file) for what no page does, such as dating rows back.</summary>
+        public void Execute(string sqlite)
+        {
+            using (var cn = new SqliteConnection("Data Source=" + Path.Combine(folder, "App_Data", "Kanban.mdf") + ";Version=3"))
+            {
+                cn.Open();
+                new SqliteCommand(sqlite, cn).ExecuteNonQuery();
+            }
         }
 
         public void Dispose()
