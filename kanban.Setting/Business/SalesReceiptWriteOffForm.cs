@@ -490,7 +490,6 @@ namespace kanban.Business
             // 导入对账明细
 
             FrmSelectXSFKinfor oFrm = new FrmSelectXSFKinfor();
-            oFrm.ShowDialog();
             try
             {
                 FormParameters.Clear();
