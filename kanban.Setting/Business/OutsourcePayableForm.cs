@@ -1340,8 +1340,8 @@ namespace kanban.Business {
 
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e) {
             // oGccId keeps the previous contractor id so a changed selection can be detected. Both
-            // detail tables are refilled on every focus change.
-            if (gridView1.RowCount > 0) {
+            // detail tables are refilled on every focus change to a contractor row (not the auto-filter row).
+            if (gridView1.RowCount > 0 && !IsObjectNullOrEmpty(gridView1.GetFocusedRowCellValue("gcc_a_id"))) {
                 oGccId = iGccId;
                 iGccId = int.Parse(gridView1.GetFocusedRowCellValue("gcc_a_id").ToString());
                 outside_invoice_sumTableAdapter.Fill(this.ds_WWFKHX.outside_invoice_sum, iGccId);
