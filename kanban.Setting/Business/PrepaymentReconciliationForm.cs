@@ -379,12 +379,12 @@ namespace kanban.Business
 
         protected override void DeleteDetailTable()
         {
-            // Reads the colgpp_a_id column of the detail grid, so this delete query removes by the
-            // payment key and not by a single detail line.
-            int focusedId = int.Parse(gridView2.GetFocusedRowCellValue(colgpp_a_id).ToString());
+            // Deletes only the focused detail line.
+            DataRow row = gridView2.GetDataRow(gridView2.FocusedRowHandle);
             this.Validate();
             this.ghprovidepaymentdetailBindingSource.EndEdit();
-            this.gh_provide_payment_detailTableAdapter.DeleteQuery(focusedId);
+            row.Delete();
+            this.gh_provide_payment_detailTableAdapter.Update(new DataRow[] { row });
         }
         #endregion
 
