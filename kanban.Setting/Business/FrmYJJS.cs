@@ -712,11 +712,10 @@ namespace kanban.Business {
                 decimal gdfd_n_customes = GetObjectDecimal(gridView2.GetRowCellValue(e.RowHandle, colgdfd_n_customes).ToString());
                 decimal gdfd_n_test_fee = GetObjectDecimal(gridView2.GetRowCellValue(e.RowHandle, colgdfd_n_test_fee).ToString());
                 decimal gdfd_n_rest_fee = GetObjectDecimal(gridView2.GetRowCellValue(e.RowHandle, colgdfd_n_rest_fee).ToString());
-                // Profit before conversion is sales amount minus cost and the five fees.
-                // decimal.Round without digits leaves a whole number, so 1000.60 − 400.25 − 50 =
-                // 550.35 gives 550. Writing this cell raises CellValueChanged again, which runs
+                // Profit before conversion is sales amount minus cost and the five fees, rounded
+                // to cents. Writing this cell raises CellValueChanged again, which runs
                 // the conversion step below for the same row.
-                gridView2.SetRowCellValue(e.RowHandle, colgdfg_n_profit_c1, decimal.Round(gpol_n_amount - gdfd_n_cost - gdfd_n_sample_fee - gdfd_n_delivery_fee - gdfd_n_customes - gdfd_n_test_fee - gdfd_n_rest_fee));
+                gridView2.SetRowCellValue(e.RowHandle, colgdfg_n_profit_c1, decimal.Round(gpol_n_amount - gdfd_n_cost - gdfd_n_sample_fee - gdfd_n_delivery_fee - gdfd_n_customes - gdfd_n_test_fee - gdfd_n_rest_fee, 2));
             }
 
             // Converted profit = profit before conversion × the row's relative rate / the header

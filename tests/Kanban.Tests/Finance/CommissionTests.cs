@@ -29,6 +29,10 @@ namespace Kanban.Tests.Finance
                 s.Set("gdf_n_fee_rate_textEdit", 0.1m);
                 s.Menu("导入佣金明细");
                 Assert.Equal(new object[] { "P21", "P22" }, s.Column("gridView2", "gpl_t_code"));
+                // a cost with cents typed in the first line: profit 200 − 80.25 and its commission keep the cents
+                s.SetCell("gridView2", 0, "gdfd_n_cost", 80.25m);
+                Assert.Equal(119.75m, s.Column("gridView2", "gdfg_n_profit_c1")[0]);
+                Assert.Equal(11.98m, s.Column("gridView2", "gdfg_n_fee")[0]);
                 s.Press("com_btn_save");
                 Assert.True(erp.Messages.FindAll(m => m.EndsWith("|保存成功")).Count == 2, string.Join(" / ", erp.Messages));
                 Assert.Equal(new[] { "1:0" }, s.Values("select gcc_a_id, gdf_i_audit_flag from gh_design_fee"));
