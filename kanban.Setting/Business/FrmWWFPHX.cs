@@ -718,10 +718,10 @@ namespace kanban.Business
         private void xtraTabControl1_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
         {
             // Tab indexes follow the TabPages order 明细, 发票, 汇总, so index 1 is the 发票 page. The sum
-            // table is filled here by partner id, and an empty partner makes int.Parse throw.
+            // table is refilled here by the statement key.
             if (this.xtraTabControl1.SelectedTabPageIndex == 1)
             {
-                this.gh_outside_invoice_sumTableAdapter.Fill(this.ds_WWFPHX.gh_outside_invoice_sum, int.Parse(this.gcc_a_id_lookUpEdit.EditValue.ToString()));
+                this.gh_outside_invoice_sumTableAdapter.Fill(this.ds_WWFPHX.gh_outside_invoice_sum, int.Parse(this.goi_a_id_textEdit.EditValue.ToString()));
             }
         }
 

@@ -110,6 +110,26 @@ namespace Kanban.Tests.Finance
         }
 
         [Fact]
+        public void The_invoice_tab_of_a_saved_statement_sums_its_lines()
+        {
+            using (ErpSession erp = ErpSession.LoggedIn())
+            {
+                erp.Execute("INSERT INTO gh_coloring_catalogue (gcc_t_code, gcc_t_name, gcc_t_type, gcc_i_state) VALUES ('R01', '染厂一', '染色', 0)");
+                erp.Execute("INSERT INTO gh_coloring_catalogue (gcc_t_code, gcc_t_name, gcc_t_type, gcc_i_state) VALUES ('R02', '染厂二', '染色', 0)");
+                DocumentScreen s = new DocumentScreen(erp, "nav_0404");
+                s.Press("com_btn_new");
+                s.Set("gcc_a_id_lookUpEdit", 2);
+                s.Set("goi_da_operate_dateEdit", new DateTime(2026, 12, 10));
+                s.Set("goi_da_lastdate_dateEdit", new DateTime(2026, 12, 10));
+                s.AddRow("gridView2", "gpl_t_code", "P21", "goid_n_QTY", 50m, "goid_n_amount", 500m, "goid_i_invoice_QTY", 50m, "goid_n_invoice_amount", 500m);
+                s.Press("com_btn_save");
+                Assert.Equal(new[] { "1:2" }, s.Values("select goi_a_id, gcc_a_id from gh_outside_invoice"));
+                erp.Ui(() => ErpSession.Field<DevExpress.XtraTab.XtraTabControl>(s.Form, "xtraTabControl1").SelectedTabPageIndex = 1);
+                Assert.Equal(new object[] { 500m }, s.Column("gridView3", "goid_n_invoice_amount"));
+            }
+        }
+
+        [Fact]
         public void A_statement_without_partner_is_refused()
         {
             using (ErpSession erp = ErpSession.LoggedIn())
