@@ -1285,7 +1285,6 @@ namespace kanban
             // is skipped while the process has no machines.
             if (ds_GXJTML.gh_unit_list.Count > 0)
             {//机台类型
-                int id = int.Parse(bandedGridView1.GetFocusedRowCellValue("gut_a_id").ToString());
                 SetGridDefaultValue(gridView4, "gut_a_id", bandedGridView1.GetFocusedRowCellValue(this.colgut_a_id));
             }
             

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using Kanban.Tests.Erp;
 using Xunit;
@@ -51,6 +52,14 @@ namespace Kanban.Tests.BasicData
                 s.Press("com_btn_deleteDetail");
                 Assert.Equal(new[] { "J01" }, s.Values("select gul_t_code from gh_unit_list"));
                 Assert.Equal(new object[] { "J01" }, s.Column("gridControl2", "gul_t_code"));
+
+                // A task added while the machine grid's new-item row (no type yet) is focused is saved.
+                GridView machines = s.View("gridControl2");
+                erp.Ui(() => machines.FocusedRowHandle = GridControl.NewItemRowHandle);
+                s.AddRow("gridControl3", "gum_t_part", "经轴", "gum_t_content", "上油", "gum_n_days", 14m);
+                s.Press("com_btn_saveDetail");
+                Assert.EndsWith("|保存成功", s.LastMessage);
+                Assert.Contains("经轴", s.Values("select gum_t_part from gh_unit_maintain"));
             }
         }
 
