@@ -2431,11 +2431,11 @@ namespace kanban.Sheet
         {
             costprice_ComboBox1.Items.Clear();//清空成本信息
 
-            if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(this.colgpl_a_id)))
+            if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(this.colgpl_a_id1)))
             {
                 // The ID is parsed as an int and turned back into a string before it goes into the
                 // SQL text. Only a number can reach the query.
-                string gpl_a_id = int.Parse(gridView2.GetFocusedRowCellValue(this.colgpl_a_id).ToString()).ToString();
+                string gpl_a_id = int.Parse(gridView2.GetFocusedRowCellValue(this.colgpl_a_id1).ToString()).ToString();
                 string CommandText = " select gpl_n_calcost,gpl_n_cost1,gpl_n_cost_remark1,gpl_n_cost2,gpl_n_cost_remark2,gpl_n_cost3,gpl_n_cost_remark3,gpl_n_cost4,gpl_n_cost_remark4,gpl_n_cost5,gpl_n_cost_remark5,gpl_n_cost6,gpl_n_cost_remark6 from gh_product_list where gpl_a_id = " + gpl_a_id;
                 System.Data.DataTable dtable = GetDataSetFromDB(CommandText, "table0").Tables[0];
                 if (dtable.Rows.Count > 0)
@@ -2460,7 +2460,7 @@ namespace kanban.Sheet
             // a product.
             this.costprice_ComboBox1.Items.Clear();//清空成本信息
 
-            if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(this.colgpl_a_id)))
+            if (!IsObjectNullOrEmpty(gridView2.GetFocusedRowCellValue(this.colgpl_a_id1)))
             {
                 changePriceList();
             }
