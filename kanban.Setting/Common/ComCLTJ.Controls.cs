@@ -1707,16 +1707,19 @@ namespace kanban.Common
             err = "";
 
             // Tab index 1 is the record detail page, so only the current detail row is removed
-            // there and the view returns to the list.
+            // and written there, and the view returns to the list.
             if (this.com_tabControl.SelectedIndex == 1)
             {
                 si.com_t_table_name = "gh_salary_daily";
                 // The id is read before RemoveCurrent, because after removal the bound editor
                 // shows a different row or none.
                 si.com_a_id_value = (Int64)this.gsd_a_id_textEdit.EditValue;
+                DataRow detailRow = ((DataRowView)this.ghsalarydailydetailBindingSource.Current).Row;
                 this.ghsalarydailydetailBindingSource.RemoveCurrent();
+                gh_salary_dailydetailTableAdapter.Update(detailRow);
                 comDocumentDelete(1, ref err);
                 this.com_tabControl.SelectedIndex = 0;
+                return true;
             }
             else
             {
