@@ -1723,9 +1723,10 @@ namespace kanban.Common
             }
             else
             {
+                // In the list tab the id comes from the focused grid row; with a group row or no
+                // row focused nothing is deleted.
+                if (this.gridView1.FocusedRowHandle < 0) return false;
                 si.com_t_table_name = "gh_salary_daily";
-                // In the list tab the id comes from the focused grid row; the cast throws if no
-                // row is focused.
                 si.com_a_id_value = (Int64)this.gridView1.GetFocusedRowCellValue("gsd_a_id");
                 this.ghsalarydailyBindingSource.RemoveCurrent();
                 comDocumentDelete(0, ref err);
