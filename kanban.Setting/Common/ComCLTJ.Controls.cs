@@ -1733,7 +1733,7 @@ namespace kanban.Common
             }
             //修改只保存当前的记录
             DataSet dsWorkOut = ds_CLTJ.GetChanges();
-            if (dsWorkOut.HasErrors)
+            if (dsWorkOut != null && dsWorkOut.HasErrors)
             {
                 err = dsWorkOut.Tables[0].GetErrors()[0].RowError;
                 return false;
